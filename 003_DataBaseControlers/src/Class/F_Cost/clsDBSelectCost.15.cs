@@ -1,0 +1,6 @@
+namespace DataBaseControlers.Class.F_Cost
+{
+    public partial class clsDBSelectCost
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Data.SqlClient;
+using System.Transactions;
+using System.Windows.Forms;
+using SSUtility;
+using Utilities;
+
+namespace DataBaseControlers
+{
+    internal partial class clsDBBI
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DataBaseControlers
+{
+    public partial class clsDBFactor
+    {
+    }
+}

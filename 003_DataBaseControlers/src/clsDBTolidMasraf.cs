@@ -1,0 +1,9 @@
+namespace DataBaseControlers
+{
+   /// <summary>
+   /// This class has no members yet.
+   /// </summary>
+   public class clsDBTolidMasraf
+    {
+    }
+}

@@ -1,0 +1,5 @@
+using System.Data.Linq;
+
+namespace DataBaseControlers
+{
+}

@@ -1,0 +1,110 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Linq.Expressions;
+
+namespace DataBaseControlers
+{
+	/// <summary>
+	/// Keyed only by RecordID with no associations; each record has at most one tracking row.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.traking_clienteleclubprestigepattern")]
+	public class traking_clienteleclubprestigepattern : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private System.Guid _RecordID;
+		
+		private System.DateTime _DateTraking;
+		
+		private long _TrakingNumber;
+		
+		public traking_clienteleclubprestigepattern()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid RecordID
+		{
+			get
+			{
+				return this._RecordID;
+			}
+			set
+			{
+				if ((this._RecordID != value))
+				{
+					this.SendPropertyChanging();
+					this._RecordID = value;
+					this.SendPropertyChanged("RecordID");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// SQL DateTime cannot store DateTime.MinValue, so this must be set before insert;
+		/// precision is about 3 ms.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateTraking", DbType="DateTime NOT NULL")]
+		public System.DateTime DateTraking
+		{
+			get
+			{
+				return this._DateTraking;
+			}
+			set
+			{
+				if ((this._DateTraking != value))
+				{
+					// Raised before the write so the data context captures the old value; no
+					// events fire when the value is unchanged.
+					this.SendPropertyChanging();
+					this._DateTraking = value;
+					this.SendPropertyChanged("DateTraking");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrakingNumber", DbType="BigInt NOT NULL")]
+		public long TrakingNumber
+		{
+			get
+			{
+				return this._TrakingNumber;
+			}
+			set
+			{
+				if ((this._TrakingNumber != value))
+				{
+					this.SendPropertyChanging();
+					this._TrakingNumber = value;
+					this.SendPropertyChanged("TrakingNumber");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			// All properties share this empty-named args instance, so the changing event never
+			// says which property.
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Utilities
+{
+    public enum EnTypeRadif
+    {
+        /// <summary>
+        /// ردیف_معمولی is 0, so an unset row is a normal row. ردیف_جایزه is 1.
+        /// </summary>
+        ردیف_معمولی,ردیف_جایزه
+    }
+}

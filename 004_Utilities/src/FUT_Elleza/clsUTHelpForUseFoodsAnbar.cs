@@ -1,0 +1,6 @@
+namespace Utilities.FUT_Elleza
+{
+    public class clsUTHelpForUseFoodsAnbar
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Utilities;
+using System.Windows.Forms;
+
+namespace Utilities
+{
+    partial class FrmTBase : Form
+    {
+    }
+}

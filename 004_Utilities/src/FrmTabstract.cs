@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Utilities
+{
+    partial class FrmTabstract : System.Windows.Forms.Form
+    {
+    }
+}
