@@ -18,7 +18,7 @@ namespace Facets
             #region RecordID
 
             string strColumnName = "RecordID";
-            Utilities.EnSqlType ESqlType = Utilities.EnSqlType.UniqueIdentifier;
+            Utilities.EnSqlType ESqlType = Utilities.EnSqlType.uniqueidentifier;
             double itmlen = 0;
             bool pkey = false;
             bool anul = true;
@@ -34,7 +34,7 @@ namespace Facets
             #region DateTraking
 
             strColumnName = "DateTraking";
-            ESqlType = Utilities.EnSqlType.DateTime;
+            ESqlType = Utilities.EnSqlType.datetime;
             itmlen = 1;
             pkey = false;
             anul = false;
@@ -51,7 +51,7 @@ namespace Facets
             #region TrakingNumber
 
             strColumnName = "TrakingNumber";
-            ESqlType = Utilities.EnSqlType.BigInt;
+            ESqlType = Utilities.EnSqlType.bigint;
             itmlen = 0;
             pkey = false;
             anul = false;
@@ -98,40 +98,40 @@ namespace Facets
             switch (ESqlType)
             {
 
-                case Utilities.EnSqlType.BigInt:
+                case Utilities.EnSqlType.bigint:
 
                     temp = "8";
                     break;
-                case Utilities.EnSqlType.Int:
+                case Utilities.EnSqlType.int_:
 
                     temp = "4";
                     break;
-                case Utilities.EnSqlType.SmallInt:
+                case Utilities.EnSqlType.smallint:
 
                     temp = "2";
                     break;
-                case Utilities.EnSqlType.TinyInt:
+                case Utilities.EnSqlType.tinyint:
 
                     temp = "1";
                     break;
-                case Utilities.EnSqlType.Bit:
+                case Utilities.EnSqlType.bit:
 
                     temp = "1";
                     break;
 
-                case Utilities.EnSqlType.Float:
+                case Utilities.EnSqlType.float_:
 
                     temp = "8";
                     break;
-                case Utilities.EnSqlType.NChar:
+                case Utilities.EnSqlType.nchar:
 
                     temp = len.ToString();
                     break;
-                case Utilities.EnSqlType.NVarChar:
+                case Utilities.EnSqlType.nvarchar:
 
                     temp = len.ToString();
                     break;
-                case Utilities.EnSqlType.Decimal:
+                case Utilities.EnSqlType.numeric:
 
                     temp = len.ToString();
                     break;
@@ -140,12 +140,12 @@ namespace Facets
                     temp = "-1";
                     break;
 
-                case Utilities.EnSqlType.UniqueIdentifier:
+                case Utilities.EnSqlType.uniqueidentifier:
 
                     temp = "16";
                     break;
 
-                case Utilities.EnSqlType.DateTime:
+                case Utilities.EnSqlType.datetime:
 
                     temp = "8";
                     break;
@@ -159,6 +159,22 @@ namespace Facets
                     temp = len.ToString();
                     break;
                 case Utilities.EnSqlType.Money:
+
+                    temp = "8";
+                    break;
+                case Utilities.EnSqlType.varbinary:
+
+                    temp = len.ToString();
+                    break;
+                case Utilities.EnSqlType.image:
+
+                    temp = "16";
+                    break;
+                case Utilities.EnSqlType.XML:
+
+                    temp = "-1";
+                    break;
+                case Utilities.EnSqlType.timestamp:
 
                     temp = "8";
                     break;
@@ -254,7 +270,7 @@ namespace Facets
                 // Money columns are stored as bigint in the log table.
                 if (dr["type"].ToString() == Utilities.EnSqlType.Money.ToString())
                 {
-                    dr["type"] = (Utilities.EnSqlType.BigInt.ToString());
+                    dr["type"] = (Utilities.EnSqlType.bigint.ToString());
 
                 }
 
@@ -379,7 +395,7 @@ namespace Facets
 
                 // Only anul "1" makes the column nullable; anything else, including empty, gives
                 // NOT NULL.
-                scriptTable += Utilities.clsStaticFunction.ToStringNull(dr["anul"], true) == "1" ? " NULL, " : " NOT NULL,";
+                scriptTable += Utilities.clsStaticFunction.ToStringNull(dr["anul"], true) == "1" ? " NULL," : " NOT NULL,";
             }
             if (scriptTable != string.Empty) scriptTable = scriptTable.Remove(scriptTable.Length - 1, 1) + ")";
             return scriptTable;
@@ -398,7 +414,7 @@ namespace Facets
                                                     "inner join sys.tables tbl on obj.parent_object_id = tbl.object_id " +
                                                     "WHERE obj.type in (N'PK') " +
                                                     "AND tbl.name = @tblName"
-                                                    , false, true, null, null, true, Utilities.EnAdapterfillMode.AllOther,
+                                                    , false, true, null, null, true, Utilities.EnAdapterfillMode.شما,
                                                     new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@tblName", (object)tableName ?? DBNull.Value) });
 
 

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Utilities;
 using DataBaseControlers;
-using DataBaseControlers.Query;
 namespace Facets
 {
     public partial class clsFaDB
@@ -17,7 +16,7 @@ namespace Facets
         /// where argument is inserted as raw SQL and must not be empty, for example "1=1". Returns
         /// false with VMessage.ExceptionMessage set when the insert throws.
         /// </summary>
-        bool copyTableToTable(out clsViewMessage VMessage, string tableNameKhali, string tableNamePor, string where, string orderBY, string DBKhali, string DBPor, Dictionary<string, object> DicDefaultVlaue, bool GroupyB, bool identityInsertON, EnTypeCopyInCreateDatabase ETypeCopy, EnSurveyTypeCopyInCreateDatabase ESurveyTypeCopyInCreateDatabase = EnSurveyTypeCopyInCreateDatabase.specialUnitWithPk, bool CreateMasterKey = true,SqlConnection pcn = null, SqlTransaction ptn = null, long Event_ID = 0, List<string> ListExceptColumnsSurveyType=null)
+        bool copyTableToTable(out clsViewMessage VMessage, string tableNameKhali, string tableNamePor, string where, string orderBY, string DBKhali, string DBPor, Dictionary<string, object> DicDefaultVlaue, bool GroupyB, bool identityInsertON, EnTypeCopyInCreateDatabase ETypeCopy, EnSurveyTypeCopyInCreateDatabase ESurveyTypeCopyInCreateDatabase = EnSurveyTypeCopyInCreateDatabase.چک_کردن_کپی_براساس_کلید_اصلی, bool CreateMasterKey = true,SqlConnection pcn = null, SqlTransaction ptn = null, long Event_ID = 0, List<string> ListExceptColumnsSurveyType=null)
         {
             VMessage = new clsViewMessage();
             clsUTDataBase DB = new clsUTDataBase();
@@ -78,10 +77,10 @@ namespace Facets
                 // depending on ESurveyTypeCopyInCreateDatabase. If no key columns come back, the
                 // subquery becomes "select 1 ... where 1=1", and once the destination holds any
                 // row, nothing is copied.
-                if (ETypeCopy == EnTypeCopyInCreateDatabase.CopyNotExist)
+                if (ETypeCopy == EnTypeCopyInCreateDatabase.کپی_اطلاعاتی_که_در_جدول_مقصد_موجود_نیست)
                 {
                     var t =new List<Tuple<string, bool>>();
-                    if (ESurveyTypeCopyInCreateDatabase == EnSurveyTypeCopyInCreateDatabase.specialUnitWithPk)
+                    if (ESurveyTypeCopyInCreateDatabase == EnSurveyTypeCopyInCreateDatabase.چک_کردن_کپی_براساس_کلید_اصلی)
                         t=PkColumnsName(tableNamePor, ListExceptColumnsSurveyType);
                     else
                         t=uniqKeyColumnsName(tableNamePor, ListExceptColumnsSurveyType);
@@ -446,7 +445,7 @@ namespace Facets
 
 
 
-                    srvConn = new Microsoft.SqlServer.Management.Common.ServerConnection(DataBaseControlers.clsDAL.con);
+                    srvConn = new Microsoft.SqlServer.Management.Common.ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(DataBaseControlers.clsDAL.con.ConnectionString));
                     smoServer = new Microsoft.SqlServer.Management.Smo.Server(srvConn);
                     Application.DoEvents();
                     Microsoft.SqlServer.Management.Smo.Database db = new Microsoft.SqlServer.Management.Smo.Database();
@@ -594,7 +593,7 @@ namespace Facets
 
                 FileInfo fi= new FileInfo(clsStaticFunction.ToStringNull(o, true));
 
-                  if (type == typeGetDBname.EnFullPhysicalPath || type == typeGetDBname.enFullArchivePhysicalPath)
+                  if (type == typeGetDBname.AddresAndFilename || type == typeGetDBname.enFullArchivePhysicalPath)
                   {
                       
                       PhyscalName = fi.FullName;
@@ -604,7 +603,7 @@ namespace Facets
 
                       PhyscalName = fi.Name.Replace(fi.Extension, "");
                   }
-                  if (type == typeGetDBname.EnFullPhysicalPath || type == typeGetDBname.enFullArchivePhysicalPath || type == typeGetDBname.enPhysicalName || type == typeGetDBname.enArchivePhysicalPath)
+                  if (type == typeGetDBname.AddresAndFilename || type == typeGetDBname.enFullArchivePhysicalPath || type == typeGetDBname.PhyFileName || type == typeGetDBname.enArchivePhysicalPath)
                   {
                       return PhyscalName;
                   }

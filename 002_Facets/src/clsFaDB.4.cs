@@ -95,7 +95,7 @@ namespace Facets
         public List<TableColumnSetting> ListTableColumnSettingTel(List<string> TableName, bool? InImport, bool? IsIdentity, bool WithChekLock)
         {
    
-            List<TableColumnSetting> List = ListTableColumnSetting( TableName,InImport,IsIdentity,WithChekLock);
+            List<TableColumnSetting> List = TableName.SelectMany(p => ListTableColumnSetting(p, InImport, IsIdentity, WithChekLock)).ToList();
             List<TableColumnSetting> ListRes = new List<TableColumnSetting>();
             TFTelResult objTFTelResult = new TFTelResult();
             tel objTel = new tel();
@@ -203,16 +203,16 @@ namespace Facets
                 case EnSqlType.nInt:
                     objValue =  clsMath.val_int(objValue);
                     break;
-                case EnSqlType.Int:
+                case EnSqlType.int_:
                     objValue = clsMath.val_int(objValue);
                     break;
-                case EnSqlType.Byte:
+                case EnSqlType.tinyint:
                      objValue =clsMath.val_Byte(objValue);
                     break;
-                case EnSqlType.Bit:
+                case EnSqlType.bit:
                     objValue = clsMath.val_bool(objValue);
                     break;
-                case EnSqlType.Float:
+                case EnSqlType.float_:
                     objValue = clsMath.val_double(objValue);
                     break;
                 case EnSqlType.nvarchar:
@@ -233,7 +233,7 @@ namespace Facets
                     break;
                 case EnSqlType.image:
                     break;
-                case EnSqlType.DateTime:
+                case EnSqlType.datetime:
                     break;
                 case EnSqlType.smallint:
                     break;
@@ -368,7 +368,7 @@ namespace Facets
                // at most one log entry and one type, even if several properties differ.
                if (dr["type"].ToString().ToUpper() != DrNew["type"].ToString().ToUpper())
                 {
-                    StUpdate.type = UpdateMessageType.DifferentTypes;
+                    StUpdate.type = UpdateMessageType.NoFieldType;
                     StUpdate.TableName = dt.TableName;
                     StUpdate.FieldName = DrNew["name"].ToString();
                     addListLogMessage(ref ListLogMessage, StUpdate);
@@ -378,7 +378,7 @@ namespace Facets
                else if (clsMath.val_double(dr["len"].ToString()) != clsMath.val_double(DrNew["len"]))
                  {
                         
-                         StUpdate.type = UpdateMessageType.DifferentTypes;
+                         StUpdate.type = UpdateMessageType.NoFieldType;
                          StUpdate.TableName = dt.TableName;
                          StUpdate.FieldName = DrNew["name"].ToString();
                         addListLogMessage(ref ListLogMessage, StUpdate);
@@ -388,7 +388,7 @@ namespace Facets
                else if (dr["other"].ToString().ToUpper() != DrNew["other"].ToString().ToUpper())
                 {
                     
-                    StUpdate.type = UpdateMessageType.DifferentIsIdentyty;
+                    StUpdate.type = UpdateMessageType.NoFieldIdentity;
                     StUpdate.TableName = dt.TableName;
                     StUpdate.FieldName = DrNew["name"].ToString();
                     addListLogMessage(ref ListLogMessage, StUpdate);
@@ -398,7 +398,7 @@ namespace Facets
                else if (dr["anul"].ToString().ToUpper() != DrNew["anul"].ToString().ToUpper())
                 {
 
-                    StUpdate.type = UpdateMessageType.DifferentAnul;
+                    StUpdate.type = UpdateMessageType.AllowNull;
                     StUpdate.TableName = dt.TableName;
                     StUpdate.FieldName = DrNew["name"].ToString();
                     addListLogMessage(ref ListLogMessage, StUpdate);
@@ -408,7 +408,7 @@ namespace Facets
                else if (dr["uniq"].ToString().ToUpper() != DrNew["uniq"].ToString().ToUpper())
                {
 
-                   StUpdate.type = UpdateMessageType.DifferentUniq;
+                   StUpdate.type = UpdateMessageType.Uniq;
                    StUpdate.TableName = dt.TableName;
                    StUpdate.FieldName = DrNew["name"].ToString();
                    addListLogMessage(ref ListLogMessage, StUpdate);
@@ -418,7 +418,7 @@ namespace Facets
                else if (dr["defaultval"].ToString().ToUpper() != DrNew["defaultval"].ToString().ToUpper())
                {
 
-                   StUpdate.type = UpdateMessageType.DifferentDefault;
+                   StUpdate.type = UpdateMessageType.Default;
                    StUpdate.TableName = dt.TableName;
                    StUpdate.FieldName = DrNew["name"].ToString();
                    addListLogMessage(ref ListLogMessage, StUpdate);
@@ -428,7 +428,7 @@ namespace Facets
                else if (dr["pkey"].ToString().ToUpper() != DrNew["pkey"].ToString().ToUpper())
                {
                   
-                     StUpdate.type = UpdateMessageType.DifferentPk;
+                     StUpdate.type = UpdateMessageType.PKey;
                      StUpdate.TableName = dt.TableName;
                      StUpdate.FieldName = DrNew["name"].ToString();
                      addListLogMessage(ref ListLogMessage, StUpdate);
@@ -452,7 +452,7 @@ namespace Facets
 
                    if (val != dr["fkey"].ToString().ToLower())
                     {
-                        StUpdate.type = UpdateMessageType.DifferentFk;
+                        StUpdate.type = UpdateMessageType.FKey;
                         StUpdate.TableName = dt.TableName;
                         StUpdate.FieldName = DrNew["name"].ToString();
                         addListLogMessage(ref ListLogMessage, StUpdate);
@@ -469,7 +469,7 @@ namespace Facets
             else {
                 // The expected field has no row in dt, so it is reported as one to add to the
                 // database.
-                StUpdate.type = UpdateMessageType.AddFieldInDataBase;
+                StUpdate.type = UpdateMessageType.AddField;
                 StUpdate.TableName = dt.TableName; 
                 StUpdate.FieldName = DrNew["name"].ToString();
                 addListLogMessage(ref ListLogMessage, StUpdate);
@@ -499,7 +499,7 @@ namespace Facets
                      
 
 
-                        StUpdate.type = UpdateMessageType.FieldDeleteInDataBase;
+                        StUpdate.type = UpdateMessageType.DeleteFields;
                         StUpdate.TableName = dtBank.TableName;
                         StUpdate.FieldName = item["name"].ToString(); 
                         list.Add(StUpdate); 

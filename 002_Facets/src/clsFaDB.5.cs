@@ -72,7 +72,7 @@ namespace Facets
                 {
                     UpdateDataBaseStruct st = new UpdateDataBaseStruct();
                     st.TableName = dt.TableName;
-                    st.type = UpdateMessageType.addTable;
+                    st.type = UpdateMessageType.AddTable;
                     ListStUpdateAdd.Add(st);
                     addListLogMessage(ref ListLogMessage, st);
                 }
@@ -91,7 +91,7 @@ namespace Facets
                 {
                     UpdateDataBaseStruct st = new UpdateDataBaseStruct();
                     st.TableName = drExistTable["name"].ToString();
-                    st.type = UpdateMessageType.deleteTable;
+                    st.type = UpdateMessageType.DeleteTable;
                     ListStUpdateDelete.Add(st);
                     addListLogMessage(ref ListLogMessage, st);
                 }
@@ -109,7 +109,7 @@ namespace Facets
             List<UpdateDataBaseLogMessage> ListFilter;
 
             ListFilter = (from rs in ListLogMessage
-                          where ListMessageType.Contains(clsMath.val_int(rs.typeMessage))
+                          where ListMessageType.Contains(clsMath.val_int(rs.Type))
                           select rs).ToList();
 
             return ListFilter;
@@ -135,7 +135,7 @@ namespace Facets
                     foreach (DataRow drCode in dt.Rows)
                     {
                         dbtc.Insert(clsMath.val_int(drCode["AutoTolidCode"]), clsMath.val_int(drCode["Code"]), 1,
-                            clsMath.val_byteEnum(EnTypeTitleChild.Read));
+                            clsMath.val_byteEnum(EnTypeTitleChild.بازشدن_لیست_کالاها));
                     }
                 }
             }
@@ -193,10 +193,10 @@ namespace Facets
 
             //جدول عناوین
             List<KH_For_Operaion_Code> lstKhTypes = new List<KH_For_Operaion_Code>();
-            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.Pardakht);
-            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.Daryaft);
-            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.Masaref);
-            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.Ejrai);
+            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.ایجاد);
+            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.حذف);
+            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.اصلاح);
+            lstKhTypes.Add(Utilities.KH_For_Operaion_Code.مشاهده);
 
             try
             {
@@ -225,7 +225,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = exp;
-                UStruct.type = UpdateMessageType.InDataEntering;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "sanad";
                 UStruct.FieldName = "";
             }
@@ -248,7 +248,7 @@ namespace Facets
 
             //جدول تهيه/گزارش/چک
             clsDBTblChkTemplate DbFaChkTemplate = new clsDBTblChkTemplate();
-            List<tblchktemplate> lFaChkTemplate = DbFaChkTemplate.Select(Utilities.TemplateType.chk, 0, null, 0);
+            List<tblchktemplate> lFaChkTemplate = DbFaChkTemplate.Select(Utilities.TemplateType.PrintCheck, 0, null, 0);
             foreach (tblchktemplate dr in lFaChkTemplate)
             {
                 long SetrrCode = -1 * clsMath.val_long(clsMath.val_intEnum(EnSetrr.userReportChk) + dr.ChkTemplate_ID.ToString());
@@ -294,7 +294,7 @@ namespace Facets
                         blErrorDelete = true;
                         UStruct.Message = "خطا در " + UStruct.Message;
                         UStruct.Exp = exp;
-                        UStruct.type = UpdateMessageType.InDataEntering;
+                        UStruct.type = UpdateMessageType.خطا;
                     }
                 }
             }
@@ -351,7 +351,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = exp;
-                UStruct.type = UpdateMessageType.InDataEntering;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "TLevelAfloat";
                 UStruct.FieldName = "";
             }
@@ -373,8 +373,8 @@ namespace Facets
                 clsDBNfactorSetting dbns = new clsDBNfactorSetting();
                 foreach (EN_Factor en in Enum.GetValues(typeof(EN_Factor)))
                 {
-                    if (en != EN_Factor.Nothing)
-                        dbns.Insert(en.ToString(), (en == EN_Factor.Anbar || en == EN_Factor.Kala) ? clsMath.val_intEnum(ENTypeSerialCount.Order) : clsMath.val_intEnum(ENTypeSerialCount.Factor));
+                    if (en != EN_Factor.non)
+                        dbns.Insert(en.ToString(), (en == EN_Factor.fac_kup || en == EN_Factor.fac_iron) ? clsMath.val_intEnum(ENTypeSerialCount.یکی) : clsMath.val_intEnum(ENTypeSerialCount.تعداد));
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.InDataEntering;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "_parameter";
                 UStruct.FieldName = "";
 
@@ -529,7 +529,7 @@ namespace Facets
                 UStruct.Exp = e;
                 // Unlike the other fill steps, a failure here is reported with the Completion
                 // type.
-                UStruct.type = UpdateMessageType.Completion;
+                UStruct.type = UpdateMessageType.FillTableError;
                 UStruct.TableName = "hotkey";
                 UStruct.FieldName = "";
             }

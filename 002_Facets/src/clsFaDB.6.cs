@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Facets
 {
-    public class clsFaDB
+    public partial class clsFaDB
     {
         /// <summary>
         /// Adds any missing text-box value types. Failures are stored on the returned status
@@ -26,48 +26,48 @@ namespace Facets
                 List<DataBaseControlers.tbltxtboxtypevalue> objlst = new List<DataBaseControlers.tbltxtboxtypevalue>();
                 // The existing types are read once, before any insert. Each check below runs
                 // against this snapshot, not against the table as it grows.
-                List<clsViewtbltxtboxtypevalue> Objlst = (obj.Select(0, TemplateType.Factor, null, null).ToList());
+                List<clsViewtbltxtboxtypevalue> Objlst = (obj.Select(0, TemplateType.Chart, null, null).ToList());
 
                 // Each value type is inserted only when it is absent, so running the upgrade again
                 // adds nothing twice.
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.Date)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Date), EnTxtBoxTypeValue.Date, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Date), EnTxtBoxTypeValue.Date, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.DateTime)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.DateTime), EnTxtBoxTypeValue.DateTime, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.DateTime), EnTxtBoxTypeValue.DateTime, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.ToDayTime)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.ToDayTime), EnTxtBoxTypeValue.ToDayTime, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.ToDayTime), EnTxtBoxTypeValue.ToDayTime, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.Month)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Month), EnTxtBoxTypeValue.Month, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Month), EnTxtBoxTypeValue.Month, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.Time)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Time), EnTxtBoxTypeValue.Time, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Time), EnTxtBoxTypeValue.Time, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.Year)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Year), EnTxtBoxTypeValue.Year, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.Year), EnTxtBoxTypeValue.Year, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.CodeEgtesadeVahedPuls)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.CodeEgtesadeVahedPuls), EnTxtBoxTypeValue.CodeEgtesadeVahedPuls, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.CodeEgtesadeVahedPuls), EnTxtBoxTypeValue.CodeEgtesadeVahedPuls, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.CodeEghtesadvahedPools)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.CodeEghtesadvahedPools), EnTxtBoxTypeValue.CodeEghtesadvahedPools, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.CodeEghtesadvahedPools), EnTxtBoxTypeValue.CodeEghtesadvahedPools, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.MablaghArz)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghArz), EnTxtBoxTypeValue.MablaghArz, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghArz), EnTxtBoxTypeValue.MablaghArz, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.MablaghDateCompany)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghDateCompany), EnTxtBoxTypeValue.MablaghDateCompany, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghDateCompany), EnTxtBoxTypeValue.MablaghDateCompany, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.MablaghDatothman)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghDatothman), EnTxtBoxTypeValue.MablaghDatothman, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghDatothman), EnTxtBoxTypeValue.MablaghDatothman, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.MablaghMande)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghMande), EnTxtBoxTypeValue.MablaghMande, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghMande), EnTxtBoxTypeValue.MablaghMande, ENDefineType.تعریف_اتوماتیک);
 
                 if (!Objlst.Any(p => p.TypeValue == clsMath.val_byteEnum(EnTxtBoxTypeValue.MablaghMoavaghMande)))
-                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghMoavaghMande), EnTxtBoxTypeValue.MablaghMoavaghMande, ENDefineType.Creating);
+                    obj.Insert(45, clsFenvoTia.GetNameESetrr(EnTxtBoxTypeValue.MablaghMoavaghMande), EnTxtBoxTypeValue.MablaghMoavaghMande, ENDefineType.تعریف_اتوماتیک);
             }
             catch (Exception ex)
             {
@@ -75,7 +75,7 @@ namespace Facets
                 // skipped.
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = (Utilities.UpdateMessageType.Error);
+                UStruct.type = (Utilities.UpdateMessageType.خطا);
                 UStruct.TableName = "tbltxtboxtypevalue";
                 UStruct.FieldName = "";
             }
@@ -104,7 +104,7 @@ namespace Facets
             UStruct = new UpdateDataBaseStruct() { Message = "چاپ چک" };
             try
             {
-                obj.SelectTemplateTxtBox(ref dt, TemplateType.Chk, " 1=1 ");
+                obj.SelectTemplateTxtBox(ref dt, TemplateType.PrintCheck, " 1=1 ");
                 // Cheque fields are copied only into a database with no cheque text boxes, and
                 // only when templates were remapped. Without OldID entries there is no way to
                 // attach the XML rows to the new templates.
@@ -112,7 +112,7 @@ namespace Facets
                 {
                       clsUTCommon objUTCommon = new clsUTCommon();
 
-                      string AppPath = objUTCommon.GetPath(EnPath.WCFData);
+                      string AppPath = objUTCommon.GetPath(EnPath.BF_SoftWarePath);
 
                       DataTable dt2 = new DataTable("tblChkTxtBox");
                       // The schema is read before the data so the columns get the types the XML
@@ -122,7 +122,7 @@ namespace Facets
                       dt2.ReadXml(AppPath + @"\FixData\tblChkTxtBox.xml");
                       // Only the XML rows that match the cheque text-type filter are copied. Other
                       // template types in the same file are ignored.
-                      rows = dt2.Select(objTextType.GetStringTextType(TemplateType.Chk));
+                      rows = dt2.Select(objTextType.GetStringTextType(TemplateType.PrintCheck));
 
 
                       // The code assigns IDs itself, not the database: the current maximum plus
@@ -164,7 +164,7 @@ namespace Facets
 
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = (Utilities.UpdateMessageType.Error);
+                UStruct.type = (Utilities.UpdateMessageType.خطا);
                 UStruct.TableName = "TblChkTxtBox";
                 UStruct.FieldName = "";
                 // The error is collected and the method continues with the next step, so one
@@ -177,16 +177,16 @@ namespace Facets
             UStruct = new UpdateDataBaseStruct() { Message = "میانبرها" };
             try
             {
-                obj.SelectTemplateTxtBox(ref dt, TemplateType.Shortcuts, " 1=1 ");
+                obj.SelectTemplateTxtBox(ref dt, TemplateType.Shortcut, " 1=1 ");
                 // Shortcuts are seeded only when none exist. Existing user buttons are never
                 // touched or duplicated.
                 if (dt.Rows.Count == 0)
                 {
-                    clsNetwork.NetWork objNw = new clsNetwork.NetWork();
+                    Utilities.clsNetwork.NetWork objNw = new Utilities.clsNetwork.NetWork();
                     DataBaseControlers.clsDBCommon objdb = new DataBaseControlers.clsDBCommon();
                     clsDBTblChkTemplate objTemplate = new clsDBTblChkTemplate();
 
-                    List<tblchktemplate> objlst = objTemplate.Select(TemplateType.Shortcuts, 0, null, EnTemplateType.None);
+                    List<tblchktemplate> objlst = objTemplate.Select(TemplateType.Shortcut, 0, null, EnTemplateType.هیچکدام);
                     if (objlst.Count > 0)
                     {
                         // All shortcut buttons attach to the first shortcut template returned. If
@@ -210,49 +210,49 @@ namespace Facets
                         catch (Exception) { image = null; }
                         // In these rows the size, position and font are -1 or empty, the text is
                         // the button caption, and the code slot holds the key combination.
-                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcuts), ShortcutID, -1f, -1f,
+                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcut), ShortcutID, -1f, -1f,
                        string.Empty, -1, -1, "فاکتور استاندارد", -1, -1, 236, "Keys=Ctrl+Alt+Z", 0, 0, image
                        , "", 1, 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
                         newchktxt_id++;
 
                         try { image = objUtCommon.GetImageByteFromFile(ShortcutPicturePath + "KSanad.png", 1); }
                         catch (Exception) { image = null; }
-                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcuts), ShortcutID, -1f, -1f,
+                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcut), ShortcutID, -1f, -1f,
                         string.Empty, -1, -1, "سند حسابداري", -1, -1, 108, "Keys=Ctrl+Alt+X", 0, 0,
                        image, "", 1, 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
                         newchktxt_id++;
 
                         try { image = objUtCommon.GetImageByteFromFile(ShortcutPicturePath + "KListAsnad.png", 1); }
                         catch (Exception) { image = null; }
-                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcuts), ShortcutID, -1f, -1f,
+                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcut), ShortcutID, -1f, -1f,
                        string.Empty, -1, -1, "ليست اسناد", -1, -1, 150, ",Keys=Ctrl+Alt+C", 0, 0,
                        image, "", 1, 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
                         newchktxt_id++;
 
                         try { image = objUtCommon.GetImageByteFromFile(ShortcutPicturePath + "KListBedeh.png", 1); }
                         catch (Exception) { image = null; }
-                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcuts), ShortcutID, -1f, -1f,
+                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcut), ShortcutID, -1f, -1f,
                         string.Empty, -1, -1, "ليست بدهکاران", -1, -1, 210, ",Keys=Ctrl+Alt+V", 0, 0,
                        image, "", 1, 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
                         newchktxt_id++;
 
                         try { image = objUtCommon.GetImageByteFromFile(ShortcutPicturePath + "KDaryafChek.png", 1); }
                         catch (Exception) { image = null; }
-                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcuts), ShortcutID, -1f, -1f,
+                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcut), ShortcutID, -1f, -1f,
                         string.Empty, -1, -1, "دريافت چک", -1, -1, 133, ",Keys=Ctrl+Alt+B", 0, 0,
                        image, "", 1, 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
                         newchktxt_id++;
 
                         try { image = objUtCommon.GetImageByteFromFile(ShortcutPicturePath + "KBackup.png", 1); }
                         catch (Exception) { image = null; }
-                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcuts), ShortcutID, -1f, -1f,
+                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcut), ShortcutID, -1f, -1f,
                         string.Empty, -1, -1, "تهيه پشتيبان", -1, -1, 222, ",Keys=Ctrl+Alt+N", 0, 0,
                        image, "", 1, 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
                         newchktxt_id++;
 
                         try { image = objUtCommon.GetImageByteFromFile(ShortcutPicturePath + "KSMS.png", 1); }
                         catch (Exception) { image = null; }
-                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcuts), ShortcutID, -1f, -1f,
+                        objtxboxchk.InsertToTblChkTxtBox(newchktxt_id, clsMath.val_intEnum(TemplateType.Shortcut), ShortcutID, -1f, -1f,
                        string.Empty, -1, -1, "ارسال پيام کوتاه", -1, -1, 447, ",Keys=Ctrl+Alt+M", 0, 0,
                        image, "", 1, 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
@@ -263,7 +263,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = (Utilities.UpdateMessageType.Error);
+                UStruct.type = (Utilities.UpdateMessageType.خطا);
                 UStruct.TableName = "TblChkTxtBox";
                 UStruct.FieldName = "";
                 list.Add(UStruct);
@@ -273,8 +273,8 @@ namespace Facets
             UStruct = new UpdateDataBaseStruct() { Message = "گزارش فاکتورها بر اساس شماره کامیون" };
             try
             {
-                obj.SelectTemplateTxtBox(ref dt, TemplateType.BasedOnMulti,
-             " multiMode=" + clsMath.val_intEnum(ReportColumnName.KamionNo));
+                obj.SelectTemplateTxtBox(ref dt, TemplateType.Reports,
+             " multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
 
                 // The report columns are seeded only when this template has no text boxes. A
                 // failure partway through keeps the rows already inserted.
@@ -287,7 +287,7 @@ namespace Facets
                     int AlignText = 1;
 
                     DataTable dt2 = new DataTable();
-                    DataBaseControlers.clsDAL._Select(ref dt2, "select * from tblchktemplate Where Type=" + clsMath.val_intEnum(TemplateType.BasedOnMulti) + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.KamionNo));
+                    DataBaseControlers.clsDAL._Select(ref dt2, "select * from tblchktemplate Where Type=" + clsMath.val_intEnum(TemplateType.Reports) + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
 
                     // Rows[0] throws if no truck-number template exists yet. The catch below
                     // records that as this step's error, and no columns are added.
@@ -298,23 +298,23 @@ namespace Facets
                     // width, height, font, X, Y, text, font size, style, alignment, code, colours,
                     // image. The caption variable therefore fills the font slot, and X and Y carry
                     // the column position 1 to 5.
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 15f, -0f, TxtBoxcaption, 1, 1, "شماره کاميون", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 15f, -0f, TxtBoxcaption, 1, 1, "شماره کاميون", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 10f, -0f, TxtBoxcaption, 2, 2, "شماره فاکتور", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 10f, -0f, TxtBoxcaption, 2, 2, "شماره فاکتور", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                      , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 20f, -0f, TxtBoxcaption, 3, 3, "تاريخ فاکتور", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 20f, -0f, TxtBoxcaption, 3, 3, "تاريخ فاکتور", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 25f, -0f, TxtBoxcaption, 4, 4, "نوع عمليات", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 25f, -0f, TxtBoxcaption, 4, 4, "نوع عمليات", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 30f, -0f, TxtBoxcaption, 5, 5, "نام طرف", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 30f, -0f, TxtBoxcaption, 5, 5, "نام طرف", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
@@ -324,7 +324,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = (Utilities.UpdateMessageType.Error);
+                UStruct.type = (Utilities.UpdateMessageType.خطا);
                 UStruct.TableName = "TblChkTxtBox";
                 UStruct.FieldName = "";
                 list.Add(UStruct);
@@ -334,8 +334,8 @@ namespace Facets
             UStruct = new UpdateDataBaseStruct() { Message = "گزارش موجودي بر اساس شماره فنی" };
             try
             {
-                obj.SelectTemplateTxtBox(ref dt, TemplateType.BasedOnMulti,
-             " multiMode=" + clsMath.val_intEnum(ReportColumnName.FaniNo));
+                obj.SelectTemplateTxtBox(ref dt, TemplateType.Reports,
+             " multiMode=" + clsMath.val_intEnum(ReportColumnName.fanimolodi));
 
                 if (dt.Rows.Count == 0)
                 {
@@ -346,7 +346,7 @@ namespace Facets
                     int AlignText = 1;
 
                     DataTable dt2 = new DataTable();
-                    DataBaseControlers.clsDAL._Select(ref dt2, "select * from tblchktemplate Where Type=" + clsMath.val_intEnum(TemplateType.BasedOnMulti) + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.FaniNo));
+                    DataBaseControlers.clsDAL._Select(ref dt2, "select * from tblchktemplate Where Type=" + clsMath.val_intEnum(TemplateType.Reports) + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.fanimolodi));
 
                     // As with the truck report, a missing stock template makes Rows[0] throw, and
                     // the failure is only reported.
@@ -355,19 +355,19 @@ namespace Facets
 
                     // The post-increment gives each column the next free ID. The four stock
                     // columns take max+1 through max+4.
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 30f, 3f, TxtBoxcaption, 1, 1, "شماره فني", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 30f, 3f, TxtBoxcaption, 1, 1, "شماره فني", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 10f, -0f, TxtBoxcaption, 2, 2, "کد انبار", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 10f, -0f, TxtBoxcaption, 2, 2, "کد انبار", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 30f, -0f, TxtBoxcaption, 3, 3, "نام انبار", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 30f, -0f, TxtBoxcaption, 3, 3, "نام انبار", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
-                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.FixedText), chktemplate_id, 30f, 1f, TxtBoxcaption, 4, 4, "موجودي", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
+                    objtxboxchk.InsertToTblChkTxtBox(chkTxTBox_ID++, clsMath.val_intEnum(TextBoxType.ReportsTextBox), chktemplate_id, 30f, 1f, TxtBoxcaption, 4, 4, "موجودي", TxtBoxSize, TxtBoxBold, AlignText, "صعودي", 0, 0, null, ""
                     , 1
                     , 1, 0, 0, 0, "", 0, 0, 0, 0, 0, null, 0, 0);
 
@@ -377,7 +377,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = (Utilities.UpdateMessageType.Error);
+                UStruct.type = (Utilities.UpdateMessageType.خطا);
                 UStruct.TableName = "TblChkTxtBox";
                 UStruct.FieldName = "";
                 list.Add(UStruct);

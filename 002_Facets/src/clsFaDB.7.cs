@@ -13,7 +13,7 @@ namespace Facets
     /// and FANNI. Charts must be filled before series and filters, since both later methods read
     /// tblchart rows.
     /// </summary>
-    public class clsFaDB
+    public partial class clsFaDB
     {
         /// <summary>
         /// پکر کردن جدول نمودارهای پویا
@@ -37,16 +37,16 @@ namespace Facets
                 // KAMUN text box of a Factor template, nothing is inserted, so running the upgrade
                 // twice adds no duplicates. A partial earlier seed also counts as present and is
                 // not completed.
-                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor)
-                     + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.KAMUN));
+                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                     + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
                 if (tbl.Rows.Count == 0)
                 {
                     // tbl is reused by ref; the row set from the existence check is replaced by
                     // the text boxes, which are ordered by X so the chart rows come in on-screen
                     // order.
                     clsDAL._Select(ref tbl, "select tblchktxtbox.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor) + " and multiMode="
-                        + clsMath.val_intEnum(ReportColumnName.KAMUN) + " order by tblchktxtbox.X");
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + clsMath.val_intEnum(ReportColumnName.kamunfactor) + " order by tblchktxtbox.X");
 
                     foreach (DataRow Row in tbl.Rows)
                     {
@@ -66,7 +66,7 @@ namespace Facets
                 // message are added to Report; on success nothing is logged for a report.
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = Exp;
-                UStruct.type = UpdateMessageType.TableFill;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "tblchart";
                 UStruct.FieldName = "";
                 Report.Add(UStruct);
@@ -77,14 +77,14 @@ namespace Facets
             Qstr = string.Empty;
             try
             {
-                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor)
-                     + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.FANNI));
+                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                     + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.fanimolodi));
                 if (tbl.Rows.Count == 0)
                 {
                     clsDAL._Select(ref tbl, "select tblchktxtbox.* from tblchktemplate inner join tblchktxtbox"
                         + " on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID Where tblchktemplate.Type="
-                        + clsMath.val_intEnum(TemplateType.Factor) + " and multiMode="
-                        + clsMath.val_intEnum(ReportColumnName.FANNI) + " order by tblchktxtbox.X");
+                        + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + clsMath.val_intEnum(ReportColumnName.fanimolodi) + " order by tblchktxtbox.X");
 
                     foreach (DataRow Row in tbl.Rows)
                     {
@@ -98,7 +98,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = Exp;
-                UStruct.type = UpdateMessageType.TableFill;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "tblchart";
                 UStruct.FieldName = "";
                 Report.Add(UStruct);
@@ -137,14 +137,14 @@ namespace Facets
                 // the catch.
                 clsDAL._Select(ref tbl, "select tblchartseries.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
                     + " inner join tblchartseries on tblchart.ID= tblchartseries.ChartID"
-                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor)
-                    + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.KAMUN));
+                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                    + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
                 if (tbl.Rows.Count == 0)
                 {
                     Qstr = string.Empty;
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor)
-                        + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.KAMUN)
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                        + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor)
                         + " order by tblchktxtbox.X ");
 
                     // Rows[0] to Rows[4] are positional: because the chart rows are ordered by
@@ -182,7 +182,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = Exp;
-                UStruct.type = UpdateMessageType.TableFill;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "tblchartseries";
                 UStruct.FieldName = "";
                 Report.Add(UStruct);
@@ -194,16 +194,16 @@ namespace Facets
             {
                 clsDAL._Select(ref tbl, "select tblchartseries.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
                     + " inner join tblchartseries on tblchart.ID= tblchartseries.ChartID"
-                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor)
-                    + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.FANNI));
+                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                    + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.fanimolodi));
                 if (tbl.Rows.Count == 0)
                 {
                     Qstr = string.Empty;
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox"
                         + " on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart"
                         + " on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type="
-                        + clsMath.val_intEnum(TemplateType.Factor) + " and multiMode="
-                        + clsMath.val_intEnum(ReportColumnName.FANNI) + " order by tblchktxtbox.X ");
+                        + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + clsMath.val_intEnum(ReportColumnName.fanimolodi) + " order by tblchktxtbox.X ");
 
                     // Rows[0] to Rows[3] follow the left-to-right X order of the text boxes, so
                     // reordering the template boxes changes which chart each series lands on.
@@ -233,7 +233,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = Exp;
-                UStruct.type = UpdateMessageType.TableFill;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "tblchartseries";
                 UStruct.FieldName = "";
                 Report.Add(UStruct);
@@ -267,15 +267,15 @@ namespace Facets
             try
             {
                 clsDAL._Select(ref tbl, "select tblfilter.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                    + " inner join tblfilter on tblchart.ID=tblfilter.Chart_ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor)
-                    + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.KAMUN));
+                    + " inner join tblfilter on tblchart.ID=tblfilter.Chart_ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                    + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
                 if (tbl.Rows.Count == 0)
                 {
                     // This is ordered by ChktxtBox_ID, not X as in the chart and series methods,
                     // so "first chart" here may be a different row than Rows[0] there.
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor)
-                        + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.KAMUN)
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                        + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor)
                         + " order by tblchktxtbox.ChktxtBox_ID");
 
                     // Filter_ID is taken as MAX+1 rather than generated by the database, so the
@@ -308,7 +308,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = Exp;
-                UStruct.type = UpdateMessageType.TableFill;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "tblfilter";
                 UStruct.FieldName = "";
                 Report.Add(UStruct);
@@ -320,15 +320,15 @@ namespace Facets
             {
                 clsDAL._Select(ref tbl, "select tblfilter.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
                     + " inner join tblfilter on tblchart.ID=tblfilter.Chart_ID Where tblchktemplate.Type="
-                    + clsMath.val_intEnum(TemplateType.Factor) + " and multiMode="
-                    + clsMath.val_intEnum(ReportColumnName.FANNI));
+                    + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                    + clsMath.val_intEnum(ReportColumnName.fanimolodi));
                 if (tbl.Rows.Count == 0)
                 {
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox"
                         + " on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID"
                         + " inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Factor) + " and multiMode="
-                        + clsMath.val_intEnum(ReportColumnName.FANNI) + " order by tblchktxtbox.ChktxtBox_ID");
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + clsMath.val_intEnum(ReportColumnName.fanimolodi) + " order by tblchktxtbox.ChktxtBox_ID");
 
                     oout = null;
                     Qstr = "SELECT MAX(Filter_ID) FROM tblfilter";
@@ -357,7 +357,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = Exp;
-                UStruct.type = UpdateMessageType.TableFill;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "tblfilter";
                 UStruct.FieldName = "";
                 Report.Add(UStruct);

@@ -47,7 +47,7 @@ namespace Facets
                     // The ledger title is built from the d_p kind and the period number. A d_p
                     // kind outside the four listed ones gives an empty kind word, so the title
                     // holds only the prefix and the period.
-                    dbo.Insert(d.ToString(), clsMath.val_Byte(dr["doreh"]), "دفتر اسناد " + ((d==EnD_P.انتظامی_بستانکار)? "انتظامی دریافتنی " :((d==EnD_P.انتظامی_بدهکار)? "انتظامی پرداختنی " :((d==EnD_P.بستانکار)? "دریافتنی " :((d==EnD_P.بدهکار)? "پرداختنی " : "" )))) + " " + clsMath.val_Byte(dr["doreh"]), 0, 0, Event_ID);
+                    dbo.Insert(d.ToString(), clsMath.val_Byte(dr["doreh"]), "دفتر اسناد " + ((d==EnD_P.C)? "انتظامی دریافتنی " :((d==EnD_P.E)? "انتظامی پرداختنی " :((d==EnD_P.D)? "دریافتنی " :((d==EnD_P.P)? "پرداختنی " : "" )))) + " " + clsMath.val_Byte(dr["doreh"]), 0, 0, Event_ID, 0, 0);
                 }
                 clsDAL._CommitTransaction();
             }
@@ -57,7 +57,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "ChekDaftar";
                 UStruct.FieldName = "";
                 li.Add(UStruct);
@@ -110,10 +110,10 @@ namespace Facets
                             int n = 1;
                             val = clsStaticFunction.ToStringNull(dr["tel_no"]);
                             if (val != String.Empty)
-                                dbotelp.insert(Event_ID, telId, EnTypePhone.مسکونی, n++, "", val, DataBase.telphones);
+                                dbotelp.insert(Event_ID, telId, EnTypePhone.Phone, n++, "", val, DataBase.telphones);
                             val = clsStaticFunction.ToStringNull(dr["fax"]);
                             if (val != String.Empty)
-                                dbotelp.insert(Event_ID, telId, EnTypePhone.فکس, n++, "", val, DataBase.telphones);
+                                dbotelp.insert(Event_ID, telId, EnTypePhone.fax, n++, "", val, DataBase.telphones);
                         }
                         // The inserts are only queued on the LINQ tables. Nothing reaches the
                         // database until SubmitChanges, and that happens before the shared
@@ -126,7 +126,7 @@ namespace Facets
                         clsDAL._RollBackTransaction();
                         UStruct.Message = "خطا در " + UStruct.Message;
                         UStruct.Exp = e;
-                        UStruct.type = UpdateMessageType.Exeption;
+                        UStruct.type = UpdateMessageType.خطا;
                         UStruct.TableName = "phoneBook";
                         UStruct.FieldName = "";
                         li.Add(UStruct);
@@ -138,7 +138,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "phoneBook";
                 UStruct.FieldName = "";
                 li.Add(UStruct);
@@ -158,7 +158,7 @@ namespace Facets
                 UStruct.FieldName = "anbar2";
                 // Clears anbar2 for every title whose vo_kh is anything other than the no-transfer
                 // kind.
-                clsDAL._DoCommand("update title set anbar2=0 Where vo_kh <>+" + clsMath.val_intEnum(EnVo_Kh.بدون_انتقال));
+                clsDAL._DoCommand("update title set anbar2=0 Where vo_kh <>+" + clsMath.val_intEnum(EnVo_Kh.KhEnteghal));
                 UStruct.Message = "پایان " + UStruct.Message;
                 li.Add(UStruct);
                 //تصحیح نحوه ثبت سند
@@ -169,28 +169,28 @@ namespace Facets
                 // Recomputes hassanadtype only when the update log flags that field as needing an
                 // update. This keeps the step from overwriting values on a database that already
                 // has the column filled.
-                bool B = ListLogMessage.Any(z => z.Type == clsMath.val_intEnum(UpdateMessageType.NeedUpdate) && z.TblName.ToLower() == "title".ToLower() && z.FieldName.ToLower() == "hassanadtype".ToLower());
+                bool B = ListLogMessage.Any(z => z.Type == clsMath.val_intEnum(UpdateMessageType.هشدار) && z.TblName.ToLower() == "title".ToLower() && z.FieldName.ToLower() == "hassanadtype".ToLower());
                 if (B)
                 {
                     // A title is statistical when either counterparty code is 0 and Bargg is
                     // neither 1 nor 2; every other title is accounting.
-                    clsDAL._DoCommand("update title set hassanadtype= (case when (C_bbb = 0 OR C_sss = 0) AND (Bargg <> 1 AND Bargg <> 2) then " + clsMath.val_byteEnum(EnHasSanadType.آماری) + " else " + clsMath.val_byteEnum(EnHasSanadType.حسابداری)+ " end)");
+                    clsDAL._DoCommand("update title set hassanadtype= (case when (C_bbb = 0 OR C_sss = 0) AND (Bargg <> 1 AND Bargg <> 2) then " + clsMath.val_byteEnum(EnHasSanadType.نخورد) + " else " + clsMath.val_byteEnum(EnHasSanadType.بخورد)+ " end)");
                 }
                 UStruct.Message = "پایان " + UStruct.Message;
                 li.Add(UStruct);
                 UStruct.Message = "تصحیح بدهکار بستانکار ";
                 UStruct.TableName = "title";
                 UStruct.FieldName = "firstSecend";
-                B = ListLogMessage.Where(p => p.Type == clsMath.val_intEnum(UpdateMessageType.NeedUpdate) && p.TblName.ToLower() == "title".ToLower() && p.FieldName.ToLower() == "firstSecend".ToLower()).Any();
+                B = ListLogMessage.Where(p => p.Type == clsMath.val_intEnum(UpdateMessageType.هشدار) && p.TblName.ToLower() == "title".ToLower() && p.FieldName.ToLower() == "firstSecend".ToLower()).Any();
                 if (B)
                 {
                     // firstSecend comes from the old codes. C_bbb=1 or C_sss=2 means first, and
                     // C_bbb=2 or C_sss=1 means second. When both codes are above 2, Bargg decides.
                     // If neither rule applies, the value is unknown.
-                    clsDAL._DoCommand("update title set firstSecend= (case when (C_bbb = 1 OR C_sss = 2)  then " + clsMath.val_byteEnum(EnTypeFirstSecond.اول) + 
-                    " else (case when (C_bbb = 2 OR C_sss = 1)  then " + clsMath.val_byteEnum(EnTypeFirstSecond.دوم) +
-                    " else (case when (C_bbb > 2 AND C_sss > 2)  then (case when Bargg in(" + clsMath.val_intEnum(bargg.بازرگانی_اول) + "," + clsMath.val_intEnum(bargg.رسمی_اول) + ")  then " +
-                        clsMath.val_byteEnum(EnTypeFirstSecond.دوم) + " else (case when Bargg in(" + clsMath.val_intEnum(bargg.رسمی_دوم) + "," + clsMath.val_intEnum(bargg.بازرگانی_دوم) + ")  then " + clsMath.val_byteEnum(EnTypeFirstSecond.اول) + " else  " + clsMath.val_byteEnum(EnTypeFirstSecond.اول) + " end)  end)  else " + clsMath.val_byteEnum(EnTypeFirstSecond.نامشخص) + " end)  end) end)"
+                    clsDAL._DoCommand("update title set firstSecend= (case when (C_bbb = 1 OR C_sss = 2)  then " + clsMath.val_byteEnum(EnTypeFirstSecond.اول_بدهکار_دوم_بستانکار) + 
+                    " else (case when (C_bbb = 2 OR C_sss = 1)  then " + clsMath.val_byteEnum(EnTypeFirstSecond.اول_بستانکار_دوم_بدهکار) +
+                    " else (case when (C_bbb > 2 AND C_sss > 2)  then (case when Bargg in(" + clsMath.val_intEnum(bargg.kharid) + "," + clsMath.val_intEnum(bargg.BForosh) + ")  then " +
+                        clsMath.val_byteEnum(EnTypeFirstSecond.اول_بستانکار_دوم_بدهکار) + " else (case when Bargg in(" + clsMath.val_intEnum(bargg.Forosh) + "," + clsMath.val_intEnum(bargg.Bkharid) + ")  then " + clsMath.val_byteEnum(EnTypeFirstSecond.اول_بدهکار_دوم_بستانکار) + " else  " + clsMath.val_byteEnum(EnTypeFirstSecond.اول_بدهکار_دوم_بستانکار) + " end)  end)  else " + clsMath.val_byteEnum(EnTypeFirstSecond.هیچکدام) + " end)  end) end)"
                     );
                     // These must run after firstSecend is derived, because the code 2 is folded
                     // into 1 here. Running them earlier would lose the first/second distinction
@@ -222,7 +222,7 @@ namespace Facets
                 // A 'u' flag in ssett marks a changeable period. TypeModat is set first and the
                 // flag is removed afterwards; swapping the two statements would leave no rows to
                 // match.
-                clsDAL._DoCommand("update title set title.TypeModat =" + clsMath.val_byteEnum(EnTypeModatFactor.با_قابلیت_تغییر) + " where CHARINDEX('u',title.ssett ,1)>0 ");
+                clsDAL._DoCommand("update title set title.TypeModat =" + clsMath.val_byteEnum(EnTypeModatFactor.دستی_وارد_شود) + " where CHARINDEX('u',title.ssett ,1)>0 ");
                 clsDAL._DoCommand("update title set title.ssett=REPLACE(title.ssett,'u','') Where CHARINDEX('u',title.ssett ,1)>0");
                 UStruct.Message = "پایان " + UStruct.Message;
                 li.Add(UStruct);
@@ -231,7 +231,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "title";
                 UStruct.FieldName = "NameTedad";
                 li.Add(UStruct);
@@ -255,7 +255,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = typeof(telmobile).Name;
                 UStruct.FieldName = "ID";
                 li.Add(UStruct);
@@ -273,7 +273,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = typeof(telphone).Name;
                 UStruct.FieldName = "ID";
                 li.Add(UStruct);
@@ -294,7 +294,7 @@ namespace Facets
                 DataTable dt = new DataTable();
                 // Collects, for each invoice kh_for that has taraff 0, the counterparty code to
                 // use. For first-side titles it is c_bbb, and for second-side titles it is c_sss.
-                clsDAL._Select(ref dt, "select abs(kh_for) as kh_for,title.c_bbb as codetaraf from factor join title on abs(factor.kh_for) = title.code where taraff = 0 and title.firstSecend = " + clsMath.val_byteEnum(EnTypeFirstSecond.اول) + " and title.c_sss>1 group by abs(kh_for),title.c_bbb union select abs(kh_for) as kh_for ,title.c_sss as codetaraf from factor join title on abs(factor.kh_for) = title.code where taraff = 0 and title.firstSecend = " + clsMath.val_byteEnum(EnTypeFirstSecond.دوم) + " and title.c_bbb>1 group by abs(kh_for), title.c_sss ");
+                clsDAL._Select(ref dt, "select abs(kh_for) as kh_for,title.c_bbb as codetaraf from factor join title on abs(factor.kh_for) = title.code where taraff = 0 and title.firstSecend = " + clsMath.val_byteEnum(EnTypeFirstSecond.اول_بدهکار_دوم_بستانکار) + " and title.c_sss>1 group by abs(kh_for),title.c_bbb union select abs(kh_for) as kh_for ,title.c_sss as codetaraf from factor join title on abs(factor.kh_for) = title.code where taraff = 0 and title.firstSecend = " + clsMath.val_byteEnum(EnTypeFirstSecond.اول_بستانکار_دوم_بدهکار) + " and title.c_bbb>1 group by abs(kh_for), title.c_sss ");
                 foreach (DataRow dr in dt.Rows)
                 {
                     int i = 0;
@@ -322,7 +322,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "factor";
                 UStruct.FieldName = "taraff";
                 li.Add(UStruct);
@@ -362,7 +362,7 @@ namespace Facets
                         clsDAL._RollBackTransaction();
                         UStruct.Message = "خطا در " + UStruct.Message;
                         UStruct.Exp = ex;
-                        UStruct.type = UpdateMessageType.Exeption;
+                        UStruct.type = UpdateMessageType.خطا;
                         UStruct.TableName = dr["TableName"].ToString();
                         UStruct.FieldName = dr["columnName"].ToString();
                         li.Add(UStruct);
@@ -373,7 +373,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 li.Add(UStruct);
             }
             return li;
@@ -398,7 +398,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "title";
                 UStruct.FieldName = "amat";
             }
@@ -414,7 +414,7 @@ namespace Facets
             try
             {
                 // Marks the user with ID 1 as a system-registered user.
-                string Query = "update users set TypeSabt = " + clsMath.val_intEnum(EnUserTypeSabt.سیستم) + " Where ID = " + 1;
+                string Query = "update users set TypeSabt = " + clsMath.val_intEnum(EnUserTypeSabt.Gatei) + " Where ID = " + 1;
                 clsDAL._DoCommand(Query);
             }
 
@@ -422,7 +422,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
             }
             return UStruct;
         }
@@ -437,7 +437,7 @@ namespace Facets
             {
                 clsDAL._BeginTransaction();
                 // Expense descriptions with an empty t_cc get the current-expense kind name.
-                clsDAL._DoCommand("UPDATE ssharh set t_cc = N'" + Enssharh.هزینه_جاری + "' WHERE t_cc=N'' ");
+                clsDAL._DoCommand("UPDATE ssharh set t_cc = N'" + Enssharh.K + "' WHERE t_cc=N'' ");
                 clsDAL._CommitTransaction();
             }
             catch (Exception ex)
@@ -445,7 +445,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "ssharh";
                 UStruct.FieldName = "t_cc";
             }
@@ -475,7 +475,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "ssharh";
                 UStruct.FieldName = "t_cc";
             }
@@ -491,7 +491,7 @@ namespace Facets
                 clsDAL._BeginTransaction();
                 // A system-type voucher header that has a factorroozh row is switched to the fully
                 // manual type.
-                string com = "update roozheader set TypeSanad= " + clsMath.val_intEnum(EnSanadType.تماما_دستی) + " Where san_no in(select roozheader.san_no from roozheader join factorroozh on roozheader.san_no =factorroozh.san_no Where TypeSanad=" + clsMath.val_intEnum(EnSanadType.سیستمی) + ")";
+                string com = "update roozheader set TypeSanad= " + clsMath.val_intEnum(EnSanadType.سند_فاکتور) + " Where san_no in(select roozheader.san_no from roozheader join factorroozh on roozheader.san_no =factorroozh.san_no Where TypeSanad=" + clsMath.val_intEnum(EnSanadType.سند_حسابداری) + ")";
                 clsDAL._DoCommand(com);
                 clsDAL._CommitTransaction();
             }
@@ -500,7 +500,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = ex;
-                UStruct.type = UpdateMessageType.Exeption;
+                UStruct.type = UpdateMessageType.خطا;
                 UStruct.TableName = "roozheader";
                 UStruct.FieldName = "TypeSanad";
             }

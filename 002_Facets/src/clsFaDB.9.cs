@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DataBaseControlers;
-using DataBaseControlers.TableStructFrm;
-using DataBaseControlers.UpdateDatabaseFrm;
 using Utilities;
 using System.Data.SqlClient;
-using DataBaseControlers.Class.F_Takhasos;
-using Utilities.Class.Script;
-using Utilities.Class.DB;
-using DataBaseControlers.BaseUpdate;
-using DataBaseControlers.Class.F_Rule;
 
 namespace Facets
 {
@@ -125,7 +118,7 @@ namespace Facets
                 // the area that failed.
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 // TableName is filled only on failure in this step. A successful result leaves it
                 // unset.
                 update.TableName = "DorehElleZa";
@@ -166,7 +159,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
             }
             return update;
         }
@@ -202,7 +195,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
             }
             return update;
         }
@@ -227,7 +220,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "Hesab";
             }
             return update;
@@ -254,7 +247,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "Hesab";
             }
             return update;
@@ -282,7 +275,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "cnftax";
             }
             return update;
@@ -309,7 +302,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "chekamaliat";
             }
             return update;
@@ -333,7 +326,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "Notte";
             }
             return update;
@@ -356,7 +349,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "Orders";
             }
             return update;
@@ -379,7 +372,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "ordersDoc";
             }
             return update;
@@ -413,7 +406,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "rang";
             }
             return update;
@@ -445,7 +438,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "premium";
             }
             return update;
@@ -468,7 +461,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "priceRoozaneh";
             }
             return update;
@@ -500,7 +493,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "roozHeader";
             }
             return update;
@@ -532,7 +525,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "Takhfifat";
             }
             return update;
@@ -555,7 +548,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "tblBankHesab";
             }
             return update;
@@ -578,7 +571,7 @@ namespace Facets
                 clsDAL._RollBackTransaction();
                 update.Message = "خطا در " + update.Message;
                 update.Exp = ex;
-                update.type = UpdateMessageType._UpdateError;
+                update.type = UpdateMessageType.خطا;
                 update.TableName = "visitVisitor";
             }
             return update;

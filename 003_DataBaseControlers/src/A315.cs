@@ -16,7 +16,7 @@ namespace DataBaseControlers
             List<chekdaftar> chekdaftars = new List<chekdaftar>();
             var db = clsDAL.SetLinqTransaction();
             // NotDefined applies no type filter.
-            chekdaftars = db.chekdaftars.Where(p => (ED_P == EnD_P.NotDefined ? true : p.d_p == ED_P.ToString())).ToList();
+            chekdaftars = db.chekdaftars.Where(p => (ED_P == EnD_P.non ? true : p.d_p == ED_P.ToString())).ToList();
             return chekdaftars;
         }
 
@@ -27,7 +27,7 @@ namespace DataBaseControlers
             // A context passed by the caller is used as is. Otherwise a new one is opened.
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
-            chekdaftars = db.chekdaftars.Where(p => (ED_P == EnD_P.NotDefined ? true : p.d_p == ED_P.ToString()) &&
+            chekdaftars = db.chekdaftars.Where(p => (ED_P == EnD_P.non ? true : p.d_p == ED_P.ToString()) &&
                  (doreh == null || doreh == 0 ? true : p.doreh == doreh) &&
                  (ListED_P.Any() ? ListED_P.Contains(p.d_p) : true))
                  .OrderBy(p => p.sortingby.HasValue ? p.sortingby : int.MaxValue)

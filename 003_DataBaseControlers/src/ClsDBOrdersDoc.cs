@@ -1,4 +1,3 @@
-using Environments.Class.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -20,7 +20,7 @@ namespace DataBaseControlers
          int CodeGorouhKala, int codeKala2, int CodeAnbar,
          string TaTarikh, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, List<int> SelectedTitles, List<string> facType, string Serial = "",
          bool WithAnbar = false, bool WithInput = false, bool WithOutput = false, bool CalculateSumBaste = false, int AsKala = 0, int Takala = 0, List<bargg> bargs = null,
-         ENKhadamiti Khadamati = ENKhadamiti.KhadmatNabashad, List<int> LstKala = null, bool WithLevel1 = false, bool WithLevel2 = false, bool WithLevel3 = false, List<ListFactorKHFor> lstNotInFactors = null,
+         ENKhadamiti Khadamati = ENKhadamiti.OnlyWithoutKhadamati, List<int> LstKala = null, bool WithLevel1 = false, bool WithLevel2 = false, bool WithLevel3 = false, List<ListFactorKHFor> lstNotInFactors = null,
          bool ShowNullSerial = true, bool onlySefareshatKharid = false, bool onlySefareshatForosh = false, bool onlyAmanati = false, bool WithGate = false, bool WithGotr = false,
          bool WithTull = false, bool WithArz = false, bool WithMass = false, bool WithCodeKF = false, bool CalculateSumGatee = false, decimal CodeKF = 0, int? PageIndex = null, int? PageSize = null,
          List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, string DBName = "", List<clsColumnTotalOperation> lstColumnTotalOperation = null,
@@ -70,7 +70,7 @@ namespace DataBaseControlers
  CalculateSumGatee, CodeKF, PageIndex, PageSize, ListSearchField, ArrclsOrderby, DBName,
  WithName, WithVahed, ShowInBaste, ShowFanni, ShowPrice_kh, ShowType, ShowPrice_for, ShowPrice_for2, ShowPrice_for3, ShowPrice_for4, ShowRecindex, ShowMaliat, ShowAvarez, ShowConsumerPrice, ShowConsumerPrice2, ShowConsumerPrice3, ListGroupKala,
  WithZaribGotr, WithOutHiddenKala, UserID, MojodiWithKasrSefaresh, IDSubstation, codeAnbars, ShowAnbar, OnlyAvalDore,
- EnShowType.NToG, false, tedadiWithOneSerial, workStationID, pert, withID, WithMojoudiType,
+ EnShowType.None, false, tedadiWithOneSerial, workStationID, pert, withID, WithMojoudiType,
  Gotr, Tull, Arz, CostDomainID);
             strSql += ")";
             // Totals cover the whole CTE, not one page. They run only for the first page or an
@@ -120,7 +120,7 @@ namespace DataBaseControlers
             return Ser.ToList();
         }
 
-        public string GetDtLastPrice(ref DataTable dtKhPrice, int CodeGorouhKala, int codeCala2, int codeAnbar, string Serial, bool WithAvamel, List<int> SelectedTitles, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, bool WithSerial = false, bool WithKhadamati = true, string TaTarikh = "", List<string> facType = null, bool WithKala2 = false, Utilities.EnBuyFactorPriceMode FactorPriceMode = EnBuyFactorPriceMode.default_price, bool withLevel1 = false, bool withLevel2 = false, bool withLevel3 = false, long? User_ID = null, byte? IDSubstation = 0)
+        public string GetDtLastPrice(ref DataTable dtKhPrice, int CodeGorouhKala, int codeCala2, int codeAnbar, string Serial, bool WithAvamel, List<int> SelectedTitles, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, bool WithSerial = false, bool WithKhadamati = true, string TaTarikh = "", List<string> facType = null, bool WithKala2 = false, Utilities.EnBuyFactorPriceMode FactorPriceMode = EnBuyFactorPriceMode.خرید, bool withLevel1 = false, bool withLevel2 = false, bool withLevel3 = false, long? User_ID = null, byte? IDSubstation = 0)
         {
             clsUTCommon fctCommon = new clsUTCommon();
             string ExpSubstation2 = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(factorheader).Name);
@@ -139,9 +139,9 @@ namespace DataBaseControlers
 
             clsDBLevelAfloats dbLevelAfloats = new clsDBLevelAfloats();
 
-            dbLevelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref levelAfloat1ID, EnLevel.Level1, ref fExpLevel1, "factor", true, true);
-            dbLevelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref levelAfloat2ID, EnLevel.Level2, ref fExpLevel2, "factor", true, true);
-            dbLevelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref levelAfloat3ID, EnLevel.Level3, ref fExpLevel3, "factor", true, true);
+            dbLevelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref levelAfloat1ID, EnLevel.l1, ref fExpLevel1, "factor", true, true);
+            dbLevelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref levelAfloat2ID, EnLevel.l2, ref fExpLevel2, "factor", true, true);
+            dbLevelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref levelAfloat3ID, EnLevel.l3, ref fExpLevel3, "factor", true, true);
 
             // Codes of zero or less mean no filter on that column.
             string expCodeKala2 = codeCala2 > 0 ? @"factor.code_kkk =" + codeCala2 : @" 1=1 ";
@@ -159,16 +159,16 @@ namespace DataBaseControlers
             // Anbardari/Samanedahi. All remaining rows get -1.
             switch (FactorPriceMode)
             {
-                case EnBuyFactorPriceMode.default_price:
-                    exptype = @"(case when title.bargg=" + (int)bargg.Factor_rasmikharid + " then " + (int)LastPriceType.Havale + " else (case when title.bargg=" + (int)bargg.Factor_rasmiForosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.Nagdi + " else  (case when title.bargg=" + (int)bargg.Factor_rasmiForosh + " and LastPriceKH > 0 then " + (int)LastPriceType.Pishfaktor + " else " + (FactorPriceMode == EnBuyFactorPriceMode.default_price ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
+                case EnBuyFactorPriceMode.خرید:
+                    exptype = @"(case when title.bargg=" + (int)bargg.kharid + " then " + (int)LastPriceType.KharidPrice + " else (case when title.bargg=" + (int)bargg.Forosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.UserAvalDore + " else  (case when title.bargg=" + (int)bargg.Forosh + " and LastPriceKH > 0 then " + (int)LastPriceType.SsytemAvalDore + " else " + (FactorPriceMode == EnBuyFactorPriceMode.خرید ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
                     break;
-                case EnBuyFactorPriceMode.Status:
-                    exptype = "(case when title.bargg=" + clsMath.val_intEnum(bargg.Factor_rasmikharid) + " \n    then " + clsMath.val_intEnum(LastPriceType.Havale) + " else \n\t   (case when title.bargg=" + clsMath.val_intEnum(bargg.Factor_rasmiForosh) + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") \n\t\t    then " + clsMath.val_intEnum(LastPriceType.Nagdi) + " else  \n\t\t\t (case when title.bargg=" + clsMath.val_intEnum(bargg.Factor_rasmiForosh) + " and LastPriceKH > 0 \n\t\t\t\tthen " + clsMath.val_intEnum(LastPriceType.Pishfaktor) + " else \n\t\t\t\t " + (FactorPriceMode == EnBuyFactorPriceMode.Status ?
-                    (" (case when title.ttoll=" + clsMath.val_intEnum(EnTolidMasraf.Toli) + " then 3 else \n\t\t\t\t                (case when title.bargg=" + clsMath.val_intEnum(bargg.BargardanieDaroonSazmani) + " then 4 else \n\t\t\t\t\t                (case when title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Anbardari) + "," + clsMath.val_intEnum(EnVo_Kh.Samanedahi) + ") then 5 else \n\t\t\t\t\t   -1 end ) \n\t\t\t\t\tend ) \n\t\t\t\t   end)  \n") : (-1).ToString())
+                case EnBuyFactorPriceMode.تولید_خرید:
+                    exptype = "(case when title.bargg=" + clsMath.val_intEnum(bargg.kharid) + " \n    then " + clsMath.val_intEnum(LastPriceType.KharidPrice) + " else \n\t   (case when title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") \n\t\t    then " + clsMath.val_intEnum(LastPriceType.UserAvalDore) + " else  \n\t\t\t (case when title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + " and LastPriceKH > 0 \n\t\t\t\tthen " + clsMath.val_intEnum(LastPriceType.SsytemAvalDore) + " else \n\t\t\t\t " + (FactorPriceMode == EnBuyFactorPriceMode.تولید_خرید ?
+                    (" (case when title.ttoll=" + clsMath.val_intEnum(EnTolidMasraf.Tolid) + " then 3 else \n\t\t\t\t                (case when title.bargg=" + clsMath.val_intEnum(bargg.BForosh) + " then 4 else \n\t\t\t\t\t                (case when title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Vorod) + "," + clsMath.val_intEnum(EnVo_Kh.VEnteghal) + ") then 5 else \n\t\t\t\t\t   -1 end ) \n\t\t\t\t\tend ) \n\t\t\t\t   end)  \n") : (-1).ToString())
                 + "\t\t\t  end) \n\t   end )\n\tend )";
                     break;
-                case EnBuyFactorPriceMode.Barname:
-                    exptype = @"(case when title.bargg=" + (int)bargg.Factor_rasmikharid + " then " + (int)LastPriceType.Havale + " else (case when title.bargg=" + (int)bargg.Factor_rasmiForosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.Nagdi + " else  (case when title.bargg=" + (int)bargg.Factor_rasmiForosh + " and LastPriceKH > 0 then " + (int)LastPriceType.Pishfaktor + " else " + (FactorPriceMode == EnBuyFactorPriceMode.Barname ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
+                case EnBuyFactorPriceMode.تولید:
+                    exptype = @"(case when title.bargg=" + (int)bargg.kharid + " then " + (int)LastPriceType.KharidPrice + " else (case when title.bargg=" + (int)bargg.Forosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.UserAvalDore + " else  (case when title.bargg=" + (int)bargg.Forosh + " and LastPriceKH > 0 then " + (int)LastPriceType.SsytemAvalDore + " else " + (FactorPriceMode == EnBuyFactorPriceMode.تولید ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
                     break;
             }
             string expColTselKH = @"(select anbar.code_cala,anbar.in_baste,t.price ,t.date,t.type,t.currency ";
@@ -207,9 +207,9 @@ namespace DataBaseControlers
             // factorheader.date comes first, then cnftitle.ID, currency and the GetExpOrderVOKH
             // expression descending. The outer "t.seq=1" keeps that first row. The partition list
             // here, the select list and the group by below must take the same optional columns.
-            expColTselKH += @",factorheader.date desc, cnftitle.ID ,factorheader.currency, " + fctCommon.GetExpOrderVOKH(FactorPriceMode == EnBuyFactorPriceMode.Status ? 2 : 1, "factor") + @" desc) as seq,factor.code_cala," + (WithKala2 ? "factor.code_kkk," : "") + "" + (withLevel1 ? "factor.ID_Level1," : "") + "" + (withLevel2 ? "factor.ID_Level2," : "") + "" + (withLevel3 ? "factor.ID_Level3," : "") + @"factorheader.[DATE] as date,factorheader.currency, (case when LastPriceKH >0 then (LastPriceKH) else (price) end)-(case when charindex('t',title.Ssett)> 0 then (factor.takkh + factor.takkhHF)/ (" +
+            expColTselKH += @",factorheader.date desc, cnftitle.ID ,factorheader.currency, " + fctCommon.GetExpOrderVOKH(FactorPriceMode == EnBuyFactorPriceMode.تولید_خرید ? 2 : 1, "factor") + @" desc) as seq,factor.code_cala," + (WithKala2 ? "factor.code_kkk," : "") + "" + (withLevel1 ? "factor.ID_Level1," : "") + "" + (withLevel2 ? "factor.ID_Level2," : "") + "" + (withLevel3 ? "factor.ID_Level3," : "") + @"factorheader.[DATE] as date,factorheader.currency, (case when LastPriceKH >0 then (LastPriceKH) else (price) end)-(case when charindex('t',title.Ssett)> 0 then (factor.takkh + factor.takkhHF)/ (" +
                                 fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "factor", "title") + @") else 0 end)+isnull(factoravamelradifi.mablag,0)/(" +
-                                fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "factor", "title") + @") +(case when title.TashimKerAnam=" + clsMath.val_intEnum(EnTashim.Namashamool) + " then (factor.fi_ker+(case when factor.anaam =0 then 0 else factor.anaam/ (select sum( (" + fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "ff", "tt") + @")) from factor as ff inner join title as tt on tt.Code= ABS(ff.kh_for) where ff.kh_for=factorheader.kh_for and ff.factor=factorheader.factor group by ff.kh_for,ff.factor )end) )  else 0 end) as price, " + exptype + @"as type ";
+                                fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "factor", "title") + @") +(case when title.TashimKerAnam=" + clsMath.val_intEnum(EnTashim.تسهیم_نشود) + " then (factor.fi_ker+(case when factor.anaam =0 then 0 else factor.anaam/ (select sum( (" + fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "ff", "tt") + @")) from factor as ff inner join title as tt on tt.Code= ABS(ff.kh_for) where ff.kh_for=factorheader.kh_for and ff.factor=factorheader.factor group by ff.kh_for,ff.factor )end) )  else 0 end) as price, " + exptype + @"as type ";
             if (WithAvamel)
             {
                 expColTselKH += ",(case when factor.LastPriceKH >0 then (LastPriceKH) else (price) end) as priceNakhales,(factor.takkh + factor.takkhHF)/(" +
@@ -222,11 +222,11 @@ namespace DataBaseControlers
             // add. Post-factor amounts and negative sell-receive amounts subtract.
             expColTselKH += @"from factor inner JOIN title ON ABS(factor.kh_for) = title.Code inner join factorheader on factor.kh_for=factorheader.kh_for and factor.factor=factorheader.factor "
 + "left outer join (select factoravamelradifi.factor_kh_for ,factoravamelradifi.factor_factor ,factoravamelradifi.factor_radif "
-+ ",(isnull(sum(case when avamel.AvType =" + clsMath.val_intEnum(TypeAvamel.AvTypeSellFactor) + " or (avamel.AvType =" + clsMath.val_intEnum(TypeAvamel.AvTypeSellReceive) + " and avamel.TypeTashim =" + clsMath.val_intEnum(ENTypeTashim.Mosbat) + @") then  factoravamelradifi.mablagh else 0 end),0)- isnull(sum(case when avamel.AvType = " + clsMath.val_intEnum(TypeAvamel.AvTypePostFactor) + " or (avamel.AvType =" + clsMath.val_intEnum(TypeAvamel.AvTypeSellReceive) + " and avamel.TypeTashim =" + clsMath.val_intEnum(ENTypeTashim.Manfi) + @") then  factoravamelradifi.mablagh else 0 end),0) ) as mablag "
++ ",(isnull(sum(case when avamel.AvType =" + clsMath.val_intEnum(TypeAvamel.Afzayandeh) + " or (avamel.AvType =" + clsMath.val_intEnum(TypeAvamel.Khonsa) + " and avamel.TypeTashim =" + clsMath.val_intEnum(ENTypeTashim.به_قیمت_اضافه_شود) + @") then  factoravamelradifi.mablagh else 0 end),0)- isnull(sum(case when avamel.AvType = " + clsMath.val_intEnum(TypeAvamel.Kahandeh) + " or (avamel.AvType =" + clsMath.val_intEnum(TypeAvamel.Khonsa) + " and avamel.TypeTashim =" + clsMath.val_intEnum(ENTypeTashim.از_قیمت_کسر_شود) + @") then  factoravamelradifi.mablagh else 0 end),0) ) as mablag "
 + "from factoravamelradifi left outer join avamel on factoravamelradifi.Avamel_ID = avamel.ID "
 + "group by factoravamelradifi.factor_kh_for ,factoravamelradifi.factor_factor ,factoravamelradifi.factor_radif "
 + ")factoravamelradifi on abs(factor.kh_for) = factoravamelradifi.factor_kh_for and factor.factor = factoravamelradifi.factor_factor and factor.radif = factoravamelradifi.factor_radif "
-+ "left outer join (SELECT [ID],[TitleCode]FROM [dbo].[cnftitle] where [Type]=" + clsMath.val_byteEnum(EnTitleType.VP) + ") [cnftitle] on [cnftitle].TitleCode=[title].Code ";
++ "left outer join (SELECT [ID],[TitleCode]FROM [dbo].[cnftitle] where [Type]=" + clsMath.val_byteEnum(EnTitleType.موجودی_ریالی_آخرین_خرید) + ") [cnftitle] on [cnftitle].TitleCode=[title].Code ";
             if (WithSerial)
                 expColTselKH += "LEFT OUTER JOIN tozih selTozih on factor.radif = selTozih.radif AND  factor.kh_for = selTozih.kh_for and factor.factor = selTozih.factor ";
             if (withLevel1)
@@ -242,27 +242,27 @@ namespace DataBaseControlers
                 GK = new clsDBType().SelectSubCodeGorouh(CodeGorouhKala);
             string expCodeGroupKala = new clsUTCommon().GetExpCodeGroupKala(CodeGorouhKala, GK, typeof(factor).Name);
 
-            var hawaleNAgdi = new clsDBCnfTitle().GetOperationTypeTitle(EnTitleOperationType.TlVP, null);
+            var hawaleNAgdi = new clsDBCnfTitle().GetOperationTypeTitle(EnTitleOperationType.تنظیمات_آخرین_خرید, null);
 
             // When any title is configured as TlVP, the cnftitle VP list decides which titles
             // count. Otherwise, sales invoices with LastPriceKH equal to NtYek are used.
             string expHavalheNAgdi = @" 1=1 ";
             if (hawaleNAgdi.Any())
-                expHavalheNAgdi = @"title.Code in (SELECT TitleCode FROM cnftitle where Type=" + clsMath.val_byteEnum(EnTitleType.VP) + ")";
+                expHavalheNAgdi = @"title.Code in (SELECT TitleCode FROM cnftitle where Type=" + clsMath.val_byteEnum(EnTitleType.موجودی_ریالی_آخرین_خرید) + ")";
             else
-                expHavalheNAgdi = @"(LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + " and title.bargg=" + clsMath.val_intEnum(bargg.Factor_rasmiForosh) + ")";
+                expHavalheNAgdi = @"(LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + " and title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + ")";
 
             string expBargeKharid = "";
             switch (FactorPriceMode)
             {
-                case EnBuyFactorPriceMode.default_price:
-                    expBargeKharid = @" title.bargg =" + clsMath.val_intEnum(bargg.Factor_rasmikharid);
+                case EnBuyFactorPriceMode.خرید:
+                    expBargeKharid = @" title.bargg =" + clsMath.val_intEnum(bargg.kharid);
                     break;
-                case EnBuyFactorPriceMode.Status:
-                    expBargeKharid = @"(title.bargg in(" + clsMath.val_intEnum(bargg.Factor_rasmikharid) + " ," + clsMath.val_intEnum(bargg.BargardanieDaroonSazmani) +
-" )  or title.ttoll = " + clsMath.val_intEnum(EnTolidMasraf.Toli) + @" or title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Anbardari) + "," + clsMath.val_intEnum(EnVo_Kh.Samanedahi) + @")  Or ( title.Vo_Kh = " + clsMath.val_intEnum(EnVo_Kh.Havale) + @" and title.bargg != " + clsMath.val_intEnum(bargg.Factor_Forosh) + @"))";
+                case EnBuyFactorPriceMode.تولید_خرید:
+                    expBargeKharid = @"(title.bargg in(" + clsMath.val_intEnum(bargg.kharid) + " ," + clsMath.val_intEnum(bargg.BForosh) +
+" )  or title.ttoll = " + clsMath.val_intEnum(EnTolidMasraf.Tolid) + @" or title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Vorod) + "," + clsMath.val_intEnum(EnVo_Kh.VEnteghal) + @")  Or ( title.Vo_Kh = " + clsMath.val_intEnum(EnVo_Kh.Khoroj) + @" and title.bargg != " + clsMath.val_intEnum(bargg.Forosh) + @"))";
                     break;
-                case EnBuyFactorPriceMode.Barname:
+                case EnBuyFactorPriceMode.تولید:
                     expBargeKharid = @" title.ttoll = 1 ";
                     break;
                 // An unknown mode matches no row through this term. Only sales invoices with
@@ -273,10 +273,10 @@ namespace DataBaseControlers
             }
             // SQL Server requires every non-aggregated column used in the select or the row_number
             // ordering to be grouped. A column added above must be added here too.
-            expColTselKH += @"where 1=1  and " + ExpSubstation2 + @" and (" + expBargeKharid + " OR (LastPriceKH >0 and title.bargg=" + clsMath.val_intEnum(bargg.Factor_rasmiForosh) + ") OR " + expHavalheNAgdi + @") and " + expCodeGroupKala + " and " + expCodeKala2 + @"" + (WithSerial ? " and " + expSerial : "") + @" and " + expCodeAnbar + @" AND " + expTaTarikh + @" AND " + expSelectedTitles + @" AND " + expfacType + @" AND " + (fExpLevel1 == "" ? " 1=1 " : fExpLevel1) + @" AND " + (fExpLevel2 == "" ? " 1=1 " : fExpLevel2) + @" AND " + (fExpLevel3 == "" ? " 1=1 " : fExpLevel3) + @" group by factorheader.date,factorheader.currency,cnftitle.ID,factorheader.RowIndex,factor.code_cala, " + (WithKala2 ? "factor.code_kkk," : "") + @"factor.vo_kh, factor.bargg, factor.amat, factor.recIndex,factor.sh_san_f,factor.modat,factor.price,factor.takkh,factor.takkhHF,factor.tull,factor.arzz,factor.mass,factor.gotr,factor.ZaribGotr,title.TypeGotr,factorheader.factor,factorheader.kh_for,factor.tedad,factor.fi_ker,factor.anaam,factor.LastPriceKh,title.Ssett,title.N_factor,title.Bargg,title.TashimKerAnam, factoravamelradifi.mablag, title.ttoll";
+            expColTselKH += @"where 1=1  and " + ExpSubstation2 + @" and (" + expBargeKharid + " OR (LastPriceKH >0 and title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + ") OR " + expHavalheNAgdi + @") and " + expCodeGroupKala + " and " + expCodeKala2 + @"" + (WithSerial ? " and " + expSerial : "") + @" and " + expCodeAnbar + @" AND " + expTaTarikh + @" AND " + expSelectedTitles + @" AND " + expfacType + @" AND " + (fExpLevel1 == "" ? " 1=1 " : fExpLevel1) + @" AND " + (fExpLevel2 == "" ? " 1=1 " : fExpLevel2) + @" AND " + (fExpLevel3 == "" ? " 1=1 " : fExpLevel3) + @" group by factorheader.date,factorheader.currency,cnftitle.ID,factorheader.RowIndex,factor.code_cala, " + (WithKala2 ? "factor.code_kkk," : "") + @"factor.vo_kh, factor.bargg, factor.amat, factor.recIndex,factor.sh_san_f,factor.modat,factor.price,factor.takkh,factor.takkhHF,factor.tull,factor.arzz,factor.mass,factor.gotr,factor.ZaribGotr,title.TypeGotr,factorheader.factor,factorheader.kh_for,factor.tedad,factor.fi_ker,factor.anaam,factor.LastPriceKh,title.Ssett,title.N_factor,title.Bargg,title.TashimKerAnam, factoravamelradifi.mablag, title.ttoll";
             // title.vo_kh is grouped only in Status mode, the same mode that passes 2 to
             // GetExpOrderVOKH. Keep the two in step.
-            if (FactorPriceMode == EnBuyFactorPriceMode.Status)
+            if (FactorPriceMode == EnBuyFactorPriceMode.تولید_خرید)
                 expColTselKH += @",title.vo_kh ";
             if (WithSerial)
                 expColTselKH += ",selTozih.seri";

@@ -243,8 +243,8 @@ namespace DataBaseControlers
                                {
                                    Sud += lstSudShenasaee[i].Sud;
                                    // Every filtered entry adds to profit, but only sale entries of
-                                   // bargg.forosh or bargg.forosh_Moavagheh add to net sales.
-                                   if (lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.forosh) || lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.forosh_Moavagheh))
+                                   // bargg.Forosh or bargg.BForosh add to net sales.
+                                   if (lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.Forosh) || lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.BForosh))
                                    {
                                        KhalesForoush += lstSudShenasaee[i].forosh;
                                    }

@@ -38,36 +38,36 @@ namespace DataBaseControlers
 
                  "" + (PishForosh
 
-                    ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForoshSatr) + ",factor.vo_kh,factor.amat)>0 " +
+                    ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForosh) + ",factor.vo_kh,factor.amat)>0 " +
                      "THEN DBo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',Title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) "
-                    : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKharidSatr) + ",factor.vo_kh,factor.amat)>0 " +
+                    : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKHarid) + ",factor.vo_kh,factor.amat)>0 " +
                      "THEN DBo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',Title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) ")
                      + "as pesh ," +
 
                  "" + (PishForosh
-                    ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.ForoshSatr) + ",factor.vo_kh,factor.amat)>0 " +
+                    ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.TahvelPishForosh) + ",factor.vo_kh,factor.amat)>0 " +
                      "THEN DBo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',Title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END)"
-                    : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.KharidSatr) + ",factor.vo_kh,factor.amat)>0 " +
+                    : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.TahvelPishKHarid) + ",factor.vo_kh,factor.amat)>0 " +
                        "THEN DBo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',Title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) ") + " as tahvel ," +
                    "" + (!PishForosh
-                     ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.ForoshnamehSatr) + ",factor.vo_kh,factor.amat)>0 " +
+                     ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.CancelPishKHarid) + ",factor.vo_kh,factor.amat)>0 " +
                         "THEN DBo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',Title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) "
-                     : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.KharidnamehSatr) + ",factor.vo_kh,factor.amat)>0 " +
+                     : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.CancelPishForosh) + ",factor.vo_kh,factor.amat)>0 " +
                        "THEN DBo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',Title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) ") + "as cancel ," +
 
                  "" + (WithBaste
                     ? (PishForosh
-                        ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForoshSatr) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) "
-                        : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKharidSatr) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) ")
+                        ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForosh) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) "
+                        : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKHarid) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) ")
                     : "0.0") + "as peshBaste ," +
                  "" + (WithBaste
                     ? (PishForosh
-                        ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.ForoshSatr) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END)"
-                        : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.KharidSatr) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) ")
+                        ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.TahvelPishForosh) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END)"
+                        : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.TahvelPishKHarid) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) ")
                     : "0.0") + " as tahvelBaste ," +
                  "" + (WithBaste ? (!PishForosh
-                      ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.ForoshnamehSatr) + ",factor.vo_kh,factor.amat)>0THEN factor.baste ELSE 0 END) "
-                      : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.KharidnamehSatr) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) ")
+                      ? "SUM(CASE WHEN DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.CancelPishKHarid) + ",factor.vo_kh,factor.amat)>0THEN factor.baste ELSE 0 END) "
+                      : "SUM(CASE WHEN DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.CancelPishForosh) + ",factor.vo_kh,factor.amat)>0 THEN factor.baste ELSE 0 END) ")
                       : "0.0") + "as cancelBaste , 0.0 as mandeh,   '' as sharh , " +
 
                  "" + (WithLevel1 ? "factor.ID_Level1" : "0") + " as ID_Level1," +
@@ -119,14 +119,14 @@ namespace DataBaseControlers
                     " left outer join View_LevelAfloat as l_L3F on factor.ID_Level3=l_L3F.idlevelafloat " +
                     " where " + exp_SubStation + " And " +
                     "" + (!PishForosh
-                        ? "(dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKharidSatr) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.KharidSatr) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.ForoshnamehSatr) + ",factor.vo_kh,factor.amat)>0)"
-                        : "(dbo.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForoshSatr) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.ForoshSatr) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.KharidnamehSatr) + ",factor.vo_kh,factor.amat)>0)") +
+                        ? "(dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKHarid) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.TahvelPishKHarid) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.CancelPishKHarid) + ",factor.vo_kh,factor.amat)>0)"
+                        : "(dbo.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForosh) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.TahvelPishForosh) + ",factor.vo_kh,factor.amat)>0 oR DBO.IsVorod(" + clsMath.val_intEnum(EnVOKHType.CancelPishForosh) + ",factor.vo_kh,factor.amat)>0)") +
                     "" + (AzTarikh.Length != 0 ? !WithDate ?
-                          " And (Case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKharidSatr) + ",factor.vo_kh,factor.amat)>0  OR dbo.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForoshSatr) + ",factor.vo_kh,factor.amat)>0  then (Case when dbo.MiladiTOShamsi (DATEADD(day , Abs(factor.modat) ,dbo.ShamsiToMiladi(factorheader.date)) )>=N'" + azTarikhSql + "' then 1 else 0 end)  else 1 end ) = 1"
+                          " And (Case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKHarid) + ",factor.vo_kh,factor.amat)>0  OR dbo.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForosh) + ",factor.vo_kh,factor.amat)>0  then (Case when dbo.MiladiTOShamsi (DATEADD(day , Abs(factor.modat) ,dbo.ShamsiToMiladi(factorheader.date)) )>=N'" + azTarikhSql + "' then 1 else 0 end)  else 1 end ) = 1"
                           : " And factorheader.date>=N'" + azTarikhSql + "' " : "") +
 
                     "" + (TaTarikh.Length != 0 ? !WithDate ?
-                          " And (Case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKharidSatr) + ",factor.vo_kh,factor.amat)>0  OR dbo.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForoshSatr) + ",factor.vo_kh,factor.amat)>0  then (Case when dbo.MiladiTOShamsi (DATEADD(day ,  Abs(factor.modat) ,dbo.ShamsiToMiladi(factorheader.date)) )<=N'" + taTarikhSql + "'  then 1 else 0 end)  else 1 end ) = 1"
+                          " And (Case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.PishKHarid) + ",factor.vo_kh,factor.amat)>0  OR dbo.IsKhoroj(" + clsMath.val_intEnum(EnVOKHType.PishForosh) + ",factor.vo_kh,factor.amat)>0  then (Case when dbo.MiladiTOShamsi (DATEADD(day ,  Abs(factor.modat) ,dbo.ShamsiToMiladi(factorheader.date)) )<=N'" + taTarikhSql + "'  then 1 else 0 end)  else 1 end ) = 1"
                           : " And factorheader.date<=N'" + taTarikhSql + "' " : "") +
                     "" + (Code_Hesab > 0 ? " And factor.code_kf = " + Code_Hesab : "") + "" +
                     "" + (CodeKalaGroh > 0 ? " And " + (isGroupCala ? " anbar.type_code in(" + string.Join(",", ListsubGroupCala) + ") " : " factor.code_cala =" + CodeKalaGroh) : "") + "" +
@@ -254,7 +254,7 @@ namespace DataBaseControlers
                     p.onvan,
                     p.codeKala2,
                     p.nameKala2,
-                    Tol = p.Typecalc == clsMath.val_byteEnum(EnTypeCalc.BedoneTafkik) ? 0d : p.Tol,
+                    Tol = p.Typecalc == clsMath.val_byteEnum(EnTypeCalc.تعدادی) ? 0d : p.Tol,
                     p.Arz,
                     p.Ghotr,
                     p.Baste,
@@ -295,7 +295,7 @@ namespace DataBaseControlers
                     p.nameLevelAfloat3,
                     p.nameTypeLevelAfloat3, p.tel_no_Level3,
                     p.Typecalc
-                }).Where(g => EMandeh3faresh == EnMandeh3faresh.Mandeh
+                }).Where(g => EMandeh3faresh == EnMandeh3faresh.MandehNegationPositive
                     ? g.Sum(x => x.pesh + x.tahvel + x.cancel) != 0
                     : g.Sum(x => x.peshBaste + x.tahvelBaste + x.cancelBaste) != 0)
                 .Select(g => new viewPishForVaTahvel

@@ -41,8 +41,8 @@ namespace DataBaseControlers
                               " left outer join rooz on factorroozh.san_no =rooz.san_no" +
                               " And (rooz.CODE=(case when title.C_takh <> 0 then title.C_takh else 0 end)" +
                               " Or rooz.CODE in(select Hesab_Code from cnfhesab where type in(" +
-                              clsMath.val_intEnum(EnTypeCnfHesab.Bed_Kala_F) + "," + clsMath.val_intEnum(EnTypeCnfHesab.Bes_Kala_F) + ")))" +
-                              " where roozheader.TypeSanad = " + clsMath.val_byteEnum(EnSanadType.FTR) +
+                              clsMath.val_intEnum(EnTypeCnfHesab.تخفیفات_فروش) + "," + clsMath.val_intEnum(EnTypeCnfHesab.تخفیفات_خرید) + ")))" +
+                              " where roozheader.TypeSanad = " + clsMath.val_byteEnum(EnSanadType.سند_فاکتور) +
                               " group by code_kf,onvan " +
                             " ) " +
                             
@@ -121,7 +121,7 @@ namespace DataBaseControlers
                     && (CtrlType == 0 ? true : t.CtrlType == clsMath.val_byteEnum(CtrlType))
                     &&
                     (
-                        (PresentState == 0 || PresentState == EnTreeParamPresentState.All) ? true : (PresentState == EnTreeParamPresentState.Active ? (db.tbltxtboxtypevalues.Any(z => z.Parent_ID == p.ID) ? false : true) : false)
+                        (PresentState == 0 || PresentState == EnTreeParamPresentState.همه) ? true : (PresentState == EnTreeParamPresentState.آخرین_سطح ? (db.tbltxtboxtypevalues.Any(z => z.Parent_ID == p.ID) ? false : true) : false)
                     )
                 select new ViewTreeParam
                 {

@@ -28,7 +28,7 @@ namespace DataBaseControlers
 
             if (codeHesab != null)
             {
-                whereexpr = clsLinq.CombainExpressions(clsLinq.CombineOperand.And, whereexpr, p => p.code == codeHesab);
+                whereexpr = clsLinq.CombainExpressions(clsLinq.CombineOperand.AND, whereexpr, p => p.code == codeHesab);
 
             }
             if (WithoutHidHesab && UserID > 1)
@@ -36,7 +36,7 @@ namespace DataBaseControlers
                 // Excludes contacts whose account code is in an account whose opn list contains
                 // this user between commas. The commas keep user 2 from matching inside ",12,".
                 // Only applies when UserID is above 1.
-                whereexpr = clsLinq.CombainExpressions(clsLinq.CombineOperand.And
+                whereexpr = clsLinq.CombainExpressions(clsLinq.CombineOperand.AND
                 , whereexpr, p => db.hesabs.Where(h => h.opn.IndexOf("," + UserID + ",") >= 0)
                     .Select(h => (decimal)h.code).Contains((decimal)p.code) == false
                 );
@@ -125,23 +125,23 @@ namespace DataBaseControlers
                         ID = a.sb.ID,
                         Type = a.sb.TypeBuy,
                         StrType =
-                            a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Eslah) ? clsFenvoTia.GetNameESetrr(EnStockHolderBuy.Eslah) :
-                            a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Kharid) ? clsFenvoTia.GetNameESetrr(EnStockHolderBuy.Kharid) :
-                            a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Farooosh) ? clsFenvoTia.GetNameESetrr(EnStockHolderBuy.Farooosh) :
-                            clsFenvoTia.GetNameESetrr(EnStockHolderBuy.Other),
+                            a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.اول_دوره) ? clsFenvoTia.GetNameESetrr(EnStockHolderBuy.اول_دوره) :
+                            a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.افزایش_سهام) ? clsFenvoTia.GetNameESetrr(EnStockHolderBuy.افزایش_سهام) :
+                            a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.کاهش_سهام) ? clsFenvoTia.GetNameESetrr(EnStockHolderBuy.کاهش_سهام) :
+                            clsFenvoTia.GetNameESetrr(EnStockHolderBuy.تقسیم_سود),
 
                         ID_StockHolder = a.s.ID,
                         Name = a.s.Name,
                         FatherName = a.s.FatherName,
 
-                        CountStock = (a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Eslah) ||
-                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Kharid) ||
-                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Other) ? 1 : -1) * a.sb.CountStock,
+                        CountStock = (a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.اول_دوره) ||
+                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.افزایش_سهام) ||
+                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.تقسیم_سود) ? 1 : -1) * a.sb.CountStock,
                         CostShare = a.sb.CostShare,
                         DateBuy = a.sb.DateBuy,
-                        Propagandist = ((a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Eslah) ||
-                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Kharid) ||
-                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.Other) ? 1 : -1) * a.sb.Propagandist),
+                        Propagandist = ((a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.اول_دوره) ||
+                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.افزایش_سهام) ||
+                        a.sb.TypeBuy == clsMath.val_intEnum(EnStockHolderBuy.تقسیم_سود) ? 1 : -1) * a.sb.Propagandist),
                         Receipt = a.sb.Receipt,
                         CodePer = a.s.CodePer
                     }).ToList();
@@ -187,9 +187,9 @@ namespace DataBaseControlers
             if (db == null) db = clsDAL.SetLinqTransaction();
             // Keeps only old cheques whose d_p is "D". Type "B" narrows further to the
             // VosoolYaResiDarWakiliat operation; any other Type keeps all operations.
-            var ListCIN = db.TFViewAmaliatChek(true, (int)EnISOldChek.Old)
+            var ListCIN = db.TFViewAmaliatChek(true, (int)EnISOldChek.فقط_چک_های_دوره_قبل)
                 .Where(p => p.d_p.CompareTo("D") == 0 && (Type == "B" ?
-                Convert.ToInt32(p.Amaliat) == clsMath.val_byteEnum(EnAmaliatChek.VosoolYaResiDarWakiliat) : true))
+                Convert.ToInt32(p.Amaliat) == clsMath.val_byteEnum(EnAmaliatChek.درجریان_وصول) : true))
                 .Select(p => new ViewCRMListChek()
                 {
                     Radif = 0,

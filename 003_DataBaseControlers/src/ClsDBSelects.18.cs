@@ -24,8 +24,8 @@ namespace DataBaseControlers
                 clsDBStockHolderBuy clsStockHolder = new clsDBStockHolderBuy();
                 // Union drops any row returned by both selections, so a lot counts only once among
                 // the added lots.
-                List<stockholder_buy> bls = clsStockHolder.selectEn(entitySet, ID_StockHolder, EnStockHolderBuy.A_T, string.Empty)
-                    .Union(clsStockHolder.selectEn(entitySet, ID_StockHolder, EnStockHolderBuy.gift, string.Empty)).ToList();
+                List<stockholder_buy> bls = clsStockHolder.selectEn(entitySet, ID_StockHolder, EnStockHolderBuy.اول_دوره, string.Empty)
+                    .Union(clsStockHolder.selectEn(entitySet, ID_StockHolder, EnStockHolderBuy.افزایش_سهام, string.Empty)).ToList();
 
                 foreach (var Item in bls)
                 {
@@ -36,7 +36,7 @@ namespace DataBaseControlers
 
                 }
 
-                List<stockholder_buy> bl = clsStockHolder.selectEn(entitySet, ID_StockHolder, EnStockHolderBuy.frosh, string.Empty)
+                List<stockholder_buy> bl = clsStockHolder.selectEn(entitySet, ID_StockHolder, EnStockHolderBuy.کاهش_سهام, string.Empty)
                     .ToList();
 
                 foreach (var Item in bl)
@@ -61,8 +61,8 @@ namespace DataBaseControlers
             if (Utilities.clsStaticFunction.ToStringNull(date) != string.Empty)
             {
                 clsDBStockHolderBuy clsStockHolder = new clsDBStockHolderBuy();
-                List<stockholder_buy> bls = clsStockHolder.selectEn(entitySet, EnStockHolderBuy.A_T, string.Empty)
-                    .Union(clsStockHolder.selectEn(entitySet, EnStockHolderBuy.gift, string.Empty)).ToList();
+                List<stockholder_buy> bls = clsStockHolder.selectEn(entitySet, EnStockHolderBuy.اول_دوره, string.Empty)
+                    .Union(clsStockHolder.selectEn(entitySet, EnStockHolderBuy.افزایش_سهام, string.Empty)).ToList();
 
                 foreach (var Item in bls)
                 {
@@ -70,7 +70,7 @@ namespace DataBaseControlers
 
                 }
 
-                List<stockholder_buy> bl = clsStockHolder.selectEn(entitySet, EnStockHolderBuy.frosh, string.Empty)
+                List<stockholder_buy> bl = clsStockHolder.selectEn(entitySet, EnStockHolderBuy.کاهش_سهام, string.Empty)
                     .ToList();
 
                 foreach (var Item in bl)

@@ -50,14 +50,14 @@ namespace DataBaseControlers
             // the final display order.
             var listItem = new List<Tuple<int, long, string, int>>()
                                              {
-                                                   new Tuple<int, long, string, int>(1 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.فروش_کالا) , "فروش کالا" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.فروش)),
+                                                   new Tuple<int, long, string, int>(1 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.فروش) , "فروش کالا" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.فروش)),
                                                    new Tuple<int, long, string, int>(2 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_فروش) , "برگشت از فروش" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.برگشت_از_فروش)),
                                                    new Tuple<int, long, string, int>(3 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش) , "تخفیفات فروش" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.تخفیفات_فروش)),
-                                                   new Tuple<int, long, string, int>(4 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.سایر_درآمد) , "سایر درآمدها" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.درآمدها)),
+                                                   new Tuple<int, long, string, int>(4 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.درآمدها) , "سایر درآمدها" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.درآمدها)),
                                                    new Tuple<int, long, string, int>(5 ,0 , "خالص فروش و سایر درآمدها" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خالص_فروش_درآمدها)),
                                                    new Tuple<int, long, string, int>(11 ,0 , "موجودی کالا پایان دوره" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.موجودی_کالا_پایان_دوره)),
                                                    new Tuple<int, long, string, int>(6 ,0 , "موجودی کالا اول دوره" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.موجودی_کالا_اول_دوره)),
-                                                   new Tuple<int, long, string, int>(7 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.خرید_کالا) , "خرید کالا" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خرید_کالا)),
+                                                   new Tuple<int, long, string, int>(7 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.خرید) , "خرید کالا" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خرید_کالا)),
                                                    new Tuple<int, long, string, int>(8 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_خرید) , "برگشت از خرید" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.برگشت_از_خرید)),
                                                    new Tuple<int, long, string, int>(9 ,dbHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید) , "تخفیفات خرید" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.تخفیفات_خرید)),
                                                    new Tuple<int, long, string, int>(10 ,0 , "خالص خرید" , clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خالص_خرید))

@@ -12,7 +12,7 @@ namespace DataBaseControlers
             , ref string strEndTash, ref string strEndMandeh, ref string strTash, ref string strMandeh
             , ref bool flagNotPrice, ref bool flagAmanati, out decimal MandeAshar
             , System.Int64 IDUser
-            , Utilities.EnBedBes EBedBes = Utilities.EnBedBes.All, bool MergeChekInSanad = false, bool withOldMandeh = true
+            , Utilities.EnBedBes EBedBes = Utilities.EnBedBes.non, bool MergeChekInSanad = false, bool withOldMandeh = true
             , bool isDateModat = false, int PageIndex = 0, int PageSize = 0
             , List<Utilities.clsSearchField> ListSearchField = null, List<Utilities.clsOrderby> ListOrderby = null,
             string DBName = "", Byte? IDSubstation = 0, bool WithOfenvoTiaEf = false)
@@ -77,12 +77,12 @@ namespace DataBaseControlers
                 #endregion
                 clsDAL._Select(ref dtAmanati,
 @"select (sum(input)-sum(output_))as tafavot,code_cala from(
-select code_cala,(case when factor.vo_kh in(" + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.peyment) + "," + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.refund)
-+ @") then " + utCommon.GetTedad() + @" else 0 end) as input, (case when factor.vo_kh in(" + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.sale) + "," + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.backSale)
+select code_cala,(case when factor.vo_kh in(" + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.Vorod) + "," + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.VEnteghal)
++ @") then " + utCommon.GetTedad() + @" else 0 end) as input, (case when factor.vo_kh in(" + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) + "," + Utilities.clsMath.val_intEnum(Utilities.EnVo_Kh.KhEnteghal)
 + ") then " + utCommon.GetTedad() + @" else 0 end) as output_ from
 (select factor.*,factorheader.date from " + spliter + "factor join  " + spliter + @"factorheader on factor.kh_for=factorheader.kh_for
 And factor.factor=factorheader.factor
-Where AMAT = " + Utilities.clsMath.val_intEnum(Utilities.EnTypeAmanati.cala) + @" and " + expId + expAzTarikhPrintPish + expTaTarikhPrintPish +
+Where AMAT = " + Utilities.clsMath.val_intEnum(Utilities.EnTypeAmanati.None) + @" and " + expId + expAzTarikhPrintPish + expTaTarikhPrintPish +
 (codeExp != string.Empty ? " and " + codeExp : " ") + expSubstation + @" )as factor
  inner JOIN 
 (select * from " + spliter + (string)@"title )as title ON ABS(factor.kh_for) = title.Code
@@ -175,7 +175,7 @@ select " + (MergeChekInSanad ? "(case when COUNT(COUNTAmaliat)>1 then -1*(row_nu
 + (MergeChekInSanad ? " '' as " : "") + @" dateRas ,"
 + (MergeChekInSanad ? " 0.0 as " : "") + @" MablagAshari ,"
 + (MergeChekInSanad ? " '' as " : "") + @" Star_Sharh , codeMeli , codeAgh  "
-                            + @"from " + spliter + "TFRoozWithDetail(0," + Utilities.clsMath.val_intBool(MergeChekInSanad) + @"," + Utilities.clsMath.val_intEnum(isDateModat ? Utilities.EnDateModat.After : Utilities.EnDateModat.Before) + @") as  RoozWithDetail 
+                            + @"from " + spliter + "TFRoozWithDetail(0," + Utilities.clsMath.val_intBool(MergeChekInSanad) + @"," + Utilities.clsMath.val_intEnum(isDateModat ? Utilities.EnDateModat.با_تاریخ_مدت : Utilities.EnDateModat.بدون_تاریخ_مدت) + @") as  RoozWithDetail 
  Where  " + expData2 + " And " + new Utilities.FilterSearch().GetWherePredicatedS(ListSearchField) +
   (MergeChekInSanad ? " group by DATE,Amaliat,d_p,factor,san_no ,code,onvan,checked,kh_for,dateModat,(CASE WHEN bedeh>0 THEN 0 ELSE 1 END), codeMeli ,codeAgh " : "")
                                 + @" ) select * from selKartHesab order by " +
@@ -197,10 +197,10 @@ select " + (MergeChekInSanad ? "(case when COUNT(COUNTAmaliat)>1 then -1*(row_nu
             if (expKolAzTarikh.Trim() != string.Empty)
             {
                 Object oldMandehValue = 0;
-                clsDAL._DoScalar(ref oldMandehValue, "Select (sum(bedeh) -sum(bestan)) as mandeh from " + spliter + "TFRoozWithDetail(0," + Utilities.clsMath.val_intBool(MergeChekInSanad) + "," + Utilities.clsMath.val_intEnum(Utilities.EnDateModat.Before) + @") Where " + exp + expKolAzTarikh + (codeExp != string.Empty ? " and " + codeExp : " "));
+                clsDAL._DoScalar(ref oldMandehValue, "Select (sum(bedeh) -sum(bestan)) as mandeh from " + spliter + "TFRoozWithDetail(0," + Utilities.clsMath.val_intBool(MergeChekInSanad) + "," + Utilities.clsMath.val_intEnum(Utilities.EnDateModat.بدون_تاریخ_مدت) + @") Where " + exp + expKolAzTarikh + (codeExp != string.Empty ? " and " + codeExp : " "));
                 oldMandeh = Utilities.clsMath.val_long(oldMandehValue);
                 Object oldMandehAshari = 0;
-                clsDAL._DoScalar(ref oldMandehAshari, "Select sum(MablagAshari) as mandeh from " + spliter + "TFRoozWithDetail(0," + Utilities.clsMath.val_intBool(MergeChekInSanad) + "," + Utilities.clsMath.val_intEnum(Utilities.EnDateModat.Before) + @") Where " + exp + expKolAzTarikh + (codeExp != string.Empty ? " and " + codeExp : " "));
+                clsDAL._DoScalar(ref oldMandehAshari, "Select sum(MablagAshari) as mandeh from " + spliter + "TFRoozWithDetail(0," + Utilities.clsMath.val_intBool(MergeChekInSanad) + "," + Utilities.clsMath.val_intEnum(Utilities.EnDateModat.بدون_تاریخ_مدت) + @") Where " + exp + expKolAzTarikh + (codeExp != string.Empty ? " and " + codeExp : " "));
                 MandeAshar = Utilities.clsMath.val_Decimal(oldMandehAshari);
 
                 if (withOldMandeh && oldMandeh != 0)

@@ -35,7 +35,7 @@ namespace DataBaseControlers
                           join foush in db.titles on
                   Math.Abs(boro.kh_for) equals foush.Code
                           where
-                                  boro.bargg == clsMath.val_intEnum(Utilities.bargg.True)
+                                  boro.bargg == clsMath.val_intEnum(Utilities.bargg.Forosh)
                               && boro.factorheader.date.CompareTo(OneMonthBeginTime) >= 0
                               && boro.factorheader.date.CompareTo(darTarikh) <= 0
                           group new { boro, foush } by new { coheCala = boro.code_cala } into r
@@ -69,7 +69,7 @@ namespace DataBaseControlers
                       join foush in db.titles on
               Math.Abs(boro.kh_for) equals foush.Code
                       where
-                                 boro.bargg == clsMath.val_intEnum(Utilities.bargg.True)
+                                 boro.bargg == clsMath.val_intEnum(Utilities.bargg.Forosh)
                              && boro.factorheader.date.CompareTo(ThreeMonthBeginTime) >= 0
                              && boro.factorheader.date.CompareTo(darTarikh) <= 0
                       group new { boro, foush } by new { coheCala = boro.code_cala } into r
@@ -100,7 +100,7 @@ namespace DataBaseControlers
                       join foush in db.titles on
               Math.Abs(boro.kh_for) equals foush.Code
                       where
-                                 boro.bargg == clsMath.val_intEnum(Utilities.bargg.True)
+                                 boro.bargg == clsMath.val_intEnum(Utilities.bargg.Forosh)
                              && boro.factorheader.date.CompareTo(SixMonthBeginTime) >= 0
                              && boro.factorheader.date.CompareTo(darTarikh) <= 0
                       group new { boro, foush } by new { coheCala = boro.code_cala } into r
@@ -129,7 +129,7 @@ namespace DataBaseControlers
                       join foush in db.titles on
               Math.Abs(boro.kh_for) equals foush.Code
                       where
-                                 boro.bargg == clsMath.val_intEnum(Utilities.bargg.True)
+                                 boro.bargg == clsMath.val_intEnum(Utilities.bargg.Forosh)
                              && boro.factorheader.date.CompareTo(OneYearBeginTime) >= 0
                              && boro.factorheader.date.CompareTo(darTarikh) <= 0
                       group new { boro, foush } by new { coheCala = boro.code_cala } into r

@@ -26,13 +26,13 @@ namespace DataBaseControlers
         public System.Collections.Generic.List<ViewKalaCodeMojodi> SelectMojodiRialiOlgo(
                      bool isDaemi, bool EMADNM, bool EPKH, bool KMAMND, bool KPF, int codeGorouhKala, int codeAnbar, string darTarikh, ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2,
        ViewLevelAfloat VLevelAfloat3, List<int> SelectedTitles, string Serial, EnPriceMode PriceMode = 
-            EnPriceMode.BuyerApply,
+            EnPriceMode.الگو,
           int CodeKala2 = 0, int? PageIndex = null, int? PageSize = null, List<clsSearchField> ListSearchField = null,
           List<clsOrderby> ArrclsOrderby = null,
           string DBName = "", List<clsColumnTotalOperation> lstColumnTotalOperation = null,
           bool CheckListKala = false, bool withRemoveMozSarbar = false, long? User_ID = null
            , byte? IDSubstation =
-              0, bool withAnbar = false, bool IgnoreEmptyStores = false, bool showType = false, bool withSerial = true, MojodiMode mojoudiMode = MojodiMode.SellerApply, long workStationID = 0, long pert = 0, bool onlyAmanati = false, bool OnlyAvalDore = false)
+              0, bool withAnbar = false, bool IgnoreEmptyStores = false, bool showType = false, bool withSerial = true, MojodiMode mojoudiMode = MojodiMode.All, long workStationID = 0, long pert = 0, bool onlyAmanati = false, bool OnlyAvalDore = false)
         {
             List<viewMojodi> SelectData = new List<viewMojodi>();
             DataTable dt = new DataTable();
@@ -43,7 +43,7 @@ namespace DataBaseControlers
 
             // Serial-level stock is read only when the caller asks for it and a KMOjodi price
             // pattern exists.
-            withSerial2 = withSerial && (new DataBaseControlers.clsDBPricePattern()).GetPricePatternBahaType(PricePatternType.KMOjodi).Any();
+            withSerial2 = withSerial && (new DataBaseControlers.clsDBPricePattern()).GetPricePatternBahaType(PricePatternType.شناسايي_ويژه).Any();
 
             DataBaseControlers.ClsDBSelects selectMojodi = new DataBaseControlers.ClsDBSelects();
             bool withKgMantabgheKarton = false;
@@ -79,7 +79,7 @@ namespace DataBaseControlers
                 // afterwards. They are applied to the priced rows instead.
                 selectMojodi.SelectMojodi(mojoudiMode, out SelectData, withSerial2, withKgMantabgheKarton, withCoefMantabgheKarton//ChangeUnit
                         , EMADNM, EPKH, KMAMND, KPF, codeGorouhKala, CodeKala2, codeAnbar, darTarikh, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, SelectedTitles
-                        , null, Serial, withAnbar, false, false, false, 0, 0, null, ENKhadamiti.EviewMojoodi,
+                        , null, Serial, withAnbar, false, false, false, 0, 0, null, ENKhadamiti.OnlyWithoutKhadamati,
                         null, false, false, false, null, true, false, false, onlyAmanati, false, false, false, false, false, false, false, false, showType
                         , pageIndex: PageIndex
                         , pageSize: PageSize
@@ -140,7 +140,7 @@ namespace DataBaseControlers
 
             // Cost modes price in three steps, each filling what the one before left: FIFO, then
             // average cost per row, then the identified purchase cost.
-            if (PriceMode == EnPriceMode.AverageBuying || PriceMode == EnPriceMode.BuyerApply)
+            if (PriceMode == EnPriceMode.میانگین_موزون || PriceMode == EnPriceMode.الگو)
             {
                 selectMojodi.selectFIFO(false, ref query, codeGorouhKala, CodeKala2, Serial, codeAnbar
                     , darTarikh, ApplyAvamelType.ApplyAll, ApplyAvamelType.ApplyAll, ApplyAvamelType.ApplyAll, SelectedTitles, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3
@@ -202,7 +202,7 @@ namespace DataBaseControlers
 
                 #endregion
             }
-            else if (PriceMode == EnPriceMode.SellerApply)
+            else if (PriceMode == EnPriceMode.آخرین_خرید)
             {
                 // SellerApply, Avg and TopLimit differ only in the buy-price mode passed: last,
                 // average or maximum purchase price.
@@ -211,31 +211,31 @@ namespace DataBaseControlers
                                         , VLevelAfloat1
                                         , VLevelAfloat2
                                         , VLevelAfloat3
-                                        , false, true, "", null, false, EnBuyFactorPriceMode.LastPrice, false, false, false, null, null);
+                                        , false, true, "", null, false, EnBuyFactorPriceMode.خرید, false, false, false, null, null);
             }
-            else if (PriceMode == EnPriceMode.Avg)
+            else if (PriceMode == EnPriceMode.آخرین_تولید)
             {
                 GetDtLastPrice(ref dtLast, codeGorouhKala, Utilities.clsMath.val_int(CodeKala2), codeAnbar, Serial, false
                                         , dbTitle.GetDefaultMojudiTitle(Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, Utilities.clsCnf.___EMADNM, Utilities.clsCnf.___EPKH, null)
                                         , VLevelAfloat1
                                         , VLevelAfloat2
                                         , VLevelAfloat3
-                                        , false, true, "", null, false, EnBuyFactorPriceMode.AveragePrice, false, false, false, null, null);
+                                        , false, true, "", null, false, EnBuyFactorPriceMode.تولید, false, false, false, null, null);
             }
-            else if (PriceMode == EnPriceMode.TopLimit)
+            else if (PriceMode == EnPriceMode.آخرین_خرید_یا_تولید)
             {
                 GetDtLastPrice(ref dtLast, codeGorouhKala, Utilities.clsMath.val_int(CodeKala2), codeAnbar, Serial, false
                                         , dbTitle.GetDefaultMojudiTitle(Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, Utilities.clsCnf.___EMADNM, Utilities.clsCnf.___EPKH, null)
                                         , VLevelAfloat1
                                         , VLevelAfloat2
                                         , VLevelAfloat3
-                                        , false, true, "", null, false, EnBuyFactorPriceMode.MaxPrice, false, false, false, null, null);
+                                        , false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید, false, false, false, null, null);
             }
 
             // The price lookup runs only when a price table was filled, or always for TopLimit. In
             // the cost modes dtLast stays empty, so this block is skipped and their prices come
             // only from the steps above.
-            if (dtLast.Rows.Count > 0 || PriceMode == EnPriceMode.TopLimit)
+            if (dtLast.Rows.Count > 0 || PriceMode == EnPriceMode.آخرین_خرید_یا_تولید)
             {
                 foreach (var item in query)
                 {
@@ -261,7 +261,7 @@ namespace DataBaseControlers
                                                , VLevelAfloat1
                                                , VLevelAfloat2
                                                , VLevelAfloat3
-                                               , false, true, "", null, false, EnBuyFactorPriceMode.MaxPrice, false, false, false, null, null
+                                               , false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید, false, false, false, null, null
                                         );
 
                         DataRow vRow = dtTmp.AsEnumerable().FirstOrDefault(p => p.Field<int?>("code_kala") == item.code_cala);
@@ -282,7 +282,7 @@ namespace DataBaseControlers
                         // For TopLimit, a unit price below 1 (zero or missing) is replaced by the
                         // fallback maximum price, but only if the fallback returns a row.
                         if (Utilities.clsMath.val_double(pr["price"]) < 1
-                            && PriceMode == EnPriceMode.TopLimit
+                            && PriceMode == EnPriceMode.آخرین_خرید_یا_تولید
                             )
                         {
                             DataTable dtTmp = new DataTable();
@@ -297,7 +297,7 @@ namespace DataBaseControlers
                                                             , VLevelAfloat1
                                                             , VLevelAfloat2
                                                             , VLevelAfloat3
-                                                            , false, true, "", null, false, EnBuyFactorPriceMode.MaxPrice, false, false, false, null, null
+                                                            , false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید, false, false, false, null, null
                                             );
                             DataRow vRow = dtTmp.AsEnumerable().FirstOrDefault(p => p.Field<int?>("code_kala") == item.code_cala);
                             if (vRow != null)
@@ -361,19 +361,19 @@ namespace DataBaseControlers
             // Every case only breaks, so this method returns an empty list whatever the mode.
             switch (priceMode)
             {
-                case EnPriceMode.Avg:
+                case EnPriceMode.آخرین_تولید:
                     break;
 
-                case EnPriceMode.BuyerApply:
+                case EnPriceMode.الگو:
                     break;
 
-                case EnPriceMode.SellerApply:
+                case EnPriceMode.آخرین_خرید:
                     break;
 
-                case EnPriceMode.AverageBuying:
+                case EnPriceMode.میانگین_موزون:
                     break;
 
-                case EnPriceMode.TopLimit:
+                case EnPriceMode.آخرین_خرید_یا_تولید:
                     break;
             }
 

@@ -44,27 +44,27 @@ namespace DataBaseControlers
                             (codeHesab > 0 ? "(select * from rooz where San_no in(select San_no from rooz where code=" + codeHesab + @"))as rooz " : "rooz ")
                     +
                                 @"inner JOIN factorroozh ON rooz.San_no = factorroozh.san_no
-                                inner JOIN roozheader on factorroozh.san_no = roozheader.san_no and roozheader.TypeSanad=" + clsMath.val_intEnum(EnSanadType.ctSanad_FacForushKol) + @"
-                                inner JOIN factor ON factor.factor = factorroozh.factor and factor.kh_for = factorroozh.kh_for and factor.bargg = " + clsMath.val_intEnum(bargg.Kol) + @" and " + ut.GetExpCodeAnbar(codeAnbar, "factor", "anbar") + @"
+                                inner JOIN roozheader on factorroozh.san_no = roozheader.san_no and roozheader.TypeSanad=" + clsMath.val_intEnum(EnSanadType.سند_فاکتور) + @"
+                                inner JOIN factor ON factor.factor = factorroozh.factor and factor.kh_for = factorroozh.kh_for and factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + @" and " + ut.GetExpCodeAnbar(codeAnbar, "factor", "anbar") + @"
                                 LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewVisitor  ON rooz.ID_Level1 = ViewVisitor.IDLevelAfloat And ViewVisitor.IDTypeAfloat=" + clsMath.val_byteEnum(EnTypeAfloat.Visitor) + @"
-                                LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet  ON rooz.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat=" + clsMath.val_byteEnum(EnTypeAfloat.Street) + @"
+                                LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet  ON rooz.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat=" + clsMath.val_byteEnum(EnTypeAfloat.street) + @"
                              where " + expListID + @"
                         group by ViewVisitor.IDLevelAfloat, ViewVisitor.codeConcat, ViewVisitor.nameLevelAfloat, 
                                 ViewStreet.IDLevelAfloat, ViewStreet.codeConcat, ViewStreet.nameLevelAfloat,
                                 rooz.bedeh, rooz.bestan, rooz.typeCodeHesab, rooz.San_no
                          ) fac1 group by codeVisitor, nameVisitor, codeStreet, nameStreet, idVisitor, idStreet ) as kol Left Outer Join 
                          (select IDLevelAfloat_L1_DarPar, IDLevelAfloat_L2_DarPar, sum(mablag ) as mab FRom [dbo].[TFViewAmaliatChek] (1,-1) t join roozheader r on r.san_no=t.san_nodarpar
-                         Where t.D_P='" + EnD_P.DarPar + @"' and t.factorDarPar=0 and "
+                         Where t.D_P='" + EnD_P.G + @"' and t.factorDarPar=0 and "
                          + (azTarikh.Trim().Length > 0 ? "r.date >=N'" + (clsUtDateTime.correctDate(CalendarType, azTarikh) ?? "").Replace("'", "''") + "'" : " 1=1 ")
                          + @" and "
                          + (taTarikh.Trim().Length > 0 ? "r.date <=N'" + (clsUtDateTime.correctDate(CalendarType, taTarikh) ?? "").Replace("'", "''") + "'" : " 1=1 ")
-                         + @" and active = " + clsMath.val_intEnum(EnActive.Active) + @" Group By IDLevelAfloat_L1_DarPar,IDLevelAfloat_L2_DarPar) as chekha
+                         + @" and active = " + clsMath.val_intEnum(EnActive.فعال) + @" Group By IDLevelAfloat_L1_DarPar,IDLevelAfloat_L2_DarPar) as chekha
                           On kol.idVisitor=chekha.IDLevelAfloat_L1_DarPar and kol.idStreet=chekha.IDLevelAfloat_L2_DarPar Left Outer Join
                           (select ID_Level1, ID_Level2, sum(tedad)as sumTedad, sum(baste)as sumBaste
                           from factorroozh inner JOIN roozheader on factorroozh.san_no = roozheader.san_no
-                         and roozheader.TypeSanad=" + clsMath.val_intEnum(EnSanadType.ctSanad_FacForushKol) + @"
+                         and roozheader.TypeSanad=" + clsMath.val_intEnum(EnSanadType.سند_فاکتور) + @"
                           inner JOIN factor ON factor.factor =
-                          factorroozh.factor and factor.kh_for = factorroozh.kh_for and factor.bargg = " + clsMath.val_intEnum(bargg.Kol) + @" and " + ut.GetExpCodeAnbar(codeAnbar, "factor", "anbar")
+                          factorroozh.factor and factor.kh_for = factorroozh.kh_for and factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + @" and " + ut.GetExpCodeAnbar(codeAnbar, "factor", "anbar")
                          + @" where " + expListID + @"
                         group by ID_Level1, ID_Level2) as fac2
                           on kol.idVisitor=fac2.ID_Level1 
@@ -72,7 +72,7 @@ namespace DataBaseControlers
                           left Outer Join 
                          (SELECT rooz.ID_Level1, rooz.ID_Level2, sum(rooz.bedeh) as naghd2
                         FROM  rooz  inner JOIN  roozheader on rooz.San_no = roozheader.san_no
-                       and roozheader.TypeSanad=" + clsMath.val_intEnum(EnSanadType.ctSanad_SanadAadi) + @"
+                       and roozheader.TypeSanad=" + clsMath.val_intEnum(EnSanadType.سند_حسابداری) + @"
                         where " + expListID + @" and rooz.code= " + codeHesabNaghd + @"
                         group by  rooz.ID_Level1, rooz.ID_Level2)as naghdha
                          on kol.idVisitor=naghdha.ID_Level1 

@@ -40,40 +40,40 @@ EnSetrr pESetrr)
                         "from( " +
                         "SELECT ViewVisitor.IDLevelAfloat idLevel1, ViewVisitor.codeConcat codeVisitor, ViewVisitor.nameLevelAfloat nameVisitor, " +
                         "ViewStreet.IDLevelAfloat idLevel2, ViewStreet.codeConcat codeStreet, ViewStreet.nameLevelAfloat nameStreet, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFbargf , " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatFrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatBargF " +
         "FROM factor " +
         "INNER JOIN title ON factor.kh_for = title.Code " +
                         "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewVisitor ON factor.ID_Level1 = ViewVisitor.IDLevelAfloat And ViewVisitor.IDTypeAfloat= " + clsMath.val_byteEnum(EnTypeAfloat.Visitor) +
-                        " LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= " + clsMath.val_byteEnum(EnTypeAfloat.Masir) +
-        " WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        " LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= " + clsMath.val_byteEnum(EnTypeAfloat.street) +
+        " WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         ")  " +
                        ") as f GROUP BY idLevel1, codeVisitor, nameVisitor, idLevel2, codeStreet, nameStreet order by codeVisitor";
                     break;
@@ -91,40 +91,40 @@ EnSetrr pESetrr)
                         "from( " +
                         "SELECT ViewVisitor.IDLevelAfloat idLevel1, ViewVisitor.codeConcat codeVisitor, ViewVisitor.nameLevelAfloat nameVisitor, " +
                         (pESetrr == EnSetrr.ForooshBazaryab ? "factor.code_cala, anbar.name, anbar.vahed, anbar.in_baste, " : "") +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFbargf , " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatFrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatBargF " +
         "FROM factor " +
         "INNER JOIN title ON factor.kh_for = title.Code " +
                         (pESetrr == EnSetrr.ForooshBazaryab ? "INNER JOIN anbar ON factor.code_cala = anbar.code_cala " : "") +
                         "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewVisitor ON factor.ID_Level1 = ViewVisitor.IDLevelAfloat And ViewVisitor.IDTypeAfloat= " + clsMath.val_byteEnum(EnTypeAfloat.Visitor) +
-        " WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        " WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         ")  " +
                        ") as f GROUP BY idLevel1, codeVisitor, nameVisitor " +
                         (pESetrr == EnSetrr.ForooshBazaryab ? ", code_cala, name, vahed, in_baste " : "") +
@@ -144,40 +144,40 @@ EnSetrr pESetrr)
                         "from( " +
                         "SELECT ViewStreet.IDLevelAfloat idLevel2, ViewStreet.codeConcat codeStreet, ViewStreet.nameLevelAfloat nameStreet, " +
                         (pESetrr == EnSetrr.ForooshMasirBazaryab ? "factor.code_cala, anbar.name, anbar.vahed, anbar.in_baste, " : "") +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFbargf , " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatFrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatBargF " +
         "FROM factor " +
         "INNER JOIN title ON factor.kh_for = title.Code " +
                         (pESetrr == EnSetrr.ForooshMasirBazaryab ? "INNER JOIN anbar ON factor.code_cala = anbar.code_cala " : "") +
-        "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= " + clsMath.val_byteEnum(EnTypeAfloat.Masir) +
-        " WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= " + clsMath.val_byteEnum(EnTypeAfloat.street) +
+        " WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         ")  " +
                        ") as f GROUP BY idLevel2, codeStreet, nameStreet " +
                         (pESetrr == EnSetrr.ForooshMasirBazaryab ? ", code_cala, name, vahed, in_baste " : "") +
@@ -197,40 +197,40 @@ EnSetrr pESetrr)
                         "from( " +
                         "SELECT hesab.code as codeHesab, hesab.onvan as onvanHesab, " +
                         (pESetrr == EnSetrr.ForooshKalayeeBazaryab ? "factor.code_cala, anbar.name, anbar.vahed, anbar.in_baste, " : "") +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
                         " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+                        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFfrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Kasr) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) +
                         " THEN factor.takkh ELSE 0 END) AS takhbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
-        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Jeiez) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
+        " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_جایزه) +
         " THEN factor.takkh ELSE 0 END) AS javayezbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.takkhHF ELSE 0 END) AS takhHFbargf, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatFrosh, " +
-        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         " THEN factor.maliat ELSE 0 END) AS maliatBargF " +
         "FROM factor " +
         "INNER JOIN title ON factor.kh_for = title.Code " +
                         (pESetrr == EnSetrr.ForooshKalayeeBazaryab ? "INNER JOIN anbar ON factor.code_cala = anbar.code_cala " : "") +
         "INNER JOIN hesab ON factor.code_kf = hesab.code " +
-        "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Foroush) +
-        " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_Forush) +
+        "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) +
+        " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) +
         ")  " +
                        ") as f GROUP BY codeHesab, onvanHesab " +
                         (pESetrr == EnSetrr.ForooshKalayeeBazaryab ? ", code_cala, name, vahed, in_baste " : "") +

@@ -43,19 +43,19 @@ namespace DataBaseControlers
                         "SELECT ViewVisitor.IDLevelAfloat idLevel1, ViewVisitor.codeConcat codeVisitor, ViewVisitor.nameLevelAfloat nameVisitor, ViewStreet.IDLevelAfloat idLevel2, ViewStreet.codeConcat codeStreet, ViewStreet.nameLevelAfloat nameStreet, "+
 	                        ((int)pESetrr == (int)EnSetrr.VfctaBazaryabKalaYearlyFormAmalkard ? "factor.code_cala, anbar.name, anbar.vahed, anbar.in_baste, " : "")+
 		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
+		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
 		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
-		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
+		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
+		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
+		                        "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
 		                        "SUBSTRING(factorheader.date, 6, 2) AS mah "+
                         "FROM factor " +
 					        "INNER JOIN  factorheader on factor.kh_for=factorheader.kh_for And factor.factor=factorheader.factor "+
 		                        "INNER JOIN title ON factor.kh_for = title.Code " +
 								        ((int)pESetrr == (int)EnSetrr.VfctaBazaryabKalaYearlyFormAmalkard ? "INNER JOIN anbar ON factor.code_cala = anbar.code_cala " : "")+
 		                        "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewVisitor ON factor.ID_Level1 = ViewVisitor.IDLevelAfloat And ViewVisitor.IDTypeAfloat= "+ clsMath.val_byteEnum(EnTypeAfloat.Visitor) +" "+
-		                        "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= "+ clsMath.val_byteEnum(EnTypeAfloat.Type2) +" "+
-                        "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
+		                        "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= "+ clsMath.val_byteEnum(EnTypeAfloat.street) +" "+
+                        "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
                     ") as f GROUP BY idLevel1, codeVisitor, nameVisitor, idLevel2, codeStreet, nameStreet "+
 		                ((int)pESetrr == (int)EnSetrr.VfctaBazaryabKalaYearlyFormAmalkard ? ", code_cala, name, vahed, in_baste " : "")+
                     "order by codeVisitor" ;
@@ -72,18 +72,18 @@ namespace DataBaseControlers
                         "SELECT ViewVisitor.IDLevelAfloat idLevel1, ViewVisitor.codeConcat codeVisitor, ViewVisitor.nameLevelAfloat nameVisitor, "+
     	                    ((int)pESetrr == (int)EnSetrr.VfctaBazaryabVisitorKalaYearlyFormAmalkard ? "factor.code_cala, anbar.name, anbar.vahed, anbar.in_baste, " : "")+
 		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
 		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
                             "SUBSTRING(factorheader.date, 6, 2) AS mah "+
                         "FROM factor " +
 					        "INNER JOIN  factorheader on factor.kh_for=factorheader.kh_for And factor.factor=factorheader.factor "+
 		                    "INNER JOIN title ON factor.kh_for = title.Code " +
 								    ((int)pESetrr == (int)EnSetrr.VfctaBazaryabVisitorKalaYearlyFormAmalkard ? "INNER JOIN anbar ON factor.code_cala = anbar.code_cala " : "")+
 		                    "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewVisitor ON factor.ID_Level1 = ViewVisitor.IDLevelAfloat And ViewVisitor.IDTypeAfloat= "+ clsMath.val_byteEnum(EnTypeAfloat.Visitor) +" "+
-                    "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
+                    "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
                     ") as f GROUP BY idLevel1, codeVisitor, nameVisitor "+
 		                ((int)pESetrr == (int)EnSetrr.VfctaBazaryabVisitorKalaYearlyFormAmalkard ? ", code_cala, name, vahed, in_baste " : "")+
                     "order by codeVisitor" ;
@@ -100,18 +100,18 @@ namespace DataBaseControlers
                         "SELECT ViewStreet.IDLevelAfloat idLevel2, ViewStreet.codeConcat codeStreet, ViewStreet.nameLevelAfloat nameStreet, "+
     	                    ((int)pESetrr == (int)EnSetrr.VfctaBazaryabStreetKalaYearlyFormAmalkard ? "factor.code_cala, anbar.name, anbar.vahed, anbar.in_baste, " : "")+
 		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
 		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
                             "SUBSTRING(factorheader.date, 6, 2) AS mah "+
                         "FROM factor " +
 					        "INNER JOIN  factorheader on factor.kh_for=factorheader.kh_for And factor.factor=factorheader.factor "+
 		                    "INNER JOIN title ON factor.kh_for = title.Code " +
 								    ((int)pESetrr == (int)EnSetrr.VfctaBazaryabStreetKalaYearlyFormAmalkard ? "INNER JOIN anbar ON factor.code_cala = anbar.code_cala " : "")+
-		                    "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= "+ clsMath.val_byteEnum(EnTypeAfloat.Type2) +" "+
-                    "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
+		                    "LEFT OUTER JOIN View_LevelAfloatWithOutTel as ViewStreet ON factor.ID_Level2 = ViewStreet.IDLevelAfloat And ViewStreet.IDTypeAfloat= "+ clsMath.val_byteEnum(EnTypeAfloat.street) +" "+
+                    "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
                     ") as f GROUP BY idLevel2, codeStreet, nameStreet "+
 		                ((int)pESetrr == (int)EnSetrr.VfctaBazaryabStreetKalaYearlyFormAmalkard ? ", code_cala, name, vahed, in_baste " : "")+
                     "order by codeStreet" ;
@@ -128,18 +128,18 @@ namespace DataBaseControlers
                         "SELECT hesab.code as codeHesab, hesab.onvan as onvanHesab, "+
     	                    ((int)pESetrr == (int)EnSetrr.VfctaBazaryabCustomerKalaYearlyFormAmalkard ? "factor.code_cala, anbar.name, anbar.vahed, anbar.in_baste, " : "")+
 		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0) ELSE 0 END) AS tedadbargf, " +
 		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
-		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Adi) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " THEN floor(factor.price * dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)) ELSE 0 END) AS mablagbargf, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhfrosh, " +
+		                    "(CASE WHEN factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + " and factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.ردیف_معمولی) + " THEN factor.takkh + factor.takkhHF ELSE 0 END) AS takhbargf, " +
                             "SUBSTRING(factorheader.date, 6, 2) AS mah "+
                         "FROM factor " +
 					        "INNER JOIN    factorheader on factor.kh_for=factorheader.kh_for And factor.factor=factorheader.factor "+
     			                "INNER JOIN title ON factor.kh_for = title.Code "+
 								            ((int)pESetrr == (int)EnSetrr.VfctaBazaryabCustomerKalaYearlyFormAmalkard ? "INNER JOIN anbar ON factor.code_cala = anbar.code_cala " : "")+
     	                        "INNER JOIN hesab ON factor.code_kf = hesab.code "+
-                    "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.Bargasht_az_Forosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
+                    "WHERE (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + " OR factor.bargg = " + clsMath.val_intEnum(bargg.BForosh) + ")  and (SUBSTRING(factorheader.date, 1, 4) = '" + sal + "')  and " + ExpWhere + "" +
                     ") as f GROUP BY codeHesab, onvanHesab  "+
                                 ((int)pESetrr == (int)EnSetrr.VfctaBazaryabCustomerKalaYearlyFormAmalkard ? ", code_cala, name, vahed, in_baste " : "")+
                     "order by codeHesab" ;

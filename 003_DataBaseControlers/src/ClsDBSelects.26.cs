@@ -74,12 +74,12 @@ namespace DataBaseControlers
 
             var chek = new Dictionary<decimal, Tuple<decimal, decimal>>();
 
-            if (EtebarWithChek == Utilities.EnEtebarChekType.Haerii)
+            if (EtebarWithChek == Utilities.EnEtebarChekType.با_چک)
             {
                 // Only 'D' rows are read. A row counts while it is active, or if it was handed
                 // over on or after dateEnd.
-                var Qchek = from c in db.TFViewAmaliatChek(true, clsMath.val_intEnum(Utilities.EnISOldChek.AllChek))
-                            where c.d_p.CompareTo('D') == 0 && (listCode.Any() ? listCode.Contains(c.codehesabDarPar) : true) && (c.Active == 1 || ((c.Amaliat == clsMath.val_intEnum(Utilities.EnAmaliatChek.Vagozari)) && (c.date_ch.CompareTo(dateEnd) >= 0)))
+                var Qchek = from c in db.TFViewAmaliatChek(true, clsMath.val_intEnum(Utilities.EnISOldChek.همه_چک_ها))
+                            where c.d_p.CompareTo('D') == 0 && (listCode.Any() ? listCode.Contains(c.codehesabDarPar) : true) && (c.Active == 1 || ((c.Amaliat == clsMath.val_intEnum(Utilities.EnAmaliatChek.واگذاری_اسناد_دریافتی)) && (c.date_ch.CompareTo(dateEnd) >= 0)))
                             group c by new { codehesabDarPar = c.codehesabDarPar } into grp
                             select new
                             {
@@ -119,7 +119,7 @@ namespace DataBaseControlers
 
                     // Accounts with no qualifying cheques also take the else branch, with SumChek
                     // set to 0.
-                    if ((EtebarWithChek == Utilities.EnEtebarChekType.Haerii) && chek.ContainsKey(m.code))
+                    if ((EtebarWithChek == Utilities.EnEtebarChekType.با_چک) && chek.ContainsKey(m.code))
                     {
                         vMandehEtebar.MandehEtebar = (double)clsUTMandehEtebar.MandehEtebarWithOutChek(m.etebar, m.mandeh, chek[m.code].Item1, chek[m.code].Item2);
                         vMandehEtebar.SumChek = (double)(chek[m.code].Item1 + chek[m.code].Item2);

@@ -93,7 +93,7 @@ ON factor.kh_for = fa2.factor_kh_for and factor.factor = fa2.factor_factor
                   "and " + expFoush +
                     " group by h.onvan union "
 
-                 + " select 0 AS radif, NN_anb as nameAnbar,  sum(case when vo_kh=" + Utilities.EnVo_Kh.Chesab.val_byteEnum() + " then tedad else 0 end) waznTahvil, sum(case when bargg=" + Utilities.bargg.Foroush.val_byteEnum() + " then tedad else 0 end) waznTozie, sum(case when " + expKasri + " then tedad else 0 end) waznKasri, sum(case when bargg=" + Utilities.bargg.Foroush.val_byteEnum() + " then floor(tedad*price)-takkh-takkhHF else 0 end) priceForoush, 0 AS DarSad,  0 AS Oft from( " +
+                 + " select 0 AS radif, NN_anb as nameAnbar,  sum(case when vo_kh=" + Utilities.EnVo_Kh.Vorod.val_byteEnum() + " then tedad else 0 end) waznTahvil, sum(case when bargg=" + Utilities.bargg.Forosh.val_byteEnum() + " then tedad else 0 end) waznTozie, sum(case when " + expKasri + " then tedad else 0 end) waznKasri, sum(case when bargg=" + Utilities.bargg.Forosh.val_byteEnum() + " then floor(tedad*price)-takkh-takkhHF else 0 end) priceForoush, 0 AS DarSad,  0 AS Oft from( " +
 " select store.NN_anb, factor.* " +
 " from (select factor.factor,factor.kh_for,bargg,vo_kh,tedad,price,anbar,takkh,takkhHF from factor join factorheader on factor.kh_for=factorheader.kh_for And factor.factor=factorheader.factor where date=N'" + date + "' and " + expStore +
 ")factor " +

@@ -92,14 +92,14 @@ namespace DataBaseControlers
             if (ListCodeGorouhKala.Any()) expCodeGorouhKala = new clsUTCommon().GetExpCodeGroupKala(clsMath.val_int(ListCodeGorouhKala.First()), ListCodeGorouhKala, typeof(factor).Name);
             string expSubStation = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(factorheader).Name);
             string expSqlF1 = @"(select radif,factor,kh_for, level1.nameLevelAfloat nameLevelAfloat1, level2.nameLevelAfloat nameLevelAfloat2, level3.nameLevelAfloat nameLevelAfloat3, level1.codeConcat codeConcat1, level2.codeConcat codeConcat2, level3.codeConcat codeConcat3, factor.Id_level1, factor.Id_level2, factor.Id_level3,
-                (case when factor.code_kf=" + objClsDBCnfHesab.GetCodeCnfHesab(Utilities.EnTypeCnfHesab.Naqd, null) + @" then factor.mem2 else hesab.onvan end)
+                (case when factor.code_kf=" + objClsDBCnfHesab.GetCodeCnfHesab(Utilities.EnTypeCnfHesab.نقد, null) + @" then factor.mem2 else hesab.onvan end)
                 as onvan, hesab.tel, hesab.Mobile1, anbar.code_cala, (case when  anbar.code_cala is null then factor.mem3 else anbar.name end ) as NameKala, anbar.fanni, factor.mem4, factor.baste,
                 rang.sshhr, factor.takkh, factor.maliat+factor.avarez as maliatAvarez, factor.price as price, (floor(" + objClsUTCommon.GetTedad(-9.999999E+06, -9.999999E+06, -9.999999E+06, -9.999999E+06, -9999999, typeof(factor).Name, typeof(title).Name, "", -9.999999E+06, -9.999999E+06, 0, 0, 0, 1, false) + @"*price)) as priceKol, factor.sh_san_f, factor.mem, hesabVisitor.onvan as onvanVisitor, factor.date, factor.tedad, factor.mem5, factor.sharhh, factor.sharhh2
                 from (select " + typeof(factor).Name + ".* ," + typeof(factorheader).Name + @".date 
                 from dbo.factor join dbo.factorheader 
                 on factor.kh_for=factorheader.kh_for
                 And factor.factor=factorheader.factor 
-                Where bargg in (" + clsMath.val_byteEnum(Utilities.bargg.Factor) + "," + clsMath.val_byteEnum(Utilities.bargg.PishFactor) + @")
+                Where bargg in (" + clsMath.val_byteEnum(Utilities.bargg.Forosh) + "," + clsMath.val_byteEnum(Utilities.bargg.BForosh) + @")
                 AND " + expSubStation + @" and " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + expCodeGorouhKala + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
                 AND " + (expLevelAfloat != "" ? expLevelAfloat : " 1=1 ") + @"
                 ) as factor LEFT OUTER JOIN (select anbar.code_cala, anbar.name, anbar.fanni, anbar.type_code from anbar )as anbar 
@@ -115,14 +115,14 @@ namespace DataBaseControlers
                 And " + (User_ID > 1 && User_ID != null ? " charindex(N',"+User_ID+@",',isnull(hesabVisitor.OPN,0))=0 " : " 1=1 ") + @") f1 ";
 
                 string expSqlF2 = @"(select parent_radif,parent_factor,parent_kh_for, level1.nameLevelAfloat nameLevelAfloat1, level2.nameLevelAfloat nameLevelAfloat2, level3.nameLevelAfloat nameLevelAfloat3, level1.codeConcat codeConcat1, level2.codeConcat codeConcat2, level3.codeConcat codeConcat3, factor.Id_level1, factor.Id_level2, factor.Id_level3,
-                (case when factor.code_kf=" + objClsDBCnfHesab.GetCodeCnfHesab(Utilities.EnTypeCnfHesab.Naqd, null) + @" then factor.mem2 else hesab.onvan end)
+                (case when factor.code_kf=" + objClsDBCnfHesab.GetCodeCnfHesab(Utilities.EnTypeCnfHesab.نقد, null) + @" then factor.mem2 else hesab.onvan end)
                 as onvan, hesab.tel, hesab.Mobile1, anbar.code_cala, (case when  anbar.code_cala is null then factor.mem3 else anbar.name end ) as NameKala, anbar.fanni, factor.mem4, factor.baste,
                 rang.sshhr, factor.takkh, factor.maliat+factor.avarez as maliatAvarez, factor.price as price, (floor(" + objClsUTCommon.GetTedad(-9.999999E+06, -9.999999E+06, -9.999999E+06, -9.999999E+06, -9999999, typeof(factor).Name, typeof(title).Name, "", -9.999999E+06, -9.999999E+06, 0, 0, 0, 1, false) + @"*price)) as priceKol, factor.sh_san_f, factor.mem, hesabVisitor.onvan as onvanVisitor, factor.date, factor.tedad, factor.mem5, factor.sharhh, factor.sharhh2
                 from (select " + typeof(factor).Name + ".* ," + typeof(factorheader).Name + @".date 
                 from dbo.factor join dbo.factorheader 
                 on factor.kh_for=factorheader.kh_for
                 And factor.factor=factorheader.factor 
-                Where bargg=" + clsMath.val_byteEnum(Utilities.bargg.ParentFactor) + @" AND " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + (ListCodeGorouhKala.Any() ? (!new clsUtAnbar().IsGroupCala(ListCodeGorouhKala.First()) ? " code_cala " : "left(rtrim(ltrim(str(code_cala))),4) ") + " in (" + string.Join(",", ListCodeGorouhKala) + ")" : " 1=1 ") + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
+                Where bargg=" + clsMath.val_byteEnum(Utilities.bargg.Forosh) + @" AND " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + (ListCodeGorouhKala.Any() ? (!new clsUtAnbar().IsGroupCala(ListCodeGorouhKala.First()) ? " code_cala " : "left(rtrim(ltrim(str(code_cala))),4) ") + " in (" + string.Join(",", ListCodeGorouhKala) + ")" : " 1=1 ") + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
                 AND " + (expLevelAfloat != "" ? expLevelAfloat : " 1=1 ")+ @"
                 AND " + (azFactor != 0 ? "factorheader.factor >= " + azFactor + " and factorheader.factor <= " + taFactor + " " : "date >= N'" + (azTarikh ?? "").Replace("'", "''") + "' and date <= N'" + (taTarikh ?? "").Replace("'", "''") + "' ") + @"
                 ) as factor LEFT OUTER JOIN (select anbar.code_cala, anbar.name, anbar.fanni, anbar.type_code from anbar )as anbar 
@@ -185,7 +185,7 @@ order by f1.Id_level1, f1.Id_level2, f1.Id_level3, f2.Id_level1, f2.Id_level2, f
             {
                 for (int i = 0; i < searchTexts.Length; i++)
                 {
-                    where_str += " ((case when tblchktxtbox.txtBoxType_ID=" + clsMath.val_intEnum(Utilities.TextBoxType.CheckBox48) + " then bayganilist.Title else bayganivalue.Value end) like N'%" + searchTexts[i].Replace("*", "[*]").Replace("'", "''") + "%')";
+                    where_str += " ((case when tblchktxtbox.txtBoxType_ID=" + clsMath.val_intEnum(Utilities.TextBoxType.جعبه_انتخابی) + " then bayganilist.Title else bayganivalue.Value end) like N'%" + searchTexts[i].Replace("*", "[*]").Replace("'", "''") + "%')";
                     if (i + 1 < searchTexts.Length)
                         where_str += " or ";
                 }
@@ -194,12 +194,12 @@ order by f1.Id_level1, f1.Id_level2, f1.Id_level3, f2.Id_level1, f2.Id_level2, f
             select_str = @"SELECT 
 ROW_NUMBER() over(order by tblchktemplate.ChkTemplate_ID, bayganilist.ID, tblchktxtbox.ChktxtBox_ID) as radif, 
 tblchktemplate.Bank_Name Template,bayganilist.Title,tblchktxtbox.Title Field, 
-(case when tblchktxtbox.txtBoxType_ID=" + clsMath.val_intEnum(Utilities.TextBoxType.CheckBox48) + @" 
+(case when tblchktxtbox.txtBoxType_ID=" + clsMath.val_intEnum(Utilities.TextBoxType.جعبه_انتخابی) + @" 
 then bayganilist.Title else bayganivalue.Value end) value, 
 tblchktemplate.ChkTemplate_ID,bayganilist.ID bayganilist_ID 
-FROM (select * FROM tblchktemplate where type=" + clsMath.val_byteEnum(Utilities.TemplateType.Simple) + @" and " + templateFilter + (ActiveUserID == -1 ? "" : " And " + ActiveUserID + @" not in(select user_ID from hidentemplate where tblChkTemplate.ChkTemplate_ID=hidentemplate.ChkTemplate_ID) ") + @") tblchktemplate
+FROM (select * FROM tblchktemplate where type=" + clsMath.val_byteEnum(Utilities.TemplateType.Baygani) + @" and " + templateFilter + (ActiveUserID == -1 ? "" : " And " + ActiveUserID + @" not in(select user_ID from hidentemplate where tblChkTemplate.ChkTemplate_ID=hidentemplate.ChkTemplate_ID) ") + @") tblchktemplate
 left outer JOIN bayganilist ON tblchktemplate.ChkTemplate_ID = bayganilist.ChkTemplate_ID
-left outer JOIN tblchktxtbox ON tblchktemplate.ChkTemplate_ID = tblchktxtbox.ChkTemplate_ID and tblchktxtbox.txtBoxType_ID!=" + clsMath.val_intEnum(Utilities.TextBoxType.FileName) + @"
+left outer JOIN tblchktxtbox ON tblchktemplate.ChkTemplate_ID = tblchktxtbox.ChkTemplate_ID and tblchktxtbox.txtBoxType_ID!=" + clsMath.val_intEnum(Utilities.TextBoxType.تصویر) + @"
 left outer JOIN (select bayganilist_id,ChktxtBox_ID,(case when Txt='' then Value else Txt end) value from bayganivalue)bayganivalue
 ON tblchktxtbox.ChktxtBox_ID = bayganivalue.ChktxtBox_ID and bayganilist.id=bayganivalue.bayganilist_id " + (searchText != "" ? " where " + where_str : "") + @"
 order by tblchktemplate.ChkTemplate_ID, bayganilist.ID, tblchktxtbox.ChktxtBox_ID";

@@ -42,7 +42,7 @@ namespace DataBaseControlers
 
             // A null voucher type is replaced by the value that turns type filtering off, so the
             // type comparisons below always get a value.
-            if (ESanadType == null) ESanadType = EnSanadType.ایجاد_شده_توسط_سیستم__تمامی__رکورد_هستند;
+            if (ESanadType == null) ESanadType = EnSanadType.هیچکدام;
             clsUTCommon _clsUTCommon = new clsUTCommon();
             // The total-operation string is built from viewListBedBes. It is later applied to
             // ViewListAsnad rows, so the column names used must exist on both types.
@@ -67,7 +67,7 @@ namespace DataBaseControlers
             && (TaTarikh.Length == 0 ? true : p.date.CompareTo(TaTarikh) <= 0) // تا تاریخ
 
             && (ListTitleCode.Count > 0 ? ListTitleCode.Contains(p.kh_for) : true)
-            && (ESanadType == EnSanadType.ایجاد_شده_توسط_سیستم__تمامی__رکورد_هستند ? true : ((int)p.TypeSanad == clsMath.val_intEnum(ESanadType)))
+            && (ESanadType == EnSanadType.هیچکدام ? true : ((int)p.TypeSanad == clsMath.val_intEnum(ESanadType)))
 
             && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel1.Contains(p.ID_Level2) || ListIDLevel1.Contains(p.ID_Level3)) : true)
             && (ListIDLevel2.Count > 0 ? (ListIDLevel2.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel2.Contains(p.ID_Level3)) : true)
@@ -147,7 +147,7 @@ namespace DataBaseControlers
             && (TaTarikh.Length == 0 ? true : p.date.CompareTo(TaTarikh) <= 0) // تا تاریخ
 
             && (ListTitleCode.Count() > 0 ? ListTitleCode.Contains(p.kh_for) : true)
-            && (ESanadType == EnSanadType.ایجاد_شده_توسط_سیستم__تمامی__رکورد_هستند ? true : (p.TypeSanad == clsMath.val_intEnum(ESanadType)))
+            && (ESanadType == EnSanadType.هیچکدام ? true : (p.TypeSanad == clsMath.val_intEnum(ESanadType)))
 
             && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level1) || ListIDLevel3.Contains(p.ID_Level1)) : true)
             && (ListIDLevel2.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level2)) : true)

@@ -34,7 +34,7 @@ namespace DataBaseControlers
             var db = DataBaseControlers.clsDAL.SetLinqTransaction();
             var resultOut = (from f in db.factors
                              join t in db.titles on Math.Abs(f.kh_for) equals t.Code
-                             where db.IsVorod((int)Utilities.clsMath.val_intEnum(Utilities.EnVOKHType.Khoroj), (int?)t.Vo_kh, (int?)t.amat) == true
+                             where db.IsVorod((int)Utilities.clsMath.val_intEnum(Utilities.EnVOKHType.Mode1), (int?)t.Vo_kh, (int?)t.amat) == true
 
                              && (TaTarikh.Length == 10 ? f.factorheader.date.CompareTo(TaTarikh) <= 0 : true)
                              && (Code_Cala == 0 ? true : f.code_cala.CompareTo(Code_Cala) == 0 ? true : false)
@@ -57,7 +57,7 @@ namespace DataBaseControlers
                                  priceKolOut = 0
                              }).Union(from f in db.factors
                                       join t in db.titles on Math.Abs(f.kh_for) equals t.Code
-                                      where db.IsKhoroj((int)Utilities.clsMath.val_intEnum(Utilities.EnVOKHType.Khoroj), (int?)t.Vo_kh, (int?)t.amat) == true
+                                      where db.IsKhoroj((int)Utilities.clsMath.val_intEnum(Utilities.EnVOKHType.Mode1), (int?)t.Vo_kh, (int?)t.amat) == true
 
                                       && (TaTarikh.Length == 10 ? f.factorheader.date.CompareTo(TaTarikh) <= 0 : true)
                                       && (Code_Cala == 0 ? true : f.code_cala.CompareTo(Code_Cala) == 0 ? true : false)

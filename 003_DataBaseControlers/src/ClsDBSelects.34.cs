@@ -91,7 +91,7 @@ namespace DataBaseControlers
             {
                 // Only Mojodi mode drops rows, and only rows whose tedad is exactly 0. Negative
                 // quantities are kept. Every other mode keeps all rows.
-                return mojType == MojodiMode.Mojodi ? clsMath.val_double(p["tedad"]) != 0 : true;
+                return mojType == MojodiMode.PosotiveNegative ? clsMath.val_double(p["tedad"]) != 0 : true;
             }
 
             public MojodiMode mojType;
@@ -235,7 +235,7 @@ namespace DataBaseControlers
 
             public bool IsZeroPriceAfter(ViewFIFOSud p)
             {
-                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khorooj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.MovajodiAval) && p.radif <= Parent.lstvf.Count &&
+                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.KhEnteghal) && p.radif <= Parent.lstvf.Count &&
                  p.Code_Cala == vf.Code_Cala && p.CodeKala2 == vf.CodeKala2 && p.radif > Parent.lastradif;
             }
         }
@@ -269,7 +269,7 @@ namespace DataBaseControlers
             {
                 // Unlike KardexLogKalaFilter, CodeKala2 is compared here whatever withKala2 is set
                 // to.
-                return p.code_kf == kala.code_kf && p.Code_Cala == kala.code_cala && p.CodeKala2 == kala.CodeKala2 && p.bargg == clsMath.val_intEnum(bargg.PosititveKalaFactor);
+                return p.code_kf == kala.code_kf && p.Code_Cala == kala.code_cala && p.CodeKala2 == kala.CodeKala2 && p.bargg == clsMath.val_intEnum(bargg.kharid);
             }
         }
 
@@ -281,7 +281,7 @@ namespace DataBaseControlers
 
             public bool IsZeroPriceAfter(ViewFIFOSud p)
             {
-                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khorooj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.MovajodiAval) && p.radif <= Parent.lstvf.Count &&
+                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.KhEnteghal) && p.radif <= Parent.lstvf.Count &&
                  p.Code_Cala == vf.Code_Cala && p.CodeKala2 == vf.CodeKala2 && p.radif > Parent.lastradif;
             }
         }
@@ -302,7 +302,7 @@ namespace DataBaseControlers
             {
                 // CodeKala2 is compared only when withKala2 is on. Only PosititveKalaFactor rows
                 // match.
-                return p.code_kf == kala.Code_kf && p.Code_Cala == kala.Code_cala && (Parent.withKala2 ? p.CodeKala2 == kala.Code_kkk : true) && p.bargg == clsMath.val_intEnum(bargg.PosititveKalaFactor);
+                return p.code_kf == kala.Code_kf && p.Code_Cala == kala.Code_cala && (Parent.withKala2 ? p.CodeKala2 == kala.Code_kkk : true) && p.bargg == clsMath.val_intEnum(bargg.kharid);
             }
         }
 
@@ -314,7 +314,7 @@ namespace DataBaseControlers
 
             public bool IsZeroPriceAfter(ViewFIFOSud p)
             {
-                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khorooj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.MovajodiAval) && p.radif <= Parent.lstvf.Count &&
+                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.KhEnteghal) && p.radif <= Parent.lstvf.Count &&
                  p.Code_Cala == vf.Code_Cala && p.CodeKala2 == vf.CodeKala2 && p.radif > Parent.lastradif;
             }
         }
@@ -328,7 +328,7 @@ namespace DataBaseControlers
             {
                 // CodeKala2 is compared as strings, so a DBNull on both sides matches as "".
                 return clsMath.val_long(p["code_kf"]) == clsMath.val_long(drFactor["Code_kf"]) && clsMath.val_long(p["Code_Cala"]) == clsMath.val_long(drFactor["Code_cala"]) &&
-                    p["CodeKala2"].ToString() == drFactor["CodeKala2"].ToString() && clsMath.val_int(p["bargg"]) == clsMath.val_intEnum(bargg.PosititveKalaFactor);
+                    p["CodeKala2"].ToString() == drFactor["CodeKala2"].ToString() && clsMath.val_int(p["bargg"]) == clsMath.val_intEnum(bargg.kharid);
             }
         }
         #endregion
@@ -366,7 +366,7 @@ namespace DataBaseControlers
      TakhApType == ApplyAvamelType.Pcent ? (p.Input + p.Output_ > 0 ? (clsMath.val_double(p.MablagRadifiAvamel) / (p.Input + p.Output_)) :
      0) : 0) +
      clsMath.val_double(KerAnamApType == ApplyAvamelType.Hazf ? 0 :
-    KerAnamApType == ApplyAvamelType.Pcent && p.TashimKerAnam != clsMath.val_intEnum(EnTashim.KerBarAsasAfzoneSodVaKosoor) ? 0 :
+    KerAnamApType == ApplyAvamelType.Pcent && p.TashimKerAnam != clsMath.val_intEnum(EnTashim.تسهیم_شود) ? 0 :
      (p.FiAnamVahed + p.Fi_ker))
      ),
      p.Input + p.Output_);
@@ -382,7 +382,7 @@ namespace DataBaseControlers
             {
                 // Kh_for is matched by its absolute value, so a negative code matches the same
                 // selected title as its positive counterpart.
-                return objUTCommon.IsVorod(p.Vo_kh, p.Amat, EnVOKHType.WithFactor) && Parent.SelectedTitles.Contains(Math.Abs((int)p.Kh_for));
+                return objUTCommon.IsVorod(p.Vo_kh, p.Amat, EnVOKHType.Mode1) && Parent.SelectedTitles.Contains(Math.Abs((int)p.Kh_for));
             }
         }
         #endregion
@@ -467,7 +467,7 @@ namespace DataBaseControlers
             {
                 // Only OnlyKalaInAnbar filters, and it keeps rows with Mojoudi > 0. Any other show
                 // type keeps every row.
-                return KalaShowType == EnKalaShowType.OnlyKalaInAnbar ? p.Mojoudi > 0 : true;
+                return KalaShowType == EnKalaShowType.فقط_موجودی_دار ? p.Mojoudi > 0 : true;
             }
         }
         #endregion

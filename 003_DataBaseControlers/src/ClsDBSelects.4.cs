@@ -130,7 +130,7 @@ namespace DataBaseControlers
             // Each non-empty level list matches a row if any of its three level IDs is in the
             // list; an empty list applies no filter. The three lists are combined with AND.
             List<TFRoozWithDetailResult> listTFRoozWithDetail =
-                     Ldc.TFRoozWithDetail(IDCurrentUsers.ToString(), clsCnf.___dateModatWithChek, clsMath.val_bool(clsMath.val_intEnum(EnDateModat.sanad))).Where(p =>
+                     Ldc.TFRoozWithDetail(IDCurrentUsers.ToString(), clsCnf.___dateModatWithChek, clsMath.val_bool(clsMath.val_intEnum(EnDateModat.بدون_تاریخ_مدت))).Where(p =>
                         listCodeKol.Contains(p.kol) &&
                         (ListIDLevel1.Count > 0 ? ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel1.Contains(p.ID_Level2) || ListIDLevel1.Contains(p.ID_Level3) : true) &&
                         (ListIDLevel2.Count > 0 ? ListIDLevel2.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel2.Contains(p.ID_Level3) : true) &&
@@ -147,7 +147,7 @@ namespace DataBaseControlers
                 // Only the two plain list kinds pick an invoice type; for the other kinds
                 // listTypeFactor stays empty.
                 if (ESetrr == EnSetrr.ListBedehkaran)
-                    listTypeFactor.Add((decimal)clsMath.val_intEnum(bargg.foroush));
+                    listTypeFactor.Add((decimal)clsMath.val_intEnum(bargg.Forosh));
                 else if (ESetrr == EnSetrr.ListBestankaran)
                     listTypeFactor.Add((decimal)clsMath.val_intEnum(bargg.kharid));
                 listViewFactorCodeKfDate = (new clsDBFactor().selectViewFactorCodeKfDate(listTypeFactor, date2, ListIDLevel1, ListIDLevel2, ListIDLevel3, Ldc));
@@ -253,21 +253,21 @@ namespace DataBaseControlers
 
             if (ESetrr == EnSetrr.ListBedehkaran || ESetrr == EnSetrr.JeriyanNaghdi)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bed));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bedeh));
             }
             else if (ESetrr == EnSetrr.ListBestankaran)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bes));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bestan));
             }
             else if (ESetrr == EnSetrr.ListMandehBedehkaran)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bed));
-                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.Bed));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bedeh));
+                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.Bedeh));
             }
             else if (ESetrr == EnSetrr.ListMandehBestankaran)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bes));
-                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.Bes));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bestan));
+                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.Bestan));
             }
             else { throw new Exception(clsFenvoTia.GetNameESetrr(ESetrr)); }
 

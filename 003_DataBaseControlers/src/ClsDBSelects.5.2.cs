@@ -16,7 +16,7 @@ namespace DataBaseControlers
         /// method returns before loading any voucher table.
         /// </summary>
         public void SelectSand(ref DstFactor dstFactor, int san_no, List<decimal> ListSanad, bool sanadOnly = false, int radif_ch = 0,
-            EnD_P ED_P = EnD_P.هیچکدام, byte doreh = 0 , int kh_for = 0 , int factor = 0,bool AcceptChangesDST=false,user CurrentUsers = null , int IDVam = 0,EnDarParVam EDarParVam = EnDarParVam.هیچکدام,EnAmaliatChek EAmaliatChek = EnAmaliatChek.همه)
+            EnD_P ED_P = EnD_P.non, byte doreh = 0 , int kh_for = 0 , int factor = 0,bool AcceptChangesDST=false,user CurrentUsers = null , int IDVam = 0,EnDarParVam EDarParVam = EnDarParVam.هیچکدام,EnAmaliatChek EAmaliatChek = EnAmaliatChek.هیچکدام)
         {
             string chek = " 1=2 ", cheH = " 1=2 ", cheR = " 1=2 ", cheRU = " 1=2 ", Sel;
             string strSelChekRooz = " ", strSelChekHeader = " ", strSelChekAmaliat = " ", strSelChekAmaliatType = " ", strSelChekAmaliatHesab = " ", strSelChekLevel = " ", SelCheker = " ";
@@ -27,9 +27,9 @@ namespace DataBaseControlers
             // With no cheque key, the invoice or voucher number is resolved from factorroozh.
             // Invoice-type links are tried first and manual-type links second, so an invoice
             // posted both ways resolves to its invoice link.
-            if (ED_P == EnD_P.هیچکدام && ((kh_for != 0 && factor > 0) || san_no >0))
+            if (ED_P == EnD_P.non && ((kh_for != 0 && factor > 0) || san_no >0))
             {
-                ListFac = DBFactorRooz.Select(kh_for, factor, (kh_for > 0) ? EnSanadType.فاکتور : EnSanadType.خالی, san_no);
+                ListFac = DBFactorRooz.Select(kh_for, factor, (kh_for > 0) ? EnSanadType.سند_فاکتور : EnSanadType.هیچکدام, san_no);
                 if (ListFac.Any())
                 {
                     san_no = Convert.ToInt32(ListFac[0].san_no);
@@ -40,7 +40,7 @@ namespace DataBaseControlers
                 }
                 else
                 {
-                    ListFac = DBFactorRooz.Select(kh_for, factor, (kh_for > 0) ? EnSanadType.دستی : EnSanadType.خالی, san_no);
+                    ListFac = DBFactorRooz.Select(kh_for, factor, (kh_for > 0) ? EnSanadType.سند_فاکتور : EnSanadType.هیچکدام, san_no);
                     if (ListFac.Any())
                     {
                         san_no = Convert.ToInt32(ListFac[0].san_no);
@@ -108,7 +108,7 @@ namespace DataBaseControlers
             }
             // The filters below use " 1=2 " as their default, which matches no rows. Any branch
             // that is not taken leaves its tables empty instead of unfiltered.
-            if (ED_P != EnD_P.هیچکدام)
+            if (ED_P != EnD_P.non)
             {
                 // In cheque mode the cheque filters are already final, so the rebuild in the
                 // clearChek block must be skipped. That block would overwrite them with filters
@@ -158,7 +158,7 @@ namespace DataBaseControlers
                 // The operation filter applies only when the chosen operation appears in
                 // GetListAmaliatDarPar. For any other operation the cheque tables are filtered by
                 // voucher alone.
-                if (EAmaliatChek != EnAmaliatChek.همه)
+                if (EAmaliatChek != EnAmaliatChek.هیچکدام)
                 useAmaliat = clsUserAmaliat.GetListAmaliatDarPar().Contains(clsMath.val_byteEnum(EAmaliatChek));
                 strSelChekRooz = (useAmaliat ? " Amaliat= " + clsMath.val_intEnum(EAmaliatChek) + " And " : "") + cheR;
                 // Each cheque table is tied back to chekrooz by its (radif_ch, d_p, doreh) key.

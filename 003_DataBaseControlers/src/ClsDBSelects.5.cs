@@ -124,7 +124,7 @@ namespace DataBaseControlers
             AlarmMahHesab alarmMahHesab;
             clsDBCnf.GetSeting(out cnfValue1, out cnfValue2, out cnfValue3, out cnfFlag, out etebarType, out alarmMahHesab, db, "");
 
-            if (etebarType == EnEtebarChekType.IgnoreUnderCollection)
+            if (etebarType == EnEtebarChekType.بدون_چک)
             {
                 MandeEtebar = viewBKH.mablagMandehEtebarWithChek;
             }

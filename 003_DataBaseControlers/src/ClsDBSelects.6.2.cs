@@ -60,13 +60,13 @@ namespace DataBaseControlers
             
             var Dic_Sum_Chek = new Dictionary<decimal, Tuple<decimal, decimal>>();
 
-            if (EtebarWithChek == EnEtebarChekType.SumChek)
+            if (EtebarWithChek == EnEtebarChekType.با_چک)
             {
-                var query_ch = ctx.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(EnISOldChek.GetActive))
+                var query_ch = ctx.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(EnISOldChek.فقط_چک_های_همین_دوره))
                     .Where(c => c.d_p.CompareTo('D') == 0
                         && (listCode.Any() ? (listCode.Contains(c.codehesabDarPar) == true) : true)
                         && (c.Active == 1
-                            || ((int)c.Amaliat == Utilities.clsMath.val_intEnum(EnAmaliatChek.Vagozari)
+                            || ((int)c.Amaliat == Utilities.clsMath.val_intEnum(EnAmaliatChek.واگذاری_اسناد_دریافتی)
                                 && String.Compare(c.date_ch, date_Start) >= 0
                         )));
 
@@ -108,7 +108,7 @@ namespace DataBaseControlers
 
                     // In SumChek mode, an account with no matching cheques takes the no-cheque
                     // path, and its SumChek is 0.
-                    if ((EtebarWithChek == EnEtebarChekType.SumChek) && (Dic_Sum_Chek.ContainsKey(item.code)))
+                    if ((EtebarWithChek == EnEtebarChekType.با_چک) && (Dic_Sum_Chek.ContainsKey(item.code)))
                     {
                         fVMandehEtebar.MandehEtebar = (double)ClsUTMandehEtebar.MandehEtebarWithOutChek(item.etebar, item.mandeh, Dic_Sum_Chek[item.code].Item1, Dic_Sum_Chek[item.code].Item2);
                         fVMandehEtebar.SumChek = (double)(Dic_Sum_Chek[item.code].Item1 + Dic_Sum_Chek[item.code].Item2);

@@ -34,21 +34,21 @@ namespace DataBaseControlers
             // the label and Item4 the row type.
             var lstRadif = new List<Tuple<int, long, string, int>>();
 
-            lstRadif.Add(Tuple.Create(1, d.GetCodeCnfHesab(EnTypeCnfHesab.Sales), "فروش کالا", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.فروش)));
-            lstRadif.Add(Tuple.Create(2, d.GetCodeCnfHesab(EnTypeCnfHesab.SalesReturn), "برگشت از فروش", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.برگشت_از_فروش)));
-            lstRadif.Add(Tuple.Create(3, d.GetCodeCnfHesab(EnTypeCnfHesab.SalesBack), "تخفیفات فروش", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.تخفیفات_فروش)));
-            lstRadif.Add(Tuple.Create(4, d.GetCodeCnfHesab(EnTypeCnfHesab.otherIncome), "سایر درآمدها", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.درآمدها)));
+            lstRadif.Add(Tuple.Create(1, d.GetCodeCnfHesab(EnTypeCnfHesab.فروش), "فروش کالا", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.فروش)));
+            lstRadif.Add(Tuple.Create(2, d.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_فروش), "برگشت از فروش", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.برگشت_از_فروش)));
+            lstRadif.Add(Tuple.Create(3, d.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش), "تخفیفات فروش", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.تخفیفات_فروش)));
+            lstRadif.Add(Tuple.Create(4, d.GetCodeCnfHesab(EnTypeCnfHesab.درآمدها), "سایر درآمدها", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.درآمدها)));
             lstRadif.Add(Tuple.Create(5, (long)0, "خالص فروش و سایر درآمدها", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خالص_فروش_درآمدها)));
             lstRadif.Add(Tuple.Create(11, (long)0, "موجودی کالا پایان دوره", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.موجودی_کالا_پایان_دوره)));
             // Opening inventory must come after closing inventory in this list. For months after
             // the first it reads the closing-inventory row already in lst, and FirstOrDefault
             // would return null if that row were missing.
             lstRadif.Add(Tuple.Create(6, (long)0, "موجودی کالا اول دوره", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.موجودی_کالا_اول_دوره)));
-            lstRadif.Add(Tuple.Create(7, d.GetCodeCnfHesab(EnTypeCnfHesab.Buys), "خرید کالا", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خرید_کالا)));
-            lstRadif.Add(Tuple.Create(8, d.GetCodeCnfHesab(EnTypeCnfHesab.BuysReturn), "برگشت از خرید", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.برگشت_از_خرید)));
-            lstRadif.Add(Tuple.Create(9, d.GetCodeCnfHesab(EnTypeCnfHesab.BuysBack), "تخفیفات خرید", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.تخفیفات_خرید)));
+            lstRadif.Add(Tuple.Create(7, d.GetCodeCnfHesab(EnTypeCnfHesab.خرید), "خرید کالا", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خرید_کالا)));
+            lstRadif.Add(Tuple.Create(8, d.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_خرید), "برگشت از خرید", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.برگشت_از_خرید)));
+            lstRadif.Add(Tuple.Create(9, d.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید), "تخفیفات خرید", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.تخفیفات_خرید)));
             lstRadif.Add(Tuple.Create(10, (long)0, "خالص خرید", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.خالص_خرید)));
-            var lstCodeCost = d.GetListCodeCnfHesab(EnTypeCnfHesab.Costs);
+            var lstCodeCost = d.GetListCodeCnfHesab(EnTypeCnfHesab.هزینه);
             foreach (var itemCost in lstCodeCost)
                 lstRadif.Add(Tuple.Create(14, itemCost, "هزینه ها", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.هزینه)));
             lstRadif.Add(Tuple.Create(12, (long)0, "بهای تمام شده کالای فروش رفته ", clsMath.val_intEnum(EnTypeRadifSoodVaZiyanManth.بهای_کالای_فروش_رفته)));

@@ -52,7 +52,7 @@ namespace DataBaseControlers
             if (IsDaemi == false)
             {
                 val_Object = null;
-                vSoodVaZiyan.CodeHesabKharid = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.kharid);
+                vSoodVaZiyan.CodeHesabKharid = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.خرید);
                 if (vSoodVaZiyan.CodeHesabKharid > 0)
                     clsDAL._DoScalar(ref val_Object, "select sum(BEDEH)-sum(BESTAN) as sum_kh  from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no   where date >=N'" + AzTarikh + "'" +
 
@@ -66,7 +66,7 @@ namespace DataBaseControlers
                 {
                     
 
-                    List<long> lstCodeHazineEf = clsDBCnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.HazinEflKhRif);
+                    List<long> lstCodeHazineEf = clsDBCnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.مواد_مصرفی_طی_دوره);
                     foreach (long Lcode in lstCodeHazineEf)
                     {
                         val_Object = null;
@@ -85,7 +85,7 @@ namespace DataBaseControlers
                 #region برگشت از خربد و تختفیف خرید
                 #region تخفیف
                 val_Object = null;
-                long CodeTakhKharid = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.takhfifKharid);
+                long CodeTakhKharid = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید);
                 if (CodeTakhKharid > 0)
                 {
                     clsDAL._DoScalar(ref val_Object, "select sum(BESTAN)-sum(BEDEH)as sum_takh_k from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where date >=N'" + AzTarikh + "' and  date<=N'" + TaTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and " + clsUtHesab.GetWhereCode(CodeTakhKharid, "Rooz") + ExpSubStation);
@@ -96,7 +96,7 @@ namespace DataBaseControlers
                 #endregion
                 #region برگشت از خرید
                 val_Object = null;
-                long CodeBargashtAzKharid = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.BargashtAzKharid);
+                long CodeBargashtAzKharid = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_خرید);
 
                 if (CodeBargashtAzKharid > 0)
                 {
@@ -115,28 +115,28 @@ namespace DataBaseControlers
             decimal SumHazine = 0;
 
 
-            List<decimal> ListCodeHazinEdari = clsDBCnfHesab.GetListDCodeCnfHesab(EnTypeCnfHesab.CostCode);
+            List<decimal> ListCodeHazinEdari = clsDBCnfHesab.GetListDCodeCnfHesab(EnTypeCnfHesab.هزینه);
 
             foreach (decimal Lcode in ListCodeHazinEdari)
             {
                 val_Object = null;
                 if (Lcode > 0)
                 {
-                    clsDAL._DoScalar(ref val_Object, "select sum(BEDEH) -sum(BESTAN) as sum_hazin from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where date >=N'" + AzTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and date<=N'" + TaTarikh + "' and " + clsUtHesab.GetWhereCode((long)Lcode, "Rooz") + (WithOutCostCodeHesab? " And code not in " + new clsDBCnfHesab().GetCondition(EnTypeCnfHesab.CostCode):"") + ExpSubStation);
+                    clsDAL._DoScalar(ref val_Object, "select sum(BEDEH) -sum(BESTAN) as sum_hazin from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where date >=N'" + AzTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and date<=N'" + TaTarikh + "' and " + clsUtHesab.GetWhereCode((long)Lcode, "Rooz") + (WithOutCostCodeHesab? " And code not in " + new clsDBCnfHesab().GetCondition(EnTypeCnfHesab.هزینه):"") + ExpSubStation);
                     vSoodVaZiyan.ListCodeHesabHazineha.Add(Lcode);
                 }
 
                 SumHazine += clsMath.val_Decimal(val_Object);
             }
 
-            List<long> ListCodeHazineEf = clsDBCnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.SoodVaZiyanCodeEf);
+            List<long> ListCodeHazineEf = clsDBCnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.هزینه_عملیاتی);
 
             foreach (long Lcode in ListCodeHazineEf)
             {
                 val_Object = null;
                 if (!clsUtHesab.IsSubCode(ListCodeHazinEdari, Lcode))
                 {
-                    clsDAL._DoScalar(ref val_Object, "select sum(BEDEH) -sum(BESTAN) as sum_hazin from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where date >=N'" + AzTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and date<=N'" + TaTarikh + "' and " + clsUtHesab.GetWhereCode(Lcode, "Rooz") + (WithOutCostCodeHesab? " And code not in " + new clsDBCnfHesab().GetCondition(EnTypeCnfHesab.CostCode)  :"") + ExpSubStation );
+                    clsDAL._DoScalar(ref val_Object, "select sum(BEDEH) -sum(BESTAN) as sum_hazin from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where date >=N'" + AzTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and date<=N'" + TaTarikh + "' and " + clsUtHesab.GetWhereCode(Lcode, "Rooz") + (WithOutCostCodeHesab? " And code not in " + new clsDBCnfHesab().GetCondition(EnTypeCnfHesab.هزینه)  :"") + ExpSubStation );
 
                     SumHazine += clsMath.val_Decimal(val_Object);
                 }
@@ -157,7 +157,7 @@ namespace DataBaseControlers
             #region سود اول
             //سود اول دوره
             val_Object = null;
-            long CodeSoodAvalDore = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.SoodAvalDore);
+            long CodeSoodAvalDore = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.سود_و_زیان);
 
             if (CodeSoodAvalDore > 0)
                 clsDAL._DoScalar(ref val_Object, "select sum(BESTAN)-sum(BEDEH) as sum_daramad from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where " + clsUtHesab.GetWhereCode(CodeSoodAvalDore, "Rooz") + strConditionalTypeSanad + shart_point + shart_MarkazHazine + "  and date >=N'" + AzTarikh + "' and date<=N'" + TaTarikh + "'" + ExpSubStation);
@@ -184,7 +184,7 @@ namespace DataBaseControlers
             else
             {
                 val_Object = null;
-                long CodeGheymatTamamShodeKala = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.GheymatTamamShodeKala);
+                long CodeGheymatTamamShodeKala = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.قیمت_تمام_شده_کالا);
 
                 if (CodeGheymatTamamShodeKala > 0)
                     clsDAL._DoScalar(ref val_Object, "select sum(BEDEH)-sum(BESTAN) as sum_kh from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where date >=N'" + AzTarikh + "' and  date<=N'" + TaTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and " + clsUtHesab.GetWhereCode(CodeGheymatTamamShodeKala, "Rooz") + ExpSubStation);
@@ -206,7 +206,7 @@ namespace DataBaseControlers
             clsUtHesab clsUtHesab = new clsUtHesab();
             object val_Object = null;
             #region درآمد سایر
-            long CodeDaramadMotofareghe = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.DaramadMotefareghe);
+            long CodeDaramadMotofareghe = new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.درآمدها);
 
             if (CodeDaramadMotofareghe > 0)
                 clsDAL._DoScalar(ref val_Object, "select sum(BESTAN)-sum(BEDEH) as sum_daramad from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where " + clsUtHesab.GetWhereCode(CodeDaramadMotofareghe, "Rooz") + strConditionalTypeSanad + shart_point + shart_MarkazHazine + "  and date >=N'" + AzTarikh + "' and date<=N'" + TaTarikh + "'" + ExpSubStation);
@@ -221,7 +221,7 @@ namespace DataBaseControlers
             object val_Object = null;
 
 
-            long CodeBargashtAzForush = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BargashtAzForush);
+            long CodeBargashtAzForush = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_فروش);
 
             if (CodeBargashtAzForush > 0)
                 clsDAL._DoScalar(ref val_Object, "select sum(BEDEH)-sum(BESTAN)as sum_bar_f from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where  date >=N'" + AzTarikh + "' and  date<=N'" + TaTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and " + clsUtHesab.GetWhereCode(CodeBargashtAzForush, "Rooz") + ExpSubStation);
@@ -236,7 +236,7 @@ namespace DataBaseControlers
             object val_Object = null;
 
             #region تخفیف فروش
-            long CodeTahghifForush = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.TakhfifFrosh);
+            long CodeTahghifForush = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش);
             if (CodeTahghifForush > 0)
             {
                 clsDAL._DoScalar(ref val_Object, "select sum(BEDEH) - sum(BESTAN) as sum_takh_f from dbo.rooz join dbo.roozHeader on  rooz.san_no =roozHeader.san_no  where  date >=N'" + AzTarikh + "' and date<=N'" + TaTarikh + "' " + strConditionalTypeSanad + shart_point + shart_MarkazHazine + " and " + clsUtHesab.GetWhereCode(CodeTahghifForush, "Rooz") + ExpSubStation);
@@ -255,7 +255,7 @@ namespace DataBaseControlers
             clsDBCnfHesab clsDBCnfHesab = new clsDBCnfHesab();
             clsUtHesab clsUtHesab = new clsUtHesab();
 
-            long CodeForush = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Forush);
+            long CodeForush = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.فروش);
 
             if (CodeForush > 0)
             {
@@ -272,12 +272,12 @@ namespace DataBaseControlers
             object val_Object = null;
             List<decimal> ListCodes = new List<decimal>();
 
-            long CodeBargashtAzKharid = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BargashtAzKharid);
+            long CodeBargashtAzKharid = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_خرید);
 
             if (CodeBargashtAzKharid > 0)
                 ListCodes.Add(CodeBargashtAzKharid);
 
-            long CodeTakhKharid = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.takhfifKharid);
+            long CodeTakhKharid = clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید);
 
             if (CodeTakhKharid > 0)
                 ListCodes.Add(CodeTakhKharid);

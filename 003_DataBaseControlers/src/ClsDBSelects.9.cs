@@ -97,8 +97,8 @@ namespace DataBaseControlers
             from
             (
             select KOD_FOR, (select SUM(ABS(rooz.bedeh-rooz.bestan)) from rooz where factorroozh.san_no=rooz.san_no and rooz.typeCodeHesab ="
-                        + ((barg == bargg.Fori) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.TakhfifFaktorForoush)
-                        : ((barg == bargg.Kharci) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.TakhfifFaktorKharid) : 0)) + @") 
+                        + ((barg == bargg.Forosh) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.TakhfifFaktorForoush)
+                        : ((barg == bargg.kharid) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.TakhfifFaktorKharid) : 0)) + @") 
             as jamtakhfif,sum( floor(" + objUTCommon.GetExpTedad(typeof(factor).Name, "title", false) + @"*price) ) as jamFactor from factor 
             join factorheader on factor.kh_for=factorheader.kh_for And factor.factor=factorheader.factor 
             left outer join factorroozh on factorheader.kh_for=factorroozh.kh_for and factorheader.factor=factorroozh.factor
@@ -276,7 +276,7 @@ namespace DataBaseControlers
                         byte? CurrentsubtationId = null;
                         // Account 1 never gets a current substation; other accounts get one only
                         // when TypeInStation is InStation.
-                        if ((Getuser.ID != 1 && listuser[0].TypeInStation == clsMath.val_byteEnum(EnTypeInStation.InStation)))
+                        if ((Getuser.ID != 1 && listuser[0].TypeInStation == clsMath.val_byteEnum(EnTypeInStation.اطلاعات_شعب_دیگر_قابل_مشاهده_نباشد)))
                             CurrentsubtationId = listuser[0].IDSubstation;
 
                         Getuser.CurrentIDSubstation = CurrentsubtationId;

@@ -48,7 +48,7 @@ namespace DataBaseControlers
                 string Exp_user = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(factorheader).Name);
 
                 string WhereTitleCode = " 1=1 ";
-                if (typeCardex == EnCardexType.Barchasb) { WhereTitleCode = "factor.Amat=" + (int)EnTypeAmanati.Barchasb; }
+                if (typeCardex == EnCardexType.Amanati) { WhereTitleCode = "factor.Amat=" + (int)EnTypeAmanati.Amanati; }
 
 
                 string WhereCodeKf = CodeHesab > 0 ? "factor.CODE_KF=" + CodeHesab : " 1=1 ";
@@ -58,9 +58,9 @@ namespace DataBaseControlers
                 string whereLevel1 = string.Empty, whereLevel2 = string.Empty, whereLevel3 = string.Empty;
                 List<long> lstLevel1 = new List<long>(), lstLevel2 = new List<long>(), lstLevel3 = new List<long>();
                 clsDBLevelAfloats db_levelAfloats = new clsDBLevelAfloats();
-                db_levelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref lstLevel1, EnLevel.Level1, ref whereLevel1);
-                db_levelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref lstLevel2, EnLevel.Level2, ref whereLevel2);
-                db_levelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref lstLevel3, EnLevel.Level3, ref whereLevel3);
+                db_levelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref lstLevel1, EnLevel.l1, ref whereLevel1);
+                db_levelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref lstLevel2, EnLevel.l2, ref whereLevel2);
+                db_levelAfloats.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref lstLevel3, EnLevel.l3, ref whereLevel3);
 
 
                 #endregion filters
@@ -83,7 +83,7 @@ namespace DataBaseControlers
                 Common.SetSearchTableName<ViewCardex>(ListSearchField);
 
                 string strOrder = ArrclsOrderby.Count != 0 ? Order_Direction.OrderByDynamicS(ArrclsOrderby) :
-                    (typeCardex == EnCardexType.Exists && CodeGorouhKala == 0 ? " " : " factor.code_cala " + (typeCardex == EnCardexType.InventoryBook ? " , tozih.seri" : "") + ", ") + "factorheader.date " + (OrderBYDes ? " DESC " : "") +
+                    (typeCardex == EnCardexType.KalaSang && CodeGorouhKala == 0 ? " " : " factor.code_cala " + (typeCardex == EnCardexType.IronGroup ? " , tozih.seri" : "") + ", ") + "factorheader.date " + (OrderBYDes ? " DESC " : "") +
                        ("," + DBCommon.GetExpOrderVOKH(1, "factor")) + (OrderBYDes ? " DESC " : "") +
                        ",factor.recIndex " + (OrderBYDes ? " DESC " : "");
 
@@ -92,15 +92,15 @@ namespace DataBaseControlers
                 string WhereSerial = Serial != "" ? "tozih.seri=N'" + (Serial ?? "").Replace("'", "''") + "'" : " 1=1 ";
                 string WhereCostDomain = CostDomainID > 0 ? "factorheader.CostDomain_ID=" + CostDomainID : " 1=1 ";
                 bool WithSerial = pWithSerial != null ? pWithSerial.Value :
-                    (typeCardex == EnCardexType.AllInventoryBook || typeCardex == EnCardexType.BarchasbBook || typeCardex == EnCardexType.InventoryBook || Serial != "");
+                    (typeCardex == EnCardexType.Kala || typeCardex == EnCardexType.Extended || typeCardex == EnCardexType.IronGroup || Serial != "");
 
                 string txtTedad = DBCommon.GetExpTedad("factor", "title", false);
                 if (WithSerial)
-                    txtTedad = "(case when tozih.seri <>N'' and nfactorsetting.TypeSerialCount=" + clsMath.val_intEnum(ENTypeSerialCount.PRIVATE_TYPE) + " then 1 else " + DBCommon.GetExpTedad("factor", "title", false) + " end)";
+                    txtTedad = "(case when tozih.seri <>N'' and nfactorsetting.TypeSerialCount=" + clsMath.val_intEnum(ENTypeSerialCount.یکی) + " then 1 else " + DBCommon.GetExpTedad("factor", "title", false) + " end)";
 
                 string WhereCodeOther = code_other > 0 ? "factor.code_other=" + code_other : " 1=1 ";
                 string WhereCodeRann = code_rann > 0 ?
-                    (code_rann == objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Mandeh_Bastankar) ? "factor.rann=N'" + (rann ?? "").Replace("'", "''") + "'" : "factor.cod_rann =" + code_rann) :
+                    (code_rann == objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اشخاص_متفرقه) ? "factor.rann=N'" + (rann ?? "").Replace("'", "''") + "'" : "factor.cod_rann =" + code_rann) :
                     (clsStaticFunction.ToStringNull(rann, true) != "" ? "factor.rann =N'" + (rann ?? "").Replace("'", "''") + "'" : " 1=1 ");
                 string WhereTull = tull > 0 ? "factor.tull=" + tull : " 1=1 ";
                 string WhereArz = arz > 0 ? "factor.arzz=" + arz : " 1=1 ";
@@ -108,40 +108,40 @@ namespace DataBaseControlers
                 string Wheremem5 = clsStaticFunction.ToStringNull(mem5, true) != "" ? "factor.mem5=N'" + (mem5 ?? "").Replace("'", "''") + "'" : " 1=1 ";
 
                 string whereAnbar = " 1=1 ";
-                if (typeCardex == EnCardexType.Barchasb) whereAnbar = " anbar.khdm=0 ";
-                else if (typeCardex == EnCardexType.Purchases || typeCardex == EnCardexType.Sales) if (!chKhdm) whereAnbar = " anbar.khdm=0 ";
+                if (typeCardex == EnCardexType.Amanati) whereAnbar = " anbar.khdm=0 ";
+                else if (typeCardex == EnCardexType.Ashkhas || typeCardex == EnCardexType.AshkhasSang) if (!chKhdm) whereAnbar = " anbar.khdm=0 ";
 
                 long Code_Hesab = CodeHesab, Code_GorouhKala = CodeGorouhKala;
                 string FieldTedad = "N''", WhereAmat = " 1=1 ";
-                if (typeCardex == EnCardexType.AllInventoryBook || typeCardex == EnCardexType.InventoryBook || typeCardex == EnCardexType.BarchasbBook || typeCardex == EnCardexType.Exists || typeCardex == EnCardexType.SalesReturn)
+                if (typeCardex == EnCardexType.Kala || typeCardex == EnCardexType.IronGroup || typeCardex == EnCardexType.Extended || typeCardex == EnCardexType.KalaSang || typeCardex == EnCardexType.Iron)
                 {
-                    FieldTedad = "(case when factor.code_kf>0  then (case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.HesabVorod) + ",factor.vo_kh,factor.amat)=1 then N'از ' else N'به ' end)  + " +
-                        "(CASE WHEN factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.HarakatInternal) + " AND dbo.factor.taraff>0 " +
+                    FieldTedad = "(case when factor.code_kf>0  then (case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.All) + ",factor.vo_kh,factor.amat)=1 then N'از ' else N'به ' end)  + " +
+                        "(CASE WHEN factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.KhEnteghal) + " AND dbo.factor.taraff>0 " +
                         "      THEN (SELECT TOP 1 onvan FROM dbo.hesab WHERE code=dbo.factor.taraff) " +
-                        " else(case when factor.code_kf=" + objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Mandeh_Bastankar) + " then factor.mem2 else codekfhesab.onvan end) " +
+                        " else(case when factor.code_kf=" + objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اشخاص_متفرقه) + " then factor.mem2 else codekfhesab.onvan end) " +
                         "      end) " +
                         "   else N' '   end) ";
                 }
-                else if (typeCardex == EnCardexType.Sales || typeCardex == EnCardexType.Purchases)
+                else if (typeCardex == EnCardexType.AshkhasSang || typeCardex == EnCardexType.Ashkhas)
                 {
                     FieldTedad = "dbo.allt((case when factor.code_cala > 1 then anbar.name else factor.mem3 end)+ ' ' +dbo.allt(factor.mem4))";
                 }
-                else if (typeCardex == EnCardexType.Barchasb)
+                else if (typeCardex == EnCardexType.Amanati)
                 {
                     FieldTedad = "(case when " + Code_Hesab + ">0 AND " + Code_GorouhKala + ">1 then title.Name else " +
                     "(case when " + Code_GorouhKala + "<2 then (case when factor.code_cala>1 then anbar.[name] else factor.mem3 end) else '' end) end)";
                 }
-                if (typeCardex == EnCardexType.BarchasbBook || typeCardex == EnCardexType.InventoryBook)
+                if (typeCardex == EnCardexType.Extended || typeCardex == EnCardexType.IronGroup)
                 {
-                    WhereAmat = "N_factor=N'" + EN_Factor.Barchasb.ToString() + "'";
+                    WhereAmat = "N_factor=N'" + EN_Factor.fact_bas.ToString() + "'";
                 }
-                else if (typeCardex == EnCardexType.Sales || typeCardex == EnCardexType.SalesReturn)
+                else if (typeCardex == EnCardexType.AshkhasSang || typeCardex == EnCardexType.Iron)
                 {
-                    WhereAmat = "N_factor=N'" + EN_Factor.Forosh.ToString() + "'";
+                    WhereAmat = "N_factor=N'" + EN_Factor.factorr.ToString() + "'";
                 }
-                if (typeCardex == EnCardexType.Exists || typeCardex == EnCardexType.Purchases || typeCardex == EnCardexType.Barchasb)
+                if (typeCardex == EnCardexType.KalaSang || typeCardex == EnCardexType.Ashkhas || typeCardex == EnCardexType.Amanati)
                 {
-                    WhereAmat = "N_factor<>N'" + EN_Factor.Forosh.ToString() + "'";
+                    WhereAmat = "N_factor<>N'" + EN_Factor.factorr.ToString() + "'";
                 }
                 List<decimal> lstSubCodeGorouh = new List<decimal>();
                 if (new clsUtAnbar().IsGroupCala(CodeGorouhKala))
@@ -163,18 +163,18 @@ namespace DataBaseControlers
      : string.Empty)
 + (WithBaste == true && WithInput == true ? ",(case when title.Bargg=2 and isnull(Convert(float," +
 DBCommon.GetExpBaste("factor", "anbar", true) + "),0)>0 then isnull((case when dbo.IsVorod("
-     + clsMath.val_intEnum(EnVOKHType.HesabVorod)
+     + clsMath.val_intEnum(EnVOKHType.All)
      + ",factor.vo_kh,factor.amat)=1 then "
      + txtTedad +
     " else 0 end),0)/isnull(Convert(float," +
 DBCommon.GetExpBaste("factor", "anbar", true) + "),0) else 0 end ) as midKharid" : string.Empty)
-+ (WithInput == true ? ",isnull((case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.HesabVorod) +
++ (WithInput == true ? ",isnull((case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.All) +
       ",factor.vo_kh,factor.amat)=1 then " + txtTedad + " else 0 end),0) as input " : string.Empty)
-+ (WithOutput == true ? ",isnull((case when dbo.Iskhoroj(" + clsMath.val_intEnum(EnVOKHType.HesabVorod) +
++ (WithOutput == true ? ",isnull((case when dbo.Iskhoroj(" + clsMath.val_intEnum(EnVOKHType.All) +
       ",factor.vo_kh,factor.amat)=1 then " + txtTedad + " else 0 end),0) as output_ " : string.Empty)
-+ (WithInput2 == true ? ",isnull((case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.HesabVorod) +
++ (WithInput2 == true ? ",isnull((case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.All) +
       ",factor.vo_kh,factor.amat)=1 then factor.tedad else 0 end),0) as input2 " : string.Empty)
-+ (WithOutput2 == true ? ",isnull((case when dbo.Iskhoroj(" + clsMath.val_intEnum(EnVOKHType.HesabVorod) +
++ (WithOutput2 == true ? ",isnull((case when dbo.Iskhoroj(" + clsMath.val_intEnum(EnVOKHType.All) +
       ",factor.vo_kh,factor.amat)=1 then factor.tedad else 0 end),0) as output2_ " : string.Empty)
  + (With_Price ? ",factor.price as price " : string.Empty)
  + (With_Cost ? ",factor.Cost as Cost " : string.Empty)
@@ -196,7 +196,7 @@ DBCommon.GetExpBaste("factor", "anbar", true) + "),0) else 0 end ) as midKharid"
 + (WithOtherFactor == true ? ",isnull(otherFactor.code_kf,0) as code_other " : string.Empty)
 + (Withcod_rann == true ? ",factor.cod_rann " : string.Empty)
 + (Withcod_rannonvan == true ? ",(case when factor.cod_rann<> 0 AND factor.cod_rann=" +
-objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Mandeh_Bastankar) + " then factor.rann else cod_rannhesab.onvan end) as cod_rannonvan " :
+objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اشخاص_متفرقه) + " then factor.rann else cod_rannhesab.onvan end) as cod_rannonvan " :
  string.Empty)
  + (With_rann_mobile ? ",(case when (cod_rannhesab.Mobile1 is null or cod_rannhesab.Mobile1=N'') then factor.mem7 else cod_rannhesab.Mobile1 end) as rann_mobile " : string.Empty)
  + (With_mem5 ? ",factor.mem5 " : string.Empty)
@@ -210,9 +210,9 @@ objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Mandeh_Bastankar) + " then factor.r
  + (With_tull ? ",factor.tull " : string.Empty)
  + (With_arzz ? ",factor.arzz " : string.Empty)
  + (With_gatee ? ",factor.gatee " : string.Empty)
- + (With_TedadInOut ? ",isnull((case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.HesabVorod) +
+ + (With_TedadInOut ? ",isnull((case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.All) +
             ",factor.vo_kh,factor.amat)=1 then factor.TedadInOut else 0 end),0) as TedadIn " : string.Empty)
- + (With_TedadInOut ? ",isnull((case when dbo.Iskhoroj(" + clsMath.val_intEnum(EnVOKHType.HesabVorod) +
+ + (With_TedadInOut ? ",isnull((case when dbo.Iskhoroj(" + clsMath.val_intEnum(EnVOKHType.All) +
             ",factor.vo_kh,factor.amat)=1 then factor.TedadInOut else 0 end),0) as TedadOut " : string.Empty)
  + (With_TedadInOut ? ",factor.TedadInOut as TedadInOutMandeh " : string.Empty)
  + (With_namekala ? ",anbar.name as namekala " : string.Empty)
@@ -245,7 +245,7 @@ objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Mandeh_Bastankar) + " then factor.r
  + (With_Ssett ? ",title.Ssett " : string.Empty)
  + (With_TashimKerAnam ? ",title.TashimKerAnam " : string.Empty)
  + (With_Fi_ker ? ",factor.Fi_ker " : string.Empty)
- + (With_fiAnamVahed ? ",isnull((CASE WHEN (factor.anaam = 0 or title.TashimKerAnam =" + clsMath.val_byteEnum(EnTashim.Nadarad)
+ + (With_fiAnamVahed ? ",isnull((CASE WHEN (factor.anaam = 0 or title.TashimKerAnam =" + clsMath.val_byteEnum(EnTashim.تسهیم_نشود)
          + ") then 0 else factor.anaam / factorsum.tedad END),0) AS fiAnamVahed " : string.Empty)
  + (With_kh_for ? ",factorheader.kh_for " : string.Empty)
  + (With_N_factor ? ",title.N_factor " : string.Empty)
@@ -276,12 +276,12 @@ objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Mandeh_Bastankar) + " then factor.r
  + (WithOtherFactor == true ?
          "left outer join " +
            "(select factorheaderSh_ttl.kh_for,factorheaderSh_ttl.factor,factorheaderSh_ttl.sh_ttl,facSh_ttl.code_kf," +
-           "(case when facSh_ttl.code_kf =" + objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Mandeh_Bastankar) + " then facSh_ttl.mem2 else hesab.onvan end) as onvan " +
+           "(case when facSh_ttl.code_kf =" + objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اشخاص_متفرقه) + " then facSh_ttl.mem2 else hesab.onvan end) as onvan " +
             "from " + strDBName + "factor facSh_ttl left outer join " + strDBName + "factorheader factorheaderSh_ttl " +
             "on facSh_ttl.kh_for = factorheaderSh_ttl.kh_for and facSh_ttl.factor = factorheaderSh_ttl.factor " +
             "left outer join " + strDBName + "hesab hesab on facSh_ttl.code_kf = hesab.code where factorheaderSh_ttl.sh_ttl>0 " +
            ") otherFactor " +
-                 "on factorheader.sh_ttl>0 and title.TypeVisibleCode_Other = " + clsMath.val_byteEnum(EnTypeColumnVisible.Visible_Remember) +
+                 "on factorheader.sh_ttl>0 and title.TypeVisibleCode_Other = " + clsMath.val_byteEnum(EnTypeColumnVisible.آشکار) +
                  " and otherFactor.sh_ttl =factorheader.sh_ttl and " +
                  "not(otherFactor.kh_for=factorheader.kh_for and otherFactor.factor =factorheader.factor)  "
         : string.Empty)
@@ -325,7 +325,7 @@ DBCommon.GetExplistPricePatternType("pricepattern", lstPricePatternType) + " " +
                         tmpViewCardex.Mandeh = MandehVorod;
                         if (tmpViewCardex.Vo_kh <= 4)
                         {
-                            if (typeCardex == EnCardexType.InventoryBook)
+                            if (typeCardex == EnCardexType.IronGroup)
                                 if ((cala != 0 && cala != (decimal)tmpViewCardex.Code_cala) ||
                                     (Code_Kala2_ != 0 && Code_Kala2_ != clsMath.val_int(tmpViewCardex.Code_kkk)) ||
                                     seri != tmpViewCardex.Seri)
@@ -345,15 +345,15 @@ DBCommon.GetExplistPricePatternType("pricepattern", lstPricePatternType) + " " +
                                 tmpViewCardex.Mandeh = MandehVorod;
                             }
                         }
-                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreTransfer) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreConversionP))
+                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.KhEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.Khoroj))
                         {
                             tmpViewCardex.Input = 0;
                         }
-                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreTransferSh) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreConversionPSh))
+                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.VEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.Vorod))
                         {
                             tmpViewCardex.Output_ = 0;
                         }
-                        if (typeCardex == EnCardexType.InventoryBook)
+                        if (typeCardex == EnCardexType.IronGroup)
                         {
                             cala = clsMath.val_int(tmpViewCardex.Code_cala);
                             seri = tmpViewCardex.Seri;

@@ -106,13 +106,13 @@ namespace DataBaseControlers
             // caller must allow for that.
             switch (tempType)
             {
-                case TemplateType.خام:
-            where = "txtBoxType_ID = " + (int)TextBoxType.نوشته_معمولي +
-                            " OR txtBoxType_ID = " + (int)TextBoxType.نوشته_عطف + 
-                            " OR txtBoxType_ID = " + (int)TextBoxType.ناخوانا +
-                            " OR txtBoxType_ID = " + (int)TextBoxType.مبلغ_بصورت_عدد +
-                            " OR txtBoxType_ID = " + (int)TextBoxType.مبلغ_بصورت_حروف +
-                            " OR txtBoxType_ID = " + (int)TextBoxType.نوشته_عطف_مبلغ;
+                case TemplateType.PrintCheck:
+            where = "txtBoxType_ID = " + (int)TextBoxType.Comment +
+                            " OR txtBoxType_ID = " + (int)TextBoxType.Vajh + 
+                            " OR txtBoxType_ID = " + (int)TextBoxType.AlpaDate +
+                            " OR txtBoxType_ID = " + (int)TextBoxType.NumericPrice +
+                            " OR txtBoxType_ID = " + (int)TextBoxType.AlpaPrice +
+                            " OR txtBoxType_ID = " + (int)TextBoxType.NumericDate;
                     break;
             }
             return where;
@@ -131,7 +131,7 @@ namespace DataBaseControlers
             object dr = null;
             // Excluding OldTemplate_ID lets the template being edited keep its own number without
             // counting as a duplicate.
-            clsDAL._DoScalar(ref dr, "SELECT COUNT(*) FROM tblChkTemplate WHERE Type= " + (int)TemplateType.بیگانی_مسکن + 
+            clsDAL._DoScalar(ref dr, "SELECT COUNT(*) FROM tblChkTemplate WHERE Type= " + (int)TemplateType.Baygani + 
                                                                                      " AND multiMode = " + Number +
                                                                                      " AND ChkTemplate_ID <> " + OldTemplate_ID);
             Exist = (clsMath.val_int(dr) != 0);
@@ -144,13 +144,13 @@ namespace DataBaseControlers
         }
 
 
-        public int GetMaxID(TemplateType Template=TemplateType.همه , bool Addone = true, ENDefineType EDefineType= ENDefineType.None)
+        public int GetMaxID(TemplateType Template=TemplateType.None , bool Addone = true, ENDefineType EDefineType= ENDefineType.هیچکدام)
         {
            int MaxId = 0;
 
            var db_Linq = DataBaseControlers.clsDAL.SetLinqTransaction();
            var result = db_Linq.tbltxtboxtypes
-               .Where(p => (EDefineType == ENDefineType.None ? true : p.DefineType == clsMath.val_byteEnum(EDefineType)) && (Template == TemplateType.همه ? true : p.templateType == clsMath.val_intEnum(Template)));
+               .Where(p => (EDefineType == ENDefineType.هیچکدام ? true : p.DefineType == clsMath.val_byteEnum(EDefineType)) && (Template == TemplateType.None ? true : p.templateType == clsMath.val_intEnum(Template)));
 
            // An empty match starts ids at 1000 whatever Addone is, while a non-empty match returns
            // the max, plus one when Addone is set.
@@ -165,14 +165,14 @@ namespace DataBaseControlers
            return MaxId;
         }
 
-        public List<tbltxtboxtype> Select(TemplateType Template = TemplateType.همه,
-                                         ENDefineType DefineType = ENDefineType.None,
+        public List<tbltxtboxtype> Select(TemplateType Template = TemplateType.None,
+                                         ENDefineType DefineType = ENDefineType.هیچکدام,
                                          int? txtBoxType_ID = null)
         {
             var db_Linq = DataBaseControlers.clsDAL.SetLinqTransaction();
             // Any DefineType other than None filters on برداشت, not on the value passed in.
             var result = db_Linq.tbltxtboxtypes
-                .Where(p => (DefineType == ENDefineType.None ? true : p.DefineType == clsMath.val_byteEnum(ENDefineType.برداشت)) && (txtBoxType_ID == null ? true : p.txtBoxType_ID == txtBoxType_ID) && (Template == TemplateType.همه ? true : p.templateType == clsMath.val_intEnum(Template)));
+                .Where(p => (DefineType == ENDefineType.هیچکدام ? true : p.DefineType == clsMath.val_byteEnum(ENDefineType.تعریف_توسط_کاربر)) && (txtBoxType_ID == null ? true : p.txtBoxType_ID == txtBoxType_ID) && (Template == TemplateType.None ? true : p.templateType == clsMath.val_intEnum(Template)));
             return result.ToList();
         }
 

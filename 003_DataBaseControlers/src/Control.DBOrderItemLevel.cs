@@ -17,7 +17,7 @@ namespace DataBaseControlers
         /// Expression For OrdersItemLevel
         /// </summary>
         public Func<ordersitemlevel, bool> GetExpression(Guid? RecordID = null, Guid? OrderItemID = null,
-                                                                   EnLevel ELevel = EnLevel._NULL, long ID_Level = 0)
+                                                                   EnLevel ELevel = EnLevel.non, long ID_Level = 0)
         {
             Func<ordersitemlevel, bool> expression;
             // Each null, _NULL or zero argument turns its test off, so with all defaults every row
@@ -25,7 +25,7 @@ namespace DataBaseControlers
             // filtered in memory after its rows are read.
             expression = p => (RecordID != null ? p.RecordID == RecordID : true) &&
                                (OrderItemID != null ? p.OrderItemID == OrderItemID : true) &&
-                               (ELevel != EnLevel._NULL ? p.Level == clsMath.val_intEnum(ELevel)  : true) &&
+                               (ELevel != EnLevel.non ? p.Level == clsMath.val_intEnum(ELevel)  : true) &&
                               (ID_Level == 0 ? true : p.ID_Level == ID_Level);
 
             return expression;
@@ -54,7 +54,7 @@ namespace DataBaseControlers
         /// </summary>
         internal List<ordersitemlevel> Select( 
                                                             Guid? OrderItemID = null,
-                                                            EnLevel ELevel = EnLevel._NULL, long ID_Level = 0,
+                                                            EnLevel ELevel = EnLevel.non, long ID_Level = 0,
                                                             EntitySet<ordersitemlevel> entitySet = null, LinqDataBaseDataContext db = null)
         {
             Func<ordersitemlevel, bool> expression = GetExpression(OrderItemID: OrderItemID,
@@ -84,7 +84,7 @@ namespace DataBaseControlers
         /// Update For OrdersItemLevel
         /// </summary>
         internal void Update(Guid OldRecordID,   Guid? RecordID = null,
-                                                             Guid? OrderItemID = null, long ID_Level = 0, EnLevel ELevel = EnLevel._NULL, EntitySet<ordersitemlevel> entitySet = null, LinqDataBaseDataContext db = null)
+                                                             Guid? OrderItemID = null, long ID_Level = 0, EnLevel ELevel = EnLevel.non, EntitySet<ordersitemlevel> entitySet = null, LinqDataBaseDataContext db = null)
         {
             Func<ordersitemlevel, bool> expression = GetExpression(RecordID: OldRecordID, OrderItemID: OrderItemID, ELevel: ELevel, ID_Level: ID_Level);
             IEnumerable<ordersitemlevel> queryOrdersItemLevel = null;
@@ -106,7 +106,7 @@ namespace DataBaseControlers
             {
                 if (OrderItemID != null && OrderItemID != Item.OrderItemID) Item.OrderItemID = (Guid)OrderItemID;
                 if (ID_Level != 0 && Item.ID_Level != ID_Level) Item.ID_Level = ID_Level;
-                if (ELevel != EnLevel._NULL && Item.Level != clsMath.val_byteEnum(ELevel)) Item.Level = clsMath.val_byteEnum(ELevel);
+                if (ELevel != EnLevel.non && Item.Level != clsMath.val_byteEnum(ELevel)) Item.Level = clsMath.val_byteEnum(ELevel);
             }
 
         }
@@ -114,7 +114,7 @@ namespace DataBaseControlers
         /// <summary>
         /// Delete For OrdersItemLevel
         /// </summary>
-        internal void Delete(Guid? RecordID = null, Guid? OrdersItemRecordID=null, long ID_Level = 0, EnLevel ELevel = EnLevel._NULL, EntitySet<ordersitemlevel> entitySet = null, LinqDataBaseDataContext db = null)
+        internal void Delete(Guid? RecordID = null, Guid? OrdersItemRecordID=null, long ID_Level = 0, EnLevel ELevel = EnLevel.non, EntitySet<ordersitemlevel> entitySet = null, LinqDataBaseDataContext db = null)
         {
             Func<ordersitemlevel, bool> expression = GetExpression(RecordID, OrdersItemRecordID, ELevel, ID_Level);
             // Here the context takes precedence over the entity set, the reverse of Select. If

@@ -395,27 +395,27 @@ namespace DataBaseControlers
                     if (cur.Contains("<="))
                     {
                         spilted = cur.Split(new string[] { " <= " }, StringSplitOptions.None);
-                        operand = FilterOperand.LessThanOrEqual;
+                        operand = FilterOperand.LessOrEquals;
                     }
                     else if (cur.Contains(">="))
                     {
                         spilted = cur.Split(new string[] { " >= " }, StringSplitOptions.None);
-                        operand = FilterOperand.GreaterThanOrEqual;
+                        operand = FilterOperand.GreaterOrEquals;
                     }
                     else if (cur.Contains(">"))
                     {
                         spilted = cur.Split(new string[] { " > " }, StringSplitOptions.None);
-                        operand = FilterOperand.GreaterThan;
+                        operand = FilterOperand.Greater;
                     }
                     else if (cur.Contains("<"))
                     {
                         spilted = cur.Split(new string[] { " < " }, StringSplitOptions.None);
-                        operand = FilterOperand.LessThan;
+                        operand = FilterOperand.Less;
                     }
                     else if (cur.Contains("="))
                     {
                         spilted = cur.Split(new string[] { " = " }, StringSplitOptions.None);
-                        operand = FilterOperand.Equal;
+                        operand = FilterOperand.Equals;
                     }
                     else
                     {
@@ -432,7 +432,7 @@ namespace DataBaseControlers
                             if (spilted[1].Trim().EndsWith("%'"))
                                 operand = FilterOperand.StartsWith;
                             else
-                                operand = FilterOperand.Equal;
+                                operand = FilterOperand.Equals;
                         }
                     }
 
@@ -497,7 +497,7 @@ namespace DataBaseControlers
 
                         // The combined expression is kept under the left number and the right
                         // number is dropped, so the text and the dictionary stay in step.
-                        dicExp[int.Parse(spilted[0].Trim())] = mlinq.CombainExpressions(and ? clsLinq.CombineOperand.And : clsLinq.CombineOperand.Or, dicExp[int.Parse(spilted[0].Trim())], dicExp[int.Parse(spilted[1].Trim())]);
+                        dicExp[int.Parse(spilted[0].Trim())] = mlinq.CombainExpressions(and ? clsLinq.CombineOperand.AND : clsLinq.CombineOperand.OR, dicExp[int.Parse(spilted[0].Trim())], dicExp[int.Parse(spilted[1].Trim())]);
                         dicExp.Remove(int.Parse(spilted[1].Trim()));
 
                         part = part.Remove(innerMatch.Index, innerMatch.Length);
@@ -538,17 +538,17 @@ namespace DataBaseControlers
                                 break;
 
                             case FilterOperand.EndsWith:
-                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equal || a.Value.Key == FilterOperand.EndsWith) && a.Value.Value.Contains(smlFilterItem.Value.Value)))
+                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equals || a.Value.Key == FilterOperand.EndsWith) && a.Value.Value.Contains(smlFilterItem.Value.Value)))
                                     similarFilterCommandFound = false;
                                 break;
 
                             case FilterOperand.StartsWith:
-                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equal || a.Value.Key == FilterOperand.StartsWith) && a.Value.Value.Contains(smlFilterItem.Value.Value)))
+                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equals || a.Value.Key == FilterOperand.StartsWith) && a.Value.Value.Contains(smlFilterItem.Value.Value)))
                                     similarFilterCommandFound = false;
                                 break;
 
-                            case FilterOperand.Equal:
-                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && a.Value.Key == FilterOperand.Equal && a.Value.Value.Contains(smlFilterItem.Value.Value)))
+                            case FilterOperand.Equals:
+                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && a.Value.Key == FilterOperand.Equals && a.Value.Value.Contains(smlFilterItem.Value.Value)))
                                     similarFilterCommandFound = false;
                                 break;
 
@@ -672,7 +672,7 @@ namespace DataBaseControlers
 
                 switch (operand)
                 {
-                    case FilterOperand.Equal:
+                    case FilterOperand.Equals:
                         exp = Expression.Equal(Expression.Property(pe, left), name);
                         break;
 
@@ -688,28 +688,28 @@ namespace DataBaseControlers
                         exp = Expression.Call(Expression.Property(pe, left), "Contains", null, new Expression[] { name });
                         break;
 
-                    case FilterOperand.GreaterThan:
+                    case FilterOperand.Greater:
                         if (propType == typeof(string))
                             exp = getLessGreaterThanExpression(pe, left, name, new int[] { 1 });
                         else
                             exp = Expression.GreaterThan(Expression.Property(pe, left), name);
                         break;
 
-                    case FilterOperand.GreaterThanOrEqual:
+                    case FilterOperand.GreaterOrEquals:
                         if (propType == typeof(string))
                             exp = getLessGreaterThanExpression(pe, left, name, new int[] { 0, 1 });
                         else
                             exp = Expression.GreaterThanOrEqual(Expression.Property(pe, left), name);
                         break;
 
-                    case FilterOperand.LessThan:
+                    case FilterOperand.Less:
                         if (propType == typeof(string))
                             exp = getLessGreaterThanExpression(pe, left, name, new int[] { -1 });
                         else
                             exp = Expression.LessThan(Expression.Property(pe, left), name);
                         break;
 
-                    case FilterOperand.LessThanOrEqual:
+                    case FilterOperand.LessOrEquals:
                         if (propType == typeof(string))
                             exp = getLessGreaterThanExpression(pe, left, name, new int[] { 0, -1 });
                         else

@@ -1,7 +1,5 @@
 using System;
-using DataBaseControlers.View;
 using DataBaseControlers;
-using Utilities.Class;
 using Utilities;
 
 namespace DataBaseControlers

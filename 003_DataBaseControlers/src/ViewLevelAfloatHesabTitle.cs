@@ -114,7 +114,7 @@ namespace DataBaseControlers
             get { return _GetLevelInStart; }
             set { if (_GetLevelInStart != value) _GetLevelInStart = value; }
         }
-        private byte _SelModeLevel1 = clsMath.val_byteEnum(EnSelModeLevel.AllHelpSet);
+        private byte _SelModeLevel1 = clsMath.val_byteEnum(EnSelModeLevel.non);
 
         public byte SelModeLevel1
         {
@@ -122,7 +122,7 @@ namespace DataBaseControlers
             set { _SelModeLevel1 = value; }
         }
 
-        private byte _SelModeLevel2 = clsMath.val_byteEnum(EnSelModeLevel.AllHelpSet);
+        private byte _SelModeLevel2 = clsMath.val_byteEnum(EnSelModeLevel.non);
 
         public byte SelModeLevel2
         {
@@ -130,7 +130,7 @@ namespace DataBaseControlers
             set { _SelModeLevel2 = value; }
         }
 
-        private byte _SelModeLevel3 = clsMath.val_byteEnum(EnSelModeLevel.AllHelpSet);
+        private byte _SelModeLevel3 = clsMath.val_byteEnum(EnSelModeLevel.non);
 
         public byte SelModeLevel3
         {

@@ -84,6 +84,8 @@ namespace DataBaseControlers
 		private System.Data.Linq.Binary _row_version;
 		
 		private System.Nullable<long> _WC_UserID;
+		
+		private System.Nullable<long> _WC_UpdaterID;
 
         /// <summary>
         /// This is not a mapped column and raises no change events. It is never saved or loaded,
@@ -786,6 +788,24 @@ namespace DataBaseControlers
 					this.SendPropertyChanging();
 					this._WC_UserID = value;
 					this.SendPropertyChanged("WC_UserID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WC_UpdaterID", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<long> WC_UpdaterID
+		{
+			get
+			{
+				return this._WC_UpdaterID;
+			}
+			set
+			{
+				if ((this._WC_UpdaterID != value))
+				{
+					this.SendPropertyChanging();
+					this._WC_UpdaterID = value;
+					this.SendPropertyChanged("WC_UpdaterID");
 				}
 			}
 		}

@@ -174,7 +174,7 @@ namespace DataBaseControlers
             return err == string.Empty;
         }
 
-        public static bool _Select(ref DataTable dt, string code, bool ShowException = false, bool ThrowException = true, SqlTransaction ptn = null, SqlConnection pcn = null, bool chekConnect = true, EnAdapterfillMode AdapterfillMode = EnAdapterfillMode.Fill, SqlParameter[] pParameters = null)
+        public static bool _Select(ref DataTable dt, string code, bool ShowException = false, bool ThrowException = true, SqlTransaction ptn = null, SqlConnection pcn = null, bool chekConnect = true, EnAdapterfillMode AdapterfillMode = EnAdapterfillMode.جدول, SqlParameter[] pParameters = null)
         {
             CurrCode = code;
 
@@ -201,7 +201,7 @@ namespace DataBaseControlers
                 SetDataAdapterCommandTimeout(adp);
                 if (pParameters != null)
                     adp.SelectCommand.Parameters.AddRange(pParameters);
-                if (AdapterfillMode == EnAdapterfillMode.Fill)
+                if (AdapterfillMode == EnAdapterfillMode.جدول)
                     adp.Fill(dt);
                 else
                     adp.FillSchema(dt, SchemaType.Mapped);
@@ -809,7 +809,7 @@ namespace DataBaseControlers
                 clsUTCommon objUTCommon = new clsUTCommon();
                 // When the ping fails, err and exp take the ping error and the method returns
                 // false without rethrowing, whatever the flags say.
-                if (!objUTCommon.ping(ref exp, clsPublicUtilityVariable.serverIP))
+                if (!objUTCommon.ping(out exp, clsPublicUtilityVariable.serverIP))
                 {
                     err = exp.Message;
                     hasError = true;
@@ -827,7 +827,7 @@ namespace DataBaseControlers
                         {
                             // Here hasError stays false, so the method returns false with the
                             // replaced message and does not rethrow.
-                            if (status == SQLInstanceStatus.Installed_StateUnknown)
+                            if (status == SQLInstanceStatus.Deny)
                             {
                                 exp = new Exception("SQL Server نصب نشده است");
                                 err = exp.Message;
@@ -1066,14 +1066,14 @@ namespace DataBaseControlers
                 if (_Connect(SalMali, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, timeout, false, false))
                 {
                     bol = true;
-                    ETypeConect = EnTypeConect.Succeed;
+                    ETypeConect = EnTypeConect.AmintxtDB;
                 }
                 else
                 {
                     objCommon.WriteTxt(true, "", exp.Message);
-                    if (objText.copyFennotroConfig(clsFennotroText.EnCopyTo.PathApplication))
+                    if (objText.copyFennotroConfig(clsFennotroText.EnCopyTo.fennotro_win))
                     {
-                        EnLanguage Elanguage2 = EnLanguage.Persian;
+                        EnLanguage Elanguage2 = EnLanguage.Fa;
                         // readFennotroConfig writes serverIP by reference, so the next attempt may
                         // target a different server as well as a different database.
                         objText.readFennotroConfig(ref clsPublicUtilityVariable.serverIP, ref SalMali, ref reciveCode, ref clsFennotroText.BarcodeReaders, ref clsPublicUtilityVariable.serverIPOnline, ref Elanguage2);
@@ -1082,7 +1082,7 @@ namespace DataBaseControlers
                     if (_Connect(SalMali, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, timeout, false, false))
                     {
                         clsPublicUtilityVariable.salmali = SalMali;
-                        ETypeConect = EnTypeConect.Config;
+                        ETypeConect = EnTypeConect.BFAmintxtDB;
                         bol = true;
                     }
                     else
@@ -1092,7 +1092,7 @@ namespace DataBaseControlers
                         SalMali = "master";
                         if (_Connect(SalMali, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, timeout, false, false))
                         {
-                            ETypeConect = EnTypeConect.Anotherworkstation;
+                            ETypeConect = EnTypeConect.masterDB;
                             bol = true;
                         }
                         else
@@ -1107,16 +1107,16 @@ namespace DataBaseControlers
                                     // this cycle across calls. Error 18456 gives UserPassError,
                                     // then FirstUserPassError, then OtherError, so callers must
                                     // pass the last result back.
-                                    if (ETypeConect == EnTypeConect.UserPassError)
-                                        ETypeConect = EnTypeConect.FirstUserPassError;
-                                    else if (ETypeConect == EnTypeConect.FirstUserPassError)
-                                        ETypeConect = EnTypeConect.OtherError;
+                                    if (ETypeConect == EnTypeConect.SetupPass)
+                                        ETypeConect = EnTypeConect.DemoPass;
+                                    else if (ETypeConect == EnTypeConect.DemoPass)
+                                        ETypeConect = EnTypeConect.unsuccess;
                                     else
-                                        ETypeConect = EnTypeConect.UserPassError;
+                                        ETypeConect = EnTypeConect.SetupPass;
                                 }
                                 else
                                 {
-                                    ETypeConect = EnTypeConect.OtherError;
+                                    ETypeConect = EnTypeConect.unsuccess;
                                     objCommon.WriteTxt(false, "LoginError", "خطا در اتصال به پایگاه داده ها" + "#" + e.Number + "#" + "\r\n" + e.Message);
                                 }
                             }
@@ -1124,7 +1124,7 @@ namespace DataBaseControlers
                             {
                                 // Any failure of the last attempt that is not a SqlException is
                                 // reported as NotConnectToServer.
-                                ETypeConect = EnTypeConect.NotConnectToServer;
+                                ETypeConect = EnTypeConect.unsuccess_GetIP;
                             }
                         }
                     }
@@ -1220,7 +1220,7 @@ namespace DataBaseControlers
                     try
                     {
                         clsDBEvents objDBEvents = new clsDBEvents();
-                        objDBEvents.Insert(Event_ID, clsMath.val_intEnum(Event_Type), clsUtDateTime.GetCurrPersianDate(clsCnf.___ECalendarType), clsUtDateTime.GetCurrPersianTime(), 0, User__ID, clsMath.val_byteEnum(EventStatus.Active), clsPublicUtilityVariable.usernameSQL, System.Net.Dns.GetHostName(), pcn, ptn, DataBaseName);
+                        objDBEvents.Insert(Event_ID, clsMath.val_intEnum(Event_Type), clsUtDateTime.GetCurrPersianDate(clsCnf.___ECalendarType), clsUtDateTime.GetCurrPersianTime(), 0, User__ID, clsMath.val_byteEnum(EventStatus.NotChek), clsPublicUtilityVariable.usernameSQL, System.Net.Dns.GetHostName(), pcn, ptn, DataBaseName);
                     }
                     catch (SqlException ex)
                     {

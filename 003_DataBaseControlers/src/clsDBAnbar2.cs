@@ -112,7 +112,7 @@ namespace DataBaseControlers
         /// Agar code_A ya Code_B meghdar dashte bashad filtr mishavad
         /// </summary>
         public List<anbar2> Select(int? code_a = null, int? code_b = null, List<int> lstNotCode_B = null,
-            EnTypeFormul ETypeFormul = EnTypeFormul.EnF10, long? CodeFormul = null)
+            EnTypeFormul ETypeFormul = EnTypeFormul.هیچکدام, long? CodeFormul = null)
         {
             if (lstNotCode_B == null)
                 lstNotCode_B = new List<int>();
@@ -122,7 +122,7 @@ namespace DataBaseControlers
             // Each null or default argument turns its filter into true. EnF10 means "any formula
             // type", and an empty exclusion list excludes nothing.
             return db.anbar2s.Where(p => (code_a == null ? true : p.cod_a == code_a) &&
-                   (ETypeFormul == EnTypeFormul.EnF10 ? true : p.TypeFormul == (byte)ETypeFormul) &&
+                   (ETypeFormul == EnTypeFormul.هیچکدام ? true : p.TypeFormul == (byte)ETypeFormul) &&
                    (code_b == null ? true : p.cod_b == code_b) &&
                    (lstNotCode_B.Count == 0 ? true : !lstNotCode_B.Contains((int)p.cod_b)) &&
                    (CodeFormul == null ? true : p.CodeFormul == CodeFormul)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DataBase;
 using System.Data.Linq;
 using System.Data;
 
@@ -20,7 +19,7 @@ namespace DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
 
-            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._علی_الرغم_تفاوت_صاحب_چک_و_واگذار_كننده_چک)
+            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.فقط_چک_های_دوره_قبل)
                 );
             // Keeps current rows (ISOldChek false) whose cheque key of d_p, doreh and radif_ch
             // also has an operation marked ISOldChek true. The GroupBy and Select only reduce the
@@ -49,7 +48,7 @@ namespace DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
 
-            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._فقط_چک_های_تغییر_يافته));
+            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.فقط_چک_های_دوره_قبل));
             // The mirror of the check above: old rows whose key also has a non-old operation,
             // limited to rows whose san_noDarPar is the San_no of a document of type اسناد_دائمي.
             Ans = Query.Where(p => p.ISOldChek == true
@@ -66,7 +65,7 @@ namespace DataBaseControlers
                     }).Any(z => z.d_p == p.d_p && z.doreh == p.doreh && z.radif_ch == p.radif_ch
                         )
 
-                && db.roozheaders.Where(rh => rh.TypeSanad == Utilities.clsMath.val_intEnum(Utilities.EnSanadType.اسناد_دائمي)).Select(rh => rh.San_no).Contains(p.san_noDarPar)
+                && db.roozheaders.Where(rh => rh.TypeSanad == Utilities.clsMath.val_intEnum(Utilities.EnSanadType.سند_افتتاحیه_انتقال_به_دوره)).Select(rh => rh.San_no).Contains(p.san_noDarPar)
 
                 ).ToList();
             return Ans;
@@ -78,7 +77,7 @@ namespace DataBaseControlers
                 db = clsDAL.SetLinqTransaction();
 
             var Query = db.TFViewAmaliatChek(true //ShowInVisible
-                                , Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._علی_الرغم_تفاوت_صاحب_چک_و_واگذار_كننده_چک)
+                                , Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.فقط_چک_های_دوره_قبل)
                                 );
 
             // Keeps only cheques whose key has no operation marked ISOldChek true.
@@ -106,7 +105,7 @@ namespace DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
 
-            IQueryable<TFViewAmaliatChekResult> Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._چک_هاي_تغییر_یافته));
+            IQueryable<TFViewAmaliatChekResult> Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.فقط_چک_های_دوره_قبل));
             Ans = Query.Select(p => p).ToList();
             return Ans;
         }
@@ -133,7 +132,7 @@ namespace DataBaseControlers
         {
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
-            List<roozheader> Query1 = new clsDBRoozHeader().Select(Utilities.EnSanadType.اسناد_دائمي, db, IDSubstation);
+            List<roozheader> Query1 = new clsDBRoozHeader().Select(Utilities.EnSanadType.سند_افتتاحیه_انتقال_به_دوره, db, IDSubstation);
             List<decimal> qListAsnad = Query1.Select(z => z.San_no).ToList();
 
             // qListAsnad is sent to SQL as an IN list, with one parameter per document number.
@@ -184,7 +183,7 @@ namespace DataBaseControlers
                            && p.ID_Level1 == ID_Level1
                            && p.ID_Level2 == ID_Level2
                            && p.ID_Level3 == ID_Level3
-                           && (objUTChekHeader.ChekIsDar(p.D_P, Utilities.EnD_P.دريافت) ? 1 : 2) == (int)BedBes);
+                           && (objUTChekHeader.ChekIsDar(p.D_P, Utilities.EnD_P.D) ? 1 : 2) == (int)BedBes);
 
             if (Query.Any())
             {
@@ -192,20 +191,20 @@ namespace DataBaseControlers
                 // Bes fields. When ListViewChekForInList is null, every matching active cheque is
                 // taken; otherwise only cheques whose d_p, doreh and radif_ch appear in that list.
                 List<TFViewAmaliatChekResult> ListChek = ListViewChek.Where(p =>
-                    p.Active == Utilities.clsMath.val_intEnum(Utilities.EnActive._فعال)
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.دريافت)
+                    p.Active == Utilities.clsMath.val_intEnum(Utilities.EnActive.فعال)
+                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
                         ? p.codehesab_Bed
                         : p.codehesab_Bes) == Code
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.دريافت)
+                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
                         ? p.IDLevelAfloat_Bed_L1
                         : p.IDLevelAfloat_Bes_L1) == ID_Level1
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.دريافت)
+                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
                         ? p.IDLevelAfloat_Bed_L2
                         : p.IDLevelAfloat_Bes_L2) == ID_Level2
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.دريافت)
+                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
                         ? p.IDLevelAfloat_Bed_L3
                         : p.IDLevelAfloat_Bes_L3) == ID_Level3
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.دريافت) ? 1 : 2) == (int)BedBes
+                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D) ? 1 : 2) == (int)BedBes
                     && (ListViewChekForInList == null || ListViewChekForInList.Any(vc => vc.d_p == p.d_p && vc.doreh == p.doreh && vc.radif_ch == p.radif_ch))
                     ).ToList();
 
@@ -248,8 +247,8 @@ namespace DataBaseControlers
                             bes = bes + valBed;
 
                         objDBRooz.Update(objDataAntegalBDoreh.San_noEf, objDataAntegalBDoreh.San_noEf, null, null,
-                                        BedBes == Utilities.EnBedBes.بد ? bed : 0m,
-                                        BedBes == Utilities.EnBedBes.بد ? bes : 0m,
+                                        BedBes == Utilities.EnBedBes.Bedeh ? bed : 0m,
+                                        BedBes == Utilities.EnBedBes.Bedeh ? bes : 0m,
                                         null, -1, 0, radif, null, null,
                                         default(Utilities.EnChecked), null, null,
                                         default(Utilities.EnTypeCodeHesab), default(Utilities.EnTypeCodeHesab),

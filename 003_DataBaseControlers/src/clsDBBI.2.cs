@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using DataBaseControlers.Class;
 using ARM;
 using DataBaseControlers.Class.F_Orders;
-using DataBaseControlers.Class.F_Factors;
-using DataBaseControlers.Class.FUT_Orders;
 using System.Diagnostics;
 
 namespace DataBaseControlers
@@ -24,13 +22,13 @@ namespace DataBaseControlers
         /// both the order tables and the invoice block. ListDashboardMessage is always returned
         /// non-null and collects every validation, change and error message.
         /// </summary>
-        internal clsOrderSave SaveServiceFactor(clsOrders SaveOrders, string DBName, out List<ViewDashboardMessage> ListDashboardMessage,EnTypeSaveOrder ETypeSaveOrder, bool CheckMarketer, EnCheckedSand ECheckedSand , EnOrderSendAs ERegistrationBy, EnTypeSaveOrderAllOnlyTasvieh ETypeSaveOrderAllOnlyTasvieh = EnTypeSaveOrderAllOnlyTasvieh.All)
+        internal clsOrderSave SaveServiceFactor(clsOrders SaveOrders, string DBName, out List<ViewDashboardMessage> ListDashboardMessage,EnTypeSaveOrder ETypeSaveOrder, bool CheckMarketer, EnCheckedSand ECheckedSand , EnOrderSendAs ERegistrationBy, EnTypeSaveOrderAllOnlyTasvieh ETypeSaveOrderAllOnlyTasvieh = EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات)
         {
 
             #region *** Define variableret ***
 
             // Every date default and permission check in this method uses the Gregorian calendar.
-            EnCalendarType ECalendarType = EnCalendarType.Miladi;
+            EnCalendarType ECalendarType = EnCalendarType.میلادی;
 
             // Assigned first so the out list exists even on early return or exception.
             ListDashboardMessage = new List<ViewDashboardMessage>();
@@ -44,10 +42,10 @@ namespace DataBaseControlers
                 DBName = new clsUTDataBase().correctDBName(DBName);
 
             // An invoice is built only in the All and Orders modes.
-            bool SaveFactor = ((ETypeSaveOrder == EnTypeSaveOrder.All) || (ETypeSaveOrder == EnTypeSaveOrder.Orders));
+            bool SaveFactor = ((ETypeSaveOrder == EnTypeSaveOrder.جداول_سفارشات_و_فاکتور) || (ETypeSaveOrder == EnTypeSaveOrder.فقط_فاکتور));
             // In OnlyPay mode the invoice is skipped when there are no payments.
             if (SaveFactor) 
-                if (ETypeSaveOrderAllOnlyTasvieh == EnTypeSaveOrderAllOnlyTasvieh.OnlyPay)
+                if (ETypeSaveOrderAllOnlyTasvieh == EnTypeSaveOrderAllOnlyTasvieh.فقط_سفارشات_تسویه_شده)
                     if ((SaveOrders.ListPay == null) || (!SaveOrders.ListPay.Any()))
                         SaveFactor = false;
             int I = 0;
@@ -87,9 +85,9 @@ namespace DataBaseControlers
 
             #endregion
 
-            bool IsOrderRequest = ERegistrationBy == EnOrderSendAs.Request;
-            bool IsBasket = ERegistrationBy == EnOrderSendAs.Basket;
-            bool IsOrderSale = ERegistrationBy == EnOrderSendAs.OrderSale;
+            bool IsOrderRequest = ERegistrationBy == EnOrderSendAs.از_دستیار_ویزیتور;
+            bool IsBasket = ERegistrationBy == EnOrderSendAs.از_فروشگاه_اینترنتی;
+            bool IsOrderSale = ERegistrationBy == EnOrderSendAs.از_دستیار_فروش;
 
             List<string> ListErr = new List<string>();
 
@@ -133,7 +131,7 @@ namespace DataBaseControlers
                 //get Code Campos
                 ClsDBCnFHesab.LoadeCnfHesab(DataBase);
                 //get User
-                var user = new clsDBUsers().SelectUser(EnUserIsActive.All, SaveOrders.IDUserr  == 0 ? 1 : SaveOrders.IDUserr).ToList();
+                var user = new clsDBUsers().SelectUser(EnUserIsActive.non, SaveOrders.IDUserr  == 0 ? 1 : SaveOrders.IDUserr).ToList();
                 if (user.Count > 0)
                     TUser = user.First();
 
@@ -145,7 +143,7 @@ namespace DataBaseControlers
                 if (IsOrderRequest)
                 {
                     Listcnftitle = new clsDBCnfTitle().GetOperationTypeTitle(
-                        EnTitleOperationType.OrderRequest4, DataBase);
+                        EnTitleOperationType.تنظیمات_فروشگاه_اینترنتی, DataBase);
                     if (Listcnftitle.Count > 0)
                         SaveOrders.OperationCode = Listcnftitle.First().TitleCode;
                 }
@@ -185,11 +183,11 @@ namespace DataBaseControlers
                         {
                             //Open cnfHesab With TypeCnfHesab.CustomerCard
                             var LViewcnfhesab = new ViewCnfHesab();
-                            bool HasCnfHesab = ClsDBCnFHesab.GetCodeCnfHesab(EnTypeCnfHesab.CustomerCard, out LViewcnfhesab);
+                            bool HasCnfHesab = ClsDBCnFHesab.GetCodeCnfHesab(EnTypeCnfHesab.کد_حساب_مشتریان_دستیار, out LViewcnfhesab);
                             if (!HasCnfHesab)
                             {
                                 ClsDBCnFHesab.LoadeCnfHesab(DataBase);
-                                HasCnfHesab = ClsDBCnFHesab.GetCodeCnfHesab(EnTypeCnfHesab.CustomerCard, out LViewcnfhesab);
+                                HasCnfHesab = ClsDBCnFHesab.GetCodeCnfHesab(EnTypeCnfHesab.کد_حساب_مشتریان_دستیار, out LViewcnfhesab);
                                 // CheckTel true makes the customer name go into the invoice header
                                 // at 203, even when the reload still finds no account.
                                 CheckTel = true;
@@ -228,15 +226,15 @@ namespace DataBaseControlers
                         OperationCode = (int)SaveOrders.OperationCode;
                         Factor = SaveOrders.Factor_No;
                     }
-                    else if ((tTitle.TypeUse & clsMath.val_byteEnum(EnTypeUseNFactor.Fast)) > 0)
+                    else if ((tTitle.TypeUse & clsMath.val_byteEnum(EnTypeUseNFactor.فاکتور_سریع)) > 0)
                     {
                         clsDBFactor.SetDefaultSpeedFactor(ECalendarType, DstFactor, tTitle, TUser, SaveOrders.Miz, DataBase);
 
                     }
                     else
                     {
-                        clsDBFactor.SetDefaultValue(ECalendarType, DstFactor, tTitle, tTitle, FormState.ENew, TUser,
-                             ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).sh_ttl, ENSetDefaultMode.HFactor);
+                        clsDBFactor.SetDefaultValue(ECalendarType, DstFactor, tTitle, tTitle, FormState.New, TUser,
+                             ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).sh_ttl, ENSetDefaultMode.هیچکدام);
                     }
                     ((DstFactor.HFactorRow) DstFactor.HFactor.Rows[0]).mem = SaveOrders.Description;
 
@@ -265,9 +263,9 @@ namespace DataBaseControlers
                     var ListLevels = dbsellevel.slectViewLevelAfloatHesabTitle(
                             codekf: ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).code_kf,
                             operationcode: SaveOrders.OperationCode,
-                            listlevelitem: new List<int> { clsMath.val_intEnum(EnlevelItem.AfloatHesab) },
+                            listlevelitem: new List<int> { clsMath.val_intEnum(EnlevelItem.code) },
                             
-                            listtypeafloat: new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Marketer) },
+                            listtypeafloat: new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Visitor) },
                             DataBase: DataBase);
                     if (ListLevels.Count > 0)
                     {
@@ -277,7 +275,7 @@ namespace DataBaseControlers
                         if (((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).tblLevel1Visible
                            && ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).tblLevel1Enable)
                         {
-                            dbsellevel.SelectFixLevelAfloat(out LevelAfloatHesabTitle, ListLevels, level: EnLevel.One);
+                            dbsellevel.SelectFixLevelAfloat(out LevelAfloatHesabTitle, ListLevels, level: EnLevel.l1);
                             if (LevelAfloatHesabTitle.IDLevelAfloat > 0)
                             {
                                 ((DstFactor.HFactorRow)(DstFactor.HFactor.Rows[0])).ID_Level1 = (int)SaveOrders.MarketerCode;
@@ -290,7 +288,7 @@ namespace DataBaseControlers
                             if (((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).tblLevel2Visible
                                 && ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).tblLevel2Enable)
                             {
-                                dbsellevel.SelectFixLevelAfloat(out LevelAfloatHesabTitle, ListLevels, level: EnLevel.Two);
+                                dbsellevel.SelectFixLevelAfloat(out LevelAfloatHesabTitle, ListLevels, level: EnLevel.l2);
                                 if (LevelAfloatHesabTitle.IDLevelAfloat > 0)
                                 {
                                     ((DstFactor.HFactorRow)(DstFactor.HFactor.Rows[0])).ID_Level2 = (int)SaveOrders.MarketerCode;
@@ -303,7 +301,7 @@ namespace DataBaseControlers
                                 if (((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).tblLevel3Visible
                            && ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).tblLevel3Enable)
                                 {
-                                    dbsellevel.SelectFixLevelAfloat(out LevelAfloatHesabTitle, ListLevels, level: EnLevel.Three);
+                                    dbsellevel.SelectFixLevelAfloat(out LevelAfloatHesabTitle, ListLevels, level: EnLevel.l3);
                                     if (LevelAfloatHesabTitle.IDLevelAfloat > 0)
                                     {
                                         ((DstFactor.HFactorRow)(DstFactor.HFactor.Rows[0])).ID_Level3 = (int)SaveOrders.MarketerCode;
@@ -335,8 +333,8 @@ namespace DataBaseControlers
                 }
 
                 EnCheckNamayeshi ECheckNamayeshi = SaveOrders.IsEdit
-                                                       ? EnCheckNamayeshi.Edite
-                                                       : EnCheckNamayeshi.New;
+                                                       ? EnCheckNamayeshi.اصلاح
+                                                       : EnCheckNamayeshi.ثبت;
 
                 // When isDramaticVersion reports true, nothing is saved and its messages are
                 // returned. Otherwise the permission check runs only when an invoice is built,
@@ -361,7 +359,7 @@ namespace DataBaseControlers
                     bool ResetSequnceFirstMonth = false;
                     // Editing logs a Delete event and a new order logs a New event. LastIDRecord
                     // stays -1 when no event could be taken.
-                    clsDAL.GetLastEvent(SaveOrders.IsEdit ? EventTypes.Delete : EventTypes.New, ref LastIDRecord, SaveOrders.IDUserr, true, AutomaticResetSequence, ResetSequnceFirstMonth);
+                    clsDAL.GetLastEvent(SaveOrders.IsEdit ? EventTypes.اصلاح_فاکتور : EventTypes.ثبت_فاکتور_دستیار, ref LastIDRecord, SaveOrders.IDUserr, true, AutomaticResetSequence, ResetSequnceFirstMonth);
 
 
                     // The event id is stamped on invoice body rows and tozih rows.
@@ -371,7 +369,7 @@ namespace DataBaseControlers
 
                         var row = new order();
 
-                        if (ETypeSaveOrder != EnTypeSaveOrder.Tasvieh)
+                        if (ETypeSaveOrder != EnTypeSaveOrder.فقط_جداول_سفارشات)
                         {
                             // Without items no order row is written, and row remains an unattached
                             // new order.
@@ -395,7 +393,7 @@ namespace DataBaseControlers
                                                            SaveOrders.OrderDiscount,
                                                            SaveOrders.StoreCode,
                                                            DataBase.orders,
-                                                           null, null, EnOrderSendAs.None, EnOrderSendAs.None,
+                                                           null, null, EnOrderSendAs.هیچکدام, EnOrderSendAs.هیچکدام,
                                                            SaveOrders.CustomerName,
                                                             SaveOrders.Order_No);
                                     }
@@ -427,7 +425,7 @@ namespace DataBaseControlers
                                 }
 
                                 // Sale orders also record their operation code and user.
-                                if (ERegistrationBy == EnOrderSendAs.OrderSale)
+                                if (ERegistrationBy == EnOrderSendAs.از_دستیار_فروش)
                                 {
                                     new clsDBOrdersTitle().Insert(Guid.NewGuid(), row.RecordID, SaveOrders.OperationCode, DataBase.orderstitles);
                                     new clsDBOrdersUsers().Insert(Guid.NewGuid(), row.RecordID, SaveOrders.IDUserr, DataBase.ordersusers);
@@ -436,7 +434,7 @@ namespace DataBaseControlers
                                 // A detail row is written for request or sale orders with a
                                 // non-empty image, or for request orders with an address whose
                                 // OrderID is set.
-                                if ((((ERegistrationBy == EnOrderSendAs.Request) || (ERegistrationBy == EnOrderSendAs.OrderSale))
+                                if ((((ERegistrationBy == EnOrderSendAs.از_دستیار_ویزیتور) || (ERegistrationBy == EnOrderSendAs.از_دستیار_فروش))
                                     && (SaveOrders.OrderImage != null) && (SaveOrders.OrderImage.LongLength > 0))
                                      ||
                                     ((IsOrderRequest)
@@ -546,12 +544,12 @@ namespace DataBaseControlers
                                 // before the incoming items are written.
                                 var ListOrdersItemV = ListOrdersItem.Where(SO => 
                                         (
-                                            SO.typeapproved > clsMath.val_ENTypeApprovedEnum(ENTypeApproved.GoodEnter) 
+                                            SO.typeapproved > clsMath.val_ENTypeApprovedEnum(ENTypeApproved.سفارش_جدید) 
                                             &&
                                             SO.typeapproved != clsMath.val_ENTypeApprovedEnum(ENTypeApproved.Edited))
                                             &&
                                             (
-                                                (ERegistrationBy != EnOrderSendAs.Basket)
+                                                (ERegistrationBy != EnOrderSendAs.از_فروشگاه_اینترنتی)
                                                 || 
                                                 (
                                                     SO.ParentIDStar == null
@@ -588,7 +586,7 @@ namespace DataBaseControlers
                                         // otherwise a new row is inserted, including when the id
                                         // is zero.
                                         var ListLev = ClsDBOrdersItemLevel.Select(OrderItemId: OrderItem.RecordID, DataBase: DataBase);
-                                        foreach (var itL in ListLev.Where(p => p.Level == clsMath.val_intEnum(EnLevel.Two)).ToList())
+                                        foreach (var itL in ListLev.Where(p => p.Level == clsMath.val_intEnum(EnLevel.l2)).ToList())
                                         {
                                             ClsDBOrdersItemLevel.Delete(DataBase: DataBase, Id: itL.RecordID);
                                         }
@@ -605,31 +603,31 @@ namespace DataBaseControlers
                                                               OrderItem.Parent_RecordID, null,
                                                               row.ordersitems);
                                         if ((OrderItem.IDLevel1 > 0)
-                                            && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.One))))
-                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.One)).RecordID,
+                                            && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.l1))))
+                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l1)).RecordID,
                                                                          ORDERITEMID: OrderItem.RecordID, IDLevel: OrderItem.IDLevel1,
-                                                                         levelnum: EnLevel.One, table: insert.ordersitemlevels);
+                                                                         levelnum: EnLevel.l1, table: insert.ordersitemlevels);
                                         else
                                             ClsDBOrdersItemLevel.insert(RecordId: Guid.NewGuid(), ORDERITEMID: OrderItem.RecordID
-                                                        , IDLevel: OrderItem.IDLevel1, levelnum: EnLevel.One, table: insert.ordersitemlevels);
+                                                        , IDLevel: OrderItem.IDLevel1, levelnum: EnLevel.l1, table: insert.ordersitemlevels);
                                         if ((OrderItem.IDLevel2 > 0)
-                                            && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.Two))))
-                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.Two)).RecordID,
+                                            && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.l2))))
+                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l2)).RecordID,
                                                                          ORDERITEMID: OrderItem.RecordID, IDLevel: OrderItem.IDLevel2,
-                                                                         levelnum: EnLevel.Two, table: insert.ordersitemlevels);
+                                                                         levelnum: EnLevel.l2, table: insert.ordersitemlevels);
                                         else
                                             ClsDBOrdersItemLevel.insert(RecordId: Guid.NewGuid(), ORDERITEMID: OrderItem.RecordID
-                                                        , IDLevel: OrderItem.IDLevel2, levelnum: EnLevel.Two, table: insert.ordersitemlevels);
+                                                        , IDLevel: OrderItem.IDLevel2, levelnum: EnLevel.l2, table: insert.ordersitemlevels);
                                         if ((OrderItem.IDLevel3 > 0)
-                                            && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.Three))))
-                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.Three)).RecordID,
+                                            && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.l3))))
+                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l3)).RecordID,
                                                                          ORDERITEMID: OrderItem.RecordID, IDLevel: OrderItem.IDLevel3,
-                                                                         levelnum: EnLevel.Three, table: insert.ordersitemlevels);
+                                                                         levelnum: EnLevel.l3, table: insert.ordersitemlevels);
                                         else
                                             ClsDBOrdersItemLevel.insert(RecordId: Guid.NewGuid(),
                                                                         ORDERITEMID: OrderItem.RecordID
                                                                         , IDLevel: OrderItem.IDLevel3,
-                                                                        levelnum: EnLevel.Three,
+                                                                        levelnum: EnLevel.l3,
                                                                         table: insert.ordersitemlevels);
                                         #endregion
                                     }
@@ -654,12 +652,12 @@ namespace DataBaseControlers
                                         // The order item id is passed as null here because the row
                                         // is attached through insert.ordersitemlevels.
                                         if (OrderItem.IDLevel1 > 0)
-                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), null, OrderItem.IDLevel1, EnLevel.One, insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), null, OrderItem.IDLevel1, EnLevel.l1, insert.ordersitemlevels);
                                         if (OrderItem.IDLevel2 > 0)
-                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), null, OrderItem.IDLevel2, EnLevel.Two, insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), null, OrderItem.IDLevel2, EnLevel.l2, insert.ordersitemlevels);
 
                                         if (OrderItem.IDLevel3 > 0)
-                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), null, OrderItem.IDLevel3, EnLevel.Three, insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), null, OrderItem.IDLevel3, EnLevel.l3, insert.ordersitemlevels);
                                         #endregion
                                     }
                                     // All stored serials of the item are deleted first. Each
@@ -763,7 +761,7 @@ namespace DataBaseControlers
                                     // The filter runs on the list read before the loop, so the
                                     // matching at 662 can still return rows that were just deleted
                                     // here.
-                                    foreach (var item in ViewOrdersPay.Where(p => p.payItemType != clsMath.val_byteEnum(EnTypeOrdersPay.Tasvieh))
+                                    foreach (var item in ViewOrdersPay.Where(p => p.payItemType != clsMath.val_byteEnum(EnTypeOrdersPay.پوز_یا_واریز_به_بانک))
                                                                        .ToList())
                                         ClsDBOrdersPay.Delete(Id: item.RecordID, Table: DataBase.orderspays);
 
@@ -907,7 +905,7 @@ namespace DataBaseControlers
                                 }
 
                                 // Documents are stored only for sale orders, each with its items.
-                                if ((ERegistrationBy == EnOrderSendAs.OrderSale) && (
+                                if ((ERegistrationBy == EnOrderSendAs.از_دستیار_فروش) && (
                                             (SaveOrders.ListOrdersDoc != null)
                                             && (SaveOrders.ListOrdersDoc.Any())))
                                 {
@@ -1042,8 +1040,8 @@ namespace DataBaseControlers
 
                                         string.Empty,
                                         item.ElectronicCheck,
-                                        EnAmaliatChek.Get_Chek_To_Bank,
-                                        EnAmaliatChek.ENone, 1, item.DateReg, clsDBDateTime.GetServerTime(false),
+                                        EnAmaliatChek.دريافت_چک,
+                                        EnAmaliatChek.هیچکدام, 1, item.DateReg, clsDBDateTime.GetServerTime(false),
                                         TUser.ID, string.Empty, string.Empty, TUser.IDSubstation, 0, item.CodeTaraf,
                                         item.OnvanTaraf, 0, item.MahHesabTarafHesab, item.ID_Level1Taraf, 0,
                                         item.OnvanTypeAfloat1Taraf, item.CConcatLevel1Taraf, item.NameLevel1Taraf,
@@ -1139,7 +1137,7 @@ namespace DataBaseControlers
                                     radif = ObjChangeSave.ObjChangeFactor != null
                                                  ? ObjChangeSave.ObjChangeSanad.NewSanad
                                                  : ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).san_no;
-                                    if (ETypeSaveOrder != EnTypeSaveOrder.Tasvieh)
+                                    if (ETypeSaveOrder != EnTypeSaveOrder.فقط_جداول_سفارشات)
                                     {
                                         #region Insert Orders Factor
 
@@ -1189,7 +1187,7 @@ namespace DataBaseControlers
                                                                   null,
                                                                   (EnTypeOrdersPay)0,
                                                                   RefDocNo: radif,
-                                                                  Table: DataBase.orderspays, SendAS: EnOrderSendAs.None, SendASCash: EnOrderSendAs.None
+                                                                  Table: DataBase.orderspays, SendAS: EnOrderSendAs.هیچکدام, SendASCash: EnOrderSendAs.هیچکدام
                                                 );
 
                                         }
@@ -1204,13 +1202,13 @@ namespace DataBaseControlers
                                             var ListPhq = new clsDBChekHeader().SelectInDT(DstFactor: DstFactor, id: ChequeItem.ChequeID);
                                             ClsDBOrdersCheque.Update(ChequeItem.ChequeID,
                                                 null,
-                                                EnTypeOrdersCheque.Unknown,
+                                                EnTypeOrdersCheque.non,
                                                 null, null,
                                                 null, null, null, null, null,
                                                 ListPhq.First().d_p, ListPhq.First().doreh,
                                                 ListPhq.First().radif_ch,
-                                                null, DataBase.orderscheques, SendAS: EnOrderSendAs.None,
-                                                SendASCash: EnOrderSendAs.None);
+                                                null, DataBase.orderscheques, SendAS: EnOrderSendAs.هیچکدام,
+                                                SendASCash: EnOrderSendAs.هیچکدام);
                                         }
                                         #endregion
                                     }
@@ -1238,7 +1236,7 @@ namespace DataBaseControlers
                         // even when the invoice save reported false. With Orders, Saved is exactly
                         // the SaveSpeedFactor result. Order_No is overwritten with the order row's
                         // number, replacing the invoice number set earlier.
-                        if (ETypeSaveOrder == EnTypeSaveOrder.All)
+                        if (ETypeSaveOrder == EnTypeSaveOrder.جداول_سفارشات_و_فاکتور)
                         {
                             ObjClsOrderSave.ObjOrderOut.Order_No = row.Order_No;
                             ObjClsOrderSave.ObjOrderOut.Saved = true;

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Transactions;
 using System.Windows.Forms;
-using SSUtility;
 using Utilities;
 
 namespace DataBaseControlers

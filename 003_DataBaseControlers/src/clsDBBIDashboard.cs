@@ -37,7 +37,7 @@ namespace DataBaseControlers
                 // GetReport sets both out arguments itself, so the empty table and list made above
                 // do not survive on this path.
                 result = new clsDBBI().GetReport(out dtResult, out ListDashboardMessage, ref lstColumnTotalOperation, DBName, 
-                                        reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.EnUT, false);
+                                        reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.از_دستیار_مدیر, false);
             }
 
             return result;

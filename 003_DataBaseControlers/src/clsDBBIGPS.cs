@@ -35,7 +35,7 @@ namespace DataBaseControlers
                 // Sent as GPS with the last flag set to false. The out table and message list are
                 // replaced by GetReport.
                 result = new clsDBBI().GetReport(out dtResult, out ListDashboardMessage, ref lstColumnTotalOperation, DBName,
-                                       reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.GPS,false);
+                                       reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.از_موقعیت_یاب,false);
             }
 
             return result;
@@ -62,7 +62,7 @@ namespace DataBaseControlers
             }
             else
             {
-                result = new clsDBBI().saveGPSPoint(ListViewMarketerPoint, DBName, out ListDashboardMessage, EnOrderSendAs.GPS);
+                result = new clsDBBI().saveGPSPoint(ListViewMarketerPoint, DBName, out ListDashboardMessage, EnOrderSendAs.از_موقعیت_یاب);
 
             }
 

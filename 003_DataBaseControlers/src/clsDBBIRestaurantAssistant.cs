@@ -39,7 +39,7 @@ namespace DataBaseControlers
                     ExpMessage = String.Empty
                 });
             }
-            else if (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.EnRestaurantAssistant, clsPublicUtilityVariable.objLockValues.UserLimetRestaurantAssistant))
+            else if (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.R, clsPublicUtilityVariable.objLockValues.UserLimetRestaurantAssistant))
             {
                 // Reached when scrutinyUser rejects this IMEI against
                 // UserLimetRestaurantAssistant. The message shows that limit.
@@ -53,7 +53,7 @@ namespace DataBaseControlers
             {
                 // Sent as RestaurantAssistant with the last flag set to false.
                 result = new clsDBBI().GetReport(out dtResult, out ListDashboardMessage, ref lstColumnTotalOperation, DBName, 
-                                   reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.RestaurantAssistant,false);
+                                   reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.از_دستیار_رستوران,false);
             }
 
             return result;
@@ -91,7 +91,7 @@ namespace DataBaseControlers
                     ExpMessage = String.Empty
                 });
             }
-            else if (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.EnRestaurantAssistant, clsPublicUtilityVariable.objLockValues.UserLimetRestaurantAssistant))
+            else if (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.R, clsPublicUtilityVariable.objLockValues.UserLimetRestaurantAssistant))
             {
                 ListDashboardMessage.Add(new ViewDashboardMessage()
                 {
@@ -104,8 +104,8 @@ namespace DataBaseControlers
             {
                 // Saved with false and EnNotChecked, unlike the visitor save, which passes true
                 // and EnChecked.
-                objOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage, EnTypeSaveOrder.EnRestaurantAssistantFactor, false,
-                                                            EnCheckedSand.EnNotChecked, EnOrderSendAs.RestaurantAssistant, EnTypeSaveOrderAllOnlyTasvieh.EnAll);
+                objOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage, EnTypeSaveOrder.فقط_فاکتور, false,
+                                                            EnCheckedSand.هیچکدام, EnOrderSendAs.از_دستیار_رستوران, EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات);
 
             }
 

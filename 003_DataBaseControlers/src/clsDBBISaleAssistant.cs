@@ -34,7 +34,7 @@ public class clsDBBISaleAssistant
                ListDashboardMessage.Add(new ViewDashboardMessage { Message = string.Format(("شناسه دستگاه نامعتبر است [{0}] "), clsStaticFunction.ToStringNull(IMEI, true)), ExpMessage = string.Empty });
            }
 
-           else if (objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant) && (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.SaleAssistant, clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant)))
+           else if (objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant) && (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.S, clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant)))
            {
                ListDashboardMessage.Add(new ViewDashboardMessage { Message = string.Format(("حداکثر دستگاه قابل استفاده در این ورژن [{0}] دستگاه می باشد. "), clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant), ExpMessage = string.Empty });
            }
@@ -46,7 +46,7 @@ public class clsDBBISaleAssistant
                bool objArr = !(objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant));
                // GetReport replaces ListDashboardMessage through its out parameter, so only its
                // messages reach the caller.
-               result = new clsDBBI().GetReport(out dtResult, out ListDashboardMessage, ref lstColumnTotalOperation, DBName, reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.SaleAssitstant, objArr);
+               result = new clsDBBI().GetReport(out dtResult, out ListDashboardMessage, ref lstColumnTotalOperation, DBName, reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.از_دستیار_فروش, objArr);
 
            }
            return result;
@@ -69,27 +69,27 @@ public class clsDBBISaleAssistant
                ListDashboardMessage.Add(new ViewDashboardMessage { Message = string.Format(("شناسه دستگاه نامعتبر است [{0}] "), clsStaticFunction.ToStringNull(IMEI, true)), ExpMessage = string.Empty });
            }
 
-           else if (objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant) && (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.SaleAssistant, clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant)))
+           else if (objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant) && (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.S, clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant)))
            {
                ListDashboardMessage.Add(new ViewDashboardMessage { Message = string.Format(("حداکثر دستگاه قابل استفاده در این ورژن [{0}] دستگاه می باشد. "), clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant), ExpMessage = string.Empty });
            }
            else
            {
-               EnTypeSaveOrder enTypeSaveOrder= EnTypeSaveOrder.PoshtiT_Khoruji;
-               EnOrderSendAs enOrderSendAs= EnOrderSendAs.SaleAssitstant ;
+               EnTypeSaveOrder enTypeSaveOrder= EnTypeSaveOrder.جداول_سفارشات_و_فاکتور;
+               EnOrderSendAs enOrderSendAs= EnOrderSendAs.از_دستیار_فروش ;
                // With AccessSaleAssitstant kept, the order is saved as Khoruji under
                // SaleAssistant. Otherwise, which is the device-limited case, it is saved as
                // PoshtiT_Khoruji under SaleAssitstant.
                if (!objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant))
                {
-                   enTypeSaveOrder = EnTypeSaveOrder.Khoruji;
-                   enOrderSendAs = EnOrderSendAs.SaleAssistant;
+                   enTypeSaveOrder = EnTypeSaveOrder.فقط_فاکتور;
+                   enOrderSendAs = EnOrderSendAs.از_دستیار_فروش;
                }
                // The out parameter overwrites the message list, so only messages from
                // SaveServiceFactor are returned.
                objclsOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage,
                    enTypeSaveOrder, false,
-                   EnCheckedSand.Account, enOrderSendAs, EnTypeSaveOrderAllOnlyTasvieh.All);
+                   EnCheckedSand.بررسی_تنظیمات, enOrderSendAs, EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات);
            }
             return objclsOrderSave.ObjOrderOut;
         }
@@ -110,7 +110,7 @@ public class clsDBBISaleAssistant
                 ListDashboardMessage.Add(new ViewDashboardMessage { Message = string.Format(("شناسه دستگاه نامعتبر است [{0}] "), clsStaticFunction.ToStringNull(IMEI, true)), ExpMessage = string.Empty });
             }
 
-            else if (objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant) && (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.SaleAssistant, clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant)))
+            else if (objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant) && (!new clsDBTabTempSR().scrutinyUser(IMEI, EnTypeTempSR.S, clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant)))
             {
                 ListDashboardMessage.Add(new ViewDashboardMessage { Message = string.Format(("حداکثر دستگاه قابل استفاده در این ورژن [{0}] دستگاه می باشد. "), clsPublicUtilityVariable.objLockValues.UserLimetSaleAssistant), ExpMessage = string.Empty });
             }
@@ -120,8 +120,8 @@ public class clsDBBISaleAssistant
                 // Looks up the given serials of this item that are Freezed or Sold; the remaining
                 // filters are left unset.
                 List<tozih> objlsttozih = objclsDBTozih.SelectTozih(code_cala, lstSerials, new List<int>() {
-                  clsMath.val_intEnum(EnVo_Kh.Freezed),
-                  clsMath.val_intEnum(EnVo_Kh.Sold)
+                  clsMath.val_intEnum(EnVo_Kh.PishForosh),
+                  clsMath.val_intEnum(EnVo_Kh.Khoroj)
                 }, default(int?), default(int?), default(int?), default(int?), null, null, null,
                     default(int?)
                 );
@@ -146,7 +146,7 @@ public class clsDBBISaleAssistant
             // No device identifier is taken here. Edition gating is passed to saveBIAccountDetail
             // as the AccessSaleAssistantAccountDetail item.
             result = new clsDBBI().saveBIAccountDetail(ListViewAccountDetail, 
-                DBName, out ListDashboardMessage, EnSetrr.AccessSaleAssistantAccountDetail, EnOrderSendAs.SaleAssitstant );
+                DBName, out ListDashboardMessage, EnSetrr.AccessSaleAssistantAccountDetail, EnOrderSendAs.از_دستیار_فروش );
             return result;
         }
     }

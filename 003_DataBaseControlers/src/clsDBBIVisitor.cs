@@ -36,7 +36,7 @@ namespace DataBaseControlers
             else
             {
                 result = new clsDBBI().GetReport(out dtResult, out ListDashboardMessage, ref lstColumnTotalOperation, DBName, 
-                                       reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.MarketSoft,true);
+                                       reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.از_دستیار_ویزیتور,true);
             }
 
             return result;
@@ -67,8 +67,8 @@ namespace DataBaseControlers
                 // Saved as a visitor factor with the flag true and EnChecked. The
                 // restaurant-assistant save passes false and EnNotChecked instead.
                 objOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage, 
-                                                            EnTypeSaveOrder.EnVisitorFactor, true, EnCheckedSand.EnChecked,
-                                                            EnOrderSendAs.MarketSoft, EnTypeSaveOrderAllOnlyTasvieh.EnAll);
+                                                            EnTypeSaveOrder.فقط_فاکتور, true, EnCheckedSand.بررسی_تنظیمات,
+                                                            EnOrderSendAs.از_دستیار_ویزیتور, EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات);
 
             }
 
@@ -96,7 +96,7 @@ namespace DataBaseControlers
             }
             else
             {
-                result = new clsDBBI().saveGPSPoint(ListViewMarketerPoint, DBName, out ListDashboardMessage, EnOrderSendAs.MarketSoft);
+                result = new clsDBBI().saveGPSPoint(ListViewMarketerPoint, DBName, out ListDashboardMessage, EnOrderSendAs.از_دستیار_ویزیتور);
                 
             }
              
@@ -108,7 +108,7 @@ namespace DataBaseControlers
            
             // No lock check is done here. The feature code is handed to saveBIAccountDetail
             // instead.
-            result = new clsDBBI().saveBIAccountDetail(ListViewAccountDetail, DBName, out ListDashboardMessage, EnSetrr.BisaveVisitorAccountDetail,EnOrderSendAs.MarketSoft);
+            result = new clsDBBI().saveBIAccountDetail(ListViewAccountDetail, DBName, out ListDashboardMessage, EnSetrr.BisaveVisitorAccountDetail,EnOrderSendAs.از_دستیار_ویزیتور);
 
             return result;
         }

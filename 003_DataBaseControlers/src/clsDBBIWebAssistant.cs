@@ -49,7 +49,7 @@ namespace DataBaseControlers
                 // GetReport's out list replaces the one created above, so on this path every
                 // message comes from the report. Only complex reports are allowed, and the request
                 // is marked as coming from the web assistant.
-                Output = obj.GetReport(out dtResult, out ListDashboardMessage,ref lstColumnTotalOperation, DBName, reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.webassistant, isOnlyComplexReport);
+                Output = obj.GetReport(out dtResult, out ListDashboardMessage,ref lstColumnTotalOperation, DBName, reportCode, ListSearchField, ArrclsOrderby, pageSize, pageIndex, ESumData, EnOrderSendAs.از_فروشگاه_اینترنتی, isOnlyComplexReport);
 
             }
             return Output;
@@ -118,7 +118,7 @@ namespace DataBaseControlers
                             // back only that customer and keeps the ones already committed.
                             // Leaving the scope with continue, or through the catch, disposes it
                             // without Complete, so that customer's writes are rolled back.
-                            long TTMPCode = clsDBEvent.GetEvent(EventTypes.HesabTafzil, 1, true);
+                            long TTMPCode = clsDBEvent.GetEvent(EventTypes.ثبت_حساب_از_ثبت_مشترکين_وب_سايت, 1, true);
                             // If no event code can be taken, the customer is skipped with no
                             // dashboard message and nothing written.
                             if (TTMPCode == -1)
@@ -135,10 +135,10 @@ namespace DataBaseControlers
                                 // A party found under another type is reclassified as a customer
                                 // and given the club group as its import code. One already typed
                                 // as customer is left as it is.
-                                if (listCustomerID.First().Item2 != EnTypeTel.Customer)
+                                if (listCustomerID.First().Item2 != EnTypeTel.ClienteleClub)
                                 {
                                     new clsDBTel().UpDate(pTTMPCode: TTMPCode, pTelID: listCustomerID.First().Item1
-                              , ptypeTel: EnTypeTel.Customer, ImportCode: clsCnf.ClienteleClubGroupID, _LinqDataBaseDataContext: _LinqDataBaseDataContext);
+                              , ptypeTel: EnTypeTel.ClienteleClub, ImportCode: clsCnf.ClienteleClubGroupID, _LinqDataBaseDataContext: _LinqDataBaseDataContext);
                                 }
                             }
                             else
@@ -163,7 +163,7 @@ namespace DataBaseControlers
                                     , pPostCode: clsStaticFunction.ToStringNull(objaccountdetail.Postcode)
                                     , pMarks: string.Empty
                                     , pDebit: 0
-                                    , ptypeTel: EnTypeTel.Customer
+                                    , ptypeTel: EnTypeTel.ClienteleClub
                                     , pguidTelID: objaccountdetail.RecordID
                                     , pTownshipID: objaccountdetail.TownshipID
                                     , ptblTel: null
@@ -226,7 +226,7 @@ namespace DataBaseControlers
                                     (
                                     out lstMessages,
                                     1,
-                                    EventTypes.HesabTafzil,
+                                    EventTypes.ثبت_حساب_از_ثبت_مشترکين_وب_سايت,
                                     null,
                                     null,
                                     _telphone,
@@ -288,9 +288,9 @@ namespace DataBaseControlers
                                     clsStaticFunction.ToStringNull(objaccountdetail.Bairn4BirthDate),
                                     clsStaticFunction.ToStringNull(objaccountdetail.Bairn5BirthDate),
                                     clsStaticFunction.ToStringNull(objaccountdetail.Bairn6BirthDate),
-                                    EnAccountStatus.Wait,
+                                    EnAccountStatus.در_انتظار_تائید,
                                     (EnOrderSendAs)objaccountdetail.registrationBy,
-                                    EnOrderSendAs.NotSet,
+                                    EnOrderSendAs.non,
                                     objaccountdetail.TownshipID,
                                     Lat: objaccountdetail.Lat,
                                     Lan: objaccountdetail.Lan,
@@ -326,7 +326,7 @@ namespace DataBaseControlers
                                     clsStaticFunction.ToStringNull(objaccountdetail.Bairn4BirthDate),
                                     clsStaticFunction.ToStringNull(objaccountdetail.Bairn5BirthDate),
                                     clsStaticFunction.ToStringNull(objaccountdetail.Bairn6BirthDate),
-                                EnAccountStatus.Wait,
+                                EnAccountStatus.در_انتظار_تائید,
                                 objaccountdetail.WC_UpdaterID,
                                 _LinqDataBaseDataContext.accountdetails,
                                 registrationBy: (EnOrderSendAs)objaccountdetail.registrationBy,
@@ -407,7 +407,7 @@ namespace DataBaseControlers
                 // The order result is replaced entirely by the service save, including its Saved
                 // flag and messages. The save-type settings come from the current configuration.
                 objClsOrderSave = objClsDBBI.SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage
-                    ,clsCnf.___ETypeSaveOrder,false,EnCheckedSand.TaminKhareji, EnOrderSendAs.webassistant, clsCnf.___ETypeSaveOrderAllOnlyTasvieh);
+                    ,clsCnf.___ETypeSaveOrder,false,EnCheckedSand.سند_نخورد, EnOrderSendAs.از_فروشگاه_اینترنتی, clsCnf.___ETypeSaveOrderAllOnlyTasvieh);
 
                 return objClsOrderSave.ObjOrderOut;
             }

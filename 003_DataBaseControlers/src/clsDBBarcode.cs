@@ -94,7 +94,7 @@ namespace DataBaseControlers
             if (lstColumnTotalOperation == null)
                 lstColumnTotalOperation = new List<clsColumnTotalOperation>();
             salMali = new clsUTDataBase().correctDBName(salMali);
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(Dalsource: salMali);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: salMali);
             clsUTCommon cls = new clsUTCommon();
             string strTotalOp = cls.SetTotalOperation<ViewDeletedTraking>(lstColumnTotalOperation);
             // This is an inner join, so a barcode with no traking_barcodes row for its RecordID is

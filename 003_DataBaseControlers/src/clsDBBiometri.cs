@@ -1,4 +1,3 @@
-using Data;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -1049,7 +1048,7 @@ namespace DataBaseControlers
         /// </summary>
         public void Correct1300Date()
         {
-            Data.clsDAL._DoCommand("update Biometri set Date='13'+Date where len(Date)=8 ");
+            clsDAL._DoCommand("update Biometri set Date='13'+Date where len(Date)=8 ");
         }
     }
 }

@@ -1,4 +1,3 @@
-using Interop.ARM;
 using System;
 using System.Collections.Generic;
 using System.Linq;

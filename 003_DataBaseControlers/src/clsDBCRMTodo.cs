@@ -155,7 +155,7 @@ namespace DataBaseControlers
 
         public void GetMinMax(out string MinDate, out string MaxDate)
         {
-            var db = Utilities.clsDAL.SetLinqTransaction();
+            var db = clsDAL.SetLinqTransaction();
 
             // Grouping by a constant gives a single group, so min and max come back in one query.
             var q = (from p in db.crmtodos
@@ -176,7 +176,7 @@ namespace DataBaseControlers
 
         public Int64 Creator_UserID(int Flow_ID) {
             int qq;
-            var db = Utilities.clsDAL.SetLinqTransaction();
+            var db = clsDAL.SetLinqTransaction();
             // Takes the lowest CRMTodo_ID in the flow; First throws when the flow has no rows.
             qq = db.crmtodoworkflows.Where(p => p.Flow_ID == Flow_ID).OrderBy(p => p.CRMTodo_ID).Select(p => p.CRMTodo_ID).ToList()
                 .First();//CRMTodo_ID
@@ -188,14 +188,14 @@ namespace DataBaseControlers
         /// rows of any other length are left unchanged.
         /// </summary>
         public void Correct1300EndDate() {
-            Utilities.clsDAL._DoCommand("update crmtodo set EndDate='13'+EndDate where len(EndDate)=8 ");
+            clsDAL._DoCommand("update crmtodo set EndDate='13'+EndDate where len(EndDate)=8 ");
         }
         /// <summary>
         /// Same repair for StartDate; running it again leaves the fixed rows unchanged because they
         /// are now 10 characters long.
         /// </summary>
         public void Correct1300StartDate() {
-            Utilities.clsDAL._DoCommand("update crmtodo set StartDate='13'+StartDate where len(StartDate)=8 ");
+            clsDAL._DoCommand("update crmtodo set StartDate='13'+StartDate where len(StartDate)=8 ");
         }
 
     }

@@ -290,8 +290,8 @@ namespace DataBaseControlers
         #region select
         public List<DstFactor.chekamaliathesabRow> selectInDT(DstFactor.chekamaliathesabDataTable DTChekAmaliatHesab,
                                                 Int32 radif_ch = 0, string d_p = "", byte doreh = 0,
-                                                EnAmaliatChek EAmaliat = EnAmaliatChek.all, byte RadifAmaliat = 0,
-                                                EnTypeRadifChekAmaliatHesab ETypeRadifChekAmaliatHesab = EnTypeRadifChekAmaliatHesab.Noe,
+                                                EnAmaliatChek EAmaliat = EnAmaliatChek.هیچکدام, byte RadifAmaliat = 0,
+                                                EnTypeRadifChekAmaliatHesab ETypeRadifChekAmaliatHesab = EnTypeRadifChekAmaliatHesab.non,
                                                 List<DstFactor.chekheaderRow> ListChekHeader = null,
                                                 List<byte> ListTypeRadifCAH = null)
             {
@@ -299,7 +299,7 @@ namespace DataBaseControlers
                                                                                    (radif_ch == 0 ? true : p.radif_ch == radif_ch) &&
                                                                                    (d_p == "" ? true : p.d_p == d_p) &&
                                                                                    (doreh == 0 ? true : p.doreh == doreh) &&
-                                                                                   ((int)EAmaliat == (int)EnAmaliatChek.all ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat)) &&
+                                                                                   ((int)EAmaliat == (int)EnAmaliatChek.هیچکدام ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat)) &&
                                                                                    (RadifAmaliat == 0 ? true : p.RadifAmaliat == RadifAmaliat) &&
                                                                                    (ETypeRadifChekAmaliatHesab == 0 ? true : p.TypeRadif == clsMath.val_byteEnum(ETypeRadifChekAmaliatHesab)) &&
                                                                                    (ListChekHeader == null ||
@@ -325,26 +325,26 @@ namespace DataBaseControlers
                     Grp.Key.RadifAmaliat,
                     Grp.Key.TypeRadif,
 
-                    IDLevelAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)).ID_level : 0,
+                    IDLevelAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l1)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l1)).ID_level : 0,
 
-                    onvanTypeAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)).onvanTypeAfloat : "",
-                    codeConcat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)).codeConcat : "",
-                    nameLevelAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)).nameLevelAfloat : "",
-                    TAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)).TAfloat : 0,
+                    onvanTypeAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l1)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l1)).onvanTypeAfloat : "",
+                    codeConcat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l1)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l1)).codeConcat : "",
+                    nameLevelAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l1)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l1)).nameLevelAfloat : "",
+                    TAfloat_l1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l1)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l1)).TAfloat : 0,
 
-                    IDLevelAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)).ID_level : 0,
+                    IDLevelAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l2)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l2)).ID_level : 0,
 
-                    onvanTypeAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)).onvanTypeAfloat : "",
-                    codeConcat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)).codeConcat : "",
-                    nameLevelAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)).nameLevelAfloat : "",
-                    TAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)).TAfloat : 0,
+                    onvanTypeAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l2)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l2)).onvanTypeAfloat : "",
+                    codeConcat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l2)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l2)).codeConcat : "",
+                    nameLevelAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l2)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l2)).nameLevelAfloat : "",
+                    TAfloat_l2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l2)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l2)).TAfloat : 0,
 
-                    IDLevelAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)).ID_level : 0,
+                    IDLevelAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l3)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l3)).ID_level : 0,
 
-                    onvanTypeAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)).onvanTypeAfloat : "",
-                    codeConcat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)).codeConcat : "",
-                    nameLevelAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)).nameLevelAfloat : "",
-                    TAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)).TAfloat : 0
+                    onvanTypeAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l3)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l3)).onvanTypeAfloat : "",
+                    codeConcat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l3)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l3)).codeConcat : "",
+                    nameLevelAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l3)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l3)).nameLevelAfloat : "",
+                    TAfloat_l3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l3)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l3)).TAfloat : 0
                 }).Where(z => z.IDLevelAfloat_l1 > 0 || z.IDLevelAfloat_l2 > 0 || z.IDLevelAfloat_l3 > 0).ToList();
 
             var Vdl = DstBodySanad.cheklevel.Where(p => p.RowState != DataRowState.Deleted).GroupBy(p => new { p.radif_ch, p.d_p, p.doreh, p.Amaliat, p.RadifAmaliat, p.TypeRadif })
@@ -356,9 +356,9 @@ namespace DataBaseControlers
                     Grp.Key.Amaliat,
                     Grp.Key.RadifAmaliat,
                     Grp.Key.TypeRadif,
-                    RecIndexL1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.NoeCalaAfrad)).recIndex : 0,
-                    RecIndexL2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradDakheli)).recIndex : 0,
-                    RecIndexL3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.AfradKhareji)).recIndex : 0
+                    RecIndexL1 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l1)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l1)).recIndex : 0,
+                    RecIndexL2 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l2)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l2)).recIndex : 0,
+                    RecIndexL3 = Grp.Any(a => a.level == clsMath.val_intEnum(EnLevel.l3)) ? Grp.First(a => a.level == clsMath.val_intEnum(EnLevel.l3)).recIndex : 0
                 }).ToList();
 
 
@@ -450,13 +450,13 @@ namespace DataBaseControlers
             return Result;
             }
 
-        public List<chekamaliathesab> select(Int32 radif_ch = 0, string d_p = "", byte doreh = 0, EnAmaliatChek EAmaliat = EnAmaliatChek.all, byte RadifAmaliat = 0, byte TypeRadif = 0)
+        public List<chekamaliathesab> select(Int32 radif_ch = 0, string d_p = "", byte doreh = 0, EnAmaliatChek EAmaliat = EnAmaliatChek.هیچکدام, byte RadifAmaliat = 0, byte TypeRadif = 0)
             {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             List<chekamaliathesab> chAmaliatHesab =
                 ((from p in db.chekamaliathesabs
                   where (radif_ch == 0 ? true : p.radif_ch == radif_ch) && ((d_p == "" ? true : p.d_p == d_p)) && (doreh == 0 ? true : p.doreh == doreh)
-             && ((int)EAmaliat == (int)EnAmaliatChek.all ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat))
+             && ((int)EAmaliat == (int)EnAmaliatChek.هیچکدام ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat))
               && (RadifAmaliat == 0 ? true : p.RadifAmaliat == RadifAmaliat) && (TypeRadif == 0 ? true : p.TypeRadif == TypeRadif)
                   select p).OrderBy(p => p.recIndex)).ToList();
 

@@ -70,7 +70,7 @@ namespace DataBaseControlers
             List<Tuple<decimal, int>> ResultInBuffer = new List<Tuple<decimal, int>>();
             List<Tuple<decimal, int>> ResultInDb = new List<Tuple<decimal, int>>();
             clsUTChekAmaliatHesab charts = new clsUTChekAmaliatHesab();
-            var ChekAmaliatList2 = charts.GetTypeRadif(EnGetTypeRadif.kol_LogicalTreeSormayeAmaliChekEbtedayeGroupNull_Recursive);
+            var ChekAmaliatList2 = charts.GetTypeRadif(EnGetTypeRadif.All);
 
 
 
@@ -80,14 +80,14 @@ namespace DataBaseControlers
                 clsDBChekAmaliatHesab dbAmaliat = new clsDBChekAmaliatHesab();
 
                 var ResultInBufferAll = dbHeader.SelectInDT(DstBodySanad.chekheader);
-                var ChekAmaliat = dbAmaliat.selectInDT(DstBodySanad.chekamaliathesab, radif_ch: 0, d_p: "", doreh: 0, Amaliat: EnAmaliatChek.None, CodeHesabBank: 0, type: 0, cheqCodeHesabBankKamel: null, radifList: ChekAmaliatList2);
+                var ChekAmaliat = dbAmaliat.selectInDT(DstBodySanad.chekamaliathesab, radif_ch: 0, d_p: "", doreh: 0, Amaliat: EnAmaliatChek.هیچکدام, CodeHesabBank: 0, type: 0, cheqCodeHesabBankKamel: null, radifList: ChekAmaliatList2);
 
                 // Buffered cheque rows are paired with their operation rows on radif_ch, d_p and
                 // doreh. Only rows whose operation is None are kept, so every buffered number
                 // carries status None.
                 ResultInBuffer = (from p in ResultInBufferAll
                                   join h in ChekAmaliat on new { p.radif_ch, p.d_p, p.doreh } equals new { h.radif_ch, h.d_p, h.doreh }
-                                  where h.Amaliat == EnAmaliatChek.None
+                                  where h.Amaliat == EnAmaliatChek.هیچکدام
                                   select new Tuple<decimal, int>(p.number, (int)h.Amaliat)).ToList();
 
             }
@@ -97,7 +97,7 @@ namespace DataBaseControlers
             if (ListED_P == null)
                 ListED_P = new List<string>();
 
-            var Results1 = Db.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.isTable));
+            var Results1 = Db.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.فقط_چک_های_همین_دوره));
 
             var queryInDb = (from p in Results1
                              where (ListED_P.Count == 0 ? true : ListED_P.Contains(p.d_p)) &&
@@ -116,9 +116,9 @@ namespace DataBaseControlers
             decimal NumberMax = 0;
             if (ResultInDb.Any())
             {
-                var ResultInDbCount = ResultInDb.Where(p => p.Item2 == (int)EnAmaliatChek.None).Select(p => p.Item1);
+                var ResultInDbCount = ResultInDb.Where(p => p.Item2 == (int)EnAmaliatChek.هیچکدام).Select(p => p.Item1);
 
-                var ResultInBuffer2 = ResultInBuffer.Where(p => p.Item2 == (int)EnAmaliatChek.None).Select(p => p.Item1);
+                var ResultInBuffer2 = ResultInBuffer.Where(p => p.Item2 == (int)EnAmaliatChek.هیچکدام).Select(p => p.Item1);
 
 
                 var ResultSelect = ResultInDbCount.Union(ResultInBuffer2).ToList();

@@ -31,7 +31,7 @@ namespace DataBaseControlers
             if (lstbndOrderChequeSave != null && lstbndOrderChequeSave.Any())
             {
                 int Max3 = 0;
-                var l = lstbndOrderChequeSave.Where(z => z.typeChek == typeChek && z.Daftar == Daftar).ToList();
+                var l = lstbndOrderChequeSave.Where(z => z.D_p == typeChek.ToString() && z.Doreh == Daftar).ToList();
                 if (l.Any()) Max3 = l.Max(z => z.Radif_ch);
                 if (Max3 > Max2)
                     Max2 = Max3;
@@ -57,7 +57,7 @@ namespace DataBaseControlers
             var DTNumber = new List<Tuple<decimal, int>>();
             var DTNumberNSP = new List<Tuple<decimal, int>>();
             var ClsUTChekAmaliatHesab = new Utilities.clsUTChekAmaliatHesab();
-            List<byte> lstTypeRadif = ClsUTChekAmaliatHesab.GetTypeRadif(Utilities.EnGetTypeRadif.Chek);
+            List<byte> lstTypeRadif = ClsUTChekAmaliatHesab.GetTypeRadif(Utilities.EnGetTypeRadif.DarPar);
             //---مورد مصرفی جدول چک ها
             if (DstBodySanad != null)
             {
@@ -65,20 +65,20 @@ namespace DataBaseControlers
                 var ClsChekAmaliatHesab = new clsDBChekAmaliatHesab();
                 List<DstFactor.chekheaderRow> drChekheaderhesabUsed = ClsChekHeader.SelectInDT(DstBodySanad.chekheader);
                 List<DstFactor.chekamaliathesabRow> drChekamaliathesabhesabUsed = ClsChekAmaliatHesab.selectInDT(DstBodySanad.chekamaliathesab, 0, "", 0,
-                    Utilities.EnAmaliatChek.All, 0, default(Utilities.EnTypeRadifChekAmaliatHesab), null, lstTypeRadif);
+                    Utilities.EnAmaliatChek.هیچکدام, 0, default(Utilities.EnTypeRadifChekAmaliatHesab), null, lstTypeRadif);
 
 
                 DTNumber = (from p in drChekheaderhesabUsed
                             join h in drChekamaliathesabhesabUsed on
                               new { x1 = p.radif_ch, x2 = p.d_p, x3 = p.doreh }
                               equals new { x1 = h.radif_ch, x2 = h.d_p, x3 = h.doreh }
-                            where h.Amaliat == Utilities.EnAmaliatChek.Barghasht
+                            where h.Amaliat == Utilities.EnAmaliatChek.برگشت_چک_دریافتی
                             select Tuple.Create(p.number, (int)h.Amaliat)).ToList();
             }
             //--------خوانش مورد مصرفی مربوط به چک های استفاده شده در دیگر فاکتور های غیر از فاکتور فعلی
             if (ListED_P == null) ListED_P = new List<string>();
             DTNumberNSP =
-            (from p in db.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._withTow))
+            (from p in db.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.همه_چک_ها))
              where (ListED_P.Count == 0 || ListED_P.Contains(p.d_p)) && p.CodeHesabBank == codeBank && p.sh_hesab.CompareTo(sh_hesab) == 0
              && p.chek_Serial.CompareTo(Serial) == 0 && p.number >= ShomareAval && p.number <= ShomareAkhar && (recIndex == 0 || recIndex == null || p.recIndex != recIndex)
              select Tuple.Create(p.number, (int)p.Amaliat)).ToList();
@@ -102,10 +102,10 @@ namespace DataBaseControlers
 
                 //----Calculate Remain
                 var w = listRemain.Where(z => !(from p in DTNumberNSP
-                                                where (!withChekBarghasht || p.Item2 != ((int)Utilities.EnAmaliatChek.Barghasht))
+                                                where (!withChekBarghasht || p.Item2 != ((int)Utilities.EnAmaliatChek.برگشت_چک_دریافتی))
                                                 select p.Item1).Union(
                                                 from p in DTNumber
-                                                where (!withChekBarghasht || p.Item2 != ((int)Utilities.EnAmaliatChek.Barghasht))
+                                                where (!withChekBarghasht || p.Item2 != ((int)Utilities.EnAmaliatChek.برگشت_چک_دریافتی))
                                                 select p.Item1).ToList().Contains(z));
 
                 // The lowest free number is taken, not the highest plus one, so gaps are filled
@@ -118,7 +118,7 @@ namespace DataBaseControlers
 
 
             Tuple<decimal, int> q = (from p in DTNumberNSP.Union(DTNumber)
-                                     where (!withChekBarghasht || p.Item2 != ((int)Utilities.EnAmaliatChek.Barghasht))
+                                     where (!withChekBarghasht || p.Item2 != ((int)Utilities.EnAmaliatChek.برگشت_چک_دریافتی))
                                      select p).FirstOrDefault();
 
             Result = Tuple.Create(NumberMax, q != null ? q.Item2 : -1);

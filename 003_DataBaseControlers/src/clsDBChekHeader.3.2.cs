@@ -25,12 +25,12 @@ namespace DataBaseControlers
 
             // The second argument selects the NotSetReport variant of the view as an int; the
             // filter below runs in the query before ToList materialises it.
-            IQueryable<TFViewAmaliatChekResult> Tbl = LINQ.TFViewAmaliatChek((true), clsMath.val_intEnum(EnISOldChek.NotSetReport));
+            IQueryable<TFViewAmaliatChekResult> Tbl = LINQ.TFViewAmaliatChek((true), clsMath.val_intEnum(EnISOldChek.فقط_چک_های_همین_دوره));
 
             VLst = (from p in Tbl
                     where
-                    (p.d_p == EnD_P.Bede.ToString() ||
-                    p.d_p == EnD_P.Best.ToString()) &&
+                    (p.d_p == EnD_P.P.ToString() ||
+                    p.d_p == EnD_P.D.ToString()) &&
                     p.CodeHesabBank == VDasteChek.CodeBank &&
                     p.sh_hesab == VDasteChek.ShomareHesab &&
                     p.chek_Serial == VDasteChek.Serial &&

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using ACControleResult;
-using ControleResult;
 using System.Data.Linq;
 using DataBaseControlers;
 using Utilities;
-using DataBaseControlers.SearchProperties;
 using System.Data.Objects;
 
 namespace DataBaseControlers
@@ -23,7 +20,7 @@ namespace DataBaseControlers
         {
             var LinqDB = clsDAL.SetLinqTransaction();
 
-            var res = from p in LinqDB.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.UnDefind))
+            var res = from p in LinqDB.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.همه_چک_ها))
                       where (ListED_P.Count > 0 ? ListED_P.Contains(p.d_p) : true) &&
                         (code_bank > 0 ? p.CodeHesabBank == code_bank : true) &&
                         (sh_hesab != string.Empty ? p.sh_hesab == sh_hesab : true) &&
@@ -44,7 +41,7 @@ namespace DataBaseControlers
         /// only rows that do, or do not, have a VamDarParChek row with the same radif_ch, d_p and
         /// doreh.
         /// </summary>
-        public List<DstFactor.chekheaderRow> SelectInDT(DstFactor DstBodySanad, int radif_ch = 0, string D_P = "", byte doreh = 0, List<DstFactor.chekheaderRow> ListChekHeader = null, EnSelectchekheader ESelectchekheader = EnSelectchekheader.UnDefined, Guid? ChequeID = null)
+        public List<DstFactor.chekheaderRow> SelectInDT(DstFactor DstBodySanad, int radif_ch = 0, string D_P = "", byte doreh = 0, List<DstFactor.chekheaderRow> ListChekHeader = null, EnSelectchekheader ESelectchekheader = EnSelectchekheader.non, Guid? ChequeID = null)
         {
             var p = (from c in DstBodySanad.chekheader
                     where (radif_ch == 0 || c.radif_ch == radif_ch) &&
@@ -55,9 +52,9 @@ namespace DataBaseControlers
                     select c).ToList();
             switch (ESelectchekheader)
             {
-                case EnSelectchekheader.UnDefined:
+                case EnSelectchekheader.non:
                     break;
-                case EnSelectchekheader.Inner:
+                case EnSelectchekheader.onlyChekVam:
                     // A join, not a filter: a header with several matching VamDarParChek rows
                     // appears once per match.
                     p = (from c in p
@@ -65,7 +62,7 @@ namespace DataBaseControlers
                          on new { c.radif_ch, c.d_p, c.doreh } equals new { vc.radif_ch, vc.d_p, vc.doreh }
                          select c).ToList();
                     break;
-                case EnSelectchekheader.OutJoin:
+                case EnSelectchekheader.onlyChekWithOutVam:
                     var ListVamDarParChek = new clsDBVamDarParChek().selectInDT(DstBodySanad.VamDarParChek, radif_ch, D_P, doreh);
                     // Keeps only headers with no matching VamDarParChek row.
                     p = p.Where(c => !ListVamDarParChek.Exists(vc => vc.radif_ch == c.radif_ch && vc.d_p == c.d_p && vc.doreh == c.doreh)).ToList();
@@ -157,7 +154,7 @@ namespace DataBaseControlers
 
             List<TFViewAmaliatChekResult> ListChek = new List<TFViewAmaliatChekResult>();
             // Falls back to the stored cheques for the same radif_ch, d_p and doreh.
-            if (selectListChekAghsat(out ListChek, CurentChek.radif_ch, 0, new List<string> { CurentChek.d_p }, CurentChek.doreh, 0, "", "", 0, EnActive.UnDefined, false))
+            if (selectListChekAghsat(out ListChek, CurentChek.radif_ch, 0, new List<string> { CurentChek.d_p }, CurentChek.doreh, 0, "", "", 0, EnActive.non, false))
             {
                 int Ra = ListChek.First().radif_ch;
                 ListMessage.Add("ردیف " + Ra + " تکراری است");
@@ -187,15 +184,15 @@ namespace DataBaseControlers
 
             // Cheque numbers are compared within a group: the two payable kinds together, or else
             // the two received kinds together.
-            if (curentChek.d_p == EnD_P.Pardakhtani.ToString() || curentChek.d_p == EnD_P.PardakhtaniRiz.ToString())
+            if (curentChek.d_p == EnD_P.P.ToString() || curentChek.d_p == EnD_P.A.ToString())
             {
-                listEnD_P.Add(EnD_P.Pardakhtani.ToString());
-                listEnD_P.Add(EnD_P.PardakhtaniRiz.ToString());
+                listEnD_P.Add(EnD_P.P.ToString());
+                listEnD_P.Add(EnD_P.A.ToString());
             }
             else
             {
-                listEnD_P.Add(EnD_P.Daryafti.ToString());
-                listEnD_P.Add(EnD_P.DaryaftiRiz.ToString());
+                listEnD_P.Add(EnD_P.D.ToString());
+                listEnD_P.Add(EnD_P.G.ToString());
             }
 
 
@@ -239,7 +236,7 @@ namespace DataBaseControlers
             // Runs even if the in-memory check already failed, so ListMessage can hold messages
             // from both checks.
             List<TFViewAmaliatChekResult> ListChek = new List<TFViewAmaliatChekResult>();
-            if (selectListChekAghsat(out ListChek, 0, 0, listEnD_P, 0, code_bank, curentChek.sh_hesab, curentChek.chek_Serial, curentChek.number, EnActive.UnDefined, whitOutBargasht))
+            if (selectListChekAghsat(out ListChek, 0, 0, listEnD_P, 0, code_bank, curentChek.sh_hesab, curentChek.chek_Serial, curentChek.number, EnActive.non, whitOutBargasht))
             {
                 if (ListChek[0].recIndex == curentChek.recIndex)
                 {
@@ -249,7 +246,7 @@ namespace DataBaseControlers
                     ListMessage.Add("شماره " + ListChek.First().number + " تکراری است");
                     // The second message depends on the found row's Amaliat: one text for طی_شده,
                     // one for برگشت, and otherwise one naming the voucher san_noDarPar.
-                    ListMessage.Add(ListChek.First().Amaliat == clsMath.val_intEnum(EnAmaliatChek.طی_شده) ? "چک شماره " + ListChek.First().number + " قبلأ باطل شده است" : (ListChek.First().Amaliat == clsMath.val_intEnum(EnAmaliatChek.برگشت) ? "چک شماره " + ListChek.First().number + " قبلأ برگشت شده است" : "چک شماره " + ListChek.First().number + " قبلأ تحت سند " + ListChek.First().san_noDarPar + " ثبت شده است"));
+                    ListMessage.Add(ListChek.First().Amaliat == clsMath.val_intEnum(EnAmaliatChek.باطل_کردن_چک) ? "چک شماره " + ListChek.First().number + " قبلأ باطل شده است" : (ListChek.First().Amaliat == clsMath.val_intEnum(EnAmaliatChek.برگشت) ? "چک شماره " + ListChek.First().number + " قبلأ برگشت شده است" : "چک شماره " + ListChek.First().number + " قبلأ تحت سند " + ListChek.First().san_noDarPar + " ثبت شده است"));
                     Ex = true;
                 }
             }

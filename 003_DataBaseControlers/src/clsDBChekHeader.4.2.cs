@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Utilities;
-using Interop.ARM;
 using System.Transactions;
 using System.Data;
 using System.Linq.Expressions;
@@ -18,20 +17,20 @@ namespace DataBaseControlers
         /// Sums the mablagh column of cheques after applying only the filters whose arguments
         /// differ from their "all" defaults; with every default the whole view is summed.
         /// </summary>
-        public decimal GetSumMablag(decimal code_kf = 0, EnD_P ED_P = EnD_P.All, EnActive EActive = EnActive.All,
+        public decimal GetSumMablag(decimal code_kf = 0, EnD_P ED_P = EnD_P.non, EnActive EActive = EnActive.non,
             List<EnAmaliatChek> ListEAmaliatChek = null, string Date_ch = "", ChartOperationTyp EOperationTyp = ChartOperationTyp.All)
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             int cur_point = clsMath.val_int(clsPublicUtilityVariable.cur_point);
-            var query = db.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.All));
+            var query = db.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.همه_چک_ها));
 
             if (code_kf > 0)
                 query = query.Where(q => q.codehesabDarPar == code_kf);
 
-            if (ED_P != EnD_P.All)
+            if (ED_P != EnD_P.non)
                 query = query.Where(q => q.d_p == clsStaticFunction.ToStringNull(ED_P, true));
 
-            if (EActive != EnActive.All)
+            if (EActive != EnActive.non)
                 query = query.Where(q => q.Active == clsMath.val_intEnum(EActive));
 
             if (ListEAmaliatChek != null && ListEAmaliatChek.Count > 0)

@@ -77,8 +77,8 @@ namespace DataBaseControlers
             }
             else
             {
-                Utilities.ErrorTypes ErrorType = Utilities.ErrorTypes.خطا;
-                long GetLastIDEvent = clsDAL.GetEvent(EventTypes.ویرایش_چک, ActiveUser.ID, true);
+                Utilities.ErrorTypes ErrorType = Utilities.ErrorTypes.Exception;
+                long GetLastIDEvent = clsDAL.GetEvent(EventTypes.اصلاح_چک, ActiveUser.ID, true);
                 // If no event id is obtained, no transaction starts and the method returns false.
                 if (GetLastIDEvent > 0)
                 {
@@ -106,13 +106,13 @@ namespace DataBaseControlers
                         if (commitTn)
                         {
                             clsDAL._CommitTransaction(true, true);
-                            ErrorType = Utilities.ErrorTypes.بدون_خطا;
+                            ErrorType = Utilities.ErrorTypes.NoError;
                         }
                     }
                     catch
                     {
                         tn = false;
-                        ErrorType = Utilities.ErrorTypes.خطا;
+                        ErrorType = Utilities.ErrorTypes.Exception;
                         clsDAL._RollBackTransaction(true, true);
                         throw;
                     }
@@ -137,8 +137,8 @@ namespace DataBaseControlers
             }
             else
             {
-                Utilities.ErrorTypes ErrorType = Utilities.ErrorTypes.خطا;
-                long GetLastIDEvent = clsDAL.GetEvent(EventTypes.پایان_ویرایش_چک, CurrentUsers.ID, true);
+                Utilities.ErrorTypes ErrorType = Utilities.ErrorTypes.Exception;
+                long GetLastIDEvent = clsDAL.GetEvent(EventTypes.اصلاح_چک, CurrentUsers.ID, true);
                 if (GetLastIDEvent > 0)
                 {
                     clsDAL._BeginTransaction(true, true);
@@ -160,14 +160,14 @@ namespace DataBaseControlers
 
                         if (CommitTn)
                         {
-                            ErrorType = Utilities.ErrorTypes.بدون_خطا;
+                            ErrorType = Utilities.ErrorTypes.NoError;
                             clsDAL._CommitTransaction(true, true);
                         }
                         tn = true;
                     }
                     catch
                     {
-                        ErrorType = Utilities.ErrorTypes.خطا;
+                        ErrorType = Utilities.ErrorTypes.Exception;
                         clsDAL._RollBackTransaction(true, true);
                         throw;
                     }

@@ -20,10 +20,10 @@ namespace DataBaseControlers
             LinqDataBaseDataContext dataLinq = clsDAL.SetLinqTransaction(null, null, "");
             // d_p is compared with the names of the enum members Bd and Bs as text, so renaming
             // either member changes which rows match.
-            cd = dataLinq.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._All)).Where(p =>
+            cd = dataLinq.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.همه_چک_ها)).Where(p =>
                 (
-                    p.d_p == ( EnD_P.Bd ).ToString() ||
-                    p.d_p == ( EnD_P.Bs ).ToString()
+                    p.d_p == ( EnD_P.P ).ToString() ||
+                    p.d_p == ( EnD_P.D ).ToString()
                 )
                 && p.CodeHesabBank == VDasteChek.CodeBank
                 && p.sh_hesab == VDasteChek.ShomareHesab

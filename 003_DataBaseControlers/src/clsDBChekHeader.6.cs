@@ -9,7 +9,7 @@ namespace DataBaseControlers
         /// <summary>
         /// Sums mablag over the cheques that pass every given filter.
         /// </summary>
-        public decimal GetSumMablag(decimal code_kf = 0, Utilities.EnD_P ED_P = Utilities.EnD_P.__, Utilities.EnActive EActive = Utilities.EnActive.__, List<Utilities.EnAmaliatChek> ListEAmaliatChek = null, string Date_ch = "" , Utilities.ChartOperationTyp EOperationTyp = Utilities.ChartOperationTyp.__)
+        public decimal GetSumMablag(decimal code_kf = 0, Utilities.EnD_P ED_P = Utilities.EnD_P.non, Utilities.EnActive EActive = Utilities.EnActive.non, List<Utilities.EnAmaliatChek> ListEAmaliatChek = null, string Date_ch = "" , Utilities.ChartOperationTyp EOperationTyp = Utilities.ChartOperationTyp.__)
         {
             // A null list means no operation filter, and this keeps the Count check in the query
             // valid.
@@ -19,7 +19,7 @@ namespace DataBaseControlers
             int iPoint = Utilities.clsMath.val_int(
                                                             Utilities.clsPublicUtilityVariable.cur_point
                                                         );
-            var dr = ldc.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.__));
+            var dr = ldc.TFViewAmaliatChek(true, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.همه_چک_ها));
             // Every condition passes when its argument is left at the default (0, __, an empty
             // list, an empty string), so any mix of filters can be given. Dates are compared as
             // text, so Date_ch must share date_ch's fixed-width format for the order to hold. Only
@@ -27,7 +27,7 @@ namespace DataBaseControlers
             dr = dr.Where(p =>
                         (code_kf > 0 ? p.codehesabDarPar == code_kf : true) &&
                         ((int)ED_P != 0 ? p.d_p == Utilities.clsStaticFunction.ToStringNull(ED_P) : true) &&
-                        (EActive != Utilities.EnActive.__ ? p.Active == Utilities.clsMath.val_intEnum(EActive) : true) &&
+                        (EActive != Utilities.EnActive.non ? p.Active == Utilities.clsMath.val_intEnum(EActive) : true) &&
                         (
                             ListEAmaliatChek.Count == 0 ? true :
                             ListEAmaliatChek.Contains(

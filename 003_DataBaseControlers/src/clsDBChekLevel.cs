@@ -315,7 +315,7 @@ namespace DataBaseControlers
         }
 
         public List<DstFactor.cheklevelRow> selectInDT(DstFactor.cheklevelDataTable dtChekLevel,int radif_ch = 0, string d_p = "", byte doreh = 0,
-      EnAmaliatChek EAmaliat = EnAmaliatChek.ALLChek, byte RadifAmaliat = 0, EnTypeRadifChekAmaliatHesab ETypeRadifChekAmaliatHesab = 0, EnLevel ELevel = 0
+      EnAmaliatChek EAmaliat = EnAmaliatChek.هیچکدام, byte RadifAmaliat = 0, EnTypeRadifChekAmaliatHesab ETypeRadifChekAmaliatHesab = 0, EnLevel ELevel = 0
          , List<byte> ListTypeRadifCAH=null
             )
         {
@@ -325,7 +325,7 @@ namespace DataBaseControlers
                 && (radif_ch == 0 ? true : p.radif_ch == radif_ch)
                 && (d_p == string.Empty ? true : p.d_p == d_p)
                 && (doreh == 0 ? true : p.doreh == doreh)
-                && ((int)EAmaliat == (int)EnAmaliatChek.ALLChek ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat))
+                && ((int)EAmaliat == (int)EnAmaliatChek.هیچکدام ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat))
                 && (RadifAmaliat == 0 ? true : p.RadifAmaliat == RadifAmaliat)
                 && (ETypeRadifChekAmaliatHesab == 0 ? true : p.TypeRadif == clsMath.val_byteEnum(ETypeRadifChekAmaliatHesab))
                 && (ELevel == 0 ? true : p.level == clsMath.val_byteEnum(ELevel))
@@ -336,7 +336,7 @@ namespace DataBaseControlers
             return result.ToList();
         }
         public bool Exist(DstFactor.cheklevelDataTable dtChekLevel, int radif_ch = 0, string d_p = "", byte doreh = 0,
-     EnAmaliatChek EAmaliat = EnAmaliatChek.ALLChek, byte RadifAmaliat = 0, EnTypeRadifChekAmaliatHesab ETypeRadifChekAmaliatHesab = 0, EnLevel ELevel = 0
+     EnAmaliatChek EAmaliat = EnAmaliatChek.هیچکدام, byte RadifAmaliat = 0, EnTypeRadifChekAmaliatHesab ETypeRadifChekAmaliatHesab = 0, EnLevel ELevel = 0
             )
         {
             return selectInDT(dtChekLevel,radif_ch,d_p,doreh, EAmaliat, RadifAmaliat, ETypeRadifChekAmaliatHesab, ELevel).Any();
@@ -356,7 +356,7 @@ namespace DataBaseControlers
 
         public  List<cheklevel> select(
             EntitySet<cheklevel> entitySet, int radif_ch = 0, string d_p = "", byte doreh = 0,
-      EnAmaliatChek EAmaliat = EnAmaliatChek.ALLChek, byte RadifAmaliat = 0, byte TypeRadif = 0, EnLevel ELevel = 0
+      EnAmaliatChek EAmaliat = EnAmaliatChek.هیچکدام, byte RadifAmaliat = 0, byte TypeRadif = 0, EnLevel ELevel = 0
             )
         {
             var result =
@@ -365,7 +365,7 @@ namespace DataBaseControlers
                 (radif_ch == 0 ? true : p.radif_ch == radif_ch) &&
                 (d_p == "" ? true : p.d_p == d_p) &&
                 (doreh == 0 ? true : p.doreh == doreh) &&
-                ((int)EAmaliat == (int)EnAmaliatChek.ALLChek ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat)) &&
+                ((int)EAmaliat == (int)EnAmaliatChek.هیچکدام ? true : p.Amaliat == clsMath.val_byteEnum(EAmaliat)) &&
                 (RadifAmaliat == 0 ? true : p.RadifAmaliat == RadifAmaliat) &&
                 (TypeRadif == 0 ? true : p.TypeRadif == TypeRadif) &&
                 (ELevel == 0 ? true : p.level == clsMath.val_byteEnum(ELevel))

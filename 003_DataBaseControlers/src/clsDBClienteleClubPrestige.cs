@@ -1,4 +1,3 @@
-using DataBaseControlers.DstFactorTableAdapters;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -96,14 +96,14 @@ namespace DataBaseControlers
         /// Defaults of 0, empty strings and ندارد mean no filter on that column.
         /// </summary>
         public DataTable Select(int id = 0, string patternName = "",
-            EnPatternTypeClienteleClubPrestigePattern patternType = EnPatternTypeClienteleClubPrestigePattern.ندارد,
+            EnPatternTypeClienteleClubPrestigePattern patternType = EnPatternTypeClienteleClubPrestigePattern.هیچکدام,
         string fromDate = "", string toDate = "")
         {
 
             System.Data.DataTable _Table = new System.Data.DataTable();
             clsDAL._Select(ref _Table, "SELECT * FROM clienteleclubprestigepattern where 1=1 " + (id == 0 ? "" : " AND ID=" + id)
                 + (patternName == "" ? "" : " AND PatternName=N'" + SqlText(patternName) + "'")
-                + (patternType == EnPatternTypeClienteleClubPrestigePattern.ندارد ? "" : " AND patternType=" + clsMath.val_byteEnum(patternType))
+                + (patternType == EnPatternTypeClienteleClubPrestigePattern.هیچکدام ? "" : " AND patternType=" + clsMath.val_byteEnum(patternType))
                 + (fromDate == "" ? "" : " AND AzTarikh=N'" + SqlText(fromDate) + "'")
                 + (toDate == "" ? "" : " AND TaTarikh=N'" + SqlText(toDate) + "'")
                 );
@@ -113,7 +113,7 @@ namespace DataBaseControlers
 
         public List<clienteleclubprestigepattern> GetList(
             int id = 0,
-            EnPatternTypeClienteleClubPrestigePattern patternType = EnPatternTypeClienteleClubPrestigePattern.ندارد,
+            EnPatternTypeClienteleClubPrestigePattern patternType = EnPatternTypeClienteleClubPrestigePattern.هیچکدام,
             bool? withOther = true,
             bool? withBirthDate = true)
         {

@@ -100,11 +100,11 @@ namespace DataBaseControlers
         public DataTable Select(
             int id = 0,
             int patternID = 0,
-            EnDetailTypeClienteleClubPrestigePatternDetail detailType = EnDetailTypeClienteleClubPrestigePatternDetail.NULL,
-            EnProcedureTypeClienteleClubPrestigePatternDetail procedureType = EnProcedureTypeClienteleClubPrestigePatternDetail.NULL,
+            EnDetailTypeClienteleClubPrestigePatternDetail detailType = EnDetailTypeClienteleClubPrestigePatternDetail.هیچکدام,
+            EnProcedureTypeClienteleClubPrestigePatternDetail procedureType = EnProcedureTypeClienteleClubPrestigePatternDetail.هیچکدام,
             double fromValue = 0,
             double toValue = 0,
-            EnTypeValueClienteleClubPrestigePatternDetail typeValue = EnTypeValueClienteleClubPrestigePatternDetail.NULL,
+            EnTypeValueClienteleClubPrestigePatternDetail typeValue = EnTypeValueClienteleClubPrestigePatternDetail.هیچکدام,
             double percentPriceValue = 0
             )
 
@@ -115,11 +115,11 @@ namespace DataBaseControlers
                 "SELECT * FROM clienteleclubprestigepatterndetail where 1=1 "
                 + (id==0? "": " AND ID=" + id)
                 + (patternID == 0 ? "" : " AND PatternID=" + patternID)
-                + (detailType == EnDetailTypeClienteleClubPrestigePatternDetail.NULL?"" : " AND DetailType=" + clsMath.val_byteEnum(detailType))                
-                + (procedureType == EnProcedureTypeClienteleClubPrestigePatternDetail.NULL ? "" : " AND ProcedureType=" + clsMath.val_byteEnum(procedureType))
+                + (detailType == EnDetailTypeClienteleClubPrestigePatternDetail.هیچکدام?"" : " AND DetailType=" + clsMath.val_byteEnum(detailType))                
+                + (procedureType == EnProcedureTypeClienteleClubPrestigePatternDetail.هیچکدام ? "" : " AND ProcedureType=" + clsMath.val_byteEnum(procedureType))
                 + (fromValue == 0 ? "" : " AND FromValue=" + fromValue)
                 + (toValue == 0 ? "" : " AND ToValue=" + toValue)
-                + (typeValue == EnTypeValueClienteleClubPrestigePatternDetail.NULL? "" : " AND TypeValue=" + clsMath.val_byteEnum(typeValue))
+                + (typeValue == EnTypeValueClienteleClubPrestigePatternDetail.هیچکدام? "" : " AND TypeValue=" + clsMath.val_byteEnum(typeValue))
                 + (percentPriceValue==0?"":" AND PercentPriceValue="+ percentPriceValue)
                 );
             return tb;

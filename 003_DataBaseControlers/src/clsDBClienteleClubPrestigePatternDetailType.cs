@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data;
 using DataBaseControlers;
-using CRM600.bin;
     public class clsDBClienteleClubPrestigePatternDetailType
     {
         public void Insert(int patternDetailID, decimal type_code, Guid RecordID, Table<clienteleclubprestigepatterndetailtype> tb)

@@ -231,7 +231,7 @@ namespace DataBaseControlers
                 }
                 catch
                 {
-                    clsCnf.DetailListCala = EnTypeDetailListCala.خلاصه;
+                    clsCnf.DetailListCala = EnTypeDetailListCala.نمایش_داده_نشود;
                 }
                 try
                 {
@@ -431,7 +431,7 @@ namespace DataBaseControlers
                 }
                 catch
                 {
-                    clsCnf.___EtebarWithChek = EnEtebarChekType.salmali;
+                    clsCnf.___EtebarWithChek = EnEtebarChekType.بدون_چک;
                 }
                 try
                 {
@@ -439,7 +439,7 @@ namespace DataBaseControlers
                 }
                 catch
                 {
-                    clsCnf.___LeveInAmaliatChekStatus = EnLeveInAmaliatChekStatus.خاتمه;
+                    clsCnf.___LeveInAmaliatChekStatus = EnLeveInAmaliatChekStatus.غیر_قابل_تغییر;
                 }
                 try
                 {
@@ -449,7 +449,7 @@ namespace DataBaseControlers
                 }
                 catch
                 {
-                    clsCnf.___LeveInBarChekParChekStatus = EnLeveInAmaliatChekStatus.خاتمه;
+                    clsCnf.___LeveInBarChekParChekStatus = EnLeveInAmaliatChekStatus.غیر_قابل_تغییر;
                 }
                 try
                 {
@@ -468,14 +468,14 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___OnvanKala2))) clsCnf.___OnvanKala2 = clsStaticFunction.ToStringNull(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___OnvanKala2)], true);
                 clsCnf.___AlarmBachNumber = false;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___AlarmBachNumber))) clsCnf.___AlarmBachNumber = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___AlarmBachNumber)]);
-                clsCnf.___ETypeSaveOrder = EnTypeSaveOrder.مرجوعه;
+                clsCnf.___ETypeSaveOrder = EnTypeSaveOrder.جداول_سفارشات_و_فاکتور;
                 // The in-memory field ___ETypeSaveOrder is loaded from the column named after
                 // cnf.EShopTypeSaveOrder. The names differ, so the lookup must stay on the cnf
                 // property.
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShopTypeSaveOrder))) clsCnf.___ETypeSaveOrder = (EnTypeSaveOrder)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShopTypeSaveOrder)]);
                 // The default is the None member stored as a plain int. The setting is a bit set
                 // combined by AddEShopTransferPrice and declineEShopTransferPrice.
-                clsCnf.EShopTransferPrice = clsMath.val_intEnum(EnEShopTransferPrice.None);
+                clsCnf.EShopTransferPrice = clsMath.val_intEnum(EnEShopTransferPrice.هیچکدام);
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShopTransferPrice))) clsCnf.EShopTransferPrice = clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShopTransferPrice)]);
                 clsCnf.EShopTransferTakhfif = false;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShopTransferTakhfif))) clsCnf.EShopTransferTakhfif = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShopTransferTakhfif)]);
@@ -495,9 +495,9 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.BarcodeLen))) clsCnf.BarcodeLen = clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.BarcodeLen)]);
                 // The default is the None member, which IsDateFromServer treats as "no document
                 // type takes its date from the server".
-                clsCnf.BIDateFromSarver = clsMath.val_int(EnBIDateFromSarver.None);
+                clsCnf.BIDateFromSarver = clsMath.val_int(EnBIDateFromSarver.هیچکدام);
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.BIDateFromSarver))) clsCnf.BIDateFromSarver = clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.BIDateFromSarver)]);
-                clsCnf.___ETypeSaveOrderAllOnlyTasvieh = EnTypeSaveOrderAllOnlyTasvieh.خريد;
+                clsCnf.___ETypeSaveOrderAllOnlyTasvieh = EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShopTypeSaveOrderAllOnlyTasvieh))) clsCnf.___ETypeSaveOrderAllOnlyTasvieh = (EnTypeSaveOrderAllOnlyTasvieh)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShopTypeSaveOrderAllOnlyTasvieh)]);
                 try
                 {
@@ -539,13 +539,13 @@ namespace DataBaseControlers
                 {
                     clsCnf.ShowDetailSelectHesab = true;
                 }
-                clsCnf.___ECompulsoryAccountDetailR = EnCompulsoryAccountDetailR.كنترل_نكند;
+                clsCnf.___ECompulsoryAccountDetailR = EnCompulsoryAccountDetailR.اجباری_نیست;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ECompulsoryAccountDetailR))) clsCnf.___ECompulsoryAccountDetailR = (EnCompulsoryAccountDetailR)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ECompulsoryAccountDetailR)]);
-                clsCnf.___EShowhideHesabInPhonBook = EnShowhideHesabInPhonBook.خصوصي;
+                clsCnf.___EShowhideHesabInPhonBook = EnShowhideHesabInPhonBook.نمایش_ندهد;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShowhideHesabInPhonBook))) clsCnf.___EShowhideHesabInPhonBook = (EnShowhideHesabInPhonBook)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShowhideHesabInPhonBook)]);
-                clsCnf.___LavelAfloatOptional = EnLavelAfloatOptional.يك_سطح_آخر;
+                clsCnf.___LavelAfloatOptional = EnLavelAfloatOptional.اختیاری;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.LavelAfloatOptional))) clsCnf.___LavelAfloatOptional = (EnLavelAfloatOptional)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.LavelAfloatOptional)]);
-                clsCnf.___repetitiveChekNumber = EnRepetitiveChekNumber.سراسری;
+                clsCnf.___repetitiveChekNumber = EnRepetitiveChekNumber.چک_دریافتی_تکراری_نباشد;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.RepetitiveChekNumber))) clsCnf.___repetitiveChekNumber = (EnRepetitiveChekNumber)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.RepetitiveChekNumber)]);
                 // Stemp holds the column text. DBNull converts to an empty string, so an empty
                 // value keeps the default assigned just before: null for the birth-date settings,
@@ -557,7 +557,7 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubAlarmBirthDate))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubAlarmBirthDate)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.ClienteleClubAlarmBirthDate = clsMath.val_Byte(Stemp); }
                 clsCnf.ClienteleClubGroupID = 0;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubGroupID))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubGroupID)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.ClienteleClubGroupID = clsMath.val_int(Stemp); }
-                clsCnf.EClienteleClubFormType = EnClienteleClubFormType.تسويه_حساب_با_بارکد;
+                clsCnf.EClienteleClubFormType = EnClienteleClubFormType.با_جزئیات;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubFormType))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubFormType)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.EClienteleClubFormType = (EnClienteleClubFormType)clsMath.val_int(Stemp); }
                 clsCnf.SetPriceInListKala = 0;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.SetPriceInListKala))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.SetPriceInListKala)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.SetPriceInListKala = clsMath.val_int(Stemp); }
@@ -601,7 +601,7 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => clsCnf.SefareshWithBaste))) { var Btemp = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => clsCnf.SefareshWithBaste)]); clsCnf.SefareshWithBaste = Btemp; }
                 // The default and the read share one line. The default stands only when the column
                 // is missing.
-                clsCnf.Mandeh3faresh = EnMandeh3faresh.پايش; if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => clsCnf.Mandeh3faresh))) { var Etemp = (EnMandeh3faresh)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => clsCnf.Mandeh3faresh)]); clsCnf.Mandeh3faresh = Etemp; }
+                clsCnf.Mandeh3faresh = EnMandeh3faresh.All; if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => clsCnf.Mandeh3faresh))) { var Etemp = (EnMandeh3faresh)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => clsCnf.Mandeh3faresh)]); clsCnf.Mandeh3faresh = Etemp; }
 
                 try
                 {
@@ -642,7 +642,7 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => clsCnf.AddressListCala))) { var Btemp = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => clsCnf.AddressListCala)]); clsCnf.AddressListCala = Btemp; }
                 clsCnf.Number_sh_san_f = false;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => clsCnf.Number_sh_san_f))) { var Btemp = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => clsCnf.Number_sh_san_f)]); clsCnf.Number_sh_san_f = Btemp; }
-                clsCnf.EEShopSyncGroupKala = EnEShopSyncGroupKala.کالا_به_انتخاب_همسان;
+                clsCnf.EEShopSyncGroupKala = EnEShopSyncGroupKala.ارسال_به_فروشگاه;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShopSyncGroupKala))) { var Btemp = clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShopSyncGroupKala)]); clsCnf.EEShopSyncGroupKala = (EnEShopSyncGroupKala)Btemp; }
                 clsCnf.___startDateDoreh_UnEditable = string.Empty;
                 // A DBNull value is turned into an empty string explicitly, matching the default
@@ -650,12 +650,12 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___startDateDoreh_UnEditable))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___startDateDoreh_UnEditable)]; clsCnf.___startDateDoreh_UnEditable = Otemp == DBNull.Value ? string.Empty : Otemp.ToString(); }
                 clsCnf.___endDateDoreh_UnEditable = string.Empty;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___endDateDoreh_UnEditable))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___endDateDoreh_UnEditable)]; clsCnf.___endDateDoreh_UnEditable = Otemp == DBNull.Value ? string.Empty : Otemp.ToString(); }
-                clsCnf.GozareshDafaterMali_TypeMerge = EnTypeMergeDafaterTejari.حساب;
+                clsCnf.GozareshDafaterMali_TypeMerge = EnTypeMergeDafaterTejari.بدون_تجمیع_همراه_با_شرح_سند;
                 // DBNull is tested before the cast, so a null cell gives the same default as a
                 // missing column.
-                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge)]; clsCnf.GozareshDafaterMali_TypeMerge = Otemp == DBNull.Value ? EnTypeMergeDafaterTejari.حساب : (EnTypeMergeDafaterTejari)Otemp; }
-                clsCnf.GozareshDafaterMali_TypeHesab = EnTypeHesab.Moein;
-                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeHesab))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeHesab)]; clsCnf.GozareshDafaterMali_TypeHesab = Otemp == DBNull.Value ? EnTypeHesab.Moein : (EnTypeHesab)Otemp; }
+                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge)]; clsCnf.GozareshDafaterMali_TypeMerge = Otemp == DBNull.Value ? EnTypeMergeDafaterTejari.بدون_تجمیع_همراه_با_شرح_سند : (EnTypeMergeDafaterTejari)Otemp; }
+                clsCnf.GozareshDafaterMali_TypeHesab = EnTypeHesab.معین;
+                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeHesab))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeHesab)]; clsCnf.GozareshDafaterMali_TypeHesab = Otemp == DBNull.Value ? EnTypeHesab.معین : (EnTypeHesab)Otemp; }
                 clsCnf.GozareshDafaterMali_WithSanadEf = false;
                 // A null cell counts as false for WithSanadEf.
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_WithSanadEf))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_WithSanadEf)]; clsCnf.GozareshDafaterMali_WithSanadEf = Otemp != DBNull.Value && clsMath.val_bool(Otemp); }
@@ -663,8 +663,8 @@ namespace DataBaseControlers
                 // A null cell counts as true for WithSanadEkh, the opposite of WithSanadEf,
                 // matching its default.
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_WithSanadEkh))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_WithSanadEkh)]; clsCnf.GozareshDafaterMali_WithSanadEkh = Otemp == DBNull.Value || clsMath.val_bool(Otemp); }
-                clsCnf.GozareshDafaterMali_CSVSeperator = EnStruCSVSeperator.ويرکول;
-                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_CSVSeperator))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_CSVSeperator)]; clsCnf.GozareshDafaterMali_CSVSeperator = Otemp == DBNull.Value ? EnStruCSVSeperator.ويرکول : (EnStruCSVSeperator)Otemp; }
+                clsCnf.GozareshDafaterMali_CSVSeperator = EnStruCSVSeperator.کاما;
+                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_CSVSeperator))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_CSVSeperator)]; clsCnf.GozareshDafaterMali_CSVSeperator = Otemp == DBNull.Value ? EnStruCSVSeperator.کاما : (EnStruCSVSeperator)Otemp; }
                 clsCnf.GozareshDafaterMali_Encoding = 0;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_Encoding))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_Encoding)]; clsCnf.GozareshDafaterMali_Encoding = Otemp == DBNull.Value ? 0 : clsMath.val_int(Otemp); }
                 clsCnf.GozareshDafaterMali_StartRadif = 0;
@@ -957,10 +957,10 @@ namespace DataBaseControlers
         public static bool IsDateFromServer(EnSetrr ESetrr, int BIDateFromSarver)
         {
             bool b = false;
-            if (BIDateFromSarver != clsMath.val_intEnum(EnBIDateFromSarver.None))
+            if (BIDateFromSarver != clsMath.val_intEnum(EnBIDateFromSarver.هیچکدام))
             {
                 // Document types not listed in the switch keep None as the bit tested below.
-                EnBIDateFromSarver eBIDateFromSarver = EnBIDateFromSarver.None;
+                EnBIDateFromSarver eBIDateFromSarver = EnBIDateFromSarver.هیچکدام;
                 switch (ESetrr)
                 {
                     case EnSetrr.پيش_فاکتور_فروش:
@@ -969,12 +969,12 @@ namespace DataBaseControlers
                     case EnSetrr.فاکتور_برگشت_از_فروش:
                     case EnSetrr.حواله_فروش:
                     case EnSetrr.حواله_برگشت_از_فروش:
-                        eBIDateFromSarver = EnBIDateFromSarver.POS;
+                        eBIDateFromSarver = EnBIDateFromSarver.تاریخ_دستیار_فروش;
                         break;
                     case EnSetrr.دريافت:
                     case EnSetrr.حواله_دريافت:
                     case EnSetrr.سند_دريافت:
-                        eBIDateFromSarver = EnBIDateFromSarver.Asnad;
+                        eBIDateFromSarver = EnBIDateFromSarver.تاریخ_دستیار_ویزیتور;
                         break;
                 }
                 // Any overlap between the stored set and the chosen bit counts. For example, a
@@ -1024,20 +1024,20 @@ namespace DataBaseControlers
             string Nameprice_for = string.Empty;
             switch (ETypeReval)
             {
-                case EnTypeReval.حسب_فروش: break;
-                case EnTypeReval.کنترل_قيمت_فروش_حسب_کالا___لیست_قيمت_عمده_فروشی_شماره_یک: Nameprice_for = clsCnf.___NamePrice_for;
+                case EnTypeReval.هیچکدام: break;
+                case EnTypeReval.نقد: Nameprice_for = clsCnf.___NamePrice_for;
                     break;
-                case EnTypeReval.کنترل_قيمت_فروش_حسب_کالا___لیست_قيمت_عمده_فروشی_شماره_دو: Nameprice_for = clsCnf.___NamePrice_for2;
+                case EnTypeReval.روال: Nameprice_for = clsCnf.___NamePrice_for2;
                     break;
-                case EnTypeReval.کنترل_قيمت_فروش_حسب_کالا___لیست_قيمت_عمده_فروشی_شماره_سه: Nameprice_for = clsCnf.___NamePrice_for3;
+                case EnTypeReval.مدت: Nameprice_for = clsCnf.___NamePrice_for3;
                     break;
-                case EnTypeReval.کنترل_قيمت_فروش_حسب_کالا___لیست_قيمت_عمده_فروشی_شماره_چهار: Nameprice_for = clsCnf.___NamePrice_for4;
+                case EnTypeReval.دیگر: Nameprice_for = clsCnf.___NamePrice_for4;
                     break;
-                case EnTypeReval.کنترل_قيمت_فروش_حسب_کالا___لیست_قيمت_جزء_فروشی_شماره_یک: Nameprice_for = clsCnf.___NameConsumerPrice;
+                case EnTypeReval.مصرف_کننده: Nameprice_for = clsCnf.___NameConsumerPrice;
                     break;
-                case EnTypeReval.کنترل_قيمت_فروش_حسب_کالا___لیست_قيمت_جزء_فروشی_شماره_دو: Nameprice_for = clsCnf.___NameConsumerPrice2;
+                case EnTypeReval.مصرف_کننده2: Nameprice_for = clsCnf.___NameConsumerPrice2;
                     break;
-                case EnTypeReval.کنترل_قيمت_فروش_حسب_کالا___لیست_قيمت_جزء_فروشی_شماره_سه: Nameprice_for = clsCnf.___NameConsumerPrice3;
+                case EnTypeReval.مصرف_کننده3: Nameprice_for = clsCnf.___NameConsumerPrice3;
                     break;
             }
             if (string.IsNullOrEmpty(Nameprice_for)) Nameprice_for = clsFenvoTia.GetNameESetrr(ETypeReval);

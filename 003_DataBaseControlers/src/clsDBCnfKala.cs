@@ -26,7 +26,7 @@ namespace DataBaseControlers
 
             var ql = from ck in DB.cnfkalas
                      join a in DB.anbars on ck.Code_cala equals a.code_cala
-                     where ((ETtpeCnfKala == EnTypeCnfKala.ALL ? true : (ck.Type == clsMath.val_byteEnum(ETtpeCnfKala)))
+                     where ((ETtpeCnfKala == EnTypeCnfKala.هیچکدام ? true : (ck.Type == clsMath.val_byteEnum(ETtpeCnfKala)))
                          && (ListETypeCnfKala.Count == 0 ? true : (ListETypeCnfKala.Contains((int)ck.Type))))
                      select new ViewCnfKala
                      {

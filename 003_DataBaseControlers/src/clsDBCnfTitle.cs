@@ -223,7 +223,7 @@ namespace DataBaseControlers
         {
             // OT is fixed to tax here, so its "OT == 0" test never skips the operation filter. A
             // TitleCode of 0 or a TT of 0 leaves that filter off.
-            EnTitleOperationType OT = EnTitleOperationType.مالیات;
+            EnTitleOperationType OT = EnTitleOperationType.تنظیمات_صورتحساب_الکترونیک;
             var db = clsDAL.SetLinqTransaction();
             var query = db.cnftitles.Where(ct => (OT == 0 ? true : ct.OperationType == OT.val_byteEnum()) && (TitleCode == 0 ? true : ct.TitleCode == TitleCode) && (TT == 0 ? true : ct.Type == TT.val_byteEnum()))
                 .Select(ct => new ClsViewCnfTitlesTax()

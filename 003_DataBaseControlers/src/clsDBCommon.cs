@@ -102,15 +102,15 @@ namespace DataBaseControlers
         /// <summary>
         /// فعال بودن سطوح شناور و عناوین آن ها را برمی گرداند
         /// </summary>
-        public void GetActiveLevelAfloat(out bool AcLivel1, out string OnvanLevel1, out bool AcLivel2, out string OnvanLevel2, out bool AcLivel3, out string OnvanLevel3, EnSetrr ESetrr, decimal? CodeHesab = null, decimal? CodeTitle = null, EnTypeShowLevel EnTypeShowLevel1 = EnTypeShowLevel.Vesibl, EnTypeShowLevel EnTypeShowLevel2 = EnTypeShowLevel.Vesibl, EnTypeShowLevel EnTypeShowLevel3 = EnTypeShowLevel.Vesibl, bool CheckLevelInStart = false, LinqDataBaseDataContext db = null)
+        public void GetActiveLevelAfloat(out bool AcLivel1, out string OnvanLevel1, out bool AcLivel2, out string OnvanLevel2, out bool AcLivel3, out string OnvanLevel3, EnSetrr ESetrr, decimal? CodeHesab = null, decimal? CodeTitle = null, EnTypeShowLevel EnTypeShowLevel1 = EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد, EnTypeShowLevel EnTypeShowLevel2 = EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد, EnTypeShowLevel EnTypeShowLevel3 = EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد, bool CheckLevelInStart = false, LinqDataBaseDataContext db = null)
         {
             clsFennotroLock objclsFennotroLock = new clsFennotroLock();
             // All levels start inactive with generic titles. If ISRemoveItem is true for ESetrr,
             // the method returns in that state.
             AcLivel3 = AcLivel2 = AcLivel1 =false;
-            OnvanLevel1 = GetOnvanLevelAfloat(EnLevel.Level1);
-            OnvanLevel2 = GetOnvanLevelAfloat(EnLevel.Level2);
-            OnvanLevel3 = GetOnvanLevelAfloat(EnLevel.Level3);
+            OnvanLevel1 = GetOnvanLevelAfloat(EnLevel.l1);
+            OnvanLevel2 = GetOnvanLevelAfloat(EnLevel.l2);
+            OnvanLevel3 = GetOnvanLevelAfloat(EnLevel.l3);
 
             if (objclsFennotroLock.ISRemoveItem(ESetrr))
                 return;
@@ -120,15 +120,15 @@ namespace DataBaseControlers
             // the listed ones turns on all three.
             switch (countLevel)
             {
-                case EnLevel.Nothing:
+                case EnLevel.non:
                     break;
-                case EnLevel.Level1:
+                case EnLevel.l1:
                     AcLivel1 = true;
                     break;
-                case EnLevel.Level2:
+                case EnLevel.l2:
                     AcLivel2 = AcLivel1 = true;
                     break;
-                case EnLevel.Level3:
+                case EnLevel.l3:
                     AcLivel3 = AcLivel2 = AcLivel1 = true;
                     break;
                 default:
@@ -143,35 +143,35 @@ namespace DataBaseControlers
             {
                 var objclsdbselect = new ClsDBSelectsLevel();
                 var l = new List<ViewLevelAfloatHesabTitle>();
-              l= objclsdbselect.slectViewLevelAfloatHesabTitle(CodeHesab, CodeTitle, EnLevel.Nothing, EnlevelItem.Nothing, 0, null, EnSelModeLevel.All, EnSelModeLevel.All, EnSelModeLevel.All, null, null, db);
+              l= objclsdbselect.slectViewLevelAfloatHesabTitle(CodeHesab, CodeTitle, EnLevel.non, EnlevelItem.non, 0, null, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, null, null, db);
 
                // When CheckLevelInStart is set, a row counts only if its GetLevelInStart has this
                // level's bit. Exactly one match supplies the title. No match turns the level off
                // unless its show type is Save. Two or more matches keep the current state and
                // generic title.
-               var  Lp_Level1 = l.Where(p => p.ELevel == (byte)EnLevel.Level1 && (CheckLevelInStart ? (p.GetLevelInStart & (byte)EnGetLevelInStart.Level1) > 0 : true));
+               var  Lp_Level1 = l.Where(p => p.ELevel == (byte)EnLevel.l1 && (CheckLevelInStart ? (p.GetLevelInStart & (byte)EnGetLevelInStart.سطح_1) > 0 : true));
                 int countin = Lp_Level1.Count();
                 if (countin == 1)
                 {
                     OnvanLevel1 = Lp_Level1.First().NameTAfloat;
                 }
-                else if (countin == 0 && EnTypeShowLevel1 != EnTypeShowLevel.Save) { AcLivel1 = false; }
+                else if (countin == 0 && EnTypeShowLevel1 != EnTypeShowLevel.مستقل_باشد) { AcLivel1 = false; }
 
-                var Lp_Level2 = l.Where(p => p.ELevel == (byte)EnLevel.Level2 && (CheckLevelInStart ? (p.GetLevelInStart & (byte)EnGetLevelInStart.Level2) > 0 : true));
+                var Lp_Level2 = l.Where(p => p.ELevel == (byte)EnLevel.l2 && (CheckLevelInStart ? (p.GetLevelInStart & (byte)EnGetLevelInStart.سطح_2) > 0 : true));
                  countin = Lp_Level2.Count();
                 if (countin == 1)
                 {
                     OnvanLevel2 = Lp_Level2.First().NameTAfloat;
                 }
-                else if (countin == 0 && EnTypeShowLevel2 != EnTypeShowLevel.Save) { AcLivel2 = false; }
+                else if (countin == 0 && EnTypeShowLevel2 != EnTypeShowLevel.مستقل_باشد) { AcLivel2 = false; }
 
-                var Lp_Level3 = l.Where(p => p.ELevel == (byte)EnLevel.Level3 && (CheckLevelInStart ? (p.GetLevelInStart & (byte)EnGetLevelInStart.Level3) > 0 : true));
+                var Lp_Level3 = l.Where(p => p.ELevel == (byte)EnLevel.l3 && (CheckLevelInStart ? (p.GetLevelInStart & (byte)EnGetLevelInStart.سطح_3) > 0 : true));
                   countin = Lp_Level3.Count();
                 if (countin == 1)
                 {
                     OnvanLevel3 = Lp_Level3.First().NameTAfloat;
                 }
-                else if (countin == 0 && EnTypeShowLevel3 !=  EnTypeShowLevel.Save) { AcLivel3 = false; }
+                else if (countin == 0 && EnTypeShowLevel3 !=  EnTypeShowLevel.مستقل_باشد) { AcLivel3 = false; }
             }
             else
             {
@@ -181,19 +181,19 @@ namespace DataBaseControlers
                 // changed here, apart from the default case.
                 switch (countLevel)
                 {
-                    case EnLevel.Nothing:
+                    case EnLevel.non:
                         break;
-                    case EnLevel.Level1:
+                    case EnLevel.l1:
                         if (lstlevel.Count > 0)
                             OnvanLevel1 = lstlevel[0].Name;
                         break;
-                    case EnLevel.Level2:
+                    case EnLevel.l2:
                         if (lstlevel.Count > 0)
                             OnvanLevel1 = lstlevel[0].Name;
                         if (lstlevel.Count > 1)
                             OnvanLevel2 = lstlevel[1].Name;
                         break;
-                    case EnLevel.Level3:
+                    case EnLevel.l3:
                         if (lstlevel.Count > 0)
                             OnvanLevel1 = lstlevel[0].Name;
                         if (lstlevel.Count > 1)
@@ -215,11 +215,11 @@ namespace DataBaseControlers
         {
             switch (ELevel)
             {
-                case EnLevel.Level1:
+                case EnLevel.l1:
                     return "سطح يک";
-                case EnLevel.Level2:
+                case EnLevel.l2:
                     return "سطح دو";
-                case EnLevel.Level3:
+                case EnLevel.l3:
                     return "سطح سه";
                 default:
                     return "";
@@ -317,7 +317,7 @@ namespace DataBaseControlers
                                 Message = " چک پرداختی " + OldChek.radif_ch + " به " + NewChek.radif_ch + " تغییر یافت ";
                             }
                         }
-                        else if (OldChek.TypeChek == EnD_P.Ds)
+                        else if (OldChek.TypeChek == EnD_P.G)
                         {
                             // Ds entries are compared on radif_ag, not radif_ch.
                             if (OldChek.radif_ag != NewChek.radif_ag)
@@ -344,22 +344,22 @@ namespace DataBaseControlers
                     // A debit-natured account warns only when its balance goes below zero and a
                     // credit-natured one only when it goes above zero, so positive Mablag means a
                     // debit balance. The two other natures warn on any non-zero balance.
-                    if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.Bedehkar) && ItemCode.Mablag < 0)
+                    if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.MandehBedeh) && ItemCode.Mablag < 0)
                     {
                         Message = "ماهیت این حساب [" + ItemCode.CodeHesab + "]  " + objclsUtHesab.GetOnvanMahHesab(clsMath.val_int(ItemCode.MahHesab)) + " است مانده این حساب " + objclsUtHesab.GetTashHesab(ItemCode.Mablag) + " می شود";
                         ListChange.Add(Message);
                     }
-                    else if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.Bestanakar) && ItemCode.Mablag > 0)
+                    else if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.MandehBestan) && ItemCode.Mablag > 0)
                     {
                         Message = "ماهیت این حساب [" + ItemCode.CodeHesab + "] " + objclsUtHesab.GetOnvanMahHesab(clsMath.val_int(ItemCode.MahHesab)) + " است مانده این حساب " + objclsUtHesab.GetTashHesab(ItemCode.Mablag) + " می شود";
                         ListChange.Add(Message);
                     }
-                    else if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.BothBedehkar) && ItemCode.Mablag != 0)
+                    else if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.onlyBedeh) && ItemCode.Mablag != 0)
                     {
                         Message = "ماهیت این حساب [" + ItemCode.CodeHesab + "] " + objclsUtHesab.GetOnvanMahHesab(clsMath.val_int(ItemCode.MahHesab)) + " است مانده این حساب بستانکار می شود";
                         ListChange.Add(Message);
                     }
-                    else if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.BothBestanakar) && ItemCode.Mablag != 0)
+                    else if (ItemCode.MahHesab == clsMath.ValInt(MahHesab.onlyBestan) && ItemCode.Mablag != 0)
                     {
                         Message = "ماهیت این حساب [" + ItemCode.CodeHesab + "] " + objclsUtHesab.GetOnvanMahHesab(clsMath.val_int(ItemCode.MahHesab)) + " است مانده این حساب بدهکار می شود";
                         ListChange.Add(Message);

@@ -5,7 +5,6 @@ using Utilities;
 using System.Data;
 using System.Data.Linq;
 using System.Windows.Forms;
-using DataBaseControlers.Properties;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
 

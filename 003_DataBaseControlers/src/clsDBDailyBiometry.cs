@@ -111,7 +111,7 @@ namespace DataBaseControlers
                         FormState.New,
                         user,
                         newSh_TTL,
-                        ENSetDefaultMode.Tolid);
+                        ENSetDefaultMode.هیچکدام);
                     objFactor.SetDefaultValue(
                           CalendarType,
                           dstFactorMasraf,
@@ -120,7 +120,7 @@ namespace DataBaseControlers
                           FormState.New,
                           user,
                           newSh_TTL,
-                          ENSetDefaultMode.Tolid);
+                          ENSetDefaultMode.هیچکدام);
 
                     (dstFactorTolid.HFactor.Rows[0] as DstFactor.HFactorRow).ID_Level2 = (int)Period_ID;
                     (dstFactorMasraf.HFactor.Rows[0] as DstFactor.HFactorRow).ID_Level2 = (int)Period_ID;
@@ -216,7 +216,7 @@ namespace DataBaseControlers
 
                     IEnumerable<bgx<decimal, decimal, double, byte>> foodPropertiesSets = (from tblFactor in factors
                                                                                            join tblCnftitles in cnftitles on tblFactor.kh_for equals tblCnftitles.TitleCode
-                                                                                           select new amg<factor, cnftitle>(tblFactor, tblCnftitles)).Where(a => (a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.FoodTolid))
+                                                                                           select new amg<factor, cnftitle>(tblFactor, tblCnftitles)).Where(a => (a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.غذادهی))
                                                          && a.tblFactor.other == item.Pool_ID
                                                          && a.tblFactor.ID_Level1 == item.PursuitCode_ID
                                                          && a.tblFactor.ID_Level2 == Period_ID).Select(a => new bgx<decimal, decimal, double, byte>(a.tblFactor.anbar, a.tblFactor.code_cala, a.tblFactor.tedad, a.tblCnftitles.Type));
@@ -353,7 +353,7 @@ namespace DataBaseControlers
             /// </summary>
             public bool SubmitChanges(EnCalendarType CalendarType, ref string errorMessage)
             {
-                EventTypes eventType = EventTypes.InsertMdePersianRestyle;
+                EventTypes eventType = EventTypes.ثبت_بیومتری;
                 long masEventNo = clsDAL.GetEvent(eventType, user.ID);
                 int shTtl = 0;
 
@@ -643,15 +643,15 @@ namespace DataBaseControlers
                 {
                     var dsf = (from tblFactor in factors
                                join tblCnftitles in cnftitles on tblFactor.kh_for equals tblCnftitles.TitleCode
-                               select new amg<factor, cnftitle>(tblFactor, tblCnftitles)).Where(a => a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.Freshwaterbiometry_MotionTolid)).Select(a => new ke<decimal, decimal>(a.tblFactor.kh_for, a.tblFactor.factor1));
+                               select new amg<factor, cnftitle>(tblFactor, tblCnftitles)).Where(a => a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.انتقال)).Select(a => new ke<decimal, decimal>(a.tblFactor.kh_for, a.tblFactor.factor1));
                     if (dsf.Any())
                     {
                         ClsDBSelects objSelect = new ClsDBSelects();
 
-                        objSelect.SelectSand(ref dstFactorMasraf, 0, false, 0, 0, EnD_P.Debtor, 0,
+                        objSelect.SelectSand(ref dstFactorMasraf, 0, false, 0, 0, EnD_P.D, 0,
                             (int)dsf.First().kh_for,
                             (int)dsf.First().factor,
-                            false, null, 0, EnDarParVam.Par, EnAmaliatChek.HeedChange);
+                            false, null, 0, EnDarParVam.پرداخت_وام, EnAmaliatChek.هیچکدام);
 
                         // مقداردهی دیتاست فاکتور جدید
                         objFactor.LoadFactors(
@@ -663,10 +663,10 @@ namespace DataBaseControlers
 
                         if (factors.Any())
                         {
-                            objSelect.SelectSand(ref dstFactorTolid, 0, false, 0, 0, EnD_P.Debtor, 0,
+                            objSelect.SelectSand(ref dstFactorTolid, 0, false, 0, 0, EnD_P.D, 0,
                                (int)factors.First().kh_for,
                                (int)factors.First().factor1,
-                               false, null, 0, EnDarParVam.Par, EnAmaliatChek.HeedChange);
+                               false, null, 0, EnDarParVam.پرداخت_وام, EnAmaliatChek.هیچکدام);
 
                             objFactor.LoadFactors(decimal.ToInt32(factors.First().kh_for),
                                 decimal.ToInt32(factors.First().factor1),
@@ -775,7 +775,7 @@ namespace DataBaseControlers
                 this._pursuitCode_Name = objSelect.GetLevelAfloatName(this._sourceDestinationBFactorRow.IDLevelAfloat, null);
 
                 clsDBStore objStore = new clsDBStore();
-                List<ClsViewStore> stores = objStore.GetStores(null, false, EnStoreType.Tank);
+                List<ClsViewStore> stores = objStore.GetStores(null, false, EnStoreType.استخر);
 
                 if (!string.IsNullOrEmpty(this._sourceDestinationBFactorRow._ann) && stores.Any(a => a.Cc_anb == decimal.Parse(this._sourceDestinationBFactorRow._ann)))
                 {
@@ -783,7 +783,7 @@ namespace DataBaseControlers
                 }
 
                 clsDBAnbar objAnbar = new clsDBAnbar();
-                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.NotNasherVaraghArzeshAfzoode, 0, false, true, false, false);
+                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.بدون_الگو, 0, false, true, false, false);
                 if (viewKalas.Any(a => a.code_cala == this._sourceDestinationBFactorRow.codeKalaFactor))
                     this._fish_Name = viewKalas.First(f => f.code_cala == this._sourceDestinationBFactorRow.codeKalaFactor).name;
 
@@ -1082,7 +1082,7 @@ namespace DataBaseControlers
             public DailyBiometryFoodsPropertiesSet()
             {
                 clsDBAnbar objAnbar = new clsDBAnbar();
-                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.NotNasherVaraghArzeshAfzoode, 0, false, true, false, false);
+                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.بدون_الگو, 0, false, true, false, false);
                 anbarNames = new Dictionary<decimal, string>();
                 foreach (ViewKala item in viewKalas)
                 {
@@ -1217,7 +1217,7 @@ namespace DataBaseControlers
             public DailyBiometryMedicinesPropertiesSet()
             {
                 clsDBAnbar objAnbar = new clsDBAnbar();
-                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.NotNasherVaraghArzeshAfzoode, 0, false, true, false, false);
+                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.بدون_الگو, 0, false, true, false, false);
                 anbarNames = new Dictionary<decimal, string>();
                 foreach (ViewKala item in viewKalas)
                 {

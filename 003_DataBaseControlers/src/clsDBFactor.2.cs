@@ -123,7 +123,7 @@ namespace DataBaseControlers
         {
             // These defaults are reset first, so a product with no pattern never keeps values from
             // the row's previous product.
-            dr.BahaType = clsMath.val_byteEnum(PricePatternType.WithoutPattern);//مشخص شدن  نوع قيمت  در سند
+            dr.BahaType = clsMath.val_byteEnum(PricePatternType.هيچکدام);//مشخص شدن  نوع قيمت  در سند
             dr.CodeMojodi = 0;
             dr.CodeBaha = 0;
             ClsDBSelects dbSel = new ClsDBSelects();
@@ -143,7 +143,7 @@ namespace DataBaseControlers
                         dr.CodeMojodi = p1.CodeMojodi;
                         // A return invoice of the consumption type uses the return account code.
                         // Every other case uses the regular one.
-                        dr.CodeBaha = (N_factor == EN_Factor.Bargashti.ToString() && Ttoll == clsMath.val_intEnum(EnTolidMasraf.Masraf)) ? dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.CodeBargashtBaMasrafCalaExistInFactorTolid, null) : dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.CodeBaMasrafCalaExistInFactorTolid, null);
+                        dr.CodeBaha = (N_factor == EN_Factor.factorr.ToString() && Ttoll == clsMath.val_intEnum(EnTolidMasraf.Masraf)) ? dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.بهای_تمام_شده_کوپ_مصرفی, null) : dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.قیمت_تمام_شده_کالا, null);
                     }
                 }
                 
@@ -154,13 +154,13 @@ namespace DataBaseControlers
         {
             int reval = 0;
 
-            if (Price == Utilities.EnTypePrice.PriceTakhfifNaghd) // naghdi
+            if (Price == Utilities.EnTypePrice.قيمت_نقد_فروش) // naghdi
                 reval = 1;
-            else if (Price == Utilities.EnTypePrice.PriceTakhfifNesiyeh)//nesiyeh
+            else if (Price == Utilities.EnTypePrice.قيمت_روال_فروش)//nesiyeh
                 reval = 2;
-            else if (Price == Utilities.EnTypePrice.PriceMojoodi)// mojoodi
+            else if (Price == Utilities.EnTypePrice.قيمت_مدت_فروش)// mojoodi
                 reval = 3;
-            else if (Price == Utilities.EnTypePrice.PriceHamkari)//hamkari
+            else if (Price == Utilities.EnTypePrice.قيمت_دیگر_فروش)//hamkari
                 reval = 4;
 
             // Any price type not listed maps to 0.
@@ -181,9 +181,9 @@ namespace DataBaseControlers
         public double porsant(double PriceVahed, double tedad, int baste, double Takhfif, int porsantType, double PorsantKala)
         {
             double temp = 0.0;
-            if (porsantType == clsMath.val_intEnum(PorsantType.PorsantFaal))
+            if (porsantType == clsMath.val_intEnum(PorsantType.درصدی))
                 temp = (((clsMath.val_doubleX(tedad * PriceVahed, 0)) - Takhfif) * PorsantKala) / 100;
-            else if (porsantType == clsMath.val_intEnum(PorsantType.PorsantGhair))
+            else if (porsantType == clsMath.val_intEnum(PorsantType.مبلغی))
                 temp = PorsantKala * tedad;
             return temp;
         }
@@ -219,7 +219,7 @@ namespace DataBaseControlers
                 clsDBAnbar db = new clsDBAnbar();
                 // When no table is supplied, one is loaded for code_cala. Only Rows[0] is read
                 // below, so the table must hold at least one row, with the product in row 0.
-                var li = db.GetCala(code_cala, "", 0, 0, 0, null, "", EnFilterCala.CodeCala, 0, false, true, false , false);
+                var li = db.GetCala(code_cala, "", 0, 0, 0, null, "", EnFilterCala.None, 0, false, true, false , false);
 
                 anbarDT = Utilities.clsStaticFunction.ToDataTable(li, "", true);
             }
@@ -291,8 +291,8 @@ namespace DataBaseControlers
             chekTableTakhfif(dstFactor, dr, code_kf);
 
             //چک مالیاتی بودن
-            if (N_factor == EN_Factor.TaxAvarezBargashti.ToString()
-                || (N_factor != EN_Factor.TaxAvarezBargashti.ToString() && HasMaliat == true)
+            if (N_factor == EN_Factor.fac_mali.ToString()
+                || (N_factor != EN_Factor.fac_mali.ToString() && HasMaliat == true)
                 )
             {
                 dr._dars_mal = clsMath.val_double(anbarDT.Rows[0]["dars_mal"]);
@@ -314,7 +314,7 @@ namespace DataBaseControlers
             // With no customer and a product code of 1 or less, no lookup is made and a freshly
             // constructed takhfifat is passed on.
             if (code_kf > 0 || dr.codeKalaFactor > 1)
-                tkh = DBTakhfifat.Select(Lock.isVisitorVersion() ? EnTypeTakhfifat.TakhfifVisitor : EnTypeTakhfifat.Takhfif, code_kf, dr.codeKalaFactor, EnTypeHasTakh.All, EnHesabCalaOperationType.FactorForosh, dstFactor.HFactor[0].ID_Level2, dr.tedadFactor, dstFactor.HFactor[0].date, dr.priceVahedFactor);
+                tkh = DBTakhfifat.Select(Lock.isVisitorVersion() ? EnTypeTakhfifat.مویرگی : EnTypeTakhfifat.معمولی, code_kf, dr.codeKalaFactor, EnTypeHasTakh.هیچکدام, EnHesabCalaOperationType.تخفیفات, dstFactor.HFactor[0].ID_Level2, dr.tedadFactor, dstFactor.HFactor[0].date, dr.priceVahedFactor);
 
             DBTakhfifat.SetTakhfifValue(tkh, null, dr);
 
@@ -327,7 +327,7 @@ namespace DataBaseControlers
 
             // True when any product line builds its sub-quantity as a multiple of the product
             // quantity.
-            var c = from p in BFactor.Where(p => p.codeKalaFactor > 0 && p.TypeTedadSub == clsMath.val_byteEnum(EnTypeBuildCala.TedadSubZaribTedadCala))
+            var c = from p in BFactor.Where(p => p.codeKalaFactor > 0 && p.TypeTedadSub == clsMath.val_byteEnum(EnTypeBuildCala.ضریب))
                     select p;
             if (c.Any())
                 return true;

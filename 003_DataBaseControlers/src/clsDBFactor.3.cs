@@ -17,19 +17,19 @@ namespace DataBaseControlers
             // When no level is shown on the title, the header is left exactly as it was, including
             // its visibility and enable flags. A level whose type is not "show" is likewise never
             // touched below.
-            if (_Title.TypeShowLevel1 == EnTypeShowLevel.show || _Title.TypeShowLevel2 == EnTypeShowLevel.show || _Title.TypeShowLevel3 == EnTypeShowLevel.show)
+            if (_Title.TypeShowLevel1 == EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد || _Title.TypeShowLevel2 == EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد || _Title.TypeShowLevel3 == EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد)
             {
                 clsUTLevelAfloat _ClsLevelAfloat = new clsUTLevelAfloat();
                 // One query fetches every level setting linked to the account. Each level below
                 // then picks its entry from this list instead of querying again.
-                List<ViewLevelAfloatHesabTitle> lst = _ClsDBLevel.slectViewLevelAfloatHesabTitle(dstFactor.HFactor[0].code_kf, null, EnLevel.All,EnlevelItem.All,0, null, EnSelModeLevel.All,
-                       EnSelModeLevel.All, EnSelModeLevel.All, null, null, db);
+                List<ViewLevelAfloatHesabTitle> lst = _ClsDBLevel.slectViewLevelAfloatHesabTitle(dstFactor.HFactor[0].code_kf, null, EnLevel.non,EnlevelItem.non,0, null, EnSelModeLevel.non,
+                       EnSelModeLevel.non, EnSelModeLevel.non, null, null, db);
                 // Reused for all three levels. Each SelectFixLevelAfloat call overwrites it
                 // through the out parameter.
                 ViewLevelAfloatHesabTitle cVL = null;
-                if (_Title.TypeShowLevel1 == EnTypeShowLevel.show)
+                if (_Title.TypeShowLevel1 == EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد)
                 {
-                    _ClsDBLevel.SelectFixLevelAfloat(out cVL, lst, EnSelModeLevel.All,EnSelModeLevel.All,EnSelModeLevel.All, dstFactor.HFactor[0].code_kf, null, EnLevel.L1);
+                    _ClsDBLevel.SelectFixLevelAfloat(out cVL, lst, EnSelModeLevel.non,EnSelModeLevel.non,EnSelModeLevel.non, dstFactor.HFactor[0].code_kf, null, EnLevel.l1);
                     // An IDLevelAfloat of zero or less means the account has no first level.
                     if (cVL.IDLevelAfloat > 0)
                     {
@@ -72,10 +72,10 @@ namespace DataBaseControlers
                         dstFactor.HFactor[0].TypeLevel1 = 0;
                     }
                 }
-                if (_Title.TypeShowLevel2 == EnTypeShowLevel.show)
+                if (_Title.TypeShowLevel2 == EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد)
                 {
                     // Same steps as level 1, using the second level's fields.
-                    _ClsDBLevel.SelectFixLevelAfloat(out cVL, lst, EnSelModeLevel.All,EnSelModeLevel.All,EnSelModeLevel.All, dstFactor.HFactor[0].code_kf, null, EnLevel.L2);
+                    _ClsDBLevel.SelectFixLevelAfloat(out cVL, lst, EnSelModeLevel.non,EnSelModeLevel.non,EnSelModeLevel.non, dstFactor.HFactor[0].code_kf, null, EnLevel.l2);
                     if (cVL.IDLevelAfloat > 0)
                     {
                         dstFactor.HFactor[0].tblLevel2Visible = true;
@@ -111,10 +111,10 @@ namespace DataBaseControlers
                 }
 
 
-                if (_Title.TypeShowLevel3 == EnTypeShowLevel.show)
+                if (_Title.TypeShowLevel3 == EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد)
                 {
                     // Same steps as level 1, using the third level's fields.
-                    _ClsDBLevel.SelectFixLevelAfloat(out cVL, lst, EnSelModeLevel.All,EnSelModeLevel.All,EnSelModeLevel.All, dstFactor.HFactor[0].code_kf, null, EnLevel.L3);
+                    _ClsDBLevel.SelectFixLevelAfloat(out cVL, lst, EnSelModeLevel.non,EnSelModeLevel.non,EnSelModeLevel.non, dstFactor.HFactor[0].code_kf, null, EnLevel.l3);
                     if (cVL.IDLevelAfloat > 0)
                     {
                         dstFactor.HFactor[0].tblLevel3Visible = true;

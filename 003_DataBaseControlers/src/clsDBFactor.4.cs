@@ -43,9 +43,9 @@ namespace DataBaseControlers
             Ds_Factor.HFactor.Rows.Add(RHF);
             SetDefaultValue(CalendarType,
                 Ds_Factor, Title, Title,
-                FormState.View, CurrentUsers,
+                FormState.Show, CurrentUsers,
                 ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).sh_ttl,
-                ENSetDefaultMode.AddClear, true);
+                ENSetDefaultMode.هیچکدام, true);
 
             FillMultiCodePrice(CurrentUsers, Ds_Factor, Order.HasPos);
             // The image detail row is created only when there is an image. It is keyed by the
@@ -63,7 +63,7 @@ namespace DataBaseControlers
             var errorHesab = new List<string>();
             // When this returns true, later code reads lstHesab[0]. When it returns false, nothing
             // is saved and only the invalid-account message is reported.
-            Check = DBSelects.SelectViewHesab(out lstHesab, out errorHesab, new List<decimal> { Convert.ToDecimal(((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).code_kf) }, " 1=1 ", EnPresentStateSelectHesab.AllCanSaveWithNesbat, true, true, CurrentUsers, EnCallSelectHesab.Hesab_Save);
+            Check = DBSelects.SelectViewHesab(out lstHesab, out errorHesab, new List<decimal> { Convert.ToDecimal(((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).code_kf) }, " 1=1 ", EnPresentStateSelectHesab.LastLevel, true, true, CurrentUsers, EnCallSelectHesab.non);
             if (Check)
             {
                 PayTo_PosNaghd(Order.ListPay, Ds_Factor);
@@ -78,7 +78,7 @@ namespace DataBaseControlers
                     ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).modat = t.Days;
                 }
                 ViewCnfHesab cnfHesab = new ViewCnfHesab();
-                new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.Customer, out cnfHesab);
+                new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.اشخاص_متفرقه, out cnfHesab);
                 // For the configured general customer account, the club group comes from the
                 // customer's first phone record, or 0 when there is none. For any other account it
                 // comes from the account itself.
@@ -104,7 +104,7 @@ namespace DataBaseControlers
                     ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).mem2 = ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).CodeKFOnvan = "اشخاص متفرقه - " + Order.CustomerClubName;
                 // The account-based discount is applied only for these two title types and only
                 // when an account code is set.
-                if ((Title.Bargg == clsMath.val_intEnum(bargg.SOOD_ZIAN) || Title.Bargg == clsMath.val_intEnum(bargg.MOJODI))
+                if ((Title.Bargg == clsMath.val_intEnum(bargg.Forosh) || Title.Bargg == clsMath.val_intEnum(bargg.BForosh))
                     && ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).code_kf > 0)
                 {
                     DBHesab.SetTakhHesab(((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).code_kf, (DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]);
@@ -118,11 +118,11 @@ namespace DataBaseControlers
                 SetLevelCodeKF(Ds_Factor, Title, true);
                 ClsDBSelectsLevel DBSelectLevel = new ClsDBSelectsLevel();
                 Utilities.clsUTLevelAfloat ULevelAfloat = new Utilities.clsUTLevelAfloat();
-                List<int> Mode_levelItem = new List<int>() { clsMath.val_intEnum(EnlevelItem.Level) };
-                List<byte> Mode_TypeAfloat = new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Marketer)};
+                List<int> Mode_levelItem = new List<int>() { clsMath.val_intEnum(EnlevelItem.level1) };
+                List<byte> Mode_TypeAfloat = new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Visitor)};
                 List<ViewLevelAfloatHesabTitle> lstLevelAfloatHesabTitle = DBSelectLevel.slectViewLevelAfloatHesabTitle(Convert.ToDecimal(((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).code_kf)
-                    , Title_Code, EnLevel.General, EnlevelItem.All, 0, null, EnSelModeLevel.AGE_GOST, EnSelModeLevel.AGE_GOST
-                    , EnSelModeLevel.AGE_GOST, Mode_TypeAfloat, Mode_levelItem);
+                    , Title_Code, EnLevel.non, EnlevelItem.non, 0, null, EnSelModeLevel.non, EnSelModeLevel.non
+                    , EnSelModeLevel.non, Mode_TypeAfloat, Mode_levelItem);
                 if (lstLevelAfloatHesabTitle.Count > 0)
                 {
                     ViewLevelAfloatHesabTitle LAFloatHesabTitle = null;
@@ -130,7 +130,7 @@ namespace DataBaseControlers
                     // of 1, 2 and 3 that is both visible and enabled.
                     if (((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).tblLevel1Visible && ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).tblLevel1Enable)
                     {
-                        DBSelectLevel.SelectFixLevelAfloat(out LAFloatHesabTitle, lstLevelAfloatHesabTitle, EnSelModeLevel.AGE_GOST, EnSelModeLevel.AGE_GOST, EnSelModeLevel.AGE_GOST, null, null, EnLevel.Level1);
+                        DBSelectLevel.SelectFixLevelAfloat(out LAFloatHesabTitle, lstLevelAfloatHesabTitle, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, null, null, EnLevel.l1);
                         if (LAFloatHesabTitle.IDLevelAfloat > 0)
                         {
                             ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).ID_Level1 = (int)Order.MarketerCode;
@@ -143,7 +143,7 @@ namespace DataBaseControlers
                     else
                         if (((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).tblLevel2Visible && ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).tblLevel2Enable)
                         {
-                            DBSelectLevel.SelectFixLevelAfloat(out LAFloatHesabTitle, lstLevelAfloatHesabTitle, EnSelModeLevel.AGE_GOST, EnSelModeLevel.AGE_GOST, EnSelModeLevel.AGE_GOST, null, null, EnLevel.Level2);
+                            DBSelectLevel.SelectFixLevelAfloat(out LAFloatHesabTitle, lstLevelAfloatHesabTitle, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, null, null, EnLevel.l2);
                             if (LAFloatHesabTitle.IDLevelAfloat > 0)
                             {
                                 ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).ID_Level2 = (int)Order.MarketerCode;
@@ -156,7 +156,7 @@ namespace DataBaseControlers
                         else
                             if (((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).tblLevel3Visible && ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).tblLevel3Enable)
                             {
-                                DBSelectLevel.SelectFixLevelAfloat(out LAFloatHesabTitle, lstLevelAfloatHesabTitle, EnSelModeLevel.AGE_GOST, EnSelModeLevel.AGE_GOST, EnSelModeLevel.AGE_GOST, null, null, EnLevel.Level3);
+                                DBSelectLevel.SelectFixLevelAfloat(out LAFloatHesabTitle, lstLevelAfloatHesabTitle, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, null, null, EnLevel.l3);
                                 if (LAFloatHesabTitle.IDLevelAfloat > 0)
                                 {
                                     ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).ID_Level3 = (int)Order.MarketerCode;
@@ -211,7 +211,7 @@ namespace DataBaseControlers
                                  parent_kh_for = Title.Code;
                                  parent_factor = ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).factor;
                                  parent_redif = rad.First();
-                                 TypeRadif = clsMath.val_byteEnum(EnTypeRadif.Koliaa);
+                                 TypeRadif = clsMath.val_byteEnum(EnTypeRadif.ردیف_معمولی);
                             }
                             else
                                 continue;
@@ -259,8 +259,8 @@ namespace DataBaseControlers
                         // Level 1 goes on the row when the title's level mode is General and on
                         // the header otherwise. Header level fields are overwritten by each
                         // selected item, so the last one wins. The same holds for levels 2 and 3.
-                        if (Title.SelModeLevel1 != EnSelModeLevel.Inactive && Title.SelModeLevel1 != EnSelModeLevel.AGE_GOST)
-                            if (Title.RadifiLevel == EnLevel.General)
+                        if (Title.SelModeLevel1 != EnSelModeLevel.غیر_فعال && Title.SelModeLevel1 != EnSelModeLevel.non)
+                            if (Title.RadifiLevel == EnLevel.non)
                             {
                                 BF.IDLevelAfloat = clsMath.val_int(OrderItem.IDLevel1);
                                 BF.TypeLevel = clsMath.val_int(OrderItem.TAfloatLevel1);
@@ -275,14 +275,14 @@ namespace DataBaseControlers
                                 ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).nameTypeLevel1 = OrderItem.NameLevelAfloat1;
 
                             }
-                        if (Title.SelModeLevel2 != EnSelModeLevel.Inactive && Title.SelModeLevel2 != EnSelModeLevel.AGE_GOST)
+                        if (Title.SelModeLevel2 != EnSelModeLevel.غیر_فعال && Title.SelModeLevel2 != EnSelModeLevel.non)
                         {
                             ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).ID_Level2 = clsMath.val_int(OrderItem.IDLevel2);
                             ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).TypeLevel2 = clsMath.val_int(OrderItem.TAfloatLevel2);
                             ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).CodeCancat_Level2 = clsMath.val_long(OrderItem.CodeConcatLevel2);
                             ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).nameTypeLevel2 = OrderItem.NameLevelAfloat2;
                         }
-                        if (Title.SelModeLevel3 != EnSelModeLevel.Inactive && Title.SelModeLevel3 != EnSelModeLevel.AGE_GOST)
+                        if (Title.SelModeLevel3 != EnSelModeLevel.غیر_فعال && Title.SelModeLevel3 != EnSelModeLevel.non)
                         {
                             ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).ID_Level3 = clsMath.val_int(OrderItem.IDLevel3);
                             ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).TypeLevel3 = clsMath.val_int(OrderItem.TAfloatLevel3);
@@ -312,7 +312,7 @@ namespace DataBaseControlers
                     double MablagKhonsa = 0;
                     clsDBFactorAvamel DBFAvamel = new clsDBFactorAvamel();
                     string Error_Avamel = string.Empty;
-                    ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).MablagAvamel = clsMath.val_long(SetDefaultAvamel(ref LstViewFAvamel, TypeLoadAvamel.Factor, Title.Code, Title.Name, Title.N_factor, (Title.Ssett.IndexOf("mm") > -1) ? 1 : 0, Title.TypeGotr, (Title.Ssett.IndexOf('a') > -1), (DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0], Ds_Factor.BFactor, help, ref Error_Avamel,ref MablagKhonsa,null, Order.SelectViewOrderCost(EnCostType.Order_Cancellation),Avamel_ID));
+                    ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).MablagAvamel = clsMath.val_long(SetDefaultAvamel(ref LstViewFAvamel, TypeLoadAvamel.LoadDefault, Title.Code, Title.Name, Title.N_factor, (Title.Ssett.IndexOf("mm") > -1) ? 1 : 0, Title.TypeGotr, (Title.Ssett.IndexOf('a') > -1), (DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0], Ds_Factor.BFactor, help, ref Error_Avamel,ref MablagKhonsa,null, Order.SelectViewOrderCost(EnCostType.Order_Cancellation),Avamel_ID));
 
                     ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).MablagAvamelKhonsa = clsMath.val_long(MablagKhonsa);
 
@@ -326,8 +326,8 @@ namespace DataBaseControlers
                         DBCheque.AddRadifSanadChek(CalendarType, Cheque.Radif_ch, Utility.GetED_P(Cheque.D_p)
                             , Cheque.Doreh, Cheque.ChequeNumber, 0, Cheque.Bank.ToStringNull(true), Cheque.ChequeDate, Convert.ToInt64(Cheque.Price)
                             , Cheque.AccountNo.ToStringNull(true), Cheque.Description.ToStringNull(true), string.Empty, Cheque.ElectronicCheck
-                            , Cheque.D_p.ToLower() == "d" ? EnAmaliatChek.SabtJadid : EnAmaliatChek.VousulShodan
-                            , EnAmaliatChek.None, 1
+                            , Cheque.D_p.ToLower() == "d" ? EnAmaliatChek.دريافت_چک : EnAmaliatChek.پرداخت_چک
+                            , EnAmaliatChek.هیچکدام, 1
                             , Cheque.DateReg, clsDBDateTime.GetServerTime(), CurrentUsers.ID, string.Empty, string.Empty
                             , CurrentUsers.IDSubstation, 0
                             , Cheque.CodeTaraf, Cheque.OnvanTaraf, 0
@@ -352,9 +352,9 @@ namespace DataBaseControlers
                             , Cheque.NameLevel3DarPar, Cheque.TALevel3DarPar
                             , string.Empty, string.Empty, 0, string.Empty, 0, 0
                             , Ds_Factor
-                            , false, EnSanadType.DaryaftPardakht, 0, EnDarParVam.Khaly
+                            , false, EnSanadType.سند_فاکتور, 0, EnDarParVam.هیچکدام
                             , ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).san_no
-                            , false, EnCallAsAghsat.None, string.Empty, Cheque.ChequeID);
+                            , false, EnCallAsAghsat.هیچکدام, string.Empty, Cheque.ChequeID);
                     }
 
                     // Totals are recomputed so the order discount is spread against the current
@@ -393,7 +393,7 @@ namespace DataBaseControlers
                     // A voucher is posted only for titles that require one. If posting fails,
                     // saving stops and any account codes found to be zero are listed, joined by
                     // "-".
-                    if (Title.HasSanadType == clsMath.val_byteEnum(EnHasSanadType.Yes))
+                    if (Title.HasSanadType == clsMath.val_byteEnum(EnHasSanadType.بخورد))
                     {
                         List<string> lstErrorHesabCodeZero = new List<string>();
                         clsDBRooz dbR = new clsDBRooz();
@@ -418,7 +418,7 @@ namespace DataBaseControlers
                         // The order tables are updated only after the invoice is persisted. During
                         // this save the invoice and voucher numbers may change, and the changed
                         // numbers are then taken from ChangeSave.
-                        if (dbT.Insert_Tran_Factor(CalendarType, ref Event_ID, EventTypes.FactorHeader, Ds_Factor, ref ChangeSave, ref count_change, 0, ref count_change_sanad,CurrentUsers.ID, true))
+                        if (dbT.Insert_Tran_Factor(CalendarType, ref Event_ID, EventTypes.ثبت_فاکتور, Ds_Factor, ref ChangeSave, ref count_change, 0, ref count_change_sanad,CurrentUsers.ID, true))
                         {
                             clsDBOrdersFactor Db_OrderFactor = new clsDBOrdersFactor();
                             clsDBOrdersItemFactor Db_OrderItemFactor = new clsDBOrdersItemFactor();
@@ -462,7 +462,7 @@ namespace DataBaseControlers
                                || (p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.Sended) || p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.SendedPortion))
                             ).Select(p => p.RecordID).Distinct().Count();
                             if (count_change_order_not_allow_send == Order.LstOrdersItem.Count)
-                                Db_Order.Update(Order.RecordID, null, null, null, null, EnStatusApproved.Live, null, null, db.orders);
+                                Db_Order.Update(Order.RecordID, null, null, null, null, EnStatusApproved.تائید_شده, null, null, db.orders);
 
                             clsDBOrdersPay Db_OrdersPay = new clsDBOrdersPay();
                             // Only the first payment is updated; it gets 0 and the final voucher
@@ -476,8 +476,8 @@ namespace DataBaseControlers
                                 // Relies on the cheque row that AddRadifSanadChek put in the
                                 // dataset for the same ChequeID. First() throws if that row is
                                 // absent.
-                                List<DstFactor.chekheaderRow> lstRChek = DBHeaderChek.SelectInDT(Ds_Factor, 0, "", 0, null, EnSelectchekheader.AGE_GOST, Cheque.ChequeID);
-                                Db_OrdersCheque.Update(Cheque.ChequeID, null, EnTypeOrdersCheque.None, null, null, null, null, null, null, null, lstRChek.First().d_p, lstRChek.First().doreh, lstRChek.First().radif_ch, null, db.orderscheques);
+                                List<DstFactor.chekheaderRow> lstRChek = DBHeaderChek.SelectInDT(Ds_Factor, 0, "", 0, null, EnSelectchekheader.non, Cheque.ChequeID);
+                                Db_OrdersCheque.Update(Cheque.ChequeID, null, EnTypeOrdersCheque.non, null, null, null, null, null, null, null, lstRChek.First().d_p, lstRChek.First().doreh, lstRChek.First().radif_ch, null, db.orderscheques);
                             }
                             Final = true;
                             Order.Factor_No = factorno;

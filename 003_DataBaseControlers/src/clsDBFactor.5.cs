@@ -41,7 +41,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
     // HFactor[0].sh_ttl and index 0 must already exist.
     DstFactor.HFactorRow RHFactor = DtSt_Faktor.HFactor.NewHFactorRow();
     DtSt_Faktor.HFactor.Rows.Add(RHFactor);
-    SetDefaultValue(CalendarType, DtSt_Faktor, T_Inf, T_Inf, Utilities.FormState.Add, CurrentUsers, DtSt_Faktor.HFactor[0].sh_ttl, ENSetDefaultMode.Kh, true);
+    SetDefaultValue(CalendarType, DtSt_Faktor, T_Inf, T_Inf, Utilities.FormState.New, CurrentUsers, DtSt_Faktor.HFactor[0].sh_ttl, ENSetDefaultMode.هیچکدام, true);
     FillMultiCodePrice(CurrentUsers, DtSt_Faktor, Order.HasPos, false);
     // The image row is created only for an order with an image. It is keyed by title code and
     // invoice number, so it is filled after the defaults have set the number.
@@ -61,7 +61,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
     // The result decides whether any of the invoice is built. On false the method goes straight to
     // the invalid account message and returns false.
     ContinueSave = dt_sls.SelectViewHesab(out LstViewHesab, out lstErr, new System.Collections.Generic.List<decimal>() { ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).code_kf }
-                , " 1=1 ", EnPresentStateSelectHesab.NotAsset, true, true, CurrentUsers, EnCallSelectHesab.ForAsset, EnTypeThrongHesab.AndAnd, tmpLstSetrVahed: null);
+                , " 1=1 ", EnPresentStateSelectHesab.LastLevel, true, true, CurrentUsers, EnCallSelectHesab.non, EnTypeThrongHesab.non, tmpLstSetrVahed: null);
 
 
     #region Selecting Customer Information
@@ -82,7 +82,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).modat = tspan.Days;
         }
         ViewCnfHesab viewHesabCost = new ViewCnfHesab();
-        new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.PeopleDivers, out viewHesabCost, null, null);
+        new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.اشخاص_متفرقه, out viewHesabCost, null, null);
         // For the miscellaneous-people account the club group comes from the customer's first
         // telephone record, or 0 if there is none. Any other account takes the group from its
         // account view.
@@ -115,8 +115,8 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
 
         // The account's discount is applied only to sales and sales-return titles, and only when a
         // real account code (> 0) is set.
-        if ((T_Inf.Bargg == clsMath.val_intEnum(bargg._91_Sales) ||
-             T_Inf.Bargg == clsMath.val_intEnum(bargg._92_SalesReturn)
+        if ((T_Inf.Bargg == clsMath.val_intEnum(bargg.Forosh) ||
+             T_Inf.Bargg == clsMath.val_intEnum(bargg.BForosh)
              ) && ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).code_kf > 0)
         {
             dt_hesab.SetTakhHesab(((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).code_kf,
@@ -131,10 +131,10 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
         ClsDBSelectsLevel dt_selectsLevel = new ClsDBSelectsLevel();
         Utilities.clsUTLevelAfloat UT = new Utilities.clsUTLevelAfloat();
         System.Collections.Generic.List<ViewLevelAfloatHesabTitle> DT_slectLevel = dt_selectsLevel.slectViewLevelAfloatHesabTitle(((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).code_kf, Title_Code,
-                                                                                                                                EnLevel.Nan, EnlevelItem.Nan, 0,
+                                                                                                                                EnLevel.non, EnlevelItem.non, 0,
                                                                                                                                 tmpLstRadif: null,
-                                                                                                                                depmenra: EnSelModeLevel.Nan, kalara_01: EnSelModeLevel.Nan, prsnra: EnSelModeLevel.Nan,
-                                                                                                                                tmplstTypeAfloat: new System.Collections.Generic.List<byte>() { clsMath.val_byteEnum(Utilities.EnTypeAfloat.Visitor) }, tmplstRadif: new System.Collections.Generic.List<int>() { clsMath.val_intEnum(Utilities.EnlevelItem.Level) });
+                                                                                                                                depmenra: EnSelModeLevel.non, kalara_01: EnSelModeLevel.non, prsnra: EnSelModeLevel.non,
+                                                                                                                                tmplstTypeAfloat: new System.Collections.Generic.List<byte>() { clsMath.val_byteEnum(Utilities.EnTypeAfloat.Visitor) }, tmplstRadif: new System.Collections.Generic.List<int>() { clsMath.val_intEnum(Utilities.EnlevelItem.level1) });
         if (DT_slectLevel.Count > 0)
         {
             ViewLevelAfloatHesabTitle VLAFH = null;
@@ -142,7 +142,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             // gets the marketer. The other levels are left as they are.
             if (((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).tblLevel1Visible && ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).tblLevel1Enable)
             {
-                dt_selectsLevel.SelectFixLevelAfloat(out VLAFH, DT_slectLevel, EnSelModeLevel.Nan, EnSelModeLevel.Nan, EnSelModeLevel.Nan, null, null, EnLevel.Level_1);
+                dt_selectsLevel.SelectFixLevelAfloat(out VLAFH, DT_slectLevel, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, null, null, EnLevel.l1);
                 if (VLAFH.IDLevelAfloat > 0)
                 {
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).ID_Level1 = (int)Order.MarketerCode;
@@ -153,7 +153,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             }
             else if (((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).tblLevel2Visible && ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).tblLevel2Enable)
             {
-                dt_selectsLevel.SelectFixLevelAfloat(out VLAFH, DT_slectLevel, EnSelModeLevel.Nan, EnSelModeLevel.Nan, EnSelModeLevel.Nan, null, null, EnLevel.Level_2);
+                dt_selectsLevel.SelectFixLevelAfloat(out VLAFH, DT_slectLevel, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, null, null, EnLevel.l2);
                 if (VLAFH.IDLevelAfloat > 0)
                 {
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).ID_Level2 = (int)Order.MarketerCode;
@@ -164,7 +164,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             }
             else if (((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).tblLevel3Visible && ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).tblLevel3Enable)
             {
-                dt_selectsLevel.SelectFixLevelAfloat(out VLAFH, DT_slectLevel, EnSelModeLevel.Nan, EnSelModeLevel.Nan, EnSelModeLevel.Nan, null, null, EnLevel.Level_3);
+                dt_selectsLevel.SelectFixLevelAfloat(out VLAFH, DT_slectLevel, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, null, null, EnLevel.l3);
                 if (VLAFH.IDLevelAfloat > 0)
                 {
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).ID_Level3 = (int)Order.MarketerCode;
@@ -203,7 +203,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             // is approved or Estelagi while CheckTypeApproved is on, or in any state when ESetrr
             // is Factor.
             foreach (clsOrdersItem OrderItem in Order.LstOrdersItem.Where(p => (p.Selected ||
-                                                                                ((!CheckSelected) && (p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.Approved) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.Estelagi)) && CheckTypeApproved) ||
+                                                                                ((!CheckSelected) && (p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.معلق)) && CheckTypeApproved) ||
                                                                                 ((!CheckSelected) && ESetrr == EnSetrr.Factor)
                                                                                 )))
             {
@@ -227,7 +227,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                         parent_kh_for = T_Inf.Code;
                         parent_factor = ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).factor;
                         parent_radif = lst.First();
-                        TypeRadif = clsMath.val_byteEnum(EnTypeRadif.InFactor);
+                        TypeRadif = clsMath.val_byteEnum(EnTypeRadif.ردیف_معمولی);
                     }
                     else
                     {
@@ -275,8 +275,8 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                 // Level 1 is set per row when the title has no row level (RadifiLevel Nan).
                 // Otherwise it goes on the header. Levels 2 and 3 always go on the header, so the
                 // last item processed decides their header values.
-                if (T_Inf.SelModeLevel1 != EnSelModeLevel.False && T_Inf.SelModeLevel1 != EnSelModeLevel.Nan)
-                    if (T_Inf.RadifiLevel == EnLevel.Nan)
+                if (T_Inf.SelModeLevel1 != EnSelModeLevel.غیر_فعال && T_Inf.SelModeLevel1 != EnSelModeLevel.non)
+                    if (T_Inf.RadifiLevel == EnLevel.non)
                     {
                         RowParent.IDLevelAfloat = clsMath.val_int(OrderItem.IDLevel1);
                         RowParent.TypeLevel = clsMath.val_int(OrderItem.TAfloatLevel1);
@@ -291,14 +291,14 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                         ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).nameTypeLevel1 = OrderItem.NameLevelAfloat1;
                     }
 
-                if (T_Inf.SelModeLevel2 != EnSelModeLevel.False && T_Inf.SelModeLevel2 != EnSelModeLevel.Nan)
+                if (T_Inf.SelModeLevel2 != EnSelModeLevel.غیر_فعال && T_Inf.SelModeLevel2 != EnSelModeLevel.non)
                 {
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).ID_Level2 = clsMath.val_int(OrderItem.IDLevel2);
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).TypeLevel2 = clsMath.val_int(OrderItem.TAfloatLevel2);
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).CodeCancat_Level2 = clsMath.val_long(OrderItem.CodeConcatLevel2);
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).nameTypeLevel2 = OrderItem.NameLevelAfloat2;
                 }
-                if (T_Inf.SelModeLevel3 != EnSelModeLevel.False && T_Inf.SelModeLevel3 != EnSelModeLevel.Nan)
+                if (T_Inf.SelModeLevel3 != EnSelModeLevel.غیر_فعال && T_Inf.SelModeLevel3 != EnSelModeLevel.non)
                 {
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).ID_Level3 = clsMath.val_int(OrderItem.IDLevel3);
                     ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).TypeLevel3 = clsMath.val_int(OrderItem.TAfloatLevel3);
@@ -330,9 +330,9 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
         double khonsa = 0;
         clsDBFactorAvamel DT_avamelFactor = new clsDBFactorAvamel();
         string eavamel = string.Empty;
-            ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).MablagAvamel = clsMath.val_long(SetDefaultAvamel(ref lstAvamels, TypeLoadAvamel.Certain, T_Inf.Code, T_Inf.Name,
+            ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).MablagAvamel = clsMath.val_long(SetDefaultAvamel(ref lstAvamels, TypeLoadAvamel.LoadDefault, T_Inf.Code, T_Inf.Name,
                                         T_Inf.N_factor, T_Inf.Ssett.IndexOf("mm") > -1 ? 1 : 0, T_Inf.TypeGotr, T_Inf.Ssett.IndexOf('a') > -1, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]), DtSt_Faktor.BFactor,
-                                        HelpMe, ref eavamel, ref khonsa, null, Order.SelectViewOrderCost(clsUTOrdersCost.EnCostType.Avamel), Avamel_ID));
+                                        HelpMe, ref eavamel, ref khonsa, null, Order.SelectViewOrderCost(clsUTOrdersCost.EnCostType.هزینه_پیک), Avamel_ID));
 
         ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).MablagAvamelKhonsa = clsMath.val_long(khonsa);
 
@@ -344,7 +344,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             clsUTChekHeader ChUt = new clsUTChekHeader();
 
             dt_chEditDelete.AddRadifSanadChek(CalendarType, Cheque.Radif_ch, ChUt.GetED_P(Cheque.D_p, true), Cheque.Doreh, Cheque.ChequeNumber, 0, Cheque.Bank.ToStringNull(true), Cheque.ChequeDate, clsMath.val_long(Cheque.Price),
-                                                            Cheque.AccountNo.ToStringNull(true), Cheque.Description.ToStringNull(true), string.Empty, Cheque.ElectronicCheck, Cheque.D_p.ToLower() == "d" ? EnAmaliatChek.Status_Vosol : EnAmaliatChek.Status_Vosol, (EnAmaliatChek)(-2), 1,
+                                                            Cheque.AccountNo.ToStringNull(true), Cheque.Description.ToStringNull(true), string.Empty, Cheque.ElectronicCheck, Cheque.D_p.ToLower() == "d" ? EnAmaliatChek.دريافت_چک : EnAmaliatChek.دريافت_چک, (EnAmaliatChek)(-2), 1,
                                                              Cheque.DateReg, clsDBDateTime.GetServerTime(false), CurrentUsers.ID, string.Empty, string.Empty, CurrentUsers.IDSubstation, 0, Cheque.CodeTaraf, Cheque.OnvanTaraf,
                                                              0, Cheque.MahHesabTarafHesab, Cheque.ID_Level1Taraf, 0, Cheque.OnvanTypeAfloat1Taraf, Cheque.CConcatLevel1Taraf, Cheque.NameLevel1Taraf, Cheque.TALevel1Taraf,
                                                              Cheque.ID_Level2Taraf, 0, Cheque.OnvanTypeAfloat2Taraf, Cheque.CConcatLevel2Taraf, Cheque.NameLevel2Taraf, Cheque.TALevel2Taraf,
@@ -353,7 +353,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                                                             Cheque.ID_Level1DarPar, 0, Cheque.OnvanTypeAfloat1DarPar, Cheque.CConcatLevel1DarPar, Cheque.NameLevel1DarPar, Cheque.TALevel1DarPar,
                                                             Cheque.ID_Level2DarPar, 0, Cheque.OnvanTypeAfloat2DarPar, Cheque.CConcatLevel2DarPar, Cheque.NameLevel2DarPar, Cheque.TALevel2DarPar,
                                                             Cheque.ID_Level3DarPar, 0, Cheque.OnvanTypeAfloat3DarPar, Cheque.CConcatLevel3DarPar, Cheque.NameLevel3DarPar, Cheque.TALevel3DarPar,
-                                                            string.Empty, string.Empty, 0, string.Empty, 0, 0, DtSt_Faktor, false, EnSanadType.factor, 0, EnDarParVam.Nan, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).san_no,
+                                                            string.Empty, string.Empty, 0, string.Empty, 0, 0, DtSt_Faktor, false, EnSanadType.سند_فاکتور, 0, EnDarParVam.هیچکدام, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).san_no,
                                                             chequeID: Cheque.ChequeID);
 
         }
@@ -371,7 +371,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             lstChangeSave.Add(mess);
 
         // The cast to long drops any fractional part of the order cost.
-        long CostOrder = (long)Order.SumOrderCost(clsUTOrdersCost.EnCostType.Nan);
+        long CostOrder = (long)Order.SumOrderCost(clsUTOrdersCost.EnCostType.non);
 
         var viewCalculate = new List<clsViewCalculateEtbarClub>();
         var dossierPerestige = new List<clsViewClienteleClubDossierPrestige>();
@@ -392,13 +392,13 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
         clsDBTransaction dt_tran = new clsDBTransaction();
         // A voucher is posted only when the title has a voucher type. If posting fails, the
         // transaction is not inserted, and any accounts with zero codes are listed in the message.
-        if (T_Inf.HasSanadType == clsMath.val_byteEnum(Utilities.EnHasSanadType.Yes))
+        if (T_Inf.HasSanadType == clsMath.val_byteEnum(Utilities.EnHasSanadType.بخورد))
         {
             System.Collections.Generic.List<string> LstZero = new System.Collections.Generic.List<string>();
             clsDBRooz dt_roozAfmal = new clsDBRooz();
             stTitle tie_san = new stTitle();
             if (dt_roozAfmal.sabt_sanad(DtSt_Faktor, T_Inf, tie_san, DtSt_Faktor.HFactor[0], DtSt_Faktor.BFactor, Event_ID, lstAvamels, ref LstZero, false, (EnTypeTajmi)T_Inf.TypeTajmi,
-                                         CurrentUsers, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).MablagNagd, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).cod_nagdd, 0, EnRoundType.Nothing, 0,
+                                         CurrentUsers, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).MablagNagd, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).cod_nagdd, 0, EnRoundType.هیچکدام, 0,
                                          tmpDTFactor: null, lstDaemi: dt_roozAfmal.SaveCost(false, DtSt_Faktor, T_Inf),
                                          codeHesabCostFactor: CostOrder)
                 )
@@ -419,7 +419,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
         {
             // The transaction insert can renumber the invoice and voucher, and it reports this
             // through DT_changeSave. Event_ID is passed by ref and may change.
-            if (dt_tran.Insert_Tran_Factor(CalendarType, ref Event_ID, EventTypes.sabt_factor, DtSt_Faktor, ref DT_changeSave, ref num_san, 0, ref radif_num_san, CurrentUsers.ID, true))
+            if (dt_tran.Insert_Tran_Factor(CalendarType, ref Event_ID, EventTypes.ثبت_فاکتور, DtSt_Faktor, ref DT_changeSave, ref num_san, 0, ref radif_num_san, CurrentUsers.ID, true))
             {
                 clsDBOrdersFactor dt_orderFactor = new clsDBOrdersFactor();
                 clsDBOrdersItemFactor dt_orderItemsFactor = new clsDBOrdersItemFactor();
@@ -456,18 +456,18 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                 // The order becomes Ordered only when every item is approved or Estelagi and
                 // selected, or was approved or Estelagi before. The distinct count is compared
                 // with the full list count.
-                int num_ordered = Order.LstOrdersItem.Where(p => ((p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.Approved) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.Estelagi)) && p.Selected) ||
-                                                                 p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.Approved) || p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.Estelagi))
+                int num_ordered = Order.LstOrdersItem.Where(p => ((p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.معلق)) && p.Selected) ||
+                                                                 p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.معلق))
                                                      .Select(p => p.RecordID).Distinct().Count();
                 if (num_ordered == Order.LstOrdersItem.Count)
                 {
-                    dt_orders.Update(Order.RecordID, null, null, null, null, EnStatusApproved.Ordered, null, null, db.orders);
+                    dt_orders.Update(Order.RecordID, null, null, null, null, EnStatusApproved.تائید_شده, null, null, db.orders);
                 }
 
                 clsDBOrdersPay dt_OrdersPay = new clsDBOrdersPay();
                 // Only the first payment record gets the voucher number.
                 if (Order.ListPay.Any())
-                    dt_OrdersPay.Update(Order.ListPay.First().PayID, null, EnTypeOrdersPay.Visitor, null, null, null, num_san_fac, null, db.orderspays);
+                    dt_OrdersPay.Update(Order.ListPay.First().PayID, null, EnTypeOrdersPay.دریافتی, null, null, null, num_san_fac, null, db.orderspays);
 
                 foreach (clsViewCheque Cheque in Order.ListCheque)
                 {
@@ -477,7 +477,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                     // row supplies the d_p, doreh and radif_ch given during the save.
                     var chekRow = dt_chekHeader.SelectInDT(DtSt_Faktor, chequeID: Cheque.ChequeID);
 
-                    dt_ordersCheque.Update(Cheque.ChequeID, null, EnTypeOrdersCheque.Nan, null, null, null, null, null,
+                    dt_ordersCheque.Update(Cheque.ChequeID, null, EnTypeOrdersCheque.non, null, null, null, null, null,
                                             null, null,
                                             chekRow.First().d_p, chekRow.First().doreh, chekRow.First().radif_ch, null, db.orderscheques);
                 }

@@ -22,10 +22,10 @@ namespace DataBaseControlers
     {
 
         /// <summary>
-        /// Builds the shared row filter. A null argument, or EnTypeFactorBon.Empty for the type,
+        /// Builds the shared row filter. A null argument, or EnTypeFactorBon.هیچکدام for the type,
         /// adds no condition, so a call with no arguments matches every row.
         /// </summary>
-        public Func<factorheaderbon, bool> GetExpression(int? ID = null, int? Bon_ID = null, int? kh_for = null, int? factor = null, EnTypeFactorBon EType = EnTypeFactorBon.Empty, decimal? Mablag = null)
+        public Func<factorheaderbon, bool> GetExpression(int? ID = null, int? Bon_ID = null, int? kh_for = null, int? factor = null, EnTypeFactorBon EType = EnTypeFactorBon.هیچکدام, decimal? Mablag = null)
         {
             return p =>
                 (ID == null ? true : p.ID == ID)
@@ -33,7 +33,7 @@ namespace DataBaseControlers
                 && (kh_for == null ? true : p.kh_for == kh_for)
                 && (factor == null ? true : p.factor == factor)
 
-                && (EType == EnTypeFactorBon.Empty ? true : p.Type == (byte)EType);
+                && (EType == EnTypeFactorBon.هیچکدام ? true : p.Type == (byte)EType);
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace DataBaseControlers
             }
         }
 
-        public List<factorheaderbon> Select(LinqDataBaseDataContext db, int? ID = null, int? Bon_ID = null, int? kh_for = null, byte? factor = null, EnTypeFactorBon EType = EnTypeFactorBon.Empty)
+        public List<factorheaderbon> Select(LinqDataBaseDataContext db, int? ID = null, int? Bon_ID = null, int? kh_for = null, byte? factor = null, EnTypeFactorBon EType = EnTypeFactorBon.هیچکدام)
         {
             // The type filter applies only when EType is not Empty.
             var exp1 = GetExpression(ID, Bon_ID, kh_for, factor, EType);
@@ -164,7 +164,7 @@ namespace DataBaseControlers
         }
 
         public void Update(int? ID = null, int? Bon_ID = null, decimal? kh_for = null, decimal? factor = null
-            , EnTypeFactorBon enType = EnTypeFactorBon.Empty
+            , EnTypeFactorBon enType = EnTypeFactorBon.هیچکدام
             , DstFactor.factorheaderbonDataTable factorheaderbonDataTable = null
             #region  بالا -> سه پایه
             , Table<factorheaderbon> tb = null
@@ -187,7 +187,7 @@ namespace DataBaseControlers
                 {
                     // A field changes only when a value was given and differs from the current
                     // one. Null or Empty leaves it as it is.
-                    if (enType != EnTypeFactorBon.Empty) if (u.Type != (byte)enType) u.Type = (byte)enType;
+                    if (enType != EnTypeFactorBon.هیچکدام) if (u.Type != (byte)enType) u.Type = (byte)enType;
                     if (Bon_ID != null) if (u.Bon_ID != Bon_ID) u.Bon_ID = Bon_ID.Value;
                     if (kh_for != null) if (u.kh_for != kh_for) u.kh_for = kh_for.Value;
                     if (factor != null) if (u.factor != factor) u.factor = factor.Value;
@@ -199,7 +199,7 @@ namespace DataBaseControlers
                 var query = factorheaderbonDataTable.AsEnumerable().Where(p => ID == null ? true : p.ID == ID);
                 foreach (DstFactor.factorheaderbonRow u in query)
                 {
-                    if (enType != EnTypeFactorBon.Empty) if (u.Type != (byte)enType) u.Type = (byte)enType;
+                    if (enType != EnTypeFactorBon.هیچکدام) if (u.Type != (byte)enType) u.Type = (byte)enType;
                     if (Bon_ID != null) if (u.Bon_ID != Bon_ID) u.Bon_ID = Bon_ID.Value;
                     if (kh_for != null) if (u.kh_for != kh_for) u.kh_for = kh_for.Value;
                     if (factor != null) if (u.factor != factor) u.factor = factor.Value;
@@ -213,7 +213,7 @@ namespace DataBaseControlers
                 // value is null or Empty, setRow is empty and Remove throws, so at least one value
                 // must be given.
                 setRow = (Bon_ID != null ? ",Bon_ID=" + Bon_ID : "") + (kh_for != null ? ",kh_for=" + kh_for : "") + (factor != null ? ",factor=" + factor : "")
-                    + (enType != EnTypeFactorBon.Empty ? ",Type=" + (byte)enType : "");
+                    + (enType != EnTypeFactorBon.هیچکدام ? ",Type=" + (byte)enType : "");
 
                 query =
                        @"UPDATE factorheaderbon SET " + setRow.Remove(0, 1) + @" WHERE ID=" + ID + "";

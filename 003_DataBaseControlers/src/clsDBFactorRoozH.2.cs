@@ -138,14 +138,14 @@ namespace DataBaseControlers
             }
             return result;
         }
-        public List<factorroozh> Select(int? kh_for = null, int? factor = null, EnSanadType? ESanadType = EnSanadType.همه, int? san_no = null)
+        public List<factorroozh> Select(int? kh_for = null, int? factor = null, EnSanadType? ESanadType = EnSanadType.هیچکدام, int? san_no = null)
         {
             LinqDataBaseDataContext Linq_DB = Utilities.clsDAL.SetLinqTransaction();
             var tbmain = from p in Linq_DB.factorroozhs
                          join rh in Linq_DB.roozheaders on p.san_no equals rh.San_no
                          where (kh_for == null || kh_for == 0 ? true : p.kh_for == kh_for) && (factor == null || factor == 0 ? true : p.factor == factor)
                          && (san_no == null || san_no == 0 ? true : p.san_no == san_no)
-                         && (ESanadType == EnSanadType.همه || rh.TypeSanad == Utilities.clsMath.val_byteEnum(ESanadType))
+                         && (ESanadType == EnSanadType.هیچکدام || rh.TypeSanad == Utilities.clsMath.val_byteEnum(ESanadType))
                          select p;
             return tbmain.ToList();
         }
@@ -169,14 +169,14 @@ namespace DataBaseControlers
             List<DstFactor.factorroozhRow> dt = dstFactor.factorroozh.Where(p => p.RowState != DataRowState.Deleted && (kh_for == null || kh_for == 0 || Utilities.clsMath.val_int(p.kh_for) == Utilities.clsMath.val_int(kh_for)) && (factor == null || factor == 0 || Utilities.clsMath.val_int(p.factor) == Utilities.clsMath.val_int(factor)) && (san_no == null || san_no == 0 || Utilities.clsMath.val_int(p.san_no) == Utilities.clsMath.val_int(san_no))).ToList();
             return dt;
         }
-        public List<DstFactor.factorroozhRow> SelectInDTWitSan(DstFactor dstFactor, int? kh_for = null, int? factor = null, int? san_no = null, EnSanadType? ESanadType = EnSanadType.همه)
+        public List<DstFactor.factorroozhRow> SelectInDTWitSan(DstFactor dstFactor, int? kh_for = null, int? factor = null, int? san_no = null, EnSanadType? ESanadType = EnSanadType.هیچکدام)
         {
             List<DstFactor.factorroozhRow> dt = (from p in SelectInDT(dstFactor)
                                                  join rh in new clsDBRoozHeader().SelectInDT(dstFactor.roozheader, 0, null, 0) on p.san_no equals rh.san_no
                                                  where (kh_for == null || kh_for == 0 || Utilities.clsMath.val_int(p.kh_for) == Utilities.clsMath.val_int(kh_for))
                                                  && (factor == null || factor == 0 || Utilities.clsMath.val_int(p.factor) == Utilities.clsMath.val_int(factor))
                                                  && (san_no == null || san_no == 0 || p.san_no == san_no)
-                                                 && (ESanadType == EnSanadType.همه || rh.TypeSanad == Utilities.clsMath.val_byteEnum(ESanadType))
+                                                 && (ESanadType == EnSanadType.هیچکدام || rh.TypeSanad == Utilities.clsMath.val_byteEnum(ESanadType))
                                                  select p).ToList();
             return dt;
         }
@@ -199,7 +199,7 @@ namespace DataBaseControlers
             {
 
                 bool bol_Check = false;
-                if (Vo_kh == EnVo_Kh.برگشت_فروش || Vo_kh == EnVo_Kh.کالای_برگشتی_از_خرید)
+                if (Vo_kh == EnVo_Kh.CancelPishForosh || Vo_kh == EnVo_Kh.CancelPishKharid)
                 {
                     bol_Check = true;
                 }
@@ -255,7 +255,7 @@ namespace DataBaseControlers
             Utilities.clsDAL._DoCommand(strCom);
             // Any header whose number is used as some invoice's sanadTasviyeh is marked as a
             // settlement voucher. This runs whether or not a link was inserted above.
-            strCom = "update roozheader  set TypeSanad= "+Utilities.clsMath.val_byteEnum(EnSanadType.سند_تسویه)+ " where san_no in (select sanadTasviyeh from factor Where (sanadTasviyeh >0) group by sanadTasviyeh) ";
+            strCom = "update roozheader  set TypeSanad= "+Utilities.clsMath.val_byteEnum(EnSanadType.سند_تسویه_فاکتور)+ " where san_no in (select sanadTasviyeh from factor Where (sanadTasviyeh >0) group by sanadTasviyeh) ";
             Utilities.clsDAL._DoCommand(strCom);
         }
 

@@ -208,7 +208,7 @@ namespace DataBaseControlers
         public List<factorroozh> Select(
                             int? kh_for = null,
                             int? factor = null,
-                            Utilities.EnSanadType? ESanadType =EnSanadType.همه,
+                            Utilities.EnSanadType? ESanadType =EnSanadType.هیچکدام,
                             int? san_no=null
                                        )
         {
@@ -220,7 +220,7 @@ namespace DataBaseControlers
                     where
                         (kh_for == null || kh_for == 0 || p.kh_for == kh_for) &&
                         (factor == null || factor == 0 || p.factor == factor) &&
-                        (ESanadType == EnSanadType.همه || rh.TypeSanad == clsMath.val_byteEnum(ESanadType)) &&
+                        (ESanadType == EnSanadType.هیچکدام || rh.TypeSanad == clsMath.val_byteEnum(ESanadType)) &&
 
                         (san_no == null || san_no == 0 || p.san_no == san_no)
                         
@@ -277,7 +277,7 @@ namespace DataBaseControlers
                       int? kh_for = null,
                        int? factor = null,
                        int? san_no = null,
-                       EnSanadType? ESanadType =EnSanadType.همه)
+                       EnSanadType? ESanadType =EnSanadType.هیچکدام)
         {
 
 
@@ -288,7 +288,7 @@ namespace DataBaseControlers
                     && (factor == null || factor == 0 || p.p.factor == factor)
                     && (san_no == null || san_no == 0 || p.p.san_no == san_no)
 
-                    && (ESanadType == EnSanadType.همه || p.rh.TypeSanad == clsMath.val_byteEnum(ESanadType))
+                    && (ESanadType == EnSanadType.هیچکدام || p.rh.TypeSanad == clsMath.val_byteEnum(ESanadType))
                     select p.p;
             return q.ToList();
         }
@@ -330,8 +330,8 @@ namespace DataBaseControlers
 
                 // These two return kinds also get a second link with a negated Title_Code. The
                 // sign of kh_for tells the two links apart.
-                if (Vo_kh == Utilities.EnVo_Kh.فاکتور_خرید_پس_فرستاده_به_عرضه_کننده ||
-                    Vo_kh == Utilities.EnVo_Kh.فاکتور_فروش_پس_گرفته_از_خریدار)
+                if (Vo_kh == Utilities.EnVo_Kh.CancelPishKharid ||
+                    Vo_kh == Utilities.EnVo_Kh.CancelPishForosh)
                 {
                     IsVosul = true;
                 }
@@ -389,10 +389,10 @@ namespace DataBaseControlers
         /// LOCK عمل 
         /// </summary>
 
-        public List<Utilities.viewLock> SelectViewLockFactor(List<Utilities.viewLock> listViewLock)
+        public List<viewLock> SelectViewLockFactor(List<viewLock> listViewLock)
         {
             var dbConLinq = clsDAL.SetLinqTransaction(null, null, "");
-            List<Utilities.viewLock> listViewLockRet = new List<viewLock>();
+            List<viewLock> listViewLockRet = new List<viewLock>();
            
 
            // There is one entry per kh_for/factor/san_no group, carrying that group's highest
@@ -407,7 +407,7 @@ namespace DataBaseControlers
                     maxEventID = grp.Max(z => z.Event_ID)
                 }).ToList();
 
-            List<Utilities.viewLock> listViewLock1 = q.ToList();
+            List<viewLock> listViewLock1 = q.ToList();
             // An empty input list returns an empty result. Matching uses kh_for and factor only,
             // so every san_no of a listed invoice is returned.
             listViewLockRet = listViewLock1.Where(p => listViewLock.Count != 0 && listViewLock.Any(
@@ -434,7 +434,7 @@ select kh_for, factor, san_no , -1 as Event_ID from factor Where (san_no >0 and 
             // Headers of settlement vouchers are retyped so they can be told apart from ordinary
             // daily vouchers.
             s_SQL = "update roozheader  set TypeSanad= "
-                + clsMath.val_byteEnum(Utilities.EnSanadType.عملیات_در_کنترل_حساب) +
+                + clsMath.val_byteEnum(Utilities.EnSanadType.سند_تسویه_فاکتور) +
                     " where san_no in (select sanadTasviyeh from factor Where (sanadTasviyeh >0) "
                         + " group by sanadTasviyeh) ";
 

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Data.Linq;
 using System.Data;
 using System.Windows.Forms;
-using DataAccessLayer;
-using newdrm;
 using Utilities;
 using System.Data.Entity;
 
@@ -57,7 +55,7 @@ namespace DataBaseControlers
 
             var q = from f in DB.factors
                     join fm in DB.factors on f.sh_ttl equals fm.sh_ttl
-                    where fm.ttoll == (decimal)EnTolidMasraf.Maadan && f.ttoll == (decimal)EnTolidMasraf.Maadan
+                    where fm.ttoll == (decimal)EnTolidMasraf.Masraf && f.ttoll == (decimal)EnTolidMasraf.Masraf
                     && f.kh_for == kh_for && f.factor1 == factor
                     select fm;
             return q.ToList();

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DstFactorTableAdapters;
 using Utilities;
 using System.Data;
 using System.Windows.Forms;

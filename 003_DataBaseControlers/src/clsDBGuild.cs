@@ -73,7 +73,7 @@ namespace DataBaseControlers
             int result = 0;
             // Grouping on a constant puts all rows in one group, so the list is empty only when
             // the table has no rows; then the result stays 0 (1 when Add is true).
-            var lst = dc.guilds.GroupBy(p => 1, (grp) => grp.Max(z => z.ID)).ToList();
+            var lst = dc.guilds.GroupBy(p => 1, (k, grp) => grp.Max(z => z.ID)).ToList();
             if (lst.Any())
                 result = lst.First();
             if (Add)

@@ -117,13 +117,13 @@ namespace DataBaseControlers
         #region Select
         public bool ExistsPic(decimal CodeHesab) 
         {
-            LinqDataBaseDataContext db = clsBasicType.SetLinqTransaction(null, null, "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
             IQueryable<hesabimage> collection = db.hesabimages.Where(p => p.CodeHesab == CodeHesab);
             return collection.Any();
         }
         public hesabimage select(decimal CodeHesab)
         {
-            LinqDataBaseDataContext db = clsBasicType.SetLinqTransaction(null, null, "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
             var collection = db.hesabimages.Where(p => p.CodeHesab == CodeHesab).ToList();
 
             hesabimage image = collection.DefaultIfEmpty(new hesabimage { CodeHesab = -1}).First();

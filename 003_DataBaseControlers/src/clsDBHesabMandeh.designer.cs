@@ -17,7 +17,7 @@ namespace DataBaseControlers {
 			if( ListOrderby == null)
 				ListOrderby = new List<clsOrderby>();
 			if( ListOrderby.Any() == false)
-				ListOrderby.Add(new clsOrderby() { ColumnName = "Code", EOrderDirection  = EnOrderDirection.Asc }) ;
+				ListOrderby.Add(new clsOrderby() { ColumnName = "Code", EOrderDirection  = EnOrderDirection.Ascending }) ;
 
 			if( ListSearchField == null)
 				ListSearchField = new List<clsSearchField>();

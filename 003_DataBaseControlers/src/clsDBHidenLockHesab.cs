@@ -68,7 +68,7 @@ VALUES (" + User_ID + "," + Code_Hesab + "," + EHidenLock.val_byteEnum() + ")";
                     .Select(h => new { ItemName = h.onvan, Code = (long)h.code, h.opn })
                     .ToList();
 
-            var users = new clsDBUsers().SelectUser(EnUserIsActive.ALL);
+            var users = new clsDBUsers().SelectUser(EnUserIsActive.non);
 
             var indx = 1;
 
@@ -120,7 +120,7 @@ VALUES (" + User_ID + "," + Code_Hesab + "," + EHidenLock.val_byteEnum() + ")";
                     .Select(h => new { ItemName = h.onvan, Code = (long)h.code, h.tel2 })
                     .ToList();
 
-            var users = new clsDBUsers().SelectUser(EnUserIsActive.ALL);
+            var users = new clsDBUsers().SelectUser(EnUserIsActive.non);
 
             var indx = 1;
 

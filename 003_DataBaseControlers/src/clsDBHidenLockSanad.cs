@@ -51,7 +51,7 @@ namespace DataBaseControlers
         /// </summary>
         public void UpDate(
             long OldUser_ID, long OldSetrrCode, EnHidenLock OldEHidenLock,
-            long User_ID = 0, long SetrrCode = 0, EnHidenLock EHidenLock = EnHidenLock.None)
+            long User_ID = 0, long SetrrCode = 0, EnHidenLock EHidenLock = EnHidenLock.non)
         {
             string strCmd;
             // Holds the SET list, not a WHERE clause; each part after the first gets a comma. If
@@ -60,7 +60,7 @@ namespace DataBaseControlers
             where = "";
             where += User_ID > 0 ? ((where != string.Empty ? "," : "") + "[User_ID] = " + User_ID) : "";
             where += SetrrCode > 0 ? ((where != string.Empty ? "," : "") + "[SetrrCode] = " + SetrrCode) : "";
-            where += EHidenLock != EnHidenLock.None ? ((where != string.Empty ? "," : "") + "[type] = " + clsMath.val_byteEnum(EHidenLock)) : "";
+            where += EHidenLock != EnHidenLock.non ? ((where != string.Empty ? "," : "") + "[type] = " + clsMath.val_byteEnum(EHidenLock)) : "";
 
             strCmd = "UPDATE [hidenlocksanad] SET  " + where +
                 " WHERE " +
@@ -86,7 +86,7 @@ namespace DataBaseControlers
                       where
                 (User_ID > 0 ? p.User_ID == User_ID : true)
                           && (ListSetrrCode.Count > 0 ? ListSetrrCode.Contains(p.SetrrCode) : true)
-                          && (EHidenLock != EnHidenLock.None ? p.type == clsMath.val_intEnum(EHidenLock) : true)
+                          && (EHidenLock != EnHidenLock.non ? p.type == clsMath.val_intEnum(EHidenLock) : true)
                       select p).ToList();
 
             return result;
@@ -111,7 +111,7 @@ namespace DataBaseControlers
 
             // Null lists are swapped for empty ones so the filter, sort and totals steps below
             // always get a list.
-            dc = clsDAL.SetLinqTransaction(DB: DBName);
+            dc = clsDAL.SetLinqTransaction(DBName: DBName);
             if (ListOrderby == null)
                 ListOrderby = new List<clsOrderby>();
 
@@ -172,15 +172,15 @@ namespace DataBaseControlers
             // Three-digit prefixes; a code counts as titled when it starts with one of these and
             // its remaining digits are a known title code.
             List<string> ListSetrrCode = new List<string>() {
-                        ( (int)KH_For_Operaion_Code.VRC_Title).ToString(),
-                        ( (int)KH_For_Operaion_Code.VRC_SPTitle).ToString(),
-                        ( (int)KH_For_Operaion_Code.VRC_CodeReport ).ToString() ,
-                        ( (int)KH_For_Operaion_Code.VRC_SetrrReport ).ToString()
+                        ( (int)KH_For_Operaion_Code.ایجاد).ToString(),
+                        ( (int)KH_For_Operaion_Code.حذف).ToString(),
+                        ( (int)KH_For_Operaion_Code.اصلاح ).ToString() ,
+                        ( (int)KH_For_Operaion_Code.مشاهده ).ToString()
                     };
             var query =
                  dc.hidenlocksanads.Where(h =>
                 (UserID == 0 ? true : h.User_ID == UserID)
-            && (EHidenLock == EnHidenLock.None ? true : h.type == clsMath.val_intEnum(EHidenLock))
+            && (EHidenLock == EnHidenLock.non ? true : h.type == clsMath.val_intEnum(EHidenLock))
                  );
 
             result = query.Select(h =>
@@ -196,7 +196,7 @@ namespace DataBaseControlers
             // false keeps the others.
             if (withTitle != null)
             {
-                var ListTitle = new clsDBTitle().selectListCodeTitle();
+                var ListTitle = new clsDBTitle().selectListCodeTitle(0, EnLevel.non);
                 //کد هایی که فقط با عنوان تایید شده نمایش داده میشن
                 if (withTitle.Value)
                     result = result.Where(h => h.Code.ToString().Length > 5

@@ -60,11 +60,11 @@ namespace DataBaseControlers
 
             switch (dayCondition)
             {
-                case relationDetail.None:
+                case relationDetail.همه:
                     for (int i = 1; i <= daysInMounth; i++)
                         daysList.Add(i);
                     break;
-                case relationDetail.FridaysOnly:
+                case relationDetail.جمعه:
                     int tmpFridays = pd.GetFirstFridayInMounth();
                     do
                     {
@@ -77,18 +77,18 @@ namespace DataBaseControlers
                     List<ClsDBcalendar.CalendarPropertiesSet> tmp = new List<ClsDBcalendar.CalendarPropertiesSet>();
                     switch (dayCondition)
                     {
-                        case relationDetail.HolidaysOnly:
-                        case relationDetail.NotHolidaysOnly:
+                        case relationDetail.تعطیل:
+                        case relationDetail.غیر_تعطیل:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => a.IsHoliday)).ToList();//has Holiday Day
                             break;
-                        case relationDetail.HolidayOnly:
+                        case relationDetail.مناسبت_غیر_رسمی:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => ((a.DayStatus & 1) > 0))).ToList();//has Holiday Day
                             break;
-                        case relationDetail.OfficialEventDayOnly:
+                        case relationDetail.مناسبت_رسمی:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => ((a.DayStatus & 2) > 0))).ToList();//has Official Event Day
                             break;
                     }
-                    if (dayCondition == relationDetail.NotHolidaysOnly)
+                    if (dayCondition == relationDetail.غیر_تعطیل)
                     {
                         for (int i = 1; i <= daysInMounth; i++)
                             daysList.Add(i);
@@ -271,17 +271,17 @@ namespace DataBaseControlers
                     List<ClsDBcalendar.CalendarPropertiesSet> tmp;
                     switch (computeConditionDetail)
                     {
-                        case relationDetail.None:
+                        case relationDetail.همه:
                             PersianDate pd = new PersianDate(year, month, day);
                             return pd.GetDaysInMonth().ToString();
-                        case relationDetail.HolidaysOnly:
-                        case relationDetail.NotHolidaysOnly:
+                        case relationDetail.تعطیل:
+                        case relationDetail.غیر_تعطیل:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => (bool)a.IsHoliday == true)).ToList();//has Holiday Day
                             break;
-                        case relationDetail.HolidayOnly:
+                        case relationDetail.مناسبت_غیر_رسمی:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => ((a.DayStatus & 1) > 0))).ToList();//has Holiday Day
                             break;
-                        case relationDetail.OfficialEventDayOnly:
+                        case relationDetail.مناسبت_رسمی:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => ((a.DayStatus & 2) > 0))).ToList();//has Official Event Day
                             break;
                         default:
@@ -301,17 +301,17 @@ namespace DataBaseControlers
                     }
                     switch (computeConditionDetail)
                     {
-                        case relationDetail.HolidaysOnly:
+                        case relationDetail.تعطیل:
                             res = tmp.Count + fridays - computedFridays;
                             break;
-                        case relationDetail.NotHolidaysOnly:
+                        case relationDetail.غیر_تعطیل:
                             res = days - (tmp.Count + fridays - computedFridays);
                             break;
-                        case relationDetail.FridaysOnly:
+                        case relationDetail.جمعه:
                             res = fridays;
                             break;
-                        case relationDetail.HolidayOnly:
-                        case relationDetail.OfficialEventDayOnly:
+                        case relationDetail.مناسبت_غیر_رسمی:
+                        case relationDetail.مناسبت_رسمی:
                             res = tmp.Count;
                             break;
                         case relationDetail.sum: break;
@@ -546,10 +546,10 @@ namespace DataBaseControlers
                 string commandText = "SELECT CodePara, Value, Rooz FROM _PersonalDay WHERE (Sal = N'" + year + "') AND (Mah = N'" + month + "') AND (CodeKar = N'" + SqlEscape(codeKar) + "') ";
                 clsDAL._Select(ref days, commandText);
 
-                List<int> tmpDaysFriday = GetDaysInMounth(relationDetail.FridaysOnly, year, month);
-                List<int> tmpDaysHoliday = GetDaysInMounth(relationDetail.HolidaysOnly, year, month);
-                List<int> tmpDaysHolidayDay = GetDaysInMounth(relationDetail.HolidayOnly, year, month);
-                List<int> tmpDaysOfficialEvent = GetDaysInMounth(relationDetail.OfficialEventDayOnly, year, month);
+                List<int> tmpDaysFriday = GetDaysInMounth(relationDetail.جمعه, year, month);
+                List<int> tmpDaysHoliday = GetDaysInMounth(relationDetail.تعطیل, year, month);
+                List<int> tmpDaysHolidayDay = GetDaysInMounth(relationDetail.مناسبت_غیر_رسمی, year, month);
+                List<int> tmpDaysOfficialEvent = GetDaysInMounth(relationDetail.مناسبت_رسمی, year, month);
 
                 foreach (DataRow row in parameters.Rows)
                 {
@@ -565,25 +565,25 @@ namespace DataBaseControlers
                         int rooz = int.Parse(row1["rooz"].ToString());
                         switch (rDetail)
                         {
-                            case relationDetail.None:
+                            case relationDetail.همه:
                                 break;
-                            case relationDetail.HolidaysOnly:
+                            case relationDetail.تعطیل:
                                 if (!tmpDaysFriday.Contains(rooz) && !tmpDaysHoliday.Contains(rooz))
                                     continue;
                                 break;
-                            case relationDetail.NotHolidaysOnly:
+                            case relationDetail.غیر_تعطیل:
                                 if (tmpDaysFriday.Contains(rooz) || tmpDaysHoliday.Contains(rooz))
                                     continue;
                                 break;
-                            case relationDetail.FridaysOnly:
+                            case relationDetail.جمعه:
                                 if (!tmpDaysFriday.Contains(rooz))
                                     continue;
                                 break;
-                            case relationDetail.HolidayOnly:
+                            case relationDetail.مناسبت_غیر_رسمی:
                                 if (!tmpDaysHolidayDay.Contains(rooz))
                                     continue;
                                 break;
-                            case relationDetail.OfficialEventDayOnly:
+                            case relationDetail.مناسبت_رسمی:
                                 if (!tmpDaysOfficialEvent.Contains(rooz))
                                     continue;
                                 break;

@@ -93,7 +93,7 @@ namespace DataBaseControlers
         }
         public void delete(int TAfloat, int CodeAfloat, string Level1, string Level2, string Level3, decimal? CodeHesab, decimal? CodeTitle, EnLevel ELevel)
         {
-            // Each filter is left out when its value is 0, an empty string or EnLevel.Undefied.
+            // Each filter is left out when its value is 0, an empty string or EnLevel.non.
             // CodeHesab and CodeTitle differ: 0 drops the filter, while null matches rows where
             // the column IS NULL.
             string strCommand = "Delete from [dbo].[levelafloathesabtitle]  where 1=1 "
@@ -105,7 +105,7 @@ namespace DataBaseControlers
           + ((CodeHesab == 0 && CodeHesab != null) ? "" : " And CodeHesab " + (CodeHesab == null ? " Is Null " : " =" + CodeHesab)) + ""
            + ((CodeTitle == 0 && CodeTitle != null) ? "" : " And CodeTitle " + (CodeTitle == null ? " Is Null " : " =" + CodeTitle)) + ""
 
-            + (ELevel == EnLevel.Undefied ? "" : " And [Level]=" + Utilities.clsMath.val_intEnum(ELevel) + "");
+            + (ELevel == EnLevel.non ? "" : " And [Level]=" + Utilities.clsMath.val_intEnum(ELevel) + "");
 
             clsDAL._DoCommand(strCommand);
 
@@ -193,11 +193,11 @@ namespace DataBaseControlers
             byte? selModeLevel2 = null;
             byte? selModeLevel3 = null;
 
-            if (ELevel == EnLevel.Level1)
+            if (ELevel == EnLevel.l1)
                 selModeLevel1 = clsMath.val_byteEnum(ESelModeLevel);
-            else if (ELevel == EnLevel.Level2)
+            else if (ELevel == EnLevel.l2)
                 selModeLevel2 = clsMath.val_byteEnum(ESelModeLevel);
-            else if (ELevel == EnLevel.Level3)
+            else if (ELevel == EnLevel.l3)
                 selModeLevel3 = clsMath.val_byteEnum(ESelModeLevel);
             else throw new Exception(" سطح شناور مشخص نشده است");
 
@@ -224,14 +224,14 @@ namespace DataBaseControlers
             // TypeShowLevel1 set to Show. Those factor codes must be longer than codeHesab and
             // begin with its digits.
             var lst = DB.hesabs.Where(h => h.code != codeHesab && h.kol == KolCode && (objUtHesab.CodeIsMoin(codeHesab) ? h.moin == MoinCode : true)
-                    && !DB.roozs.Where(r => (ELevel == EnLevel.Level1 ? r.ID_Level1 : ELevel == EnLevel.Level2 ? r.ID_Level2 : r.ID_Level3) > 0)
+                    && !DB.roozs.Where(r => (ELevel == EnLevel.l1 ? r.ID_Level1 : ELevel == EnLevel.l2 ? r.ID_Level2 : r.ID_Level3) > 0)
                                 .GroupBy(r => r.code).Select(grp => grp.Key).Contains(h.code)
                     && !(from t in DB.titles
-                         join f in DB.factors.Where(p => (ELevel == EnLevel.Level1 ? p.ID_Level1 : ELevel == EnLevel.Level2 ? p.ID_Level2 : p.ID_Level3) > 0)
+                         join f in DB.factors.Where(p => (ELevel == EnLevel.l1 ? p.ID_Level1 : ELevel == EnLevel.l2 ? p.ID_Level2 : p.ID_Level3) > 0)
                                              .GroupBy(p => new { p.code_kf, p.kh_for })
                                              .Select(grp => new { grp.Key.code_kf, grp.Key.kh_for })
                          on t.Code equals f.kh_for
-                         where (int)t.TypeShowLevel1 == clsMath.val_intEnum(EnTypeShowLevel.Show)
+                         where (int)t.TypeShowLevel1 == clsMath.val_intEnum(EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد)
                                && f.code_kf.ToString().Length > LengthCodeHesab
                                && f.code_kf.ToString().Substring(0, LengthCodeHesab) == codeHesab.ToString()
                          group f by new { f.code_kf } into grp
@@ -281,8 +281,8 @@ namespace DataBaseControlers
             // A General account's sub-accounts include both the ordinary and the detail kinds, so
             // the message names both.
             EnTypeHesab eHestType = objUtHesab.GetTypeHesab(codeHesab, false);
-            if (eHestType == EnTypeHesab.General) strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.Odinary) + " و " + Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.Detail);
-            else strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.Detail);
+            if (eHestType == EnTypeHesab.non) strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.معین) + " و " + Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.تفصیل);
+            else strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.تفصیل);
 
             ListMessage.Add(String.Format("ارتباط شناور حساب [{0}] در [{1}] کد حساب [{2}] اصلاح شد", (OnvanTypeLevel), ichange, strTypeHesab));
 

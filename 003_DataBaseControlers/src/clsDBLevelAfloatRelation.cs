@@ -196,7 +196,7 @@ namespace DataBaseControlers
                       (ID > 0 ? (p.ID == ID) : true)
                       && (ID_Level > 0 ? (p.ID_Level == ID_Level) : true)
                       && (parentID > 0 ? (p.parentID == parentID) : true)
-                      && (ETypeLevelAfloatRelation != EnTypeLevelAfloatRelation.Undefine ?
+                      && (ETypeLevelAfloatRelation != EnTypeLevelAfloatRelation.non ?
                       (p.Type == Utilities.clsMath.val_intEnum(ETypeLevelAfloatRelation)) : true)
 
 
@@ -215,7 +215,7 @@ namespace DataBaseControlers
                     
             // Returns rows whose parentID is the ID of a Street row at the given level. A null
             // parentID fails the cast to int.
-            return db.levelafloatrelations.Where(z => db.levelafloatrelations.Where(p => p.ID_Level == ID_Level && p.Type == Utilities.clsMath.val_intEnum(EnTypeLevelAfloatRelation.Street)
+            return db.levelafloatrelations.Where(z => db.levelafloatrelations.Where(p => p.ID_Level == ID_Level && p.Type == Utilities.clsMath.val_intEnum(EnTypeLevelAfloatRelation.مسیر)
                ).Select(p => p.ID).Contains((int)z.parentID)).ToList();
 
 

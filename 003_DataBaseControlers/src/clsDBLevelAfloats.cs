@@ -72,11 +72,11 @@ namespace DataBaseControlers
             LinqDataBaseDataContext db = (LinqDataBaseDataContext)DataBaseControlers.clsDAL.SetLinqTransaction();
 
             List<levelafloat> ListLevelafloat = (from lA in db.levelafloats
-                                                 where ((int)EPresentState == (int)EnLevelAfloatPresentState.Level4 ? lA.Level3 != string.Empty : lA.Level3 == string.Empty)
+                                                 where ((int)EPresentState == (int)EnLevelAfloatPresentState.ShowAll ? lA.Level3 != string.Empty : lA.Level3 == string.Empty)
                                                  && ((int)EPresentState >= (int)EnLevelAfloatPresentState.Level3 ? lA.Level2 != string.Empty : lA.Level2 == string.Empty)
                                                  && ((int)EPresentState >= (int)EnLevelAfloatPresentState.Level2 ? lA.Level1 != string.Empty : lA.Level1 == string.Empty)
                                                  && ((int)EPresentState >= (int)EnLevelAfloatPresentState.Level1 ? lA.CodeAfloat != 0 : lA.CodeAfloat == 0)
-                                                 && ((int)EPresentState >= (int)EnLevelAfloatPresentState.Afloat ? lA.TAfloat != 0 : lA.TAfloat == 0)
+                                                 && ((int)EPresentState >= (int)EnLevelAfloatPresentState.TAfloat ? lA.TAfloat != 0 : lA.TAfloat == 0)
                                                  select lA).ToList<levelafloat>();
 
             return ListLevelafloat;
@@ -88,7 +88,7 @@ namespace DataBaseControlers
         /// become empty lists so Any() can be used in the query. Active excludes rows referenced by
         /// roozheadergrouplevels. ALL disables the type filter.
         /// </summary>
-        public List<levelafloat> selectLevelAfloats(levelafloat Plevelafloat, EnRoozHeaderGroupLevelStatus WithOutEGroupLevelStatus = EnRoozHeaderGroupLevelStatus.All, List<int> ListTAfloat = null, EnTypeAfloat ETypeAfloat = EnTypeAfloat.ALL, List<long> ListIDLevelAfloat = null)
+        public List<levelafloat> selectLevelAfloats(levelafloat Plevelafloat, EnRoozHeaderGroupLevelStatus WithOutEGroupLevelStatus = EnRoozHeaderGroupLevelStatus.همه, List<int> ListTAfloat = null, EnTypeAfloat ETypeAfloat = EnTypeAfloat.None, List<long> ListIDLevelAfloat = null)
         {
             LinqDataBaseDataContext db = (LinqDataBaseDataContext)DataBaseControlers.clsDAL.SetLinqTransaction();
 
@@ -105,8 +105,8 @@ namespace DataBaseControlers
                                                  && (clsStaticFunction.ToStringNull(Plevelafloat.Level1, true) != string.Empty ? lA.Level1.Trim() == clsStaticFunction.ToStringNull(Plevelafloat.Level1, true) : true)
                                                  && (clsStaticFunction.ToStringNull(Plevelafloat.Level2, true) != string.Empty ? lA.Level2.Trim() == clsStaticFunction.ToStringNull(Plevelafloat.Level2, true) : true)
                                                  && (clsStaticFunction.ToStringNull(Plevelafloat.Level3, true) != string.Empty ? lA.Level3.Trim() == clsStaticFunction.ToStringNull(Plevelafloat.Level3, true) : true)
-                                                 && ((int)WithOutEGroupLevelStatus == (int)EnRoozHeaderGroupLevelStatus.Active ? !db.roozheadergrouplevels.Select(p => p.IDLevelAfloat).Contains(lA.IDLevelAfloat) : true)
-                                                 && ((int)ETypeAfloat != (int)EnTypeAfloat.ALL ? (int)lA.IDType == clsMath.val_intEnum(ETypeAfloat) : true)
+                                                 && ((int)WithOutEGroupLevelStatus == (int)EnRoozHeaderGroupLevelStatus.صدور_صافی_نشده ? !db.roozheadergrouplevels.Select(p => p.IDLevelAfloat).Contains(lA.IDLevelAfloat) : true)
+                                                 && ((int)ETypeAfloat != (int)EnTypeAfloat.None ? (int)lA.IDType == clsMath.val_intEnum(ETypeAfloat) : true)
                                                  select lA).ToList<levelafloat>();
 
             return ListLevelafloat;
@@ -335,7 +335,7 @@ namespace DataBaseControlers
 
             switch (ELevel)
             {
-                case EnlevelItem.Level_1:
+                case EnlevelItem.Type:
                     {
                         var Level1 = from p in db.levelafloats
                                      where p.TAfloat == LAfloat.TAfloat
@@ -351,7 +351,7 @@ namespace DataBaseControlers
                         result = true;
                     }
                     break;
-                case EnlevelItem.Level_2:
+                case EnlevelItem.code:
                     {
                         var Level2 = from p in db.levelafloats
                                      where p.TAfloat == LAfloat.TAfloat && p.CodeAfloat == LAfloat.CodeAfloat
@@ -365,7 +365,7 @@ namespace DataBaseControlers
                     }
 
                     break;
-                case EnlevelItem.Level_3:
+                case EnlevelItem.level1:
                     {
                         var Level3 = from p in db.levelafloats
                                      where p.TAfloat == LAfloat.TAfloat && p.CodeAfloat == LAfloat.CodeAfloat && p.Level1 == LAfloat.Level1
@@ -379,7 +379,7 @@ namespace DataBaseControlers
                         result = true;
                     }
                     break;
-                case EnlevelItem.Level_4:
+                case EnlevelItem.level2:
                     {
                         var Level4 = from p in db.levelafloats
                                      where p.TAfloat == LAfloat.TAfloat && p.CodeAfloat == LAfloat.CodeAfloat && p.Level1 == LAfloat.Level1 && p.Level2 == LAfloat.Level2
@@ -392,7 +392,7 @@ namespace DataBaseControlers
                     }
                     break;
 
-                case EnlevelItem.Level_5:
+                case EnlevelItem.level3:
                     {
                         LevelAfloatAdd = new levelafloat();
                         ListMessage.Add("اخرین سطح می باشد");
@@ -525,9 +525,9 @@ namespace DataBaseControlers
             clsUTCommon Cmn = new clsUTCommon();
             // Each flag decides whether its ID_Level column takes part. A disabled column is
             // written as the always-false 1=2 so the OR chain stays well formed.
-            bool doLevel1 = Cmn.VerIsM_Anbar(EnLevel.ELevelAfloat);
-            bool doLevel2 = Cmn.VerIsM_Anbar(EnLevel.ELevel2);
-            bool doLevel3 = Cmn.VerIsM_Anbar(EnLevel.ELevel3);
+            bool doLevel1 = Cmn.VerIsM_Anbar(EnLevel.l1);
+            bool doLevel2 = Cmn.VerIsM_Anbar(EnLevel.l2);
+            bool doLevel3 = Cmn.VerIsM_Anbar(EnLevel.l3);
 
             ListIDLevel = new List<long>();
             m_whereExp = string.Empty;
@@ -596,15 +596,15 @@ namespace DataBaseControlers
                 // Without a string expression, only the view matching ELevel adds IDs, and only
                 // when it has an ID and its column is enabled. m_whereExp stays empty on this
                 // path.
-                if (VLevelAfloat1.IDLevelAfloat > 0 && ELevel == EnLevel.ELevelAfloat && doLevel1)
+                if (VLevelAfloat1.IDLevelAfloat > 0 && ELevel == EnLevel.l1 && doLevel1)
                 {
                     ListIDLevel.AddRange(GetListIDLevelAfloat(VLevelAfloat1));
                 }
-                if (VLevelAfloat2.IDLevelAfloat > 0 && ELevel == EnLevel.ELevel2 && doLevel2)
+                if (VLevelAfloat2.IDLevelAfloat > 0 && ELevel == EnLevel.l2 && doLevel2)
                 {
                     ListIDLevel.AddRange(GetListIDLevelAfloat(VLevelAfloat2));
                 }
-                if (VLevelAfloat3.IDLevelAfloat > 0 && ELevel == EnLevel.ELevel3 && doLevel3)
+                if (VLevelAfloat3.IDLevelAfloat > 0 && ELevel == EnLevel.l3 && doLevel3)
                 {
                     ListIDLevel.AddRange(GetListIDLevelAfloat(VLevelAfloat3));
                 }
@@ -639,11 +639,11 @@ namespace DataBaseControlers
             return ListLevelafloatRes;
 
         }
-        public List<View_LevelAfloat> GetAllLevelLevelAfloats(EnTypeAfloat ETypeAfloat = EnTypeAfloat.ALL, bool? IsLastAfloat = null)
+        public List<View_LevelAfloat> GetAllLevelLevelAfloats(EnTypeAfloat ETypeAfloat = EnTypeAfloat.None, bool? IsLastAfloat = null)
         {
             LinqDataBaseDataContext db = (LinqDataBaseDataContext)clsDAL.SetLinqTransaction();
 
-            List<View_LevelAfloat> ListViewLevelAfloat = db.View_LevelAfloats.Where(p => ((ETypeAfloat == EnTypeAfloat.ALL || p.IDTypeAfloat == clsMath.val_intEnum(ETypeAfloat)) && (IsLastAfloat != null ? p.IsLastAfloat == IsLastAfloat : true))).ToList();
+            List<View_LevelAfloat> ListViewLevelAfloat = db.View_LevelAfloats.Where(p => ((ETypeAfloat == EnTypeAfloat.None || p.IDTypeAfloat == clsMath.val_intEnum(ETypeAfloat)) && (IsLastAfloat != null ? p.IsLastAfloat == IsLastAfloat : true))).ToList();
             return ListViewLevelAfloat;
 
         }
@@ -772,31 +772,31 @@ where lc.CodeAfloat<> 0 ) AS sel ON sel.[IDLevelAfloat]=levelafloat.IDLevelAfloa
             int cnt = CountTAfloat(0, 0);
             clsFennotroLock l = new clsFennotroLock();
             EnLevel LOl = l.GetCountLevel();
-            if (LOl == EnLevel.ELevelAfloat)
+            if (LOl == EnLevel.l1)
             {
-                if (cnt > clsMath.val_byteEnum(EnLevel.ELevelAfloat))
+                if (cnt > clsMath.val_byteEnum(EnLevel.l1))
                 {
                     ListMessage.Add("حداکثر یک تفصيل شناور در این ورژن می توانید تعریف کنید");
                     result = false;
                 }
             }
-            else if (LOl == EnLevel.ELevel2)
+            else if (LOl == EnLevel.l2)
             {
-                if (cnt > clsMath.val_byteEnum(EnLevel.ELevel2))
+                if (cnt > clsMath.val_byteEnum(EnLevel.l2))
                 {
                     ListMessage.Add("حداکثر دو تفصيل شناور در این ورژن می توانید تعریف کنید");
                     result = false;
                 }
             }
-            else if (LOl == EnLevel.ELevel3)
+            else if (LOl == EnLevel.l3)
             {
-                if (cnt > clsMath.val_byteEnum(EnLevel.ELevel3))
+                if (cnt > clsMath.val_byteEnum(EnLevel.l3))
                 {
                     ListMessage.Add("حداکثر سه تفصيل شناور در این ورژن می توانید تعریف کنید");
                     result = false;
                 }
             }
-            else if (LOl == EnLevel.ELevel4)
+            else if (LOl == EnLevel.l4)
             {
                 result = true;
             }
@@ -887,7 +887,7 @@ where lc.CodeAfloat<> 0 ) AS sel ON sel.[IDLevelAfloat]=levelafloat.IDLevelAfloa
                                                              && (Level2 != string.Empty ? l.Level2 == Level2 : true)
                                                              && (Level3 != string.Empty ? l.Level3 == Level3 : true)
                                                              && (nameLevelAfloat != string.Empty ? l.nameLevelAfloat == nameLevelAfloat : true)
-                                                             && ((int)ETypeAfloat != (int)EnTypeAfloat.ALL ? (int)l.IDTypeAfloat == clsMath.val_intEnum(ETypeAfloat) : true)
+                                                             && ((int)ETypeAfloat != (int)EnTypeAfloat.None ? (int)l.IDTypeAfloat == clsMath.val_intEnum(ETypeAfloat) : true)
                                                              select l).ToList<View_LevelAfloatWithOutTel>();
 
             return varisObjList;

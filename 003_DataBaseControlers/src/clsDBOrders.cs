@@ -275,7 +275,7 @@ namespace DataBaseControlers
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
 
             var alOrders = (from o in DB.orders
-                           where o.StatusApproved == clsMath.val_byteEnum(EnStatusApproved.Notapproved)
+                           where o.StatusApproved == clsMath.val_byteEnum(EnStatusApproved.سفارش_جدید)
                            && ListOrderSendAs.Contains(o.registrationBy)
                            group o by o.registrationBy
                            into grp

@@ -44,8 +44,8 @@ namespace DataBaseControlers
         public void Update(Guid? OldRecordID = null,
          Guid? RecordID = null,
          Table<ordersdocitem> tOrdersDocItem = null,
-         EnOrderSendAs OldERegistrationBy = EnOrderSendAs.Empty,
-         EnOrderSendAs ERegistrationBy = EnOrderSendAs.Empty)
+         EnOrderSendAs OldERegistrationBy = EnOrderSendAs.non,
+         EnOrderSendAs ERegistrationBy = EnOrderSendAs.non)
         {
             if (tOrdersDocItem != null)
             {
@@ -75,7 +75,7 @@ namespace DataBaseControlers
             Update(null,
              null,
              tOrdersDoc,
-             EnOrderSendAs.Undefined,
+             EnOrderSendAs.non,
              orderSendAs);
         }
 

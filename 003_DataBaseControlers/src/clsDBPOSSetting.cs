@@ -56,7 +56,7 @@ namespace DataBaseControlers
             , string Name = null
             , string Com = null
             , int? PortNO = null
-            , EnTypePos POSType = EnTypePos.non
+            , EnTypePos POSType = EnTypePos.PAX_S80
             , EnPosTypeCommunication TypeCommunication = EnPosTypeCommunication.non
             , int? Timeout = null
             , Table<possetting> tb = null

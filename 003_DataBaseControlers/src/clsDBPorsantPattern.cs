@@ -38,7 +38,7 @@ namespace DataBaseControlers
 
 
         }
-        public void Update(int ID, int? Code = null, string Name = null, Utilities.EnTypePeriodPorsant TypePeriod = Utilities.EnTypePeriodPorsant.Month, string FromDate = null, string ToDate = null, Table<porsantpattern> tb = null, EntitySet<porsantpattern> es = null)
+        public void Update(int ID, int? Code = null, string Name = null, Utilities.EnTypePeriodPorsant TypePeriod = Utilities.EnTypePeriodPorsant.ماهانه, string FromDate = null, string ToDate = null, Table<porsantpattern> tb = null, EntitySet<porsantpattern> es = null)
         {
 
 

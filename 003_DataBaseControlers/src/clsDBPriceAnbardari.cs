@@ -84,7 +84,7 @@ namespace DataBaseControlers
             };
             // The left outer join keeps price rows that have no matching invoice header, so their
             // date comes back as DBNull.
-            clsDAL._Select(ref dt, "SELECT price1, price2,date " + " FROM priceanbardari " + " left outer join factorheader" + " on priceanbardari.kh_for=factorheader.kh_for and priceanbardari.factor=factorheader.factor " + " where code_cala=@code_cala and ID_Level1=@ID_Level1", false, true, null, null, true, Utilities.EnAdapterfillMode.Normal, parameters);
+            clsDAL._Select(ref dt, "SELECT price1, price2,date " + " FROM priceanbardari " + " left outer join factorheader" + " on priceanbardari.kh_for=factorheader.kh_for and priceanbardari.factor=factorheader.factor " + " where code_cala=@code_cala and ID_Level1=@ID_Level1", false, true, null, null, true, Utilities.EnAdapterfillMode.جدول, parameters);
             return dt;
         }
     }

@@ -37,7 +37,7 @@ namespace DataBaseControlers
             // Removes every price row of the product, across all price types and price lists.
             clsDAL._DoCommand("DELETE FROM PriceKala2 WHERE code_cala = " + code_cala);
         }
-        public bool InsertToPriceKala2(long CodeCala,string CodeCala2, long price_for, long price_for2, long price_for3, long price_for4, long ConsumerPrice, long ConsumerPrice2 = 0, long ConsumerPrice3 = 0, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.price, int? PriceList_ID = null, Guid? RecordID = null)
+        public bool InsertToPriceKala2(long CodeCala,string CodeCala2, long price_for, long price_for2, long price_for3, long price_for4, long ConsumerPrice, long ConsumerPrice2 = 0, long ConsumerPrice3 = 0, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.قیمت_کالا2, int? PriceList_ID = null, Guid? RecordID = null)
         {
             string str =
                     "INSERT INTO [dbo].[PriceKala2] " +
@@ -62,7 +62,7 @@ namespace DataBaseControlers
             return (clsDAL.err == string.Empty ? true : false);
         }
         public bool UpdatePriceKala2(long ID, long CodeCala, string CodeCala2 = "0", long? price_for = null, long? price_for2 = null, long? price_for3 = null, long? price_for4 = null,
-            long? ConsumerPrice = null, long? ConsumerPrice2 = null, long? ConsumerPrice3 = null, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.price, int? PriceList_ID = null)
+            long? ConsumerPrice = null, long? ConsumerPrice2 = null, long? ConsumerPrice3 = null, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.قیمت_کالا2, int? PriceList_ID = null)
         {
             // Each null price argument leaves its column unchanged. Code_Cala2 is written only
             // when CodeCala2 reads as a nonzero integer, so the default "0" skips it. PriceType is
@@ -98,7 +98,7 @@ namespace DataBaseControlers
             clsDAL._DoCommand("DELETE FROM PriceKala2 WHERE PriceList_ID= " + PriceList_ID);
             return (clsDAL.err == string.Empty ? true : false);
         }
-        public bool SelectPriceKala2(ref DataTable dt,decimal Code_Cala, string Code_Cala2, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.price)
+        public bool SelectPriceKala2(ref DataTable dt,decimal Code_Cala, string Code_Cala2, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.قیمت_کالا2)
         {
             // A null Code_Cala2 is compared as '', so rows whose Code_Cala2 is NULL are not
             // matched.
@@ -110,7 +110,7 @@ namespace DataBaseControlers
             return (clsDAL.err == string.Empty ? true : false);
         }
 
-        public double SelectPriceKala2(decimal Code_Cala, string Code_Cala2, string colPrice, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.price)
+        public double SelectPriceKala2(decimal Code_Cala, string Code_Cala2, string colPrice, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.قیمت_کالا2)
         {
             DataTable dt=new DataTable();
             // Closing brackets in colPrice are doubled so the name stays a single bracketed
@@ -161,7 +161,7 @@ namespace DataBaseControlers
             // RecordID; records without one are left out.
             var qPriceL = (from p in db.pricekala2s
                           join t in db.traking_pricekala2s on p.RecordID equals t.RecordID
-                          where p.PriceType== clsMath.val_intEnum(EnPriceKala2_PriceType.priceBI)
+                          where p.PriceType== clsMath.val_intEnum(EnPriceKala2_PriceType.لیست_قیمت)
                            select new { p = p, t = t });
 
             var qPrice = qPriceL.Select(z => new ClsViewPriceKala2BI

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Windows.Forms;
 using Utilities;
-using DataGridViewAutoFilter;
 
 namespace DataBaseControlers
 {
@@ -115,7 +114,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["TypeRadif"] = "HF";
             // The null second argument is passed on unchanged. What a code lookup returns when no
             // account is configured is decided inside the lookup, not here.
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BNMojoodiKala, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.نقد, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "";
@@ -130,7 +129,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "2";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BNMojoodiKhadamat, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.بانک, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "";
@@ -145,7 +144,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "3";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BNMojoodiBank, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.POS, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "";
@@ -180,7 +179,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "5";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.HBankSanad, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اسناد_دریافتنی, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "MBes";
@@ -195,7 +194,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "6";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.SNBPardakhetSanad, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.جاری_اشخاص, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "MBes";
@@ -212,7 +211,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "7";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BNMojoodiSanadDaryaftKartBank, null); ;
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اسناد_پرداختنی, null); ;
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "";
             rwDataReportsUser2["B"] = "MBes";
@@ -249,7 +248,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« صورت سود و زیان »";
             rwDataReportsUser2["Radif"] = "1";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BIKalaForosh, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.فروش, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "";
             rwDataReportsUser2["B"] = "JBes";
@@ -264,7 +263,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« صورت سود و زیان »";
             rwDataReportsUser2["Radif"] = "2";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BKBargashtForosh, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_فروش, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "";
             rwDataReportsUser2["B"] = "JBed";
@@ -296,7 +295,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« صورت سود و زیان »";
             rwDataReportsUser2["Radif"] = "4";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BIKalaKharid, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.خرید, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "JBed";
             rwDataReportsUser2["B"] = "";
@@ -311,7 +310,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« صورت سود و زیان »";
             rwDataReportsUser2["Radif"] = "5";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BKBargashtKharid, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.برگشت_از_خرید, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "JBes";
             rwDataReportsUser2["B"] = "";
@@ -391,7 +390,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« صورت سود و زیان »";
             rwDataReportsUser2["Radif"] = "10";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BIKharidKhadamat, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.درآمدها, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "";
             rwDataReportsUser2["B"] = "";
@@ -426,7 +425,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« صورت سود و زیان »";
             rwDataReportsUser2["Radif"] = "12";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BKothsatPieshMashmol5, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.هزینه, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "";
             rwDataReportsUser2["B"] = "";

@@ -19,7 +19,7 @@ namespace DataBaseControlers
             return value == null ? null : value.Replace("'", "''");
         }
 
-        public Int64 InsertTo(string salMali, string date, string SentDate, string SentTime, string txtMes, string SentMesRef, string DeliveryDate, string DeliveryTime, string SentErrorDes, string strKey, bool SenclResult, Int64 SentErrorCode, int DeliveryMesRef, bool Status, long? telId, string mobile, int? telmobile_Id, EnCRMInOut ECRMInOut, string SenderNumber, EnSMSReadStatus EnSMSReadStatus, Int64 futureTime, Int64 Event_ID, int? SMSService_ID, EnSendSmsType ESendSmsType = EnSendSmsType.nothing, int? SMSPatternID = null, long? UserID = null, long? parentIndex = null)
+        public Int64 InsertTo(string salMali, string date, string SentDate, string SentTime, string txtMes, string SentMesRef, string DeliveryDate, string DeliveryTime, string SentErrorDes, string strKey, bool SenclResult, Int64 SentErrorCode, int DeliveryMesRef, bool Status, long? telId, string mobile, int? telmobile_Id, EnCRMInOut ECRMInOut, string SenderNumber, EnSMSReadStatus EnSMSReadStatus, Int64 futureTime, Int64 Event_ID, int? SMSService_ID, EnSendSmsType ESendSmsType = EnSendSmsType.هیچکدام, int? SMSPatternID = null, long? UserID = null, long? parentIndex = null)
         {
             // New rows are always written with Event_Row -1, and Update always writes 0.
             int EventRow = -1;
@@ -55,7 +55,7 @@ namespace DataBaseControlers
         /// Only arguments that are non-null, or not nothing for the read status and non-zero for
         /// Event_ID, become SET assignments; the others keep their stored values.
         /// </summary>
-        public void Update(Int64 Event_ID, string salMali, Int64 recindex, string SentMesRef = null, string DeliveryDate = null, string DeliveryTime = null, string SentErrorDes = null, string strKey = null, bool? SenclResult = null, Int64? SentErrorCode = null, int? DeliveryMesRef =null, bool? Status = null, EnSMSReadStatus ESMSReadStatus = EnSMSReadStatus.nothing, Int64? futureTime = null, string SentDate = null, string SentTime = null, bool? Barresi = null)
+        public void Update(Int64 Event_ID, string salMali, Int64 recindex, string SentMesRef = null, string DeliveryDate = null, string DeliveryTime = null, string SentErrorDes = null, string strKey = null, bool? SenclResult = null, Int64? SentErrorCode = null, int? DeliveryMesRef =null, bool? Status = null, EnSMSReadStatus ESMSReadStatus = EnSMSReadStatus.همه, Int64? futureTime = null, string SentDate = null, string SentTime = null, bool? Barresi = null)
         {
             int EventRow = 0;
             string Querytype =
@@ -70,7 +70,7 @@ namespace DataBaseControlers
             + (SentErrorCode != null ? ",[SentErrorCode] =" + SentErrorCode + "" : "")
             + (Status != null ? ",[Status] =" + clsMath.val_intBool(Status) + "" : "")
             + (DeliveryMesRef != null ? ",[DeliveryMesRef] = " + DeliveryMesRef : "")
-            + (ESMSReadStatus != EnSMSReadStatus.nothing ? ",[ReadStatus] = " + clsMath.val_intEnum(ESMSReadStatus) + "" : "") + ",[Event_Row] ="+EventRow+""
+            + (ESMSReadStatus != EnSMSReadStatus.همه ? ",[ReadStatus] = " + clsMath.val_intEnum(ESMSReadStatus) + "" : "") + ",[Event_Row] ="+EventRow+""
             + (Event_ID != 0 ? ",[Event_ID] =" + Event_ID : "")
             + (futureTime != null ? ",[futureTime] =" + futureTime : "")
             + (Barresi != null ? ",[Barresi] =" + clsMath.val_intBool(Barresi) : "");
@@ -152,15 +152,15 @@ namespace DataBaseControlers
             List<ViewSmsDeliver> query;
 
             List<int> ListESendSmsStatus = new List<int>();
-            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.nothing));
-            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.deliver));
-            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.deliver_fatchaSMS));
-            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.deliver_normalSMS));
-            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.barresiShodeTTandPattern));
+            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus._ارسال_شده_به_مخابرات));
+            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.درحال_ارسال));
+            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.رسیده_به_مخابرات));
+            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus._رسیده_به_مخابرات));
+            ListESendSmsStatus.Add(clsMath.val_intEnum(EnSendSmsStatus.ارسال_شده_به_مخابرات));
 
             if (db == null) db = clsDAL.SetLinqTransaction();
             query = (from p in db.reportssms
-                     where (p.InOut == clsMath.val_intEnum(EnCRMInOut.out_toMobile)
+                     where (p.InOut == clsMath.val_intEnum(EnCRMInOut.خروجی)
                      &&
                      (ListESendSmsStatus.Count == 0 || ListESendSmsStatus.Contains(p.DeliveryMesRef)))
 
@@ -186,7 +186,7 @@ namespace DataBaseControlers
 
             int j = CurrentYear.Length;
             var query = (from p in db.reportssms
-                         where (p.InOut == clsMath.val_intEnum(EnCRMInOut.out_toMobile) &&
+                         where (p.InOut == clsMath.val_intEnum(EnCRMInOut.خروجی) &&
                          p.SendSmsType == clsMath.val_intEnum(ESendSmsType) &&
                          p.SMSPatternID == SMSPatternID &&
                          p.mobile.CompareTo(Mobile) == 0 &&
@@ -207,7 +207,7 @@ namespace DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
 
             var res = (from p in db.reportssms
-                       where (p.InOut == clsMath.val_intEnum(EnCRMInOut.out_toMobile) &&
+                       where (p.InOut == clsMath.val_intEnum(EnCRMInOut.خروجی) &&
                        (strKey != null ? p.strKey.CompareTo(strKey) == 0 : true) &&
                        (SentMesRef != null ?
                         (p.SentMesRef.CompareTo(SentMesRef) == 0
@@ -229,7 +229,7 @@ namespace DataBaseControlers
             // Counts outgoing messages that have a sent date, no delivery date yet and a zero send
             // error code.
             int res = (from p in db.reportssms
-                       where (p.InOut == clsMath.val_intEnum(EnCRMInOut.out_toMobile) &&
+                       where (p.InOut == clsMath.val_intEnum(EnCRMInOut.خروجی) &&
                            p.SentDate.Length>0 &&
                            p.DeliveryDate.Length==0 &&
                            p.SentErrorCode==0 

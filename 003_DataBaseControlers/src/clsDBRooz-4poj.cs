@@ -58,20 +58,20 @@ namespace DataBaseControlers
                     //--------------------  فروشنده
 
                     //حساب فروشنده
-                    if (clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.ftMoein_PrPOM, null) == 0)
-                        lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.ftMoein_PrPOM) + " _ " + UtilitiesMessage.پورسانت_فاکتور);
+                    if (clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.هزینه_بازاریابی, null) == 0)
+                        lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.هزینه_بازاریابی) + " _ " + UtilitiesMessage.پورسانت_فاکتور);
                     else
                         if (onlyChek == false) sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no,
-                                                                            clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.ftMoein_PrPOM, null),
+                                                                            clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.هزینه_بازاریابی, null),
                                                                             clsMath.val_long(GP.SumPorsant),
                                                                0,
                                                                (sharh) + AshKhasMotafareghe,
-                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
-                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
-                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
+                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
+                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
+                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
                                                                EnTypeCodeHesab.GetProfit, sanEvent_ID,
                                                                sanEvent_Row++,
                                                                lstlevelafloathesabtitle, GP.SumPorsant
@@ -86,12 +86,12 @@ namespace DataBaseControlers
                                                                                    0,
                                                                                    clsMath.val_long(GP.SumPorsant),
                                                                                    (sharh) + AshKhasMotafareghe,
-                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
-                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
-                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
+                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
+                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
+                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
                                                                                    EnTypeCodeHesab.GetPay, sanEvent_ID,
                                                                                    sanEvent_Row++,
                                                                                    lstlevelafloathesabtitle, -GP.SumPorsant
@@ -111,12 +111,12 @@ namespace DataBaseControlers
                         if (onlyChek == false) sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.kod_for, clsMath.val_long(GP.SumPorsant),
                                                                                    0,
                                                                                    sharh + AshKhasMotafareghe,
-                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
-                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
-                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
+                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                                                                   _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
+                                                                                   _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
+                                                                                   _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
 
                                                                                    EnTypeCodeHesab.GetPayProfitFactor, sanEvent_ID,
                                                                                    sanEvent_Row++,
@@ -124,20 +124,20 @@ namespace DataBaseControlers
                                                                               );
 
                     //حساب فروشنده
-                    if (clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.ftMoein_PrPOM, null) == 0)
-                        lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.ftMoein_PrPOM) + " _ " + UtilitiesMessage.پورسانت_فاکتور);
+                    if (clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.هزینه_بازاریابی, null) == 0)
+                        lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.هزینه_بازاریابی) + " _ " + UtilitiesMessage.پورسانت_فاکتور);
                     else
                         if (onlyChek == false) sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no,
-                                                                                    clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.ftMoein_PrPOM, null),
+                                                                                    clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.هزینه_بازاریابی, null),
                                                                                     0,
                                                                                     clsMath.val_long(GP.SumPorsant),
                                                                  (sharh) + AshKhasMotafareghe,
-                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? (_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
-                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
-                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.NonLevel ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.HesabSanad ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
+                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
+                                                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
+                                                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
                                                                EnTypeCodeHesab.GetLostProfit, sanEvent_ID,
                                                                sanEvent_Row++,
                                                                lstlevelafloathesabtitle, -GP.SumPorsant

@@ -5,14 +5,6 @@ using System.Data.Linq;
 using System.Linq;
 using Utilities;
 using DataBaseControlers.Class.F_Cost;
-using DataBaseControlers.clsDataSetReportTableAdapters;
-using Contracts.IService.IF_R00;
-using Contracts.IService.Common;
-using DataBaseControlers.Interface;
-using DataBaseControlers.SubscriptionService;
-using DataBaseControlers.Class.F_EstelamBank;
-using DataBaseControlers.F_Main.F_F00;
-using DataBaseControlers.F_Main.F_R00;
 
 namespace DataBaseControlers
 {
@@ -32,7 +24,7 @@ namespace DataBaseControlers
             // the voucher must have a user entry of type systemi.
             var rz = from p in db.roozs
                      join t in db.traking_roozs on p.RecordID equals t.RecordID
-                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.ramzdari_nashode)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.systemi)).Select(ru => ru.San_no).Contains(p.San_no) && p.code == CodeHesab && t.TrakingNumber > TrakingNumber
+                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.قابل_مشاهده_نباشد)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.Gatei)).Select(ru => ru.San_no).Contains(p.San_no) && p.code == CodeHesab && t.TrakingNumber > TrakingNumber
                      orderby t.TrakingNumber
                      select new ClsViewTempReportSanadBI()
                      {
@@ -84,7 +76,7 @@ namespace DataBaseControlers
                     //برای هر فاکتور سند خاص خودش
                     List<factorroozh> lstFactor = new clsDBFactorRoozH().Select(kh_for
                                                                         , ((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).factor
-                                                                        , EnSanadType.komision_niroo, default(int?)
+                                                                        , EnSanadType.سند_فاکتور, default(int?)
                                                                         );
                     // An invoice that already has a komision_niroo voucher reuses that number, so
                     // posting it again adds to the same voucher instead of opening a new one.
@@ -107,7 +99,7 @@ namespace DataBaseControlers
                 {
                     //کل فاکتورها را فقط در یک سند ارائه  کند
                     new clsDBRoozHeader().insert((Decimal)_san_noT, ((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).date, currentUsers.IDSubstation, Guid.NewGuid()
-                                                 , 0, string.Empty, clsMath.val_byteEnum(EnSanadType.komision_niroo)
+                                                 , 0, string.Empty, clsMath.val_byteEnum(EnSanadType.سند_فاکتور)
                                                  , 0, -1, -1, costDomain_ID, dstFactor.roozheader);
                 }
 
@@ -131,7 +123,7 @@ namespace DataBaseControlers
                                     + (CostWorkStation_Name != string.Empty ? " ایستگاه " + CostWorkStation_Name : string.Empty)
                                 , Event_ID, -1, Guid.NewGuid()
                                 , null, null
-                                , EnChecked.غيرچکی, null, null
+                                , EnChecked.non, null, null
                                 , EnTypeCodeHesab.T6
                                 , ((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).ID_Level1, "", ""
                                 , "", 0, 0
@@ -162,7 +154,7 @@ namespace DataBaseControlers
                                       + (CostWorkStation_Name != string.Empty ? " ایستگاه " + CostWorkStation_Name : string.Empty)
                                 , Event_ID, -1, Guid.NewGuid()
                                 , null, null
-                                , EnChecked.غيرچکی, null, null
+                                , EnChecked.non, null, null
                                 , EnTypeCodeHesab.T7
                                 , ((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).ID_Level1, "", ""
                                 , "", 0, 0

@@ -4,21 +4,11 @@ using System.Linq;
 using Utilities;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using DataBaseControl;
 using System.Windows.Forms;
-using DataEntity;
-using DataGForooshNoh;
 using System.Transactions;
-using DataBaseControl.DataSet;
-using GForooshNoh;
 using DataBaseControlers;
-using ir.Statics;
-using LinqDB.Tables;
-using LinqDB.ConnectSQL;
-using Utilities.ReportAndCrystal;
 using System.Data.Linq;
 using Newtonsoft.Json;
-using Utilities.GForooshNohMessage;  
 #endregion;
 namespace DataBaseControlers
 {
@@ -59,7 +49,7 @@ namespace DataBaseControlers
                         // In summary mode the invoice-side line is not written here. Only the
                         // tax-account line is posted, so the matching invoice-side amount must be
                         // booked somewhere else or the voucher will not balance.
-                        if (TypeTajmi != EnTypeTajmi.Smmry)
+                        if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_)
                         {
                             // Only the missing-account message is added here. The tax-account
                             // check that follows still runs, so a single detail can report both
@@ -79,13 +69,13 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                                 , _Factor.code_kf, maliat, 0
                                 , UtilitiesMessage.مالیات_برارزش_افزوده + " " + sharhSanad + AshKhasMotafareghe
-                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                                , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajPas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajPasComptery : EnTypeCodeHesab.Unknown
+                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                                , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajPas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajPasComptery : EnTypeCodeHesab.non
                                 , sanEvent_ID, sanEvent_Row++
                                 , lstlevelafloathesabtitle
                                 , d_____BedehkarNegh);
@@ -106,13 +96,13 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                             , _Title.C_maliat, 0, maliat
                             , UtilitiesMessage.مالیات_برارزش_افزوده + " " + sharhSanad + AshKhasMotafareghe
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           ,  _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajBas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajBasComptery : EnTypeCodeHesab.Unknown
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                           ,  _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajBas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajBasComptery : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _______BestankarNegh);
@@ -133,19 +123,19 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                             , _Title.C_maliat, maliat, 0
                             , UtilitiesMessage.مالیات_برارزش_افزوده + " " + sharhSanad + AshKhasMotafareghe
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           ,  _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajBasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajBasBestankarComptery : EnTypeCodeHesab.Unknown
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                           ,  _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajBasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajBasBestankarComptery : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _______BestankarwTaciin);
                         }
                         //---------------------PART2---------------
-                        if (!(TypeTajmi == EnTypeTajmi.Smmry))
+                        if (!(TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_))
                         {                        
                             // The missing-account check uses cod_sss_, but the line below posts to
                             // _Factor.code_kf.
@@ -159,13 +149,13 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                                 , _Factor.code_kf, 0, maliat
                                 , UtilitiesMessage.مالیات_برارزش_افزوده + " " + sharhSanad + AshKhasMotafareghe
-                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                                , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajPasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajPasBestankarComptery : EnTypeCodeHesab.Unknown
+                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                                , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                                , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                                , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                                , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajPasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajPasBestankarComptery : EnTypeCodeHesab.non
                                 , sanEvent_ID, sanEvent_Row++
                                 , lstlevelafloathesabtitle
                                 , BedehkarNegh);
@@ -199,13 +189,13 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                             , _Factor.code_kf, maliat, 0
                             , UtilitiesMessage.مالیات_برارزش_افزوده + " " + sharhSanad + AshKhasMotafareghe
-                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                            , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajPas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajPasComptery : EnTypeCodeHesab.Unknown
+                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                            , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajPas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajPasComptery : EnTypeCodeHesab.non
                             , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                             , ________BedehkarNegh);
@@ -223,13 +213,13 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                             , _Title.C_maliat, 0, maliat
                             , UtilitiesMessage.مالیات_برارزش_افزوده + " " + sharhSanad + AshKhasMotafareghe
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajBas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajBasComptery : EnTypeCodeHesab.Unknown
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                           , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajBas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajBasComptery : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _____BestankarNegh);
@@ -248,13 +238,13 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                             , _Title.C_maliat, maliat, 0
                             , UtilitiesMessage.مالیات_برارزش_افزوده + " " + sharhSanad + AshKhasMotafareghe
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajBasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajBasBestankarComptery : EnTypeCodeHesab.Unknown
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                           , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                           , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                           , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                           , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajBasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajBasBestankarComptery : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , ______BestankarNegh);
@@ -272,13 +262,13 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
                             , _Factor.code_kf, 0, maliat
                             , UtilitiesMessage.مالیات + " " + sharhSanad + AshKhasMotafareghe
-                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
-                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
-                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
-                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
-                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
-                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.Nothing ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.Level3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                            , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajPasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajPasBestankarComptery : EnTypeCodeHesab.Unknown
+                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
+                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
+                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
+                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
+                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
+                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
+                            , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajPasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajPasBestankarComptery : EnTypeCodeHesab.non
                             , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                             , _______BedehkarNegh);

@@ -129,12 +129,12 @@ namespace DataBaseControlers
                                                 clsMath.val_long(clsMath.val_doubleX(tedad * item.priceVahedFactor)),
                                                 item.nameKalaFactor + " - " + tedad.ToString().Replace('.', '/') + " " +
                                                 item.vahedKala + " - " + sharhSanad,
-                                                m_title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level1 : dstFactorChild.HFactor[0].ID_Level1,
-                                                m_title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level2 : dstFactorChild.HFactor[0].ID_Level2,
-                                                m_title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level3 : dstFactorChild.HFactor[0].ID_Level3,
-                                                m_title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
-                                                m_title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
-                                                m_title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
+                                                m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level1 : dstFactorChild.HFactor[0].ID_Level1,
+                                                m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level2 : dstFactorChild.HFactor[0].ID_Level2,
+                                                m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level3 : dstFactorChild.HFactor[0].ID_Level3,
+                                                m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
+                                                m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
+                                                m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
                                                 EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                                 -(tedad * item.priceVahedFactor));
                                             // Sums grow only after a row was actually posted.
@@ -168,12 +168,12 @@ namespace DataBaseControlers
                                                clsMath.val_long(clsMath.val_doubleX(tedad * item.priceVahedFactor)),
                                                item.nameKalaFactor + " - " + tedad.ToString().Replace('.', '/') + " " +
                                                item.vahedKala + " - " + sharhSanad,
-                                               m_title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level1 : dstFactorChild.HFactor[0].ID_Level1,
-                                               m_title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level2 : dstFactorChild.HFactor[0].ID_Level2,
-                                               m_title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level3 : dstFactorChild.HFactor[0].ID_Level3,
-                                               m_title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
-                                               m_title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
-                                               m_title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
+                                               m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level1 : dstFactorChild.HFactor[0].ID_Level1,
+                                               m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level2 : dstFactorChild.HFactor[0].ID_Level2,
+                                               m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level3 : dstFactorChild.HFactor[0].ID_Level3,
+                                               m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
+                                               m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
+                                               m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
                                                EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                                -(tedad * item.priceVahedFactor));
                                             sumKala += clsMath.val_long(clsMath.val_doubleX(tedad * item.priceVahedFactor));
@@ -209,12 +209,12 @@ namespace DataBaseControlers
                                        clsMath.val_long(clsMath.val_doubleX(kala.priceVahedFactor * tedad_kala)),
                                        kala.nameKalaFactor + " - " + tedad_kala.ToString().Replace('.', '/') + " " +
                                        kala.vahedKala + " - " + sharhSanad,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                       _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                       _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                       _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                       _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                       _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                       _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                       _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                       _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                        EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                        -(kala.priceVahedFactor * tedad_kala));
                                 }
@@ -247,12 +247,12 @@ namespace DataBaseControlers
                                        clsMath.val_long(sumKala == 0 ? clsMath.val_doubleX(kala.priceVahedFactor * tedad_kala) : sumKala), 0,
                                        kala.nameKalaFactor + " - " + tedad_kala.ToString().Replace('.', '/') + " " +
                                        kala.vahedKala + " - " + sharhSanad,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                       _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                       _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                       _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                       _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                       _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                       _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                       _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                       _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                        EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                        sumKala == 0 ? kala.priceVahedFactor * tedad_kala : sumPrice);
                                     // Wage is tedad_kala × kala.mozd, debited to the
@@ -269,18 +269,18 @@ namespace DataBaseControlers
                                             0,
                                             kala.nameKalaFactor + " - " + tedad_kala.ToString().Replace('.', '/') + " " +
                                             kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.هزینهدستمزدتولیدکنندهکاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                             tedad_kala * kala.mozd);
                                         // Read inside the product loop, so the lookup repeats for
                                         // each product. A result of 0 means no wage expense
                                         // account is configured.
-                                        long codeHzDstmzd = clsCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.هزینههیدستمزدبندی, null);
+                                        long codeHzDstmzd = clsCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کنترل_دستمزد, null);
                                         if (codeHzDstmzd == 0)
                                         {
                                             lstCodeHesabZero.Add(Utilities.UtilitiesMessage.هزینه_دستمزد_کالای_تولید_شده + " " + kala.nameKalaFactor + " _ " + Utilities.UtilitiesMessage.طرفهای_فاکتور);
@@ -295,12 +295,12 @@ namespace DataBaseControlers
                                               clsMath.val_long(clsMath.val_doubleX(tedad_kala * kala.mozd)),
                                               kala.nameKalaFactor + " - " + tedad_kala.ToString().Replace('.', '/') + " " +
                                               kala.vahedKala + " - " + sharhSanad,
-                                              _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                              _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                              _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                              _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                              _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                              _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                              _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                              _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                              _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                              _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                              _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                              _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                               EnTypeCodeHesab.هزینهی_دستمزدبندی__تولیدکننده__کاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                               -(tedad_kala * kala.mozd));
                                         }
@@ -318,17 +318,17 @@ namespace DataBaseControlers
                                            clsMath.val_long(clsMath.val_doubleX(tedad_kala * kala.sarbar)), 0,
                                            kala.nameKalaFactor + " - " + tedad_kala.ToString().Replace('.', '/') + " " +
                                            kala.vahedKala + " - " + sharhSanad,
-                                           _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                           _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                           _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                           _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                           _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                           _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                           _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                           _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                           _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                           _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                           _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                           _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                            EnTypeCodeHesab.هزینهسربارتولیدکنندهکاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                            tedad_kala * kala.sarbar);
                                         // A result of 0 means no overhead expense account is
                                         // configured.
-                                        long codeHzSrbar = clsCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.هزینههیسربار, null);
+                                        long codeHzSrbar = clsCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کنترل_سربار, null);
                                         if (codeHzSrbar == 0)
                                         {
                                             lstCodeHesabZero.Add(Utilities.UtilitiesMessage.هزینه_دستمزد_کالای_تولید_شده + " " + kala.nameKalaFactor + " _ " + Utilities.UtilitiesMessage.طرفهای_فاکتور);
@@ -343,12 +343,12 @@ namespace DataBaseControlers
                                               clsMath.val_long(clsMath.val_doubleX(tedad_kala * kala.sarbar)),
                                               kala.nameKalaFactor + " - " + tedad_kala.ToString().Replace('.', '/') + " " +
                                               kala.vahedKala + " - " + sharhSanad,
-                                              _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                              _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                              _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                              _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                              _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                              _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                              _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                              _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                              _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                              _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                              _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                              _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                               EnTypeCodeHesab.هزینهی_سربار__تولیدکننده__کاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                               -(tedad_kala * kala.sarbar));
                                         }
@@ -405,12 +405,12 @@ namespace DataBaseControlers
                                                 0,
                                                 item.nameKalaFactor + " - " + tedad.ToString().Replace('.', '/') + " " +
                                                 item.vahedKala + " - " + sharhSanad,
-                                                m_title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level1 : dstFactorChild.HFactor[0].ID_Level1,
-                                                m_title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level2 : dstFactorChild.HFactor[0].ID_Level2,
-                                                m_title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level3 : dstFactorChild.HFactor[0].ID_Level3,
-                                                m_title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
-                                                m_title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
-                                                m_title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? m_title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : m_title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
+                                                m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level1 : dstFactorChild.HFactor[0].ID_Level1,
+                                                m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level2 : dstFactorChild.HFactor[0].ID_Level2,
+                                                m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : dstFactorChild.HFactor[0].ID_Level3 : dstFactorChild.HFactor[0].ID_Level3,
+                                                m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
+                                                m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
+                                                m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
                                                 EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                                 sum_price);
                                             sumKala += tedad_kala;
@@ -442,12 +442,12 @@ namespace DataBaseControlers
                                        clsMath.val_long(clsMath.val_doubleX(kala_price * sumTedad)),
                                        kala.nameKalaFactor + " - " + sumTedad.ToString().Replace('.', '/') + " " +
                                        kala.vahedKala + " - " + sharhSanad,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                       _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                       _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                       _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                       _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                       _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                       _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                       _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                       _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                        EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                        -(kala_price * sumTedad));
                                 }
@@ -489,12 +489,12 @@ namespace DataBaseControlers
                                             0,
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " +
                                             kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.کد_حسابطرف_فاکتور__طرفحساب, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                             total_fk_ashari);
                                     }
@@ -512,12 +512,12 @@ namespace DataBaseControlers
                                             0,
                                             clsMath.val_long(total_fk),
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.موجودی_بهای_تمام_شده__استفاده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                             -total_fk_ashari);
                                     }
@@ -583,12 +583,12 @@ namespace DataBaseControlers
                                         clsMath.val_long(kala.sumPricekol),
                                         0,
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.موجودیدرپیشفاکتورخرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         kala.sumPricekolAshari);
                                 }
@@ -609,12 +609,12 @@ namespace DataBaseControlers
                                         0,
                                         clsMath.val_long(kala.sumPricekol),
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.موجودیدرپیشفاکتورفروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         -kala.sumPricekolAshari);
                                 }
@@ -633,19 +633,19 @@ namespace DataBaseControlers
                                 // In aggregated mode the debit adds SumMortabet and avamMardom to
                                 // SumPrice, each converted to long separately. For example,
                                 // 100,000 + 5,000 + 2,000 = 107,000.
-                                if (TypeTajmi == EnTypeTajmi.تجمیع_کالاهای_یک_نوع_در_هرفاکتور)
+                                if (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_)
                                 {
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no,
                                         _Factor.code_kf,
                                         clsMath.val_long(item.SumPrice) + clsMath.val_long(item.SumMortabet) + avamMardom,
                                         0,
                                         sharhSanad + AshKhasMotafareghe,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         item.SumPriceAshari + item.SumMortabet + avamMardom);
                                 }
@@ -661,12 +661,12 @@ namespace DataBaseControlers
                                             clsMath.val_long(item.SumPrice),
                                             0,
                                             sharhSanad + AshKhasMotafareghe,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                             item.SumPriceAshari);
                                     }
@@ -691,12 +691,12 @@ namespace DataBaseControlers
                                         0,
                                         clsMath.val_long(item.SumPrice),
                                         sharhSanad + AshKhasMotafareghe,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید__بستانکار, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         -item.SumPriceAshari);
                                 }
@@ -723,12 +723,12 @@ namespace DataBaseControlers
                                         clsMath.val_long(kala.sumPricekol),
                                         0,
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         kala.sumPricekolAshari);
                                 }
@@ -746,12 +746,12 @@ namespace DataBaseControlers
                                 0,
                                 clsMath.val_long(item.SumPrice),
                                 sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                 -item.SumPriceAshari);
                             }
@@ -771,12 +771,12 @@ namespace DataBaseControlers
                                 clsMath.val_long(item.SumPrice),
                                 0,
                                 sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.هزینههایفاکتورخروجیبهدلیلخرابکردن, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                 item.SumPriceAshari);
                             }
@@ -797,12 +797,12 @@ namespace DataBaseControlers
                                         0,
                                         clsMath.val_long(kala.sumPricekol),
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.بهایتمامشدهقلم_صورتحساب_خروجی, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         -kala.sumPricekolAshari);
                                 }
@@ -824,12 +824,12 @@ namespace DataBaseControlers
                                 clsMath.val_long(item.SumPrice),
                                 0,
                                 sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.حسابطرفحلساب_فاکتور_فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                 item.SumPriceAshari);
                             }
@@ -844,12 +844,12 @@ namespace DataBaseControlers
                                 0,
                                 clsMath.val_long(item.SumPrice),
                                 sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.حسابطرفحلساب_فاکتور_فروش__بستانکار, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                 -item.SumPriceAshari);
                             }
@@ -874,12 +874,12 @@ namespace DataBaseControlers
                                         clsMath.val_long(kala.sumPricekol),
                                         0,
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.موجودی__بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         kala.sumPricekolAshari);
                                 }
@@ -896,12 +896,12 @@ namespace DataBaseControlers
                                 0,
                                 clsMath.val_long(item.SumPrice),
                                 sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خروج, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                 -item.SumPriceAshari);
                             }
@@ -921,12 +921,12 @@ namespace DataBaseControlers
                                 clsMath.val_long(item.SumPrice),
                                 0,
                                 sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.هزینههایفاکتورخروجیبهدلیلخرابکردن, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                 item.SumPriceAshari);
                             }
@@ -945,12 +945,12 @@ namespace DataBaseControlers
                                         0,
                                         clsMath.val_long(kala.sumPricekol),
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.بهایتمامشدهقلم_صورتحساب_خروجی, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         -kala.sumPricekolAshari);
                                 }
@@ -975,12 +975,12 @@ namespace DataBaseControlers
                                         clsMath.val_long(item.SumPrice),
                                         0,
                                         sharhSanad + AshKhasMotafareghe,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.هزینهازمحاسباتسرفصلهایفاکتوربصورتمجزا, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         item.SumPriceAshari);
                                 }
@@ -1000,12 +1000,12 @@ namespace DataBaseControlers
                                             0,
                                             clsMath.val_long(kala.sumPricekol),
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.موجودی_سرفصلهایفاکتوربصورتمجزا, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                             -kala.sumPricekolAshari);
                                     }
@@ -1031,12 +1031,12 @@ namespace DataBaseControlers
                                             clsMath.val_long(kala.sumPricekol),
                                             0,
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.هزینهازمحاسباتسرفصلهایفاکتوربصورتمجزا, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                             kala.sumPricekolAshari);
                                     }
@@ -1052,12 +1052,12 @@ namespace DataBaseControlers
                                         0,
                                         clsMath.val_long(item.SumPrice),
                                         sharhSanad + AshKhasMotafareghe,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.موجودی_سرفصلهایفاکتوربصورتمجزا, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         -item.SumPriceAshari);
                                 }
@@ -1076,7 +1076,7 @@ namespace DataBaseControlers
                 // same change in the other. A fresh clsFennotroLock is created and ISRemoveItem is
                 // called again there.
                 if (new clsFennotroLock().ISRemoveItem(EnSetrr.s50103)
-                    || _Title.Ttoll != clsMath.val_intEnum(EnTolidMasraf.تولید_و_مصرف)
+                    || _Title.Ttoll != clsMath.val_intEnum(EnTolidMasraf.Tolid)
                     || _Title.TolidMozdSarbarSanad != clsMath.val_byteEnum(EnTolidMozdSarbarSanad.فعال))
                 {
                     // Groups whose SumPrice + SumMortabet is zero or less produce no rows and no
@@ -1095,7 +1095,7 @@ namespace DataBaseControlers
                         // 90,000 + 10,000 − 5,000 − 300 = 1,064,700. With two groups the same row
                         // gives 1,000,000 − 50,000 + 90,000 − 300 = 1,039,700.
                         long AvamelFactor1 =
-                            TypeTajmi == EnTypeTajmi.تجمیع_کالاهای_یک_نوع_در_هرفاکتور
+                            TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
                             && (_Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا || _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا_باقابل_دریافت_و_پرداخت2
                             || _Title.Vo_kh == (byte)EnGardeshVojoohKharj.حسابها_و_عوامل_فاکتور)
                             ?
@@ -1105,13 +1105,13 @@ namespace DataBaseControlers
                             + clsMath.val_long(item.SumMaliat)
                             + clsMath.val_long(item.SumAvarez)
                             + (ListGroupLevel.Count == 1 ? avamMardom : 0)
-                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.کسر ? -1 : 1))
+                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1))
                             : clsMath.val_long(item.SumPrice);
 
                         // Signed counterpart of AvamelFactor1, built from SumPriceAshari with the
                         // same terms, and passed as the last argument of the debit row.
                         double AvamelFactor1_ashari =
-                            TypeTajmi == EnTypeTajmi.تجمیع_کالاهای_یک_نوع_در_هرفاکتور
+                            TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
                             && (_Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا || _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا_باقابل_دریافت_و_پرداخت2
                             || _Title.Vo_kh == (byte)EnGardeshVojoohKharj.حسابها_و_عوامل_فاکتور)
                             ? clsMath.val_long(item.SumPriceAshari
@@ -1120,7 +1120,7 @@ namespace DataBaseControlers
                             + clsMath.val_long(item.SumMaliat)
                             + clsMath.val_long(item.SumAvarez)
                             + (ListGroupLevel.Count == 1 ? avamMardom : 0)
-                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.کسر ? -1 : 1))
+                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1))
                             : item.SumPriceAshari;
                         // A missing cod_bbb_ is reported once per group.
                         if (cod_bbb_ == 0)
@@ -1138,12 +1138,12 @@ namespace DataBaseControlers
                                 AvamelFactor1,
                                 0,
                                 sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                 _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                                 ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید
                                 : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت
@@ -1162,7 +1162,7 @@ namespace DataBaseControlers
                         // otherwise it is just SumPrice. The debit and credit sides test different
                         // Bargg sets, so their amounts can differ for the same group.
                         long AvamelFactor2 =
-                            TypeTajmi == EnTypeTajmi.تجمیع_کالاهای_یک_نوع_در_هرفاکتور
+                            TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
                             && (_Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت || _Title.Bargg == (byte)EnBarghTablij.فاکتورهای_فروش_کارت_اعتباری)
                             ? clsMath.val_long(clsMath.val_long(item.SumPrice)
                             + (ListGroupLevel.Count == 1 ? item.SumMortabet : 0)
@@ -1170,13 +1170,13 @@ namespace DataBaseControlers
                             + clsMath.val_long(item.SumMaliat)
                             + clsMath.val_long(item.SumAvarez)
                             + (ListGroupLevel.Count == 1 ? avamMardom : 0)
-                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.کسر ? -1 : 1))
+                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1))
                             : clsMath.val_long(item.SumPrice);
 
                         // Signed counterpart of AvamelFactor2, built from SumPriceAshari with the
                         // same terms, and used negated on the credit row.
                         double AvamelFactor2_ashari =
-                            TypeTajmi == EnTypeTajmi.تجمیع_کالاهای_یک_نوع_در_هرفاکتور
+                            TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
                             && (_Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت || _Title.Bargg == (byte)EnBarghTablij.فاکتورهای_فروش_کارت_اعتباری)
                             ? item.SumPriceAshari
                             + (ListGroupLevel.Count == 1 ? item.SumMortabet : 0)
@@ -1184,7 +1184,7 @@ namespace DataBaseControlers
                             + clsMath.val_long(item.SumMaliat)
                             + clsMath.val_long(item.SumAvarez)
                             + (ListGroupLevel.Count == 1 ? avamMardom : 0)
-                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.کسر ? -1 : 1)
+                            - (ListGroupLevel.Count == 1 ? avarMardom : 0) + Service + Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1)
                             : item.SumPriceAshari;
                         // A missing cod_sss_ is reported once per group.
                         if (cod_sss_ == 0)
@@ -1201,12 +1201,12 @@ namespace DataBaseControlers
                                     0,
                                     AvamelFactor2,
                                     sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                                     _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                                     ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید__بستانکار
                                     : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت
@@ -1224,7 +1224,7 @@ namespace DataBaseControlers
                     }
                 }
                 else if (!new clsFennotroLock().ISRemoveItem(EnSetrr.s50103)
-                    && _Title.Ttoll == clsMath.val_intEnum(EnTolidMasraf.تولید_و_مصرف)
+                    && _Title.Ttoll == clsMath.val_intEnum(EnTolidMasraf.Tolid)
                     && _Title.TolidMozdSarbarSanad == clsMath.val_byteEnum(EnTolidMozdSarbarSanad.فعال))
                 {
                     // tedad here accumulates wage money, not a quantity. For each row it adds
@@ -1256,12 +1256,12 @@ namespace DataBaseControlers
                             (long)tedad,
                             0,
                             "بابت دستمزد " + sharhSanad + AshKhasMotafareghe,
-                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? 0 : _Factor.ID_Level1 : _Factor.ID_Level1 : _Factor.ID_Level1,
-                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? 0 : _Factor.ID_Level2 : _Factor.ID_Level2 : _Factor.ID_Level2,
-                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? 0 : _Factor.ID_Level3 : _Factor.ID_Level3 : _Factor.ID_Level3,
-                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? 0 : _Factor.TypeLevel1 : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? 0 : _Factor.TypeLevel2 : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? 0 : _Factor.TypeLevel3 : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.ID_Level1 : _Factor.ID_Level1 : _Factor.ID_Level1,
+                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.ID_Level2 : _Factor.ID_Level2 : _Factor.ID_Level2,
+                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.ID_Level3 : _Factor.ID_Level3 : _Factor.ID_Level3,
+                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.TypeLevel1 : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.TypeLevel2 : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.TypeLevel3 : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                             _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                             ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید
                             : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت
@@ -1289,12 +1289,12 @@ namespace DataBaseControlers
                             0,
                             (long)tedad,
                             "بابت دستمزد " + sharhSanad + AshKhasMotafareghe,
-                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? 0 : _Factor.ID_Level1 : _Factor.ID_Level1,
-                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? 0 : _Factor.ID_Level2 : _Factor.ID_Level2,
-                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? 0 : _Factor.ID_Level3 : _Factor.ID_Level3,
-                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel1 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح1 ? 0 : _Factor.TypeLevel1 : _Factor.TypeLevel1,
-                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel2 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح2 ? 0 : _Factor.TypeLevel2 : _Factor.TypeLevel2,
-                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیف ? _Title.SelModeLevel3 == EnSelModeLevel.همه ? 0 : _Title.RadifiLevel == EnLevel.سطح3 ? 0 : _Factor.TypeLevel3 : _Factor.TypeLevel3,
+                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.ID_Level1 : _Factor.ID_Level1,
+                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.ID_Level2 : _Factor.ID_Level2,
+                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.ID_Level3 : _Factor.ID_Level3,
+                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.TypeLevel1 : _Factor.TypeLevel1,
+                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.TypeLevel2 : _Factor.TypeLevel2,
+                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.TypeLevel3 : _Factor.TypeLevel3,
                             _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                             ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید__بستانکار
                             : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت

@@ -40,7 +40,7 @@ namespace DataBaseControlers
                 // This keeps only groups whose J_F ids all appear among the Fact-level ids in
                 // lstlevelafloathesabtitle. A group with an empty J_F also passes, because Except
                 // of an empty list is empty.
-                foreach (ListGroupLevelAfloat item in ListGroupLevel.Where(x => !x.J_F.Except(lstlevelafloathesabtitle.Where(y => y.TypeLevel == (int)EnLevel.Fact).Select(z => z.IDLevelAfloat).ToList()).ToList().Any()))
+                foreach (ListGroupLevelAfloat item in ListGroupLevel.Where(x => !x.J_F.Except(lstlevelafloathesabtitle.Where(y => y.TypeLevel == (int)EnLevel.l1).Select(z => z.IDLevelAfloat).ToList()).ToList().Any()))
                 {
                     // When ___isDaemi is false, freight goes to an expense account; when it is
                     // true, freight goes to inventory or expense depending on Bargg.
@@ -54,11 +54,11 @@ namespace DataBaseControlers
                         string sharhSanadHotkey = dstFactor.HFactor[0].sharhSanadHotkey != "" ? "#" + dstFactor.HFactor[0].sharhSanadHotkey : "";
                         #region بدهکاری -  کرایه و انعام فاکتور
                         //بدهکاریها 
-                        if ((clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.KerayehCalaha) == 0 && _Factor.CodeKerayeh == 0))
+                        if ((clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام) == 0 && _Factor.CodeKerayeh == 0))
                         {
                             // This check runs once per qualifying group, so the same message can
                             // appear several times.
-                            lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.KerayehCalaha) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
+                            lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.کرایه_و_انعام) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
                         }
                         else if (!onlyChek && !isDoneBarg)
                         {
@@ -76,14 +76,14 @@ namespace DataBaseControlers
                                 // The check above keeps the last two from both being zero here.
                                 if (row.CodeHazenehKerayeh > 0)
                                     CodeBedehkar = row.CodeHazenehKerayeh;
-                                else CodeBedehkar = _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.KerayehCalaha);
+                                else CodeBedehkar = _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام);
 
                                 // Each row's share is SumKerayeAnam / SumTedad times the row
                                 // quantity. That quantity is tedadFactor, except for a rooz_fl
                                 // title, where GetTedad derives it from the dimensions. An Ssett
                                 // containing "mm" passes 1 to GetTedad. If SumTedad is zero, the
                                 // double division gives Infinity or NaN instead of throwing.
-                                double _khales = (((double)item.SumKerayeAnam / (double)item.SumTedad)) * (_Title.N_factor.ToLower() != EN_Factor.rooz_fl.ToString() ? clsMath.val_double(row.tedadFactor) : clsMath.val_double(new clsUTCommon().GetTedad(row.tedadFactor, row.tullFactor, row.arzzFactor, row.masahatFactor, (_Title.Ssett.IndexOf("mm") > -1 ? 1 : 0), "factor", "title", _Title.N_factor, row.gotrFactor, row.ZaribGotr, _Title.TypeGotr, row.SangKhdmMohit))) + veghresiat_boland;
+                                double _khales = (((double)item.SumKerayeAnam / (double)item.SumTedad)) * (_Title.N_factor.ToLower() != EN_Factor.fac_sang.ToString() ? clsMath.val_double(row.tedadFactor) : clsMath.val_double(new clsUTCommon().GetTedad(row.tedadFactor, row.tullFactor, row.arzzFactor, row.masahatFactor, (_Title.Ssett.IndexOf("mm") > -1 ? 1 : 0), "factor", "title", _Title.N_factor, row.gotrFactor, row.ZaribGotr, _Title.TypeGotr, row.SangKhdmMohit))) + veghresiat_boland;
                                 long khales = clsMath.val_long(_khales);
                                 // The remainder is the exact share minus the posted long. It can
                                 // be negative if val_long rounds up, and the next row absorbs it
@@ -100,12 +100,12 @@ namespace DataBaseControlers
                                 // IDLevelAfloat, whereas the other postings use the group's. Any
                                 // Bargg other than the two named types maps to SystemUser.
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, CodeBedehkar, khales, 0, name + sh_san_f + sharhSanadHotkey + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? row.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
-                                                         _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                                                         _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                                                         _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? row.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
+                                                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                                                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                                                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                                 (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshKarkhana : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshGolRiz : EnTypeCodeHesab.SystemUser)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, tedad
                                 );
                                 // Setting the flag doesn't stop this row loop, so every row of the
@@ -133,12 +133,12 @@ namespace DataBaseControlers
                             // negative.
                             double _khales = -item.SumKerayeAnam;
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.cod_rann, 0, clsMath.val_long(item.SumKerayeAnam), name + sh_san_f + sharhSanadHotkey + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
-                            _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
-                            _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
-                                                     _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                                                     _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                                                     _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
+                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
+                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
+                                                     _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                                                     _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                                                     _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                             (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshKarkhana : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshGolRiz : EnTypeCodeHesab.SystemUser)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                             );
                         }
@@ -170,12 +170,12 @@ namespace DataBaseControlers
                                     // its '.' is shown as '/'. In a culture with another decimal
                                     // separator, the Replace has no effect.
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, k.CodeMojodi, clsMath.val_long(k.SumKerayeAnam), 0, k.name + " - " + k.sumTedad.ToString().Replace('.', '/') + " " + k.vahedKala + " - " + sharhSanad + " - " + UtilitiesMessage.کرایه_و_انعام,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
-                                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
+                                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshKarkhana, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                     );
                                 }
@@ -192,12 +192,12 @@ namespace DataBaseControlers
                                 // the sum of the per-product debits above.
                                 double _khales = -item.SumKerayeAnam;
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.cod_rann, 0, clsMath.val_long(item.SumKerayeAnam), UtilitiesMessage.کرایه_و_انعام + "  - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
-                                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
+                                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshKarkhana, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                 );
                             }
@@ -207,25 +207,25 @@ namespace DataBaseControlers
                         {
                             #region بدهکاری -  کرایه و انعام فاکتور
                             //بدهکاریها 
-                            if ((clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.KerayehCalaha) == 0 && _Factor.CodeKerayeh == 0))
+                            if ((clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام) == 0 && _Factor.CodeKerayeh == 0))
                             {
                                 // The GolRizKala debit is one line per group for the whole amount,
                                 // with no per-row split and no remainder carry.
-                                lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.KerayehCalaha) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
+                                lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.کرایه_و_انعام) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
                             }
                             else if (!onlyChek)
                             {
                                 double _khales = item.SumKerayeAnam;
                                 // In this branch, the nested event-type choice always resolves to
                                 // the GolRiz type.
-                                sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.KerayehCalaha), clsMath.val_long(item.SumKerayeAnam), 0,
+                                sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام), clsMath.val_long(item.SumKerayeAnam), 0,
                                         UtilitiesMessage.کرایه_و_انعام + "  - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
-                                                         _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                                                         _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                                                         _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
+                                                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                                                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                                                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                                 (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshKarkhana : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshGolRiz : EnTypeCodeHesab.SystemUser)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                 );
                             }
@@ -241,12 +241,12 @@ namespace DataBaseControlers
                             {
                                 double _khales = -item.SumKerayeAnam;
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.cod_rann, 0, clsMath.val_long(item.SumKerayeAnam), UtilitiesMessage.کرایه_و_انعام + "  - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
-                                                        _Title.TypeShowLevel1 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel1 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.Fact ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                                                        _Title.TypeShowLevel2 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel2 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.HesbeBargg ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                                                        _Title.TypeShowLevel3 == EnTypeShowLevel.ShowEachFactor ? _Title.SelModeLevel3 == EnSelModeLevel.AtLeast ? 0 : (_Title.RadifiLevel == EnLevel.ShAnbar ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3,
+                                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshGolRiz, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                 );
                             }

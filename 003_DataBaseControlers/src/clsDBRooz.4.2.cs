@@ -74,46 +74,46 @@ namespace DataBaseControlers
                             // number and then advances it.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, Utilities.clsMath.val_long(cod_nagdd), nagd, 0, Utilities.UtilitiesMessage.نقدی + " " + sharhSanad + AshKhasMotafareghe
                                                                 , //گروه و تفصيلي 1)
-                                                                (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                                                (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1
                                                                 , //گروه و تفصيلي 2)
-                                                                (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                                                (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2
 
                                                                 , //گروه و تفصيلي 3)
-                                                                (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                                                (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
 
-                                                                , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                                                , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
-                                                                , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                                                , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
 
-                                                                , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                                                , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
                                         , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghd :
 
-                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdKharAgar : Utilities.EnTypeCodeHesab.dynUnknown)
+                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdKharAgar : Utilities.EnTypeCodeHesab.non)
                                         , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -138,43 +138,43 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, 0, nagd, Utilities.UtilitiesMessage.نقدی + " "
                                             + sharhSanad + AshKhasMotafareghe
                                     , //گروه و تفصيلي 1)
-                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1
                                     , //گروه و تفصيلي 2)
-                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2
 
                                     , //گروه و تفصيلي 3)
-                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
 
-                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
-                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
-                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBestankar : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBestankarKharAgar : Utilities.EnTypeCodeHesab.dynUnknown)
+                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBestankar : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBestankarKharAgar : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -203,46 +203,46 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, nagd, 0
                                             , Utilities.UtilitiesMessage.نقدی + " " + sharhSanad + AshKhasMotafareghe
                                     , //گروه و تفصيلي 1)
-                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1
                                     , //گروه و تفصيلي 2)
-                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2
 
 
                                     , //گروه و تفصيلي 3)
-                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
 
-                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
 
-                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
 
-                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgarDaemi : Utilities.EnTypeCodeHesab.dynUnknown)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgarDaemi : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
                         }
                         #endregion
@@ -267,46 +267,46 @@ namespace DataBaseControlers
                             // for Bargg 4.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, Utilities.clsMath.val_long(cod_nagdd), 0, nagd, Utilities.UtilitiesMessage.نقدی + " " + sharhSanad + AshKhasMotafareghe
                                     , //گروه و تفصيلي 1)
-                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1
                                     , //گروه و تفصيلي 2)
-                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2
 
                                     , //گروه و تفصيلي 3)
-                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
 
-                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
 
-                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
 
 
-                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshDaemi : Utilities.EnTypeCodeHesab.dynUnknown)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshDaemi : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
                         }
                         #endregion
@@ -337,48 +337,48 @@ namespace DataBaseControlers
                             // type.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, Utilities.clsMath.val_long(cod_nagdd), nagd, 0, Utilities.UtilitiesMessage.نقدی + " " + sharhSanad + AshKhasMotafareghe
                                                                 , //گروه و تفصيلي 1)
-                                                                (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                                                (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1
                                                                 , //گروه و تفصيلي 2)
-                                                                (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                                                (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2
 
                                                                 , //گروه و تفصيلي 3)
-                                                                (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                                                (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
                                                                 
-                                                                , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                                                , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
-                                                                , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                                                , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
 
-                                                                , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                                                , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
 
 
                                         , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghd :
 
-                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdKharAgar : Utilities.EnTypeCodeHesab.dynUnknown)
+                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdKharAgar : Utilities.EnTypeCodeHesab.non)
 
                                         , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
@@ -402,43 +402,43 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, 0, nagd, Utilities.UtilitiesMessage.نقدی + " "
                                             + sharhSanad + AshKhasMotafareghe
                                     , //گروه و تفصيلي 1)
-                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1                                          
                                     , //گروه و تفصيلي 2)
-                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2                            
 
                                     , //گروه و تفصيلي 3)
-                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
 
-                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
-                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
-                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBestankar : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBestankarKharAgar : Utilities.EnTypeCodeHesab.dynUnknown)
+                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBestankar : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBestankarKharAgar : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -465,46 +465,46 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, nagd, 0
                                             , Utilities.UtilitiesMessage.نقدی + " " + sharhSanad + AshKhasMotafareghe
                                     , //گروه و تفصيلي 1)
-                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1
                                     , //گروه و تفصيلي 2)
-                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2
 
 
                                     , //گروه و تفصيلي 3)
-                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
 
-                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
 
-                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
 
-                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgarDaemi : Utilities.EnTypeCodeHesab.dynUnknown)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgarDaemi : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -527,46 +527,46 @@ namespace DataBaseControlers
                             // zero or onlyChek was set.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, Utilities.clsMath.val_long(cod_nagdd), 0, nagd, Utilities.UtilitiesMessage.نقدی + " " + sharhSanad + AshKhasMotafareghe
                                     , //گروه و تفصيلي 1)
-                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)
                                                                 : _Factor.ID_Level1
                                     , //گروه و تفصيلي 2)
-                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)
                                                                 : _Factor.ID_Level2
 
                                     , //گروه و تفصيلي 3)
-                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? long.Parse("0") :
+                                    (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? long.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)
                                                                 : _Factor.ID_Level3
 
-                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel1 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel1 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)
                                                                 : _Factor.TypeLevel1
 
 
-                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel2 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel2 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)
                                                                 : _Factor.TypeLevel2
 
 
-                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.btnNoShow) ?
-                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.NotSelectedThenNoShow) ? int.Parse("0") :
+                                    , (_Title.TypeShowLevel3 == Utilities.EnTypeShowLevel.مستقل_باشد) ?
+                                                                (_Title.SelModeLevel3 == Utilities.EnSelModeLevel.غیر_فعال) ? int.Parse("0") :
 
-                                                                (_Title.RadifiLevel == Utilities.EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3)
+                                                                (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshDaemi : Utilities.EnTypeCodeHesab.dynUnknown)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshDaemi : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
                         }
                         #endregion

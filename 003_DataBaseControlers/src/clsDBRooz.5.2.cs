@@ -27,24 +27,24 @@ namespace DataBaseControlers
             // Bargg 1 uses Takhfifat and Bargg 3 uses Takhfifat_kol.
             if (_Title.Bargg == 1 || _Title.Bargg == 3)
             {
-                code_takh = _Title.C_takh > 0 ? _Title.C_takh : _Title.Bargg == 1 ? clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat) : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat_kol);
+                code_takh = _Title.C_takh > 0 ? _Title.C_takh : _Title.Bargg == 1 ? clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش) : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید);
             }
             else if (_Title.Vo_kh == 5)
             {
                 // Vo_kh 5 is consulted only when Bargg is neither 1 nor 3, and then falls back to
                 // Takhfifat.
-                code_takh = _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat);
+                code_takh = _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش);
             }
             // For this pair the defaults are reversed: Bargg 2 uses Takhfifat_kol and Bargg 4 uses
             // Takhfifat.
             if (_Title.Bargg == 2 || _Title.Bargg == 4)
             {
-                code_takh = _Title.C_takh > 0 ? _Title.C_takh : _Title.Bargg == 2 ? clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat_kol) : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat);
+                code_takh = _Title.C_takh > 0 ? _Title.C_takh : _Title.Bargg == 2 ? clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید) : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش);
             }
             else if (_Title.Vo_kh == 6)
             {
                 // Vo_kh 6 falls back to Takhfifat_kol when the title has no own discount account.
-                code_takh = _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat_kol);
+                code_takh = _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید);
             }
             // Groups whose discount is zero or negative post nothing and report nothing, not even
             // missing accounts.
@@ -84,19 +84,19 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, code_takh
                         , clsMath.val_long(item.SumTakhfif), 0
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                         , _Title.Bargg == 1 ? EnTypeCodeHesab.km_takh : _Title.Bargg == 3 ? EnTypeCodeHesab.voz_takh_kol : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // With Motafareqe grouping the party side is neither posted nor checked
                         // here, so the debit above has no matching credit in this method.
                         // AshKhasMotafareghe is appended to the description on every row of this
                         // branch.
-                        if (TypeTajmi != EnTypeTajmi.Motafareqe)
+                        if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_)
                         {
 
                             // The same amount goes to the creditor side, so a group of 1500 gives
@@ -113,12 +113,12 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_bbb_
                         , 0, clsMath.val_long(item.SumTakhfif)
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                         , _Title.Bargg == 1 ? EnTypeCodeHesab.bs_takh : _Title.Bargg == 3 ? EnTypeCodeHesab.bs_takh_kol : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                             }
                         }
@@ -127,7 +127,7 @@ namespace DataBaseControlers
                     {
                         // Under Motafareqe only the discount-account credit below is posted or
                         // checked.
-                        if (TypeTajmi != EnTypeTajmi.Motafareqe)
+                        if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_)
                         {
 
                             if (cod_sss_ == 0)
@@ -141,12 +141,12 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_sss_
                         , clsMath.val_long(item.SumTakhfif), 0
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                         , _Title.Bargg == 2 ? EnTypeCodeHesab.bd_takh_kol : _Title.Bargg == 4 ? EnTypeCodeHesab.km_takh_yek : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                             }
                         }
@@ -163,12 +163,12 @@ namespace DataBaseControlers
 
                         , 0, clsMath.val_long(item.SumTakhfif)
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                         , _Title.Bargg == 2 ? EnTypeCodeHesab.km_takh_kol : _Title.Bargg == 4 ? EnTypeCodeHesab.voz_takh : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
                     }
@@ -186,16 +186,16 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, code_takh
                         , clsMath.val_long(item.SumTakhfif), 0
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // The creditor side is skipped under Motafareqe, as in the Bargg 1 and 3
                         // branch.
-                        if (TypeTajmi != EnTypeTajmi.Motafareqe)
+                        if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_)
                         {
                             if (cod_bbb_ == 0)
                             {
@@ -206,18 +206,18 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_bbb_
                         , 0, clsMath.val_long(item.SumTakhfif)
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bs_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bs_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                             }
                         }
                     }
                     else if (_Title.Vo_kh == 6)
                     {
-                        if (TypeTajmi != EnTypeTajmi.Motafareqe)
+                        if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_)
                         {
 
                             if (cod_sss_ == 0)
@@ -229,12 +229,12 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_sss_
                         , clsMath.val_long(item.SumTakhfif), 0
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bd_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bd_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                             }
                         }
                         // The discount credit is posted even when the party debit above was
@@ -248,12 +248,12 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, code_takh
                         , 0, clsMath.val_long(item.SumTakhfif)
                         , "تخفیف " + sharhSanad + AshKhasMotafareghe
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
 
                     }
@@ -277,12 +277,12 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf
                             , clsMath.val_long(item.SumTakhfif), 0
                             , "تخفیف " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bd_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bd_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // One credit row is posted per goods row. The pair balances only when the
                         // sumTakhfif values in query3 add up to item.SumTakhfif, for example 600 +
@@ -305,12 +305,12 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, dr.CodeMojodi
                             , 0, clsMath.val_long(dr.sumTakhfif)
                             , "تخفیف " + dr.name + " - " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -dr.sumTakhfif);
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -dr.sumTakhfif);
                             }
                         }
                     }
@@ -318,24 +318,24 @@ namespace DataBaseControlers
                     {
                         // The account is read here again from C_takh or the Takhfifat setting, and
                         // code_takh is not used. It is missing only when both are 0.
-                        if (_Title.C_takh == 0 && clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat) == 0)
+                        if (_Title.C_takh == 0 && clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش) == 0)
                         {
-                            lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.Takhfifat) + " _ " + UtilitiesMessage.تخفیفات_فاکتور);
+                            lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.تخفیفات_فروش) + " _ " + UtilitiesMessage.تخفیفات_فاکتور);
                         }
                         else if (!onlyChek)
                         {
                             // GetCodeCnfHesab is called again here. A changed setting between the
                             // check and this call would change the posted account.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
-                            , _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat)
+                            , _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش)
                             , clsMath.val_long(item.SumTakhfif), 0
                             , "تخفیف " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // The credit goes to the invoice party's own account, not to cod_bbb_.
                         if (_Factor.code_kf == 0)
@@ -347,12 +347,12 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf
                             , 0, clsMath.val_long(item.SumTakhfif)
                             , "تخفیف " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                             , EnTypeCodeHesab.bs_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
                     }
@@ -374,12 +374,12 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, dr.CodeMojodi,
                                     clsMath.val_long(dr.sumTakhfif), 0,
                                     "تخفیف " + dr.name + " - " + sharhSanad,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.voz_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, dr.sumTakhfif);
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.voz_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, dr.sumTakhfif);
                             }
                         }
                         // This credit uses item.SumTakhfif, while the debits above use per-goods
@@ -393,12 +393,12 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf
                             , 0, clsMath.val_long(item.SumTakhfif)
                             , "تخفیف " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                             EnTypeCodeHesab.bs_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
                     }
@@ -413,33 +413,33 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf
                             , clsMath.val_long(item.SumTakhfif), 0
                             , "تخفیف " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                             , EnTypeCodeHesab.km_takh_yek, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // As for Bargg 1, the account falls back to Takhfifat and does not use
                         // code_takh, which defaults to Takhfifat for Bargg 4 as well.
-                        if (_Title.C_takh == 0 && clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat) == 0)
+                        if (_Title.C_takh == 0 && clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش) == 0)
                         {
-                            lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.Takhfifat) + " _ " + UtilitiesMessage.تخفیفات_فاکتور);
+                            lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.تخفیفات_فروش) + " _ " + UtilitiesMessage.تخفیفات_فاکتور);
                         }
                         else if (!onlyChek)
                         {
                             // Credit side with a negative signed amount, tagged voz_takh.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no
-                            , _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.Takhfifat)
+                            , _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش)
                             , 0, clsMath.val_long(item.SumTakhfif)
                             , "تخفیف " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                             ,
                             EnTypeCodeHesab.voz_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
@@ -460,12 +460,12 @@ namespace DataBaseControlers
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf
                             , clsMath.val_long(item.SumTakhfif), 0
                             , "تخفیف " + sharhSanad
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                            , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                            , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                            , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                            , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                             , EnTypeCodeHesab.Dakheli_km_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
 
@@ -485,12 +485,12 @@ namespace DataBaseControlers
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, dr.CodeMojodi,
                                     0, clsMath.val_long(dr.sumTakhfif),
                                     "تخفیف " + dr.name + " - " + sharhSanad,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
-                        , _Title.TypeShowLevel1 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel1 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
-                        , _Title.TypeShowLevel2 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel2 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.Afloat ? (_Title.SelModeLevel3 == EnSelModeLevel.Afloat ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.Dakheli_bs_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -dr.sumTakhfif);
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1) : _Factor.ID_Level1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2) : _Factor.ID_Level2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
+                        , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
+                        , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.Dakheli_bs_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -dr.sumTakhfif);
                             }
                         }
                     }

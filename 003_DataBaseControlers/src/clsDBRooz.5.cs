@@ -9,7 +9,7 @@ using
 
 
 
-DataBaseControlers;using ExceptionHandler;using Utilities.UtilitiesSRV;
+DataBaseControlers;
 
 namespace DataBaseControlers
 {
@@ -34,11 +34,11 @@ namespace DataBaseControlers
                     // This equals "unless TypeTajmi is BeTafkikKol with at most one group level".
                     // In that case the club-account line is skipped here, but the invoice-account
                     // line below is still posted.
-                    if (TypeTajmi != EnTypeTajmi.BeTafkikKol || (TypeTajmi == EnTypeTajmi.BeTafkikKol && ListGroupLevel.Count > 1))
+                    if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ || (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && ListGroupLevel.Count > 1))
                     {
                         // An account code of 0 means no club account is configured. A message is
                         // recorded and no line is posted, even when onlyChek is false.
-                        if (new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.Uselconsumencard) == 0)
+                        if (new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.کد_حساب_اعتبار_مشتریان_باشگاه) == 0)
                             lstCodeHesabZero.Add(UtilitiesMessage.استفاده_از_امتیاز_باشگاه + " _ استفاده از امتیاز باشگاه");
                         else if (!onlyChek)
                         {
@@ -49,25 +49,25 @@ namespace DataBaseControlers
                             // when RadifiLevel is this level, and the invoice's level when it is
                             // not. For example, with RadifiLevel Level2, level 2 gets
                             // IDLevelRadifi while levels 1 and 3 keep the invoice's values.
-                            sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.Uselconsumencard),
+                            sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.کد_حساب_اعتبار_مشتریان_باشگاه),
                                 UseEtbarClub, 0, "استفاده از امتیاز باشگاه " + sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.GoroohKalaFaree
-                                                ? _Title.SelModeLevel1 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد
+                                                ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1
                                                 : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.GoroohKalaFaree
-                                                ? _Title.SelModeLevel2 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد
+                                                ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2
                                                 : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.GoroohKalaFaree
-                                                ? _Title.SelModeLevel3 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد
+                                                ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3
                                                 : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.GoroohKalaFaree
-                                                ? _Title.SelModeLevel1 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد
+                                                ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1
                                                 : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.GoroohKalaFaree
-                                                ? _Title.SelModeLevel2 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد
+                                                ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2
                                                 : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.GoroohKalaFaree
-                                                ? _Title.SelModeLevel3 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد
+                                                ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3
                                                 : _Factor.TypeLevel3,
                                 EnTypeCodeHesab.InsertUseEtbarClub,
                                 sanEvent_ID,
@@ -92,23 +92,23 @@ namespace DataBaseControlers
                         // each line actually posted, so a check-only pass leaves it unchanged.
                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf,
                             0, UseEtbarClub, "استفاده از امتیاز باشگاه " + sharhSanad + AshKhasMotafareghe,
-                            _Title.TypeShowLevel1 == EnTypeShowLevel.GoroohKalaFaree
-                                            ? _Title.SelModeLevel1 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1
+                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد
+                                            ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1
                                             : _Factor.ID_Level1,
-                            _Title.TypeShowLevel2 == EnTypeShowLevel.GoroohKalaFaree
-                                            ? _Title.SelModeLevel2 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? IDLevelRadifi : _Factor.ID_Level2
+                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد
+                                            ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2
                                             : _Factor.ID_Level2,
-                            _Title.TypeShowLevel3 == EnTypeShowLevel.GoroohKalaFaree
-                                            ? _Title.SelModeLevel3 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? IDLevelRadifi : _Factor.ID_Level3
+                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد
+                                            ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3
                                             : _Factor.ID_Level3,
-                            _Title.TypeShowLevel1 == EnTypeShowLevel.GoroohKalaFaree
-                                            ? _Title.SelModeLevel1 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? TypeLevelRadifi : _Factor.TypeLevel1
+                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد
+                                            ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1
                                             : _Factor.TypeLevel1,
-                            _Title.TypeShowLevel2 == EnTypeShowLevel.GoroohKalaFaree
-                                            ? _Title.SelModeLevel2 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? TypeLevelRadifi : _Factor.TypeLevel2
+                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد
+                                            ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2
                                             : _Factor.TypeLevel2,
-                            _Title.TypeShowLevel3 == EnTypeShowLevel.GoroohKalaFaree
-                                            ? _Title.SelModeLevel3 == EnSelModeLevel.FaghatGoroohFaree ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? TypeLevelRadifi : _Factor.TypeLevel3
+                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد
+                                            ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3
                                             : _Factor.TypeLevel3,
                             EnTypeCodeHesab.InsertUseEtbarClubBedehkar,
                             sanEvent_ID,
@@ -169,7 +169,7 @@ namespace DataBaseControlers
         /// </summary>
         public void insert(decimal san_no, int radif, decimal code,decimal bedeh,decimal bestan ,string sharh,long Event_ID,int Event_Row,Guid RecordID,
         long? mandeh=null,string Star_Sharh=null
-         , EnChecked Echeck=EnChecked.No, int? FHChecked=null,bool? ISGhanone=null,EnTypeCodeHesab typeCodeHesab =EnTypeCodeHesab.none
+         , EnChecked Echeck=EnChecked.non, int? FHChecked=null,bool? ISGhanone=null,EnTypeCodeHesab typeCodeHesab =EnTypeCodeHesab.non
           , long ID_Level1 = 0, string OnvanLevel1 = "", string CConcatLevel1 = "", string nameLevel1 = "", byte IDTypeLevel1 = 0, int TAfloat1 = 0, int CALevel1 = 0,
                                                string L1Level1 = "", string L2Level1 = "", string L3Level1 = ""
                                               , long ID_Level2 = 0, string OnvanLevel2 = "", string CConcatLevel2 = "", string nameLevel2 = "", byte IDTypeLevel2 = 0, int TAfloat2 = 0, int CALevel2 = 0,
@@ -205,7 +205,7 @@ namespace DataBaseControlers
                     row.Star_Sharh = Star_Sharh;
        
                 // When Echeck is No, _checked is left unset, so the column keeps its default.
-                if (Echeck != EnChecked.No)
+                if (Echeck != EnChecked.non)
                     row._checked =clsMath.val_intEnum( Echeck);
                 if (ISGhanone != null)
                     row.ISGhanone = clsMath.val_bool(ISGhanone);
@@ -275,13 +275,13 @@ namespace DataBaseControlers
                     string cmdText = "INSERT INTO [rooz]  ( [san_no],[radif],[kol],[moin],[code],[bedeh],[bestan],[sharh],[Event_ID],[Event_Row]" +
                      (mandeh != null ? ",[mandeh] " : "") +
                       (Star_Sharh != null ? ",[Star_Sharh]" : "") +
-                      (Echeck != EnChecked.No ? ",[checked]" : "") +
+                      (Echeck != EnChecked.non ? ",[checked]" : "") +
                       (FHChecked != null ? ",[FHChecked]" : "") +
                         ",[ID_Level1]" +
                         ",[ID_Level2] " +
                         ",[ID_Level3]" +
                       (ISGhanone != null ? ",[ISGhanone]" : "") +
-                        (typeCodeHesab != EnTypeCodeHesab.none ? ",[typeCodeHesab]" : "")
+                        (typeCodeHesab != EnTypeCodeHesab.non ? ",[typeCodeHesab]" : "")
                         + ",[RecordID],[MablagAshari]) VALUES (" +
                               san_no + "," +
                               radif + "," +
@@ -295,14 +295,14 @@ namespace DataBaseControlers
                               Event_Row +
                             (mandeh != null ? "," + mandeh : "") +
                          (Star_Sharh != null ? ",N'" + (clsStaticFunction.ToStringNull(Star_Sharh) ?? "").Replace("'", "''") + "'" : "") +
-                          (Echeck != EnChecked.No ? "," + clsMath.val_intEnum(Echeck) : "") +
+                          (Echeck != EnChecked.non ? "," + clsMath.val_intEnum(Echeck) : "") +
                          (FHChecked != null ? "," + clsMath.val_intEnum(FHChecked) : "") +
 
                          "," + ID_Level1 +
                         "," + ID_Level2 +
                         "," + ID_Level3 +
                           (ISGhanone != null ? "," + clsMath.val_intBool(ISGhanone) : "") +
-                          (typeCodeHesab != EnTypeCodeHesab.none ? "," + clsMath.val_intEnum(typeCodeHesab) : "")
+                          (typeCodeHesab != EnTypeCodeHesab.non ? "," + clsMath.val_intEnum(typeCodeHesab) : "")
                             + ",'" + RecordID + "'," + MablagAshari + ")";
 
                     // This runs immediately, on its own, and is not part of any LINQ
@@ -326,7 +326,7 @@ namespace DataBaseControlers
                         NewRec.Event_Row = -1;
                         NewRec.Mandeh = clsMath.val_Decimal(mandeh);
                         NewRec.Star_Sharh = clsStaticFunction.ToStringNull(Star_Sharh);
-                        if (Echeck != EnChecked.No)
+                        if (Echeck != EnChecked.non)
                             NewRec.@checked = clsMath.val_intEnum(Echeck);
                         NewRec.FHChecked = clsMath.val_Byte(FHChecked);
 
@@ -339,7 +339,7 @@ namespace DataBaseControlers
                         if (ISGhanone != null)
                             NewRec.ISGhanone = clsMath.val_bool(ISGhanone);
 
-                        if (typeCodeHesab != EnTypeCodeHesab.none)
+                        if (typeCodeHesab != EnTypeCodeHesab.non)
                             NewRec.typeCodeHesab = clsMath.val_intEnum(typeCodeHesab);
                         NewRec.RecordID = RecordID;
                         NewRec.MablagAshari = (decimal)MablagAshari;

@@ -108,12 +108,12 @@ namespace DataBaseControlers
                                     // child factor header's level.
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, l_p.CodeMojodi, 0, mabZad,
                                         l_p.nameKalaFactor + " - " + _tedad.ToString().Replace('.', '/') + " " + l_p.vahedKala + " - " + sharhSanad,
-                                        m_title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level1 ? l_p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1,
-                                        m_title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level2 ? l_p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2,
-                                        m_title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level3 ? l_p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3,
-                                        m_title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level1 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
-                                        m_title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level2 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
-                                        m_title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level3 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
+                                        m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? l_p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1,
+                                        m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? l_p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2,
+                                        m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? l_p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3,
+                                        m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
+                                        m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
+                                        m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
                                         EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_tedad * l_p.priceVahedFactor));
                                     // Adds the rounded value here, matching the amount just
                                     // posted, so the product's debit equals the sum of these
@@ -140,12 +140,12 @@ namespace DataBaseControlers
                                 {
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, pp.CodeMojodi, 0, mabZad,
                                         pp.nameKalaFactor + " - " + _tedad.ToString().Replace('.', '/') + " " + pp.vahedKala + " - " + sharhSanad,
-                                        m_title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level1 ? pp.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1,
-                                        m_title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level2 ? pp.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2,
-                                        m_title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level3 ? pp.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3,
-                                        m_title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level1 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
-                                        m_title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level2 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
-                                        m_title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level3 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
+                                        m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? pp.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1,
+                                        m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? pp.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2,
+                                        m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? pp.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3,
+                                        m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
+                                        m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
+                                        m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
                                         EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_tedad * pp.priceVahedFactor));
                                     _mabZad += clsMath.val_long(clsMath.val_doubleX(_tedad * pp.priceVahedFactor, 0));
                                     _mab += _tedad * pp.priceVahedFactor;
@@ -169,12 +169,12 @@ namespace DataBaseControlers
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, 0,
                                         clsMath.val_long(clsMath.val_doubleX(kala.priceVahedFactor * tedadkala, 0)),
                                         kala.nameKalaFactor + " - " + tedadkala.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.priceVahedFactor * tedadkala)
                                     );
                                 }
@@ -199,12 +199,12 @@ namespace DataBaseControlers
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _code_kcl,
                                         clsMath.val_long(_mabZad == 0 ? clsMath.val_doubleX(kala.priceVahedFactor * tedadkala, 0) : _mabZad), 0,
                                         kala.nameKalaFactor + " - " + tedadkala.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.AfzayeshMojodyMahsool, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         _mabZad == 0 ? kala.priceVahedFactor * tedadkala : _mab
                                     );
@@ -217,19 +217,19 @@ namespace DataBaseControlers
                                     {
                                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _code_kcl, clsMath.val_long(clsMath.val_doubleX(tedadkala * kala.mozd, 0)), 0,
                                             kala.nameKalaFactor + " - " + tedadkala.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.AfzayeshMojodyMahsol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.mozd * tedadkala
                                         );
 
                                         // The wage-expense account is read from configuration for
                                         // every finished row rather than once per call. A 0 result
                                         // is reported by the product's name.
-                                        var cod = oclsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.HzVbMozdKalaTholidShode);
+                                        var cod = oclsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کنترل_دستمزد);
                                         if (cod == 0)
                                             lstCodeHesabZero.Add(UtilitiesMessage.هزینه_دستمزد_کالای_تولید_شده + " " + kala.nameKalaFactor + " _ " + UtilitiesMessage.طرفهای_فاکتور);
                                         else if (!onlyChek)
@@ -239,12 +239,12 @@ namespace DataBaseControlers
                                             // already been posted with no matching credit.
                                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod, 0, clsMath.val_long(clsMath.val_doubleX(tedadkala * kala.mozd, 0)),
                                                 kala.nameKalaFactor + " - " + tedadkala.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                                 EnTypeCodeHesab.HzVbMozdKalaTholidShode, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.mozd * tedadkala)
                                             );
                                         }
@@ -257,29 +257,29 @@ namespace DataBaseControlers
                                     {
                                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _code_kcl, clsMath.val_long(clsMath.val_doubleX(tedadkala * kala.sarbar, 0)), 0,
                          kala.nameKalaFactor + " - " + tedadkala.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                         _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                         _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                         _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                         _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                         _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                         _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                          EnTypeCodeHesab.AfzayeshMojodyMahsoulSarbar, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.sarbar * tedadkala);
                                         // The missing-code message here reuses the wage message
                                         // text, so a missing overhead account is reported with the
                                         // same wording as a missing wage account.
-                                        var cod = oclsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.HzVbSarbarKalaTholidShode);
+                                        var cod = oclsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.کنترل_سربار);
                                         if (cod == 0)
                                             lstCodeHesabZero.Add(UtilitiesMessage.هزینه_دستمزد_کالای_تولید_شده + " " + kala.nameKalaFactor + " _ " + UtilitiesMessage.طرفهای_فاکتور);
                                         else if (!onlyChek)
                                         {
                                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod, 0, clsMath.val_long(clsMath.val_doubleX(tedadkala * kala.sarbar, 0)),
                                                 kala.nameKalaFactor + " - " + tedadkala.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                                 EnTypeCodeHesab.HzVbSarbarKalaTholidShode, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.sarbar * tedadkala)
                                             );
                                         }
@@ -330,12 +330,12 @@ namespace DataBaseControlers
                                 {
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, p.CodeMojodi, mabuu, 0,
                                         p.nameKalaFactor + " - " + _tedad.ToString().Replace('.', '/') + " " + p.vahedKala + " - " + sharhSanad,
-                                        m_title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level1 ? p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1,
-                                        m_title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level2 ? p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2,
-                                        m_title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level3 ? p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3,
-                                        m_title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level1 ? p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
-                                        m_title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level2 ? p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
-                                        m_title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (m_title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (m_title.RadifiLevel == EnLevel.Level3 ? p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
+                                        m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level1,
+                                        m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level2,
+                                        m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? p.IDLevelAfloat : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).ID_Level3,
+                                        m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
+                                        m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
+                                        m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
                                         EnTypeCodeHesab.AfzayeshMojodyMahsool, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, mabzadd);
                                     _mab += mabuu;
                                     _mabZad += mabzadd;
@@ -356,12 +356,12 @@ namespace DataBaseControlers
                                 {
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, 0, clsMath.val_long(clsMath.val_doubleX(_pr1 * tedadkala, 0)),
                                         kala.nameKalaFactor + " - " + tedadkala.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_pr1 * tedadkala)
                                     );
                                 }
@@ -396,12 +396,12 @@ namespace DataBaseControlers
                                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf,
                                             clsMath.val_long(_sumPricekol), 0,
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.BhtamamShodeMaliSanadForosh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _wsumPricekol
                                         );
                                     // When CodeMojodi is 0, the message embeds that 0 as the code
@@ -411,12 +411,12 @@ namespace DataBaseControlers
                                     else if (!onlyChek)
                                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, 0, clsMath.val_long(_sumPricekol),
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.KhorojMojodyMahsool, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -_wsumPricekol
                                         );
                                 }
@@ -460,12 +460,12 @@ namespace DataBaseControlers
                                 else if (!onlyChek)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, vg, clsMath.val_long(kala.sumPricekol), 0,
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.VorodMojodyAnbar, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.sumPricekolAshari
                                     );
                                 // The source credit always uses the item's own CodeMojodi and
@@ -476,12 +476,12 @@ namespace DataBaseControlers
                                 else if (!onlyChek)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, 0, clsMath.val_long(kala.sumPricekol),
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.KhorojMojodyAnbar, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -kala.sumPricekolAshari
                                     );
                             }
@@ -498,27 +498,27 @@ namespace DataBaseControlers
                                 // the debit is SumPrice alone and is posted only when that is
                                 // positive. For example, with SumPrice 1000, SumMortabet 50 and
                                 // kasrVisat 20, the debit is 1070.
-                                if (TypeTajmi == EnTypeTajmi.Mofavat)
+                                if (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf,
                                     clsMath.val_long(item.SumPrice) +
                                      clsMath.val_long(item.SumMortabet) + kasrVisat, 0, sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.HzinehFroshQabliMofavat, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                     item.SumPriceAshari +
                                      item.SumMortabet + kasrVisat);
                                 else if (clsMath.val_long(item.SumPrice) > 0)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, clsMath.val_long(item.SumPrice), 0, sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.HzinehFroshQabliMofavat, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumPriceAshari);
                             }
                             if (cod_sss_ == 0)
@@ -530,12 +530,12 @@ namespace DataBaseControlers
                                 // example 1000 against 1070.
                                 if (clsMath.val_long(item.SumPrice) > 0)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_sss_, 0, clsMath.val_long(item.SumPrice), sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.HzinehFroshTahkhifAarzeshAfzoodeh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumPriceAshari);
                             }
                         }
@@ -550,12 +550,12 @@ namespace DataBaseControlers
                                 else if (!onlyChek)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, clsMath.val_long(kala.sumPricekol), 0,
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.AfzayeshMojodyMahsool, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.sumPricekolAshari
                                     );
                             }
@@ -566,12 +566,12 @@ namespace DataBaseControlers
                             else if (!onlyChek)
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, 0,
                                     clsMath.val_long(item.SumPrice), sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumPriceAshari);
                         }
                         else if (_Title.Bargg == 3 || _Title.Bargg == 6)
@@ -583,12 +583,12 @@ namespace DataBaseControlers
                             else if (!onlyChek)
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf,
                                     clsMath.val_long(item.SumPrice), 0, sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.AfzayeshHazinehOsoolNashodeh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumPriceAshari);
                             foreach (ListDaemiCala kala in qkala.Where(_p => _p.IDLevelAfloat == item.IDLevelAfloat))
                             {
@@ -597,12 +597,12 @@ namespace DataBaseControlers
                                 else if (!onlyChek)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, 0, clsMath.val_long(kala.sumPricekol),
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.KaheshMojodyMahsool, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -kala.sumPricekolAshari
                                     );
                             }
@@ -616,24 +616,24 @@ namespace DataBaseControlers
                             else if (!onlyChek)
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_bbb_,
                                     clsMath.val_long(item.SumPrice), 0, sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.HzinehForoshhVabesteh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumPriceAshari);
                             if (_Factor.code_kf == 0)
                                 lstCodeHesabZero.Add(UtilitiesMessage.حساب_بستانکار_فاکتور + " _ " + UtilitiesMessage.طرفهای_فاکتور);
                             else if (!onlyChek)
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, 0,
                                     clsMath.val_long(item.SumPrice), sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.AfzayeshHazinehForoshhVabesteh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumPriceAshari);
                         }
                         else if (_Title.Bargg == 5 || _Title.Bargg == 7)
@@ -647,12 +647,12 @@ namespace DataBaseControlers
                                 else if (!onlyChek)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, clsMath.val_long(kala.sumPricekol), 0,
                                         kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.AfzayeshMasrafHazinehOmomi, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.sumPricekolAshari
                                     );
                             }
@@ -661,12 +661,12 @@ namespace DataBaseControlers
                             else if (!onlyChek)
                                 sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, 0,
                                     clsMath.val_long(item.SumPrice), sharhSanad + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                    _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                    _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                     EnTypeCodeHesab.AfzayeshMasraf, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumPriceAshari);
                         }
                         else if (_Title.Bargg == 0)
@@ -683,12 +683,12 @@ namespace DataBaseControlers
                                 else if (!onlyChek)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf,
                                         clsMath.val_long(item.SumPrice), 0, sharhSanad + AshKhasMotafareghe,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.MojodyForsh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumPriceAshari);
                                 foreach (ListDaemiCala kala in qkala.Where(_p => _p.IDLevelAfloat == item.IDLevelAfloat))
                                 {
@@ -697,12 +697,12 @@ namespace DataBaseControlers
                                     else if (!onlyChek)
                                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, 0, clsMath.val_long(kala.sumPricekol),
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.KhorojMojodyForsh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -kala.sumPricekolAshari
                                         );
                                 }
@@ -718,12 +718,12 @@ namespace DataBaseControlers
                                     else if (!onlyChek)
                                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, kala.CodeMojodi, clsMath.val_long(kala.sumPricekol), 0,
                                             kala.name + " - " + kala.sumTedad.ToString().Replace('.', '/') + " " + kala.vahedKala + " - " + sharhSanad,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.MojodyForsh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.sumPricekolAshari
                                         );
                                 }
@@ -732,12 +732,12 @@ namespace DataBaseControlers
                                 else if (!onlyChek)
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, 0,
                                         clsMath.val_long(item.SumPrice), sharhSanad + AshKhasMotafareghe,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                        _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                        _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                        _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                         EnTypeCodeHesab.KhorojMojodyForsh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumPriceAshari);
                             }
                         }
@@ -755,8 +755,8 @@ namespace DataBaseControlers
                 // production-consumption, and the title asks for Detailed wage and overhead
                 // vouchers. In that one case only a wages voucher is posted.
                 if (new clsFennotroLock().ISRemoveItem(EnSetrr.SanadMozdSarbarTolid) ||
-                    _Title.Ttoll != clsMath.val_intEnum(EnTolidMasraf.TolidMasrafi) ||
-                    _Title.TolidMozdSarbarSanad != clsMath.val_byteEnum(EnTolidMozdSarbarSanad.Detailed))
+                    _Title.Ttoll != clsMath.val_intEnum(EnTolidMasraf.Tolid) ||
+                    _Title.TolidMozdSarbarSanad != clsMath.val_byteEnum(EnTolidMozdSarbarSanad.فعال))
                 {
                     // As in the perpetual path, groups with a non-positive SumPrice + SumMortabet
                     // are skipped.
@@ -771,21 +771,21 @@ namespace DataBaseControlers
                         // 5 and Dore, the debit is 1000 − 100 + 90 + 10 − 5 = 995. Service and
                         // Round are added for every group, so with several groups they are counted
                         // once per group.
-                        long sum_Price = !(TypeTajmi == EnTypeTajmi.Mofavat && (_Title.Bargg == 1 || _Title.Bargg == 3)) ?
+                        long sum_Price = !(TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && (_Title.Bargg == 1 || _Title.Bargg == 3)) ?
                             clsMath.val_long(item.SumPrice) : clsMath.val_long(clsMath.val_long(item.SumPrice) +
                             (ListGroupLevel.Count == 1 ? item.SumMortabet : 0) -
                             clsMath.val_long(item.SumTakhfif) + clsMath.val_long(item.SumMaliat) + clsMath.val_long(item.SumAvarez) +
                             (ListGroupLevel.Count == 1 ? kasrVisat : 0) - (ListGroupLevel.Count == 1 ? pishVisat : 0) + Service +
-                            Round * (RoundType == EnRoundType.Dore ? -1 : 1));
+                            Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1));
                         // This is the signed value for the same debit, built from the fractional
                         // SumPriceAshari in place of SumPrice. In the Mofavat case the result is
                         // still passed through val_long.
-                        double wsum_Price = !(TypeTajmi == EnTypeTajmi.Mofavat && (_Title.Bargg == 1 || _Title.Bargg == 3)) ?
+                        double wsum_Price = !(TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && (_Title.Bargg == 1 || _Title.Bargg == 3)) ?
                             item.SumPriceAshari : clsMath.val_long(item.SumPriceAshari +
                             (ListGroupLevel.Count == 1 ? item.SumMortabet : 0) -
                             clsMath.val_long(item.SumTakhfif) + clsMath.val_long(item.SumMaliat) + clsMath.val_long(item.SumAvarez) +
                             (ListGroupLevel.Count == 1 ? kasrVisat : 0) - (ListGroupLevel.Count == 1 ? pishVisat : 0) + Service +
-                            Round * (RoundType == EnRoundType.Dore ? -1 : 1));
+                            Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1));
 
                         // The debit is posted only when the amount is positive. When cod_bbb_ is 0
                         // it is reported even if the amount is 0.
@@ -793,12 +793,12 @@ namespace DataBaseControlers
                             lstCodeHesabZero.Add(UtilitiesMessage.حساب_بدهکار_فاکتور + " _ " + UtilitiesMessage.طرفهای_فاکتور);
                         else if (!onlyChek && sum_Price > 0)
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_bbb_, sum_Price, 0, sharhSanad + AshKhasMotafareghe,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1) : _Factor.ID_Level1,
-                               _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2) : _Factor.ID_Level2,
-                               _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3) : _Factor.ID_Level3,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                               _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                               _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1) : _Factor.ID_Level1,
+                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2) : _Factor.ID_Level2,
+                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3) : _Factor.ID_Level3,
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                                _Title.Bargg == 1 ? EnTypeCodeHesab.HzinehFroshQabliMofavat :
                                _Title.Bargg == 2 ? EnTypeCodeHesab.AfzayeshMojodyMahsool :
                                _Title.Bargg == 3 ? EnTypeCodeHesab.AfzayeshHazinehOsoolNashodeh :
@@ -808,20 +808,20 @@ namespace DataBaseControlers
                         // The credit side uses the grand total only in Mofavat mode with Bargg 2
                         // or 4. Otherwise it is SumPrice, so in Mofavat mode the debit and credit
                         // can differ depending on Bargg.
-                        long sum_PriceBes = !(TypeTajmi == EnTypeTajmi.Mofavat && (_Title.Bargg == 2 || _Title.Bargg == 4)) ?
+                        long sum_PriceBes = !(TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && (_Title.Bargg == 2 || _Title.Bargg == 4)) ?
                             clsMath.val_long(item.SumPrice) : clsMath.val_long(clsMath.val_long(item.SumPrice) +
                             (ListGroupLevel.Count == 1 ? item.SumMortabet : 0) -
                             clsMath.val_long(item.SumTakhfif) + clsMath.val_long(item.SumMaliat) + clsMath.val_long(item.SumAvarez) +
                             (ListGroupLevel.Count == 1 ? kasrVisat : 0) - (ListGroupLevel.Count == 1 ? pishVisat : 0) + Service +
-                            Round * (RoundType == EnRoundType.Dore ? -1 : 1));
+                            Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1));
                         // Unlike wsum_Price, this grand total is not passed through val_long, so
                         // it keeps its fraction.
-                        double wsum_PriceBes = !(TypeTajmi == EnTypeTajmi.Mofavat && (_Title.Bargg == 2 || _Title.Bargg == 4)) ?
+                        double wsum_PriceBes = !(TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && (_Title.Bargg == 2 || _Title.Bargg == 4)) ?
                             item.SumPriceAshari : item.SumPriceAshari +
                             (ListGroupLevel.Count == 1 ? item.SumMortabet : 0) -
                             clsMath.val_long(item.SumTakhfif) + clsMath.val_long(item.SumMaliat) + clsMath.val_long(item.SumAvarez) +
                             (ListGroupLevel.Count == 1 ? kasrVisat : 0) - (ListGroupLevel.Count == 1 ? pishVisat : 0) + Service +
-                            Round * (RoundType == EnRoundType.Dore ? -1 : 1);
+                            Round * (RoundType == EnRoundType.گرد_به_پائین ? -1 : 1);
 
                         // The line type on each side is chosen by Bargg, and any Bargg other than
                         // 1 to 4 falls to the expense types. The credit is posted only when its
@@ -830,12 +830,12 @@ namespace DataBaseControlers
                             lstCodeHesabZero.Add(UtilitiesMessage.حساب_بستانکار_فاکتور + " _ " + UtilitiesMessage.طرفهای_فاکتور);
                         else if (!onlyChek && sum_PriceBes > 0)
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_sss_, 0, sum_PriceBes, sharhSanad + AshKhasMotafareghe,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                               _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                               _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                               _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                               _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                _Title.Bargg == 1 ? EnTypeCodeHesab.HzinehFroshTahkhifAarzeshAfzoodeh :
                                _Title.Bargg == 2 ? EnTypeCodeHesab.SodourFromSands :
                                _Title.Bargg == 3 ? EnTypeCodeHesab.KaheshMojodyMahsool :
@@ -844,8 +844,8 @@ namespace DataBaseControlers
                     }
                 }
                 else if (!new clsFennotroLock().ISRemoveItem(EnSetrr.SanadMozdSarbarTolid) &&
-                    _Title.Ttoll == clsMath.val_intEnum(EnTolidMasraf.TolidMasrafi) &&
-                    _Title.TolidMozdSarbarSanad == clsMath.val_byteEnum(EnTolidMozdSarbarSanad.Detailed))
+                    _Title.Ttoll == clsMath.val_intEnum(EnTolidMasraf.Tolid) &&
+                    _Title.TolidMozdSarbarSanad == clsMath.val_byteEnum(EnTolidMozdSarbarSanad.فعال))
                 {
                     #region MOZD
                     // Wages are summed over every row of the factor, including rows with no goods
@@ -872,12 +872,12 @@ namespace DataBaseControlers
                             lstCodeHesabZero.Add("کد هزینه مشخص نشده است");
                         else if (!onlyChek)
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_bbb_, (long)mozd, 0, "بابت دستمزد " + sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? 0 : _Factor.ID_Level1)) : _Factor.ID_Level1) : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? 0 : _Factor.ID_Level2)) : _Factor.ID_Level2) : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? 0 : _Factor.ID_Level3)) : _Factor.ID_Level3) : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? 0 : _Factor.TypeLevel1)) : _Factor.TypeLevel1) : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? 0 : _Factor.TypeLevel2)) : _Factor.TypeLevel2) : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? 0 : _Factor.TypeLevel3)) : _Factor.TypeLevel3) : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.ID_Level1)) : _Factor.ID_Level1) : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.ID_Level2)) : _Factor.ID_Level2) : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.ID_Level3)) : _Factor.ID_Level3) : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.TypeLevel1)) : _Factor.TypeLevel1) : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.TypeLevel2)) : _Factor.TypeLevel2) : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.TypeLevel3)) : _Factor.TypeLevel3) : _Factor.TypeLevel3,
                                 _Title.Bargg == 1 ? EnTypeCodeHesab.HzinehFroshQabliMofavat :
                                 _Title.Bargg == 2 ? EnTypeCodeHesab.AfzayeshMojodyMahsool :
                                 _Title.Bargg == 3 ? EnTypeCodeHesab.AfzayeshHazinehOsoolNashodeh :
@@ -890,12 +890,12 @@ namespace DataBaseControlers
                             lstCodeHesabZero.Add("کد تولید کننده مشخص نشده است");
                         else if (!onlyChek)
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, cod_sss_, 0, (long)mozd, "بابت دستمزد " + sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? 0 : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? 0 : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? 0 : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel1 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? 0 : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                _Title.TypeShowLevel2 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel2 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level2 ? 0 : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                _Title.TypeShowLevel3 == EnTypeShowLevel.Readif ? (_Title.SelModeLevel3 == EnSelModeLevel.Manual ? 0 : (_Title.RadifiLevel == EnLevel.Level3 ? 0 : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? 0 : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                 _Title.Bargg == 1 ? EnTypeCodeHesab.HzinehFroshTahkhifAarzeshAfzoodeh :
                                 _Title.Bargg == 2 ? EnTypeCodeHesab.SodourFromSands :
                                 _Title.Bargg == 3 ? EnTypeCodeHesab.KaheshMojodyMahsool :

@@ -46,8 +46,8 @@ public partial class clsDBRooz
     /// </summary>
     public void Update(int? OldSan_no, int? san_no, int? radif = null, decimal? code = null, decimal? bedeh = null, decimal? bestan = null
         , string sharh = null, long? Event_ID = -1, long? Event_Row = 0, int? OldRadif = null, long? mandeh = null, string Star_Sharh = null
-        ,   EnChecked Echeck = EnChecked.None, int? FHChecked = null, bool? ISGhanone = null
-        ,EnTypeCodeHesab typeCodeHesab=EnTypeCodeHesab.None, EnTypeCodeHesab oldTypeCodeHesab=EnTypeCodeHesab.None
+        ,   EnChecked Echeck = EnChecked.non, int? FHChecked = null, bool? ISGhanone = null
+        ,EnTypeCodeHesab typeCodeHesab=EnTypeCodeHesab.non, EnTypeCodeHesab oldTypeCodeHesab=EnTypeCodeHesab.non
         ,long? ID_Level1=null, string OnvanLevel1="", string CConcatLevel1="", string nameLevel1="", byte IDTypeLevel1=0,int TAfloat1=0, int CALevel1=0, string L1Level1="", string L2Level1="", string L3Level1="", 
         long? ID_Level2=null, string OnvanLevel2="", string CConcatLevel2="", string nameLevel2="", byte IDTypeLevel2=0, int TAfloat2=0, int CALevel2=0, string L1Level2="", string L2Level2="", string L3Level2="", 
         long? ID_Level3=null, string OnvanLevel3="", string CConcatLevel3="", string nameLevel3="", byte IDTypeLevel3=0, int TAfloat3=0, int CALevel3=0, string L1Level3="", string L2Level3="", string L3Level3=""
@@ -109,7 +109,7 @@ public partial class clsDBRooz
                 {
                     Rw.Star_Sharh = Star_Sharh;
                 }
-                if (Echeck != EnChecked.None  && Rw.@checked  != Echeck.val_intEnum())
+                if (Echeck != EnChecked.non  && Rw.@checked  != Echeck.val_intEnum())
                 {
                     Rw.@checked = Echeck.val_intEnum();
                 }
@@ -122,7 +122,7 @@ public partial class clsDBRooz
                     Rw.ISGhanone =(bool)ISGhanone;
                 }
 
-                if (typeCodeHesab != EnTypeCodeHesab.None  && Rw.typeCodeHesab  != typeCodeHesab.val_intEnum())
+                if (typeCodeHesab != EnTypeCodeHesab.non  && Rw.typeCodeHesab  != typeCodeHesab.val_intEnum())
                 {
                     Rw.typeCodeHesab = typeCodeHesab.val_intEnum();
                 }
@@ -181,7 +181,7 @@ public partial class clsDBRooz
                 if (bestan != null && Rw.bestan != bestan) Rw.bestan = (decimal)bestan;
                 if (sharh != null && Rw.sharh != sharh) Rw.sharh = sharh;
                 if (Star_Sharh != null && Rw.Star_Sharh != Star_Sharh) Rw.Star_Sharh = Star_Sharh;
-                if (Echeck != EnChecked.None)
+                if (Echeck != EnChecked.non)
                 {
                     if (Rw._checked != (decimal)Echeck.val_intEnum())
                     {
@@ -191,7 +191,7 @@ public partial class clsDBRooz
                 if (FHChecked != null && Rw.FHChecked != FHChecked) Rw.FHChecked = (byte)FHChecked;
                 if (ISGhanone != null && Rw.ISGhanone != ISGhanone) Rw.ISGhanone = (bool)ISGhanone;
 
-                if (typeCodeHesab != EnTypeCodeHesab.None)
+                if (typeCodeHesab != EnTypeCodeHesab.non)
                 {
                     if (Rw.typeCodeHesab != typeCodeHesab.val_intEnum()) { Rw.typeCodeHesab = typeCodeHesab.val_intEnum(); }
                 }
@@ -249,13 +249,13 @@ public partial class clsDBRooz
             // statement is built. Event_ID defaults to -1, so it is written as -1 unless null is
             // passed.
             string Qr = "";
-            if (san_no != null) Qr = ",[san_no]=" + san_no; if (typeCodeHesab != EnTypeCodeHesab.None) Qr += ",[typeCodeHesab]=" + typeCodeHesab.val_intEnum();
+            if (san_no != null) Qr = ",[san_no]=" + san_no; if (typeCodeHesab != EnTypeCodeHesab.non) Qr += ",[typeCodeHesab]=" + typeCodeHesab.val_intEnum();
             if (radif != null) Qr += ",[radif]=" + radif; if (code != null) Qr += ",[kol]=" + hesab.GetKolCode(code.ToString()); if (code != null) Qr += ",[moin]=" + hesab.GetMoinCode(code.ToString());
             if (code != null) Qr += ",[code]=" + code; if (bedeh != null) Qr += ",[bedeh]=" + bedeh;
             // Text values are sent as N'...' literals with single quotes doubled.
             if (bestan != null) Qr += ",[bestan]=" + bestan; if (sharh != null) Qr += ",[sharh]=N'" + sharh.Replace("'", "''") + "' "; if (Event_ID != null) Qr += ",[Event_ID]=" + Event_ID;
             if (Event_Row != null) Qr += ",[Event_Row]=" + Event_Row; if (mandeh != null) Qr += ",[mandeh]=" + mandeh; if (Star_Sharh != null) { Qr += ",[Star_Sharh]=N'" + Star_Sharh.Replace("'", "''") + "' "; }
-            if (Echeck != EnChecked.None) { Qr += ",[checked]=" + (int)Echeck; }
+            if (Echeck != EnChecked.non) { Qr += ",[checked]=" + (int)Echeck; }
             if (FHChecked != null) { Qr += ",[FHChecked]=" + FHChecked; }
             if (ID_Level1 != null) { Qr += ",[ID_Level1]=" + ID_Level1; }
             if (ID_Level2 != null) { Qr += ",[ID_Level2]=" + ID_Level2; }
@@ -268,7 +268,7 @@ public partial class clsDBRooz
                 // filter. With all four absent, every row of rooz is updated.
                 Query = @"UPDATE [rooz] set " +
                  Qr.Remove(0, 1) + @" where " + (OldCode != null ? " code=" + OldCode : " 1=1 ") + @" And " + (OldSan_no != null ? " san_no =" + OldSan_no : " 1=1 ")
-                 + @" And " + (OldRadif != null ? " radif=" + OldRadif : " 1=1 ") + @" AND " + ((oldTypeCodeHesab== EnTypeCodeHesab.None) ? " 1=1 ":" typeCodeHesab="+(int)oldTypeCodeHesab);
+                 + @" And " + (OldRadif != null ? " radif=" + OldRadif : " 1=1 ") + @" AND " + ((oldTypeCodeHesab== EnTypeCodeHesab.non) ? " 1=1 ":" typeCodeHesab="+(int)oldTypeCodeHesab);
 
             clsDAL._DoCommand(Query);
         }
@@ -287,12 +287,12 @@ public partial class clsDBRooz
 
          // For an ELevel other than the three levels, the filter is only code, and only Event_ID
          // changes.
-         string Query = @"UPDATE [dbo].[rooz] set Event_ID = " + Event_ID + @" " + (ELevel == EnLevel.Level1 ? " ,ID_Level1 =" + ID_Level : " ") + @" " +
-                    (ELevel == EnLevel.Level2 ? " ,ID_Level2 =" + ID_Level : " ") + @" " + (ELevel == EnLevel.Level3 ? " ,ID_Level3 =" + ID_Level : " ")
+         string Query = @"UPDATE [dbo].[rooz] set Event_ID = " + Event_ID + @" " + (ELevel == EnLevel.l1 ? " ,ID_Level1 =" + ID_Level : " ") + @" " +
+                    (ELevel == EnLevel.l2 ? " ,ID_Level2 =" + ID_Level : " ") + @" " + (ELevel == EnLevel.l3 ? " ,ID_Level3 =" + ID_Level : " ")
                   + @" where  code=" + codeHesab + @" And " +
-                    (ELevel == EnLevel.Level1 ? " ID_Level1 =" + OldID_Level : " 1=1 ") + @" And " +
-                    (ELevel == EnLevel.Level2 ? " ID_Level2 =" + OldID_Level : " 1=1 ") + @" And " +
-                    (ELevel == EnLevel.Level3 ? " ID_Level3 =" + OldID_Level : " 1=1 "); ;
+                    (ELevel == EnLevel.l1 ? " ID_Level1 =" + OldID_Level : " 1=1 ") + @" And " +
+                    (ELevel == EnLevel.l2 ? " ID_Level2 =" + OldID_Level : " 1=1 ") + @" And " +
+                    (ELevel == EnLevel.l3 ? " ID_Level3 =" + OldID_Level : " 1=1 "); ;
 
         clsDAL._DoCommand(Query);
 

@@ -4,12 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms ;
 using System.Data;
-using DataBaseControlers.DstReportTableAdapters;
-using DataBaseControlers.DstFactorTableAdapters;
 using Utilities;
-using DataBaseControlers.DstAllTableAdapters;
-using DataBaseControlers.DstSanadTableAdapters;
-using DataBaseControlers.WarehouseLogicTableAdapters;
 namespace DataBaseControlers
 {
     public partial class clsDBRooz
@@ -47,9 +42,9 @@ namespace DataBaseControlers
                             // A warning is raised only when both the configured transport-charge
                             // account and the invoice's own freight account are zero. Either one
                             // is enough to post.
-                            if (objHesab.GetCodeCnfHesab(EnTypeCnfHesab.عوارض_حمل_و_نقل, null) == 0
+                            if (objHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام, null) == 0
                                 && _Factor.CodeKerayeh == 0 )
-                                lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.عوارض_حمل_و_نقل) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
+                                lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.کرایه_و_انعام) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
                             else if (!onlyChek)
                             {
                                 // In check-only mode, no rows are posted here. The only effect is
@@ -72,7 +67,7 @@ namespace DataBaseControlers
                                         if (itemBfac.CodeHazenehKerayeh > 0)
                                             CodeHesabRannande = itemBfac.CodeHazenehKerayeh;
                                         else
-                                            CodeHesabRannande = _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : objHesab.GetCodeCnfHesab(EnTypeCnfHesab.عوارض_حمل_و_نقل, null);
+                                            CodeHesabRannande = _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : objHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام, null);
                                         // This is the freight-and-tip rate per unit for the
                                         // cost-level group, taken from the group totals. For
                                         // example, a group total of 1,200 over a quantity of 40
@@ -83,7 +78,7 @@ namespace DataBaseControlers
                                         // For titles measured as ton-equivalent, the quantity is
                                         // recomputed from the line's dimensions. Otherwise the
                                         // invoice quantity is used directly.
-                                        if (_Title.N_factor.ToLower() !=EN_Factor .معادل_در_تن.ToString ())
+                                        if (_Title.N_factor.ToLower() !=EN_Factor .fac_sang.ToString ())
                                             tedad_real =clsMath.val_double(itemBfac.tedadFactor);//تعداد
                                         else
                                         {
@@ -132,12 +127,12 @@ namespace DataBaseControlers
                                             kerayeh,
                                             0,
                                             sharhSanad_kerayeh + sh_san + hotkey + AshKhasMotafareghe,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  itemBfac .IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_2 ? item.IDLevelAfloat  : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? (long)0 :( _Title.RadifiLevel == EnLevel.سطح_3 ? item.IDLevelAfloat  : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l1 ?  itemBfac .IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat  : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? (long)0 :( _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat  : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             _Title.Bargg == 1 ? EnTypeCodeHesab.کرایه_کارکرد : _Title.Bargg == 2 ? EnTypeCodeHesab.کرایه_برگشت : EnTypeCodeHesab.پیش_فرض, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle,kerayeh_kol );
                                         // Set once the freight rows for this invoice have been
@@ -166,12 +161,12 @@ namespace DataBaseControlers
                                     0,
                                     Utilities.clsMath.val_long(item.SumKerayeAnam),
                                     sharhSanad_kerayeh + sh_san + hotkey + AshKhasMotafareghe,
-                                    _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? (long)0 :( _Title.RadifiLevel == EnLevel.سطح_3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? (long)0 :( _Title.RadifiLevel == EnLevel.l3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             _Title.Bargg == 1 ? EnTypeCodeHesab.انعام_کارکرد : _Title.Bargg == 2 ? EnTypeCodeHesab.انعام_برگشت : EnTypeCodeHesab.پیش_فرض, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle,-item .SumKerayeAnam  );
                             }
@@ -196,12 +191,12 @@ namespace DataBaseControlers
                                         Utilities.clsMath.val_long(item_l.SumKerayeAnam),
                                             0,
                                                                     item_l.name + " - " + item_l.sumTedad.ToString().Replace('.', '/') + " " + item_l.vahedKala + " - " + sharhSanad + " - " + UtilitiesMessage.کرایه_و_انعام ,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_2 ?  item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? (long)0 :( _Title.RadifiLevel == EnLevel.سطح_3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? (long)0 :( _Title.RadifiLevel == EnLevel.l3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.کرایه_برگشت, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle, item_l .SumKerayeAnam );
                                 }
@@ -219,12 +214,12 @@ namespace DataBaseControlers
                                 0,
                                 Utilities.clsMath.val_long(item.SumKerayeAnam),
                                 UtilitiesMessage.کرایه_و_انعام + "  - " + sharhSanad,
-                                 _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_2 ?  item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? (long)0 :( _Title.RadifiLevel == EnLevel.سطح_3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                 _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? (long)0 :( _Title.RadifiLevel == EnLevel.l3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.انعام_برگشت, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle,-item .SumKerayeAnam );
                             }
@@ -237,22 +232,22 @@ namespace DataBaseControlers
                                // For a livestock sale, one freight debit is posted for each group.
                                // The account is the invoice's freight account, or the configured
                                // transport-charge account when the invoice has none.
-                               if (objHesab.GetCodeCnfHesab(EnTypeCnfHesab.عوارض_حمل_و_نقل, null) == 0
+                               if (objHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام, null) == 0
                                    && _Factor.CodeKerayeh == 0)
-                                   lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.عوارض_حمل_و_نقل) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
+                                   lstCodeHesabZero.Add(clsFenvoTia.GetNameESetrr(EnTypeCnfHesab.کرایه_و_انعام) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
                                else if (!onlyChek)
                                    sodourSanad(dstFactor.rooz, _Factor.date,
                                        _Factor.san_no,
-                                        _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : objHesab.GetCodeCnfHesab(EnTypeCnfHesab.عوارض_حمل_و_نقل, null),
+                                        _Factor.CodeKerayeh > 0 ? _Factor.CodeKerayeh : objHesab.GetCodeCnfHesab(EnTypeCnfHesab.کرایه_و_انعام, null),
                                        Utilities.clsMath.val_long(item.SumKerayeAnam),
                                        0,
                                        UtilitiesMessage.کرایه_و_انعام + "  - " + sharhSanad,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l1 ? item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l2 ? item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.کرایه_کارکرد, sanEvent_ID,
                                        sanEvent_Row++, lstlevelafloathesabtitle , item.SumKerayeAnam);
                                #endregion
@@ -270,12 +265,12 @@ namespace DataBaseControlers
                                        0,
                                        Utilities.clsMath.val_long(item.SumKerayeAnam),
                                        UtilitiesMessage.کرایه_و_انعام + "  - " + sharhSanad,
-                                       _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? (long)0 : (_Title.RadifiLevel == EnLevel.سطح_2 ?  item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? (long)0 :( _Title.RadifiLevel == EnLevel.سطح_3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
-                                            _Title.TypeShowLevel1 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel1 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
-                                            _Title.TypeShowLevel2 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel2 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
-                                            _Title.TypeShowLevel3 == EnTypeShowLevel.ردیفی ? (_Title.SelModeLevel3 == EnSelModeLevel.خالی‌ماند ? 0 : (_Title.RadifiLevel == EnLevel.سطح_3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
+                                       _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.IDLevelAfloat : _Factor.ID_Level1)) : _Factor.ID_Level1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? (long)0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.IDLevelAfloat : _Factor.ID_Level2)) : _Factor.ID_Level2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? (long)0 :( _Title.RadifiLevel == EnLevel.l3 ?  item.IDLevelAfloat : _Factor.ID_Level3)) : _Factor.ID_Level3,
+                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
+                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
+                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                             EnTypeCodeHesab.انعام_کارکرد, sanEvent_ID,
                                        sanEvent_Row++, lstlevelafloathesabtitle,-item .SumKerayeAnam );
                                #endregion

@@ -86,7 +86,7 @@ namespace DataBaseControlers
             object obj = null;
             string safeDate1 = (date1 ?? "").Replace("'", "''");
             string safeDate2 = (date2 ?? "").Replace("'", "''");
-            clsDAL._DoScalar(ref obj, "select " + (mode == 0 ? "sum(BEDEH)-sum(BESTAN)" : "sum(BESTAN)-sum(BEDEH)") + " as Mandeh from rooz join (select san_no ,TypeSanad from roozHeader) as roozHeader on rooz.san_no =roozHeader.san_no where  " + (AvalDore == true ? "roozHeader.TypeSanad = " + clsMath.val_intEnum(EnSanadType.SanadAval) : "date >=N'" + safeDate1 + "' and  date<=N'" + safeDate2 + "' " + "") + " and " +
+            clsDAL._DoScalar(ref obj, "select " + (mode == 0 ? "sum(BEDEH)-sum(BESTAN)" : "sum(BESTAN)-sum(BEDEH)") + " as Mandeh from rooz join (select san_no ,TypeSanad from roozHeader) as roozHeader on rooz.san_no =roozHeader.san_no where  " + (AvalDore == true ? "roozHeader.TypeSanad = " + clsMath.val_intEnum(EnSanadType.سند_افتتاحیه) : "date >=N'" + safeDate1 + "' and  date<=N'" + safeDate2 + "' " + "") + " and " +
 
                           shart_point + " and " + shart_MarkazHazine + " and " +
                           " " + ClsUtHesab.GetWhereCode(hesab, "Rooz", 0, 0, 0) + "");

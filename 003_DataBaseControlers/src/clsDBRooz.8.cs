@@ -94,7 +94,7 @@ namespace DataBaseControlers
             // An aggregate query without GROUP BY always returns exactly one row, so Rows[0]
             // exists even when the voucher has no rows. In that case countRow is 0 and maxEvent_ID
             // is DBNull, which is passed to val_long.
-            clsDAL._Select(ref dt, @"select count(*) as countRow ,max(Event_ID) as maxEvent_ID from rooz where san_no=" + s_no, false, true, null, null, true, EnAdapterfillMode.DataTableExists, null);
+            clsDAL._Select(ref dt, @"select count(*) as countRow ,max(Event_ID) as maxEvent_ID from rooz where san_no=" + s_no, false, true, null, null, true, EnAdapterfillMode.جدول, null);
             countRowIn = clsMath.val_int(dt.Rows[0]["countRow"]);
             MaxEventIDIn = clsMath.val_long(dt.Rows[0]["maxEvent_ID"]);
         }
@@ -158,7 +158,7 @@ namespace DataBaseControlers
             , decimal minRadif = 0
             , decimal maxRadif = 0
             , List<DstFactor.VamDarParDetailRoozRow> ListRowVamDarParDetailRooz = null
-            , EnTypeCodeHesab ETypeCodeHesab = EnTypeCodeHesab.All
+            , EnTypeCodeHesab ETypeCodeHesab = EnTypeCodeHesab.non
             , decimal code = 0
             , long ID_Level1 = 0
             , long ID_Level2 = 0
@@ -255,7 +255,7 @@ namespace DataBaseControlers
             , decimal Radif
             , Table<rooz> tb
             , IEnumerable<DataBaseControlers.rooz> itbl
-            , EnTypeCodeHesab ETypeCodeHesab = EnTypeCodeHesab.All)
+            , EnTypeCodeHesab ETypeCodeHesab = EnTypeCodeHesab.non)
         {
             IEnumerable<DataBaseControlers.rooz> res;
             var vars = new
@@ -273,7 +273,7 @@ namespace DataBaseControlers
                 res = tb
                             .Where(p => (vars.san_no > 0 ? p.San_no == vars.san_no : 1 == 1) &&
                                         (vars.Radif > 0 ? p.Radif == vars.Radif : 1 == 1) &&
-                                        (vars.ETypeCodeHesab == EnTypeCodeHesab.All ? 1 == 1 : p.typeCodeHesab == clsMath.val_intEnum(vars.ETypeCodeHesab))
+                                        (vars.ETypeCodeHesab == EnTypeCodeHesab.non ? 1 == 1 : p.typeCodeHesab == clsMath.val_intEnum(vars.ETypeCodeHesab))
                             );
             }
 
@@ -285,7 +285,7 @@ namespace DataBaseControlers
                 res = itbl.Where(p =>
                             (san_no == 0 ? 1 == 1 : p.San_no == san_no) &&
                             (Radif == 0 ? 1 == 1 : p.Radif == Radif) &&
-                            (vars.ETypeCodeHesab == EnTypeCodeHesab.All ? 1 == 1 : clsMath.val_intEnum(p.typeCodeHesab) == clsMath.val_intEnum(vars.ETypeCodeHesab))
+                            (vars.ETypeCodeHesab == EnTypeCodeHesab.non ? 1 == 1 : clsMath.val_intEnum(p.typeCodeHesab) == clsMath.val_intEnum(vars.ETypeCodeHesab))
                             );
             }
 
@@ -338,11 +338,11 @@ namespace DataBaseControlers
                              (int)row.radif,
                              null,
                              null,
-                             EnChecked.Normal,
+                             EnChecked.non,
                              null,
                              null,
-                             EnTypeCodeHesab.All,
-                             EnTypeCodeHesab.All,
+                             EnTypeCodeHesab.non,
+                             EnTypeCodeHesab.non,
                              null,
                              "", "", "",
                              0, 0, 0,
@@ -394,11 +394,11 @@ namespace DataBaseControlers
                              (int)row.Radif,
                              null,
                              null,
-                             EnChecked.Normal,
+                             EnChecked.non,
                              null,
                              null,
-                             EnTypeCodeHesab.All,
-                             EnTypeCodeHesab.All,
+                             EnTypeCodeHesab.non,
+                             EnTypeCodeHesab.non,
                              null,
                              "", "", "",
                              0, 0, 0,

@@ -37,7 +37,7 @@ namespace DataBaseControlers
                         // Example: with Round = 250 and کسر_از_حساب_فاکتور, code_kf is debited 250
                         // and RoundHesabUp is credited 250. The kol_price values are +250 and
                         // -250.
-                        if (RoundType == EnRoundType.کسر_از_حساب_فاکتور)
+                        if (RoundType == EnRoundType.گرد_به_پائین)
                         {
                             Code_Bed = _Factor.code_kf;
                             Code_Bes = _Title.RoundHesabUp;
@@ -45,7 +45,7 @@ namespace DataBaseControlers
                             typeCBed = EnTypeCodeHesab.D_Factor_mono_photo_ricont_Grd;
                             typeCBes = EnTypeCodeHesab.C_Factor_mono_photo_ricont_Grd;
                         }
-                        else if (RoundType == EnRoundType.جمع_با_حساب_فاکتور)
+                        else if (RoundType == EnRoundType.گرد_به_بالا)
                         {
                             Code_Bed = _Title.RoundHesabDown;
                             Code_Bes = _Factor.code_kf;
@@ -59,8 +59,8 @@ namespace DataBaseControlers
                         // at most one group level, and the debit account is the invoice account
                         // itself. The credit check at line 72 follows the same rule, so the two
                         // halves of the pair can be dropped independently.
-                        if (TypeTajmi != EnTypeTajmi.تجمیع_نشود 
-                            || (TypeTajmi == EnTypeTajmi.تجمیع_نشود && ListGroupLevel.Count > 1)
+                        if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ 
+                            || (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && ListGroupLevel.Count > 1)
                             || Code_Bed != _Factor.code_kf
                             )
                         {
@@ -73,22 +73,22 @@ namespace DataBaseControlers
                             // own level in every other case. A level not shown as هر_دو always
                             // takes the invoice's level.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, Code_Bed, Round, 0, "گرد کردن " + sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ?(_Title.SelModeLevel1 == EnSelModeLevel.سطح?0:
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi: _Factor.ID_Level1)  ):_Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ?0:
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ?0:
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ?(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال?0:
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi: _Factor.ID_Level1)  ):_Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ?0:
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ?0:
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , typeCBed, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
-                        if (TypeTajmi != EnTypeTajmi.تجمیع_نشود
-                            || (TypeTajmi == EnTypeTajmi.تجمیع_نشود && ListGroupLevel.Count > 1)
+                        if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
+                            || (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && ListGroupLevel.Count > 1)
                             || Code_Bes != _Factor.code_kf
                             )
                         {
@@ -96,18 +96,18 @@ namespace DataBaseControlers
                             // Each credit line passes its amount in the credit position and 0 as
                             // the debit, mirroring the debit call.
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, clsMath.val_long(Code_Bes), 0, Round, UtilitiesMessage.گرد_کردن + " " + sharhSanad + AshKhasMotafareghe,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)): _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)): _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , typeCBes, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
                     }
@@ -128,8 +128,8 @@ namespace DataBaseControlers
                     // The invoice-account debit for service follows the same aggregation rule as
                     // rounding. Without aggregation and with a single group level, only the
                     // service-account credit below is written.
-                    if (TypeTajmi != EnTypeTajmi.تجمیع_نشود
-                       || (TypeTajmi == EnTypeTajmi.تجمیع_نشود && ListGroupLevel.Count > 1)
+                    if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
+                       || (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && ListGroupLevel.Count > 1)
                        )
                     {
                         // A zero invoice account is reported only when the aggregation rule would
@@ -141,18 +141,18 @@ namespace DataBaseControlers
                         {
                             double kol_price = Service;
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, Service, 0, UtilitiesMessage.حق_سرویس + " " + sharhSanad + AshKhasMotafareghe,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0:
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0:
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , EnTypeCodeHesab.D_Factor_photo_mono_ric_Serv, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
                     }
@@ -164,18 +164,18 @@ namespace DataBaseControlers
                     {
                         double kol_price = -Service;
                         sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, clsMath.val_long(_Title.ServiceHesab), 0, Service, UtilitiesMessage.حق_سرویس + " " + sharhSanad + AshKhasMotafareghe,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , EnTypeCodeHesab.C_Factor_photo_mono_ric_Serv, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                     }
                 }
@@ -192,8 +192,8 @@ namespace DataBaseControlers
             {
                 if (_Title.Bargg == 1)
                 {
-                    if (TypeTajmi != EnTypeTajmi.تجمیع_نشود
-                       || (TypeTajmi == EnTypeTajmi.تجمیع_نشود && ListGroupLevel.Count > 1))
+                    if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
+                       || (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && ListGroupLevel.Count > 1))
                     {
                         if (_Factor.code_kf == 0)
                             lstCodeHesabZero.Add(UtilitiesMessage.حساب_بدهکار_فاکتور + " _ " + UtilitiesMessage.پیک_فاکتور);
@@ -201,41 +201,41 @@ namespace DataBaseControlers
                         {
                             double kol_price = Peyk;
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, Peyk, 0, UtilitiesMessage.پیک + " " + sharhSanad + AshKhasMotafareghe,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , EnTypeCodeHesab.D_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
                     }
                     // The courier account is read from settings, not from _Title. A result of 0
                     // means it is not configured.
-                    if (new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.حساب_پیک, null) == 0)
+                    if (new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.درآمد_پیک, null) == 0)
                         lstCodeHesabZero.Add(UtilitiesMessage.پیک + " _ " + UtilitiesMessage.پیک_فاکتور);
                     else if (!onlyChek)
                     {
                         double kol_price = -Peyk;
-                        sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.حساب_پیک, null), 0, Peyk, UtilitiesMessage.پیک + " " + sharhSanad + AshKhasMotafareghe,
-                               _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                        sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.درآمد_پیک, null), 0, Peyk, UtilitiesMessage.پیک + " " + sharhSanad + AshKhasMotafareghe,
+                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , EnTypeCodeHesab.C_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                     }
                 }
@@ -243,33 +243,33 @@ namespace DataBaseControlers
                 {
                     // Under Bargg 4 the courier account is debited first, so it takes the earlier
                     // row number. The invoice account is credited afterwards.
-                    if (new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.حساب_پیک, null) == 0)
+                    if (new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.درآمد_پیک, null) == 0)
                         lstCodeHesabZero.Add(UtilitiesMessage.حساب_بدهکار_فاکتور + " _ " + UtilitiesMessage.پیک_فاکتور);
                     else if (!onlyChek)
                     {
                         double kol_price = Peyk;
                         // The courier amount is passed in the debit position here, and kol_price
                         // is positive to match.
-                        sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.حساب_پیک, null), Peyk, 0, UtilitiesMessage.پیک + " " + sharhSanad + AshKhasMotafareghe,
-                             _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                        sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, new clsDBCnfHesab().GetCodeCnfHesab(EnTypeCnfHesab.درآمد_پیک, null), Peyk, 0, UtilitiesMessage.پیک + " " + sharhSanad + AshKhasMotafareghe,
+                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , EnTypeCodeHesab.C_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                     }
                     // The invoice-account credit under Bargg 4 uses the same aggregation rule as
                     // the Bargg 1 debit. Without aggregation and with a single group level, only
                     // the courier-account line is posted.
-                    if (TypeTajmi != EnTypeTajmi.تجمیع_نشود
-                       || (TypeTajmi == EnTypeTajmi.تجمیع_نشود && ListGroupLevel.Count > 1))
+                    if (TypeTajmi != EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_
+                       || (TypeTajmi == EnTypeTajmi.مبلغ_بد_é_بس_در_ثبت_سند_تجمیع_شود_ && ListGroupLevel.Count > 1))
                     {
                         if (_Factor.code_kf == 0)
                             lstCodeHesabZero.Add(UtilitiesMessage.پیک + " _ " + UtilitiesMessage.پیک_فاکتور);
@@ -279,18 +279,18 @@ namespace DataBaseControlers
                             // written to the courier account above.
                             double kol_price = -Peyk;
                             sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, _Factor.code_kf, 0, Peyk, UtilitiesMessage.پیک + " " + sharhSanad + AshKhasMotafareghe,
-                                _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
-                                , _Title.TypeShowLevel1 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel1 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
-                                , _Title.TypeShowLevel2 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel2 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
-                                , _Title.TypeShowLevel3 == EnTypeShowLevel.هر_دو ? (_Title.SelModeLevel3 == EnSelModeLevel.سطح ? 0 :
-                                (_Title.RadifiLevel == EnLevel.سطح_3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
+                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? IDLevelRadifi : _Factor.ID_Level2)) : _Factor.ID_Level2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? IDLevelRadifi : _Factor.ID_Level3)) : _Factor.ID_Level3
+                                , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l1 ? TypeLevelRadifi : _Factor.TypeLevel1)) : _Factor.TypeLevel1
+                                , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
+                                , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
+                                (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
                                 , EnTypeCodeHesab.D_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
                     }

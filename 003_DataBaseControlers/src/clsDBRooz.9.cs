@@ -8,7 +8,6 @@ namespace DataBaseControlers
     using System.Linq;
     using System.Linq.Expressions;
     using Utilities;
-    using DataBaseControlers.Selects;
 
     public partial class clsDBRooz
     {
@@ -41,8 +40,8 @@ namespace DataBaseControlers
                 // Update receives the new radif and the row's current radif; the remaining
                 // arguments are empty strings, zeros, nulls or default enum values.
                 if (row.radif != radif)
-                    Update((int)row.san_no, (int)row.san_no, radif, null, null, null, null, -1, 0, (int)row.radif, null, null, EnChecked.None, null, null,
-                        EnTypeCodeHesab.Defaulte, EnTypeCodeHesab.Defaulte,
+                    Update((int)row.san_no, (int)row.san_no, radif, null, null, null, null, -1, 0, (int)row.radif, null, null, EnChecked.non, null, null,
+                        EnTypeCodeHesab.non, EnTypeCodeHesab.non,
                         null, "", "", "", 0, 0, 0, "", "", "",
                         null, "", "", "", 0, 0, 0, "", "", "",
                         null, "", "", "", 0, 0, 0, "", "", "", "", "", "", 0, DstBodySanad.rooz);
@@ -81,7 +80,7 @@ namespace DataBaseControlers
 
         internal List<DstFactor.roozRow> ExistRadifSanEf(DstFactor.roozDataTable roozDataTable, long codehesab, long IDLevelAfloat_L1, long IDLevelAfloat_L2, long IDLevelAfloat_L3, EnBedBes EBedBes)
         {
-            List<DstFactor.roozRow> SelectInDT1 = SelectInDT(roozDataTable, 0, 0, null, 0, 0, null, EnTypeCodeHesab.Defaulte, 0);
+            List<DstFactor.roozRow> SelectInDT1 = SelectInDT(roozDataTable, 0, 0, null, 0, 0, null, EnTypeCodeHesab.non, 0);
             // EBedBes 0 matches rows whose bedeh is 0; any other value matches rows whose bestan
             // is 0. The account and all three level IDs must be equal.
             List<DstFactor.roozRow> ListExsistRows = SelectInDT1.Where(p => p.code == codehesab && p.ID_Level1 == IDLevelAfloat_L1 && p.ID_Level2 == IDLevelAfloat_L2 && p.ID_Level3 == IDLevelAfloat_L3 && ((int)EBedBes == 0 ? p.bedeh == 0 : p.bestan == 0)).ToList();
@@ -91,20 +90,20 @@ namespace DataBaseControlers
         public void GetMablagRoundVam(out EnDarParVamRound EDarParVamRound, out long MablagRound, DstFactor DstBodySanad, EnDarParVam EDarParVam, long CodeHesab)
         {
             MablagRound = 0;
-            EDarParVamRound = EnDarParVamRound.None;
+            EDarParVamRound = EnDarParVamRound.non;
             // Only the first row for CodeHesab is used. With no such row the outputs stay None and
             // 0.
-            IEnumerable<DstFactor.roozRow> RangSelectInDT = SelectInDT(DstBodySanad.rooz, 0, 0, null, 0, 0, null, EnTypeCodeHesab.Defaulte, 0).Where(p => p.code == CodeHesab);
+            IEnumerable<DstFactor.roozRow> RangSelectInDT = SelectInDT(DstBodySanad.rooz, 0, 0, null, 0, 0, null, EnTypeCodeHesab.non, 0).Where(p => p.code == CodeHesab);
             if (RangSelectInDT.Any())
             {
                 // For Par and Par_All a positive bedeh means Nagudi; for other modes a positive
                 // bestan does.
-                if (EDarParVam == EnDarParVam.Par || EDarParVam == EnDarParVam.Par_All)
+                if (EDarParVam == EnDarParVam.پرداخت_وام || EDarParVam == EnDarParVam.Par_All)
                 {
                     if (RangSelectInDT.First().bedeh > 0)
-                        EDarParVamRound = EnDarParVamRound.Nagudi;
+                        EDarParVamRound = EnDarParVamRound.بالا;
                     else
-                        EDarParVamRound = EnDarParVamRound.Makos;
+                        EDarParVamRound = EnDarParVamRound.پایین;
                     // Exactly one side is expected to be non-zero, so the sum is that amount. For
                     // example, bedeh 0 and bestan 1200 give 1200. The cast to long drops any
                     // fraction.
@@ -113,9 +112,9 @@ namespace DataBaseControlers
                 else
                 {
                     if (RangSelectInDT.First().bestan > 0)
-                        EDarParVamRound = EnDarParVamRound.Nagudi;
+                        EDarParVamRound = EnDarParVamRound.بالا;
                     else
-                        EDarParVamRound = EnDarParVamRound.Makos;
+                        EDarParVamRound = EnDarParVamRound.پایین;
                     MablagRound = (long)(RangSelectInDT.First().bedeh + RangSelectInDT.First().bestan);
                 }
             }
@@ -158,7 +157,7 @@ namespace DataBaseControlers
             }
             else
             {
-                var ListInDTsanadPorsant = new clsDBRoozHeader().SelectInDT(DstBodySanad.roozheader, san_no, new List<int>() { clsMath.val_intEnum(EnSanadType.Porsantkeshi) }, withOutSan_no);
+                var ListInDTsanadPorsant = new clsDBRoozHeader().SelectInDT(DstBodySanad.roozheader, san_no, new List<int>() { clsMath.val_intEnum(EnSanadType.سند_تسویه_ویزیتور) }, withOutSan_no);
                 // A matching Porsantkeshi header leaves DeleteEdit false and only adds guidance
                 // messages. The header checks apply only when san_no is above 0.
                 if (san_no > 0 && ListInDTsanadPorsant.Any())
@@ -170,9 +169,9 @@ namespace DataBaseControlers
                 {
                     clsDBRooz dbrooz = new clsDBRooz();
                     // Union removes duplicates, so an ID used at more than one level appears once.
-                    List<long> ListIDLevelAfloat = dbrooz.SelectInDT(DstBodySanad.rooz, san_no, 0, null, 0, 0, null, EnTypeCodeHesab.Defaulte, 0).Select(z => z.ID_Level1).ToList()
-                        .Union(dbrooz.SelectInDT(DstBodySanad.rooz, san_no, 0, null, 0, 0, null, EnTypeCodeHesab.Defaulte, 0).Select(z => z.ID_Level2).ToList())
-                        .Union(dbrooz.SelectInDT(DstBodySanad.rooz, san_no, 0, null, 0, 0, null, EnTypeCodeHesab.Defaulte, 0).Select(z => z.ID_Level3).ToList()).ToList();
+                    List<long> ListIDLevelAfloat = dbrooz.SelectInDT(DstBodySanad.rooz, san_no, 0, null, 0, 0, null, EnTypeCodeHesab.non, 0).Select(z => z.ID_Level1).ToList()
+                        .Union(dbrooz.SelectInDT(DstBodySanad.rooz, san_no, 0, null, 0, 0, null, EnTypeCodeHesab.non, 0).Select(z => z.ID_Level2).ToList())
+                        .Union(dbrooz.SelectInDT(DstBodySanad.rooz, san_no, 0, null, 0, 0, null, EnTypeCodeHesab.non, 0).Select(z => z.ID_Level3).ToList()).ToList();
 
                     // IsActiveLevel replaces ListMessage through its out parameter, so messages
                     // added before this call would be lost.
@@ -224,7 +223,7 @@ namespace DataBaseControlers
 
             {
                 ViewLevelAfloatHesabTitle Afloat;
-                Afloat = surveyOrderLevelAfloatCode(LstViewLevelAfloatHesabTitle, CurrencyPays, objDBSelectsLevel, CurrencyPays.CustomerCode, EnLevel.L1);
+                Afloat = surveyOrderLevelAfloatCode(LstViewLevelAfloatHesabTitle, CurrencyPays, objDBSelectsLevel, CurrencyPays.CustomerCode, EnLevel.l1);
                 // Each level is copied only when IsAny is set; otherwise that level's fields on
                 // Pay keep their defaults.
                 if (Afloat.IsAny)
@@ -240,7 +239,7 @@ namespace DataBaseControlers
                     Pay.Level3L1 = Afloat.Level3;
                 }
 
-                Afloat = surveyOrderLevelAfloatCode(LstViewLevelAfloatHesabTitle, CurrencyPays, objDBSelectsLevel, CurrencyPays.CustomerCode, EnLevel.L2);
+                Afloat = surveyOrderLevelAfloatCode(LstViewLevelAfloatHesabTitle, CurrencyPays, objDBSelectsLevel, CurrencyPays.CustomerCode, EnLevel.l2);
                 if (Afloat.IsAny)
                 {
                     Pay.ID_Level2 = Afloat.IDLevelAfloat;
@@ -254,7 +253,7 @@ namespace DataBaseControlers
                     Pay.Level3L2 = Afloat.Level3;
                 }
 
-                Afloat = surveyOrderLevelAfloatCode(LstViewLevelAfloatHesabTitle, CurrencyPays, objDBSelectsLevel, CurrencyPays.CustomerCode, EnLevel.L3);
+                Afloat = surveyOrderLevelAfloatCode(LstViewLevelAfloatHesabTitle, CurrencyPays, objDBSelectsLevel, CurrencyPays.CustomerCode, EnLevel.l3);
                 if (Afloat.IsAny)
                 {
                     Pay.ID_Level3 = Afloat.IDLevelAfloat;
@@ -279,16 +278,16 @@ namespace DataBaseControlers
         private ViewLevelAfloatHesabTitle surveyOrderLevelAfloatCode(List<ViewLevelAfloatHesabTitle> LstViewLevelAfloatHesabTitle, clsViewSabtBazaryabDaryaftNaghdi CurrencyPays, ClsDBSelectsLevel objDBSelectsLevel, decimal CodeHesab, EnLevel ELevel)
         {
             ViewLevelAfloatHesabTitle ViewLevelAfloatHesabTitle;
-            objDBSelectsLevel.SelectFixLevelAfloat(out ViewLevelAfloatHesabTitle, LstViewLevelAfloatHesabTitle, EnSelModeLevel.Defaulte, EnSelModeLevel.Defaulte, EnSelModeLevel.Defaulte, CodeHesab, null, ELevel);
+            objDBSelectsLevel.SelectFixLevelAfloat(out ViewLevelAfloatHesabTitle, LstViewLevelAfloatHesabTitle, EnSelModeLevel.non, EnSelModeLevel.non, EnSelModeLevel.non, CodeHesab, null, ELevel);
             if (ViewLevelAfloatHesabTitle.IsAny)
             {
-                if (!(ELevel == EnLevel.L1 && ViewLevelAfloatHesabTitle.SelModeLevel1 == clsMath.val_intEnum(EnSelModeLevel.Fix) ||
-                    ELevel == EnLevel.L2 && ViewLevelAfloatHesabTitle.SelModeLevel2 == clsMath.val_intEnum(EnSelModeLevel.Fix) ||
-                    ELevel == EnLevel.L3 && ViewLevelAfloatHesabTitle.SelModeLevel3 == clsMath.val_intEnum(EnSelModeLevel.Fix)))
+                if (!(ELevel == EnLevel.l1 && ViewLevelAfloatHesabTitle.SelModeLevel1 == clsMath.val_intEnum(EnSelModeLevel.سطح_شناور_خاص) ||
+                    ELevel == EnLevel.l2 && ViewLevelAfloatHesabTitle.SelModeLevel2 == clsMath.val_intEnum(EnSelModeLevel.سطح_شناور_خاص) ||
+                    ELevel == EnLevel.l3 && ViewLevelAfloatHesabTitle.SelModeLevel3 == clsMath.val_intEnum(EnSelModeLevel.سطح_شناور_خاص)))
                 {
-                    if (ELevel == EnLevel.L1 && ViewLevelAfloatHesabTitle.SelModeLevel1 != clsMath.val_intEnum(EnSelModeLevel.None) ||
-                        ELevel == EnLevel.L2 && ViewLevelAfloatHesabTitle.SelModeLevel2 != clsMath.val_intEnum(EnSelModeLevel.None) ||
-                        ELevel == EnLevel.L3 && ViewLevelAfloatHesabTitle.SelModeLevel3 != clsMath.val_intEnum(EnSelModeLevel.None))
+                    if (ELevel == EnLevel.l1 && ViewLevelAfloatHesabTitle.SelModeLevel1 != clsMath.val_intEnum(EnSelModeLevel.غیر_فعال) ||
+                        ELevel == EnLevel.l2 && ViewLevelAfloatHesabTitle.SelModeLevel2 != clsMath.val_intEnum(EnSelModeLevel.غیر_فعال) ||
+                        ELevel == EnLevel.l3 && ViewLevelAfloatHesabTitle.SelModeLevel3 != clsMath.val_intEnum(EnSelModeLevel.غیر_فعال))
                     {
                         if (ViewLevelAfloatHesabTitle.TAfloat == CurrencyPays.TAfloat)
                         {

@@ -70,7 +70,7 @@ namespace DataBaseControlers
         /// <returns></returns>
         public roozheader insert(decimal san_no, string date, byte? IDSubstation,
                 Guid RecordID,
-                byte EVazzSanad = (byte)EnVazzSanad.TaeedNashode, string SharhSanad = "", byte ESanadType = 0,
+                byte EVazzSanad = (byte)EnVazzSanad.ثبت_موقت, string SharhSanad = "", byte ESanadType = 0,
                 long BusyUser = 0, long Event_ID = -1, int Event_Row = -1, long CostDomain_ID = 0,
                 DstFactor.roozheaderDataTable roozheader = null,
                 System.Data.Linq.Table<roozheader> tb = null)
@@ -367,18 +367,18 @@ namespace DataBaseControlers
                 " desc)" +
                 "as r ,[san_no],[date],[vazz]" +
                 "  ,(case when san_code=" + (clsMath.val_intEnum(EnOldSanadType.sanadEfAntegalBDoreh)) +
-                " then " + clsMath.val_intEnum(EnSanadType.EfAntegalBDoreh) +
+                " then " + clsMath.val_intEnum(EnSanadType.سند_افتتاحیه_انتقال_به_دوره) +
                 " else (case when san_code=" + (clsMath.val_intEnum(EnOldSanadType.sanadEkhAntegalBDoreh)) +
-                " then " + clsMath.val_intEnum(EnSanadType.EkhAntegalBDoreh) +
+                " then " + clsMath.val_intEnum(EnSanadType.سند_اختتامیه_انتقال_به_دوره) +
                 " else (case when san_code=" + (clsMath.val_intEnum(EnOldSanadType.sanadEf)) +
-                " then " + clsMath.val_intEnum(EnSanadType.EF) +
+                " then " + clsMath.val_intEnum(EnSanadType.سند_افتتاحیه) +
                 " else (case when san_code=" + (clsMath.val_intEnum(EnOldSanadType.sanadEkh)) +
-                " then " + clsMath.val_intEnum(EnSanadType.EKH) +
+                " then " + clsMath.val_intEnum(EnSanadType.سند_اختتامیه) +
                 " else (case when san_code=" + (clsMath.val_intEnum(EnOldSanadType.sanadHoghough)) +
-                " then " + clsMath.val_intEnum(EnSanadType.hoghough) +
+                " then " + clsMath.val_intEnum(EnSanadType.سند_حقوق) +
                 " else (case when san_code>=" + (clsMath.val_intEnum(EnOldSanadType.sanadFactor)) +
-                " then " + clsMath.val_intEnum(EnSanadType.Factor) +
-                " else " + clsMath.val_intEnum(EnSanadType.Hesabdari)  +
+                " then " + clsMath.val_intEnum(EnSanadType.سند_فاکتور) +
+                " else " + clsMath.val_intEnum(EnSanadType.سند_حسابداری)  +
                 "  end) end)end)end)end)end)" +
                 "as [TypeSanad]" +
 
@@ -489,7 +489,7 @@ select username,id from users where id= @BusyUser";
         /// <param name="EVazzSanad"></param>
         /// <returns></returns>
         public List<roozheader> GetRoozHeader(int? san_no = null, List<byte> ListTypeSanad = null,
-            EnVazzSanad EVazzSanad = EnVazzSanad.All)
+            EnVazzSanad EVazzSanad = EnVazzSanad._)
         {
             List<roozheader> res = new List<roozheader>();
             if (ListTypeSanad == null)
@@ -781,7 +781,7 @@ select username,id from users where id= @BusyUser";
                 db = clsDAL.SetLinqTransaction();
 
             res = (from p in db.roozheaders.Where(new FilterSearch<roozheader>().GetExpSubStation(IDSubStaion))
-                   where ((int)ESanadType == (int)EnSanadType.All) ? true : p.TypeSanad == clsMath.val_intEnum(ESanadType)
+                   where ((int)ESanadType == (int)EnSanadType.هیچکدام) ? true : p.TypeSanad == clsMath.val_intEnum(ESanadType)
                    select p
                     ).ToList();
             return res;
@@ -894,7 +894,7 @@ select username,id from users where id= @BusyUser";
         public long GetMaxVarizBeBankNumber()
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-            IQueryable<roozheader> xx = db.roozheaders.Where(p => p.TypeSanad == Utilities.clsMath.val_intEnum(Utilities.EnSanadType.VarizBeBank));
+            IQueryable<roozheader> xx = db.roozheaders.Where(p => p.TypeSanad == Utilities.clsMath.val_intEnum(Utilities.EnSanadType.سند_واریز_به_بانک));
 
             //بدست آوردن ماکسیمم رفرانس وجه واریزی از فیلد شرح سند
             var num = from p in xx

@@ -93,7 +93,7 @@ namespace DataBaseControlers
         /// <param name="date"></param>
         /// <param name="IDSubstation"></param>
         public roozheader insert(decimal san_no, string date, byte? IDSubstation, Guid RecordID, byte EVazzSanad = 0,
-                                   string SharhSanad = "", byte ESanadType = (byte)EnSanadType.sanadHesabdari, long BusyUser = 0, long Event_ID = -1, int Event_Row = -1, long CostDomain_ID = 0
+                                   string SharhSanad = "", byte ESanadType = (byte)EnSanadType.سند_حسابداری, long BusyUser = 0, long Event_ID = -1, int Event_Row = -1, long CostDomain_ID = 0
                                     , DstFactor.roozheaderDataTable roozheader = null, Table<roozheader> tb = null)
         {
             roozheader LrozHeader_insert = new roozheader();
@@ -363,13 +363,13 @@ namespace DataBaseControlers
                                   " from(select "+
                                   " ROW_NUMBER() over (PARTITION by [san_no] order by [san_no],[date] desc)as r " +
                                   " ,[san_no],[date],[vazz] " +
-                                  " ,(case when san_code="+clsMath.val_intEnum(EnOldSanadType.sanadEfAntegalBDoreh)+" then "+clsMath.val_intEnum(EnSanadType.sanadEfMainoAefterdate)+" " +
-                                  " else (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadEkhAntegalBDoreh) + " then "+clsMath.val_intEnum(EnSanadType.sanadEkhMainoAefterdate)+" else " +
-                                  " (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadEf) + " then "+clsMath.val_intEnum(EnSanadType.sanadEf)+" " +
-                                  " else (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadEkh) + " then "+clsMath.val_intEnum(EnSanadType.sanadEkh)+" " +
-                                  " else (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadHoghough) + " then "+clsMath.val_intEnum(EnSanadType.sanadHoghough)+"" +
-                                  " else (case when san_code>=" + clsMath.val_intEnum(EnOldSanadType.sanadFactor) + " then "+clsMath.val_intEnum(EnSanadType.sanadFactorEfterAdjustment)+"" +
-                                  " else " + clsMath.val_intEnum(EnSanadType.sanadHesabdari) + "  end) end)end)end)end)end)as [TypeSanad] " +
+                                  " ,(case when san_code="+clsMath.val_intEnum(EnOldSanadType.sanadEfAntegalBDoreh)+" then "+clsMath.val_intEnum(EnSanadType.سند_افتتاحیه_انتقال_به_دوره)+" " +
+                                  " else (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadEkhAntegalBDoreh) + " then "+clsMath.val_intEnum(EnSanadType.سند_اختتامیه_انتقال_به_دوره)+" else " +
+                                  " (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadEf) + " then "+clsMath.val_intEnum(EnSanadType.سند_افتتاحیه)+" " +
+                                  " else (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadEkh) + " then "+clsMath.val_intEnum(EnSanadType.سند_اختتامیه)+" " +
+                                  " else (case when san_code=" + clsMath.val_intEnum(EnOldSanadType.sanadHoghough) + " then "+clsMath.val_intEnum(EnSanadType.سند_حقوق)+"" +
+                                  " else (case when san_code>=" + clsMath.val_intEnum(EnOldSanadType.sanadFactor) + " then "+clsMath.val_intEnum(EnSanadType.سند_فاکتور)+"" +
+                                  " else " + clsMath.val_intEnum(EnSanadType.سند_حسابداری) + "  end) end)end)end)end)end)as [TypeSanad] " +
                                   " from rooz " +
                                   " where  san_no not in (select san_no from roozHeader) " +
                                   " group by [san_no],[date],[vazz],[san_code])as tt " +
@@ -475,18 +475,18 @@ namespace DataBaseControlers
         /// <param name="ListTypeSanad"></param>
         /// <param name="EVazzSanad"></param>
         /// <returns></returns>
-        public List<roozheader> GetRoozHeader(int? san_no = null, List<byte> ListTypeSanad = null, EnVazzSanad EVazzSanad = EnVazzSanad.All)
+        public List<roozheader> GetRoozHeader(int? san_no = null, List<byte> ListTypeSanad = null, EnVazzSanad EVazzSanad = EnVazzSanad._)
         {
             List<roozheader> lst = new List<roozheader>();
             if (ListTypeSanad == null)
                 ListTypeSanad = new List<byte>();
             LinqDataBaseDataContext dbContx = clsDAL.SetLinqTransaction();
-            // null san_no, an empty type list and EnVazzSanad.All each mean no filter on that
+            // null san_no, an empty type list and EnVazzSanad._ each mean no filter on that
             // field.
             lst = (from p in dbContx.roozheaders
                    where (san_no == null ? true : p.San_no == san_no)
                    && ((ListTypeSanad.Count == 0 || ListTypeSanad.Contains(p.TypeSanad)))
-                   && (EVazzSanad == EnVazzSanad.All || p.vazz == clsMath.val_intEnum(EVazzSanad))
+                   && (EVazzSanad == EnVazzSanad._ || p.vazz == clsMath.val_intEnum(EVazzSanad))
                    select p).ToList();
             return lst;
         }
@@ -760,7 +760,7 @@ namespace DataBaseControlers
                 db = clsDAL.SetLinqTransaction();
 
             return db.roozheaders.Where(new Utilities.FilterSearch<roozheader>().GetExpSubStation(IDSubStaion))
-                                    .Where(p => (ESanadType == EnSanadType.empty) ? true : (p.TypeSanad == clsMath.val_intEnum(ESanadType))).ToList<roozheader>();
+                                    .Where(p => (ESanadType == EnSanadType.هیچکدام) ? true : (p.TypeSanad == clsMath.val_intEnum(ESanadType))).ToList<roozheader>();
         }
 
         /// <summary>
@@ -872,7 +872,7 @@ where typeCodeHesab in(" + (int)EnTypeCodeHesab.adjustSooratHesabPhase4TypeAdd1 
         {
             LinqDataBaseDataContext dbContx = clsDAL.SetLinqTransaction();
             var roozField = (from p in dbContx.roozheaders
-                             where p.TypeSanad == (int)EnSanadType.SodoorGhabzBank
+                             where p.TypeSanad == (int)EnSanadType.سند_واریز_به_بانک
                              group p by 1 into grp
                              select grp.Max(z => Convert.ToInt64(z.sharhSanad))
                      );

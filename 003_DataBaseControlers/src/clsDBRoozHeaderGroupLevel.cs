@@ -1,4 +1,4 @@
-using DstFactor;
+using static DataBaseControlers.DstFactor;
 using System;
 using System.Collections.Generic;
 using System.Data;

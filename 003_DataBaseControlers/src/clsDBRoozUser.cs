@@ -290,7 +290,7 @@ namespace DataBaseControlers
                 var ObjclsUtUsers = new Utilities.clsUtUsers();
                 return ObjclsUtUsers.GetEUserTypeSabt(Utilities.clsMath.val_int(dt.Rows[0]["TypeSabt"]));
             }
-            else return Utilities.EnUserTypeSabt.Empty;
+            else return Utilities.EnUserTypeSabt.non;
       
         }
 
@@ -316,7 +316,7 @@ namespace DataBaseControlers
             DataRow SelectedRow = null;
             // The store is picked again on each pass: the dataset first, then the table, then the
             // entity set. With none of them the method throws before anything is written.
-            for (int i= (Int32) Utilities.EnUserTypeSabt.Send; i <= User.TypeSabt; i++)
+            for (int i= (Int32) Utilities.EnUserTypeSabt.SabtEdit; i <= User.TypeSabt; i++)
             {
                 if (DstBodySanad != null)
                     SelectedRowsForSabt = DstBodySanad.roozuser.Select((san_no > 0 ? "san_no =" + san_no + " And " : " ") + "TypeSabt = " + i + "");
@@ -372,7 +372,7 @@ namespace DataBaseControlers
         {
             string SQL;
 
-            SQL = @"INSERT INTO [dbo].[roozuser] ([San_no],[Date],[Time],[userID],[TypeSabt],[Event_ID],[Event_Row]) select San_no, MIN(date) AS date, substring(MIN(time_log),1,5) AS time_log, isnull(min(ID),0) as userID, isnull(min(TypeSabt),"+ Utilities.clsMath.val_intEnum(EnUserTypeSabt.Send) + @") as TypeSabt ,"+ Event_ID + @" as Event_ID ,-1 as Event_Row from (select date,San_no,time_log ,(case when LTRIM(Rtrim(isnull(rooz.uussrr,''))) = '' then N'" + SqlText(notExistUser) + @"' else rooz.uussrr end) as uussrr  from rooz group by date,San_no,time_log,uussrr) as rooz LEFT outer JOIN USERS ON rooz.uussrr =USERS.UserName GROUP BY San_no ";
+            SQL = @"INSERT INTO [dbo].[roozuser] ([San_no],[Date],[Time],[userID],[TypeSabt],[Event_ID],[Event_Row]) select San_no, MIN(date) AS date, substring(MIN(time_log),1,5) AS time_log, isnull(min(ID),0) as userID, isnull(min(TypeSabt),"+ Utilities.clsMath.val_intEnum(EnUserTypeSabt.SabtEdit) + @") as TypeSabt ,"+ Event_ID + @" as Event_ID ,-1 as Event_Row from (select date,San_no,time_log ,(case when LTRIM(Rtrim(isnull(rooz.uussrr,''))) = '' then N'" + SqlText(notExistUser) + @"' else rooz.uussrr end) as uussrr  from rooz group by date,San_no,time_log,uussrr) as rooz LEFT outer JOIN USERS ON rooz.uussrr =USERS.UserName GROUP BY San_no ";
 
             clsDAL._DoCommand(SQL);
 

@@ -35,132 +35,132 @@ namespace DataBaseControlers
 
             // The organization item is added before the switch, so every type has it, even one
             // without a case.
-            SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام موسسه", string.IsNullOrEmpty(clsCnf.___ATLAS1) ? "شرکت نمونه" : clsCnf.___ATLAS1, EnSMSPatternItemType.Organization, 1, EnTypeSerach.Fixed));
+            SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام موسسه", string.IsNullOrEmpty(clsCnf.___ATLAS1) ? "شرکت نمونه" : clsCnf.___ATLAS1, EnSMSPatternItemType.Company, 1, EnTypeSerach.String));
 
             switch (EPatternType)
             {
-                case EnSMSPatternType.FactorCreated:
+                case EnSMSPatternType.فاکتور:
 
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.FactorNumber, 100, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.FactorDate, 101, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد مشتری", "12005001", EnSMSPatternItemType.FactorCustomerCode, 200, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.FactorCustomerName, 201, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مبلغ کل فاکتور", "1,525,000", EnSMSPatternItemType.TotalPriceFactor, 203, EnTypeSerach.Number));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.MandehHesab, 204, EnTypeSerach.Number));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد راننده", "12005084", EnSMSPatternItemType.FactorDriverCode, 205, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام راننده", "اقای مثالی", EnSMSPatternItemType.FactorDriverName, 206, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("همراه راننده", "09120000000", EnSMSPatternItemType.FactorDriverMobile, 207, EnTypeSerach.Fixed));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.factorNumber, 100, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateFactor, 101, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد مشتری", "12005001", EnSMSPatternItemType.CodeCustomer, 200, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.NameCustomer, 201, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مبلغ کل فاکتور", "1,525,000", EnSMSPatternItemType.SumPrice, 203, EnTypeSerach.Riyal));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.MandehCode_KF, 204, EnTypeSerach.Riyal));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد راننده", "12005084", EnSMSPatternItemType.CodeRann, 205, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام راننده", "اقای مثالی", EnSMSPatternItemType.NameRann, 206, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("همراه راننده", "09120000000", EnSMSPatternItemType.MobileRann, 207, EnTypeSerach.String));
 
                     // The sample due date is 10 days after the current date.
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ سرسید", clsUtDateTime.AddDay(EnCalendarType.Shamsi, clsPublicUtilityVariable.cur_date, 10, false), EnSMSPatternItemType.DateSarResidFactor, 208, EnTypeSerach.Other));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ سرسید", clsUtDateTime.AddDay(EnCalendarType.شمسی, clsPublicUtilityVariable.cur_date, 10, false), EnSMSPatternItemType.DateSarResid, 208, EnTypeSerach.Date));
                    
 
                     // Detail items must stay between StartFactItem and EndFactItem, because the
                     // builders decide block membership by list order.
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شروع ریز فاکتور", "", EnSMSPatternItemType.StartFactItem, 300, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد کالا", "1010", EnSMSPatternItemType.FactorItemCode, 301, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام کالا", "اب معدنی", EnSMSPatternItemType.FactorItemName, 302, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("واحد کالا", "بطری", EnSMSPatternItemType.FactorItemVahed, 303, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تعداد کالا", "10", EnSMSPatternItemType.FactorItemTedad, 304, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("قیمت واحد", "250,000", EnSMSPatternItemType.FactorItemPrice, 305, EnTypeSerach.Number));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("پایان ریز فاکتور", "0", EnSMSPatternItemType.EndFactItem, 399, EnTypeSerach.Fixed));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شروع ریز فاکتور", "", EnSMSPatternItemType.startBady, 300, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد کالا", "1010", EnSMSPatternItemType.CodeKala, 301, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام کالا", "اب معدنی", EnSMSPatternItemType.NameCala, 302, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("واحد کالا", "بطری", EnSMSPatternItemType.Vahed, 303, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تعداد کالا", "10", EnSMSPatternItemType.TedadCala, 304, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("قیمت واحد", "250,000", EnSMSPatternItemType.Price, 305, EnTypeSerach.Riyal));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("پایان ریز فاکتور", "0", EnSMSPatternItemType.EndBady, 399, EnTypeSerach.String));
 
                     break;
                 //سوابق فاکتور
-                case EnSMSPatternType.DateSarResidFactor:
+                case EnSMSPatternType.فاکتور_راننده:
 
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.FactorNumber, 100, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.FactorDate, 101, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد مشتری", "12005001", EnSMSPatternItemType.FactorCustomerCode, 200, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.FactorCustomerName, 201, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد راننده", "12005084", EnSMSPatternItemType.FactorDriverCode, 205, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام راننده", "اقای مثالی", EnSMSPatternItemType.FactorDriverName, 206, EnTypeSerach.Fixed));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.factorNumber, 100, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateFactor, 101, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد مشتری", "12005001", EnSMSPatternItemType.CodeCustomer, 200, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.NameCustomer, 201, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد راننده", "12005084", EnSMSPatternItemType.CodeRann, 205, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام راننده", "اقای مثالی", EnSMSPatternItemType.NameRann, 206, EnTypeSerach.String));
 
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شروع ریز فاکتور", "", EnSMSPatternItemType.StartFactItem, 300, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد کالا", "1010", EnSMSPatternItemType.FactorItemCode, 301, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام کالا", "اب معدنی", EnSMSPatternItemType.FactorItemName, 302, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("واحد کالا", "بطری", EnSMSPatternItemType.FactorItemVahed, 303, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تعداد کالا", "10", EnSMSPatternItemType.FactorItemTedad, 304, EnTypeSerach.Value));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("قیمت واحد", "250,000", EnSMSPatternItemType.FactorItemPrice, 305, EnTypeSerach.Number));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("پایان ریز فاکتور", "0", EnSMSPatternItemType.EndFactItem, 399, EnTypeSerach.Fixed));
-
-                    break;
-
-                case EnSMSPatternType.Balance:
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DocumentDate, 1, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد حساب", "12005001", EnSMSPatternItemType.AccountCode, 2, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("عنوان حساب", "اقای نمونه", EnSMSPatternItemType.AccountName, 3, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.AccountBalanceSingl, 4, EnTypeSerach.Fixed));
-
-                    break;
-                case EnSMSPatternType.Document:
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره سند", "225", EnSMSPatternItemType.DocumentNumber, 1, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ سند", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DocumentDate, 2, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد حساب", "12005001", EnSMSPatternItemType.AccountCode, 3, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("عنوان حساب", "اقای نمونه", EnSMSPatternItemType.AccountName, 4, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("جمع بدهکار", "18,700", EnSMSPatternItemType.TotalDebtor, 5, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("جمع مبلغ بستانکار", "15,400", EnSMSPatternItemType.TotalCreditor, 5, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("جمع بدهکار بستانکار", "14,500", EnSMSPatternItemType.BalanceDebtorCreditor, 5, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شرح", "بابت تصویه حساب", EnSMSPatternItemType.AccountName, 5, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.AccountBalanceSingl, 204, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده اعتبار", "425,000", EnSMSPatternItemType.RemainCredit, 205, EnTypeSerach.Fixed));
-                    break;
-
-                case EnSMSPatternType.FactorCreatedClienteleClubCollect:
-
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateNow, 400, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.FactorDateCompleteCollectClienteleClub, 401, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.FactorNumberCompleteCollectClienteleClub, 402, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مبلغ کل فاکتور", "1,525,000", EnSMSPatternItemType.TotalPriceFactor, 203, EnTypeSerach.Number));
-
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.FactorCustomerNameCompleteCollectClienteleClub, 403, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اعتبار کسب شده در این فاکتور", "152000", EnSMSPatternItemType.PrestigeFactorCompleteCollectClienteleClub, 404, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اعتبار مصرف شده در این فاکتور", "750,000", EnSMSPatternItemType.PrestigeUseCompleteCollectClienteleClub, 405, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده اعتبار باشگاه", "450,000", EnSMSPatternItemType.PrestigeRemainCompleteCollectClienteleClub, 406, EnTypeSerach.Fixed));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شروع ریز فاکتور", "", EnSMSPatternItemType.startBady, 300, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد کالا", "1010", EnSMSPatternItemType.CodeKala, 301, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام کالا", "اب معدنی", EnSMSPatternItemType.NameCala, 302, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("واحد کالا", "بطری", EnSMSPatternItemType.Vahed, 303, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تعداد کالا", "10", EnSMSPatternItemType.TedadCala, 304, EnTypeSerach.Numeric));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("قیمت واحد", "250,000", EnSMSPatternItemType.Price, 305, EnTypeSerach.Riyal));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("پایان ریز فاکتور", "0", EnSMSPatternItemType.EndBady, 399, EnTypeSerach.String));
 
                     break;
 
-                case EnSMSPatternType.CartableUserCollect:
+                case EnSMSPatternType.مانده_حساب:
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateSan_no, 1, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد حساب", "12005001", EnSMSPatternItemType.CodeHsab, 2, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("عنوان حساب", "اقای نمونه", EnSMSPatternItemType.OnvanHsab, 3, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.MandehCodeHsab, 4, EnTypeSerach.String));
 
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateNow, 100, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اسم مرحله", "مرحله1 ", EnSMSPatternItemType.WorkflowTaskName, 101, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اسم کارتابل کاربر", "کارتابل", EnSMSPatternItemType.CartableUserName, 102, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مدت تاخیر", "1:20", EnSMSPatternItemType.FactorDelay, 103, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام عملیات فاکتور", "پیش فاکتور", EnSMSPatternItemType.FactorTitleName, 104, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام قالب", "اطلاعات مشتری", EnSMSPatternItemType.FactorTemplateName, 105, EnTypeSerach.Fixed));
+                    break;
+                case EnSMSPatternType.مبلغ_بدهکار_بستانکار_سند:
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره سند", "225", EnSMSPatternItemType.san_no, 1, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ سند", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateSan_no, 2, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد حساب", "12005001", EnSMSPatternItemType.CodeHsab, 3, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("عنوان حساب", "اقای نمونه", EnSMSPatternItemType.OnvanHsab, 4, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("جمع بدهکار", "18,700", EnSMSPatternItemType.bedeh, 5, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("جمع مبلغ بستانکار", "15,400", EnSMSPatternItemType.bestan, 5, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("جمع بدهکار بستانکار", "14,500", EnSMSPatternItemType.SumBedehBestan, 5, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شرح", "بابت تصویه حساب", EnSMSPatternItemType.OnvanHsab, 5, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.MandehCodeHsab, 204, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده اعتبار", "425,000", EnSMSPatternItemType.Etebar, 205, EnTypeSerach.String));
+                    break;
 
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.FactorNumber, 150, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.FactorDate, 151, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد مشتری", "12005001", EnSMSPatternItemType.FactorCustomerCode, 200, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.FactorCustomerName, 201, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مبلغ کل فاکتور", "1,525,000", EnSMSPatternItemType.TotalPriceFactor, 203, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.MandehHesab, 204, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شروع ریز فاکتور", "", EnSMSPatternItemType.StartFactItem, 300, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد کالا", "1010", EnSMSPatternItemType.FactorItemCode, 301, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام کالا", "اب معدنی", EnSMSPatternItemType.FactorItemName, 302, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("واحد کالا", "بطری", EnSMSPatternItemType.FactorItemVahed, 303, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تعداد کالا", "10", EnSMSPatternItemType.FactorItemTedad, 304, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("قیمت واحد", "250,000", EnSMSPatternItemType.FactorItemPrice, 305, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("پایان ریز فاکتور", "0", EnSMSPatternItemType.EndFactItem, 399, EnTypeSerach.Fixed));
+                case EnSMSPatternType.اعتبار_باشگاه_مشتریان:
+
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateNow, 400, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.ClienteleClubFactorDate, 401, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.ClienteleClubFactorNumber, 402, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مبلغ کل فاکتور", "1,525,000", EnSMSPatternItemType.SumPrice, 203, EnTypeSerach.Riyal));
+
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.ClienteleClubNameCustomer, 403, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اعتبار کسب شده در این فاکتور", "152000", EnSMSPatternItemType.FactorPrestige, 404, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اعتبار مصرف شده در این فاکتور", "750,000", EnSMSPatternItemType.UsePrestige, 405, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده اعتبار باشگاه", "450,000", EnSMSPatternItemType.PrestigeRemain, 406, EnTypeSerach.String));
 
                     break;
 
-                case EnSMSPatternType.ClienteleClubPrestige:
+                case EnSMSPatternType.فرایند_کاری:
 
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateNow, 100, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد باشگاه", "12005001", EnSMSPatternItemType.CodeAccountClienteleClub, 200, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشترک", "اقای نمونه", EnSMSPatternItemType.FactorCustomerNameCompleteCollectClienteleClub, 201, EnTypeSerach.Fixed));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateNow, 100, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اسم مرحله", "مرحله1 ", EnSMSPatternItemType.WorkflowTaskName, 101, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("اسم کارتابل کاربر", "کارتابل", EnSMSPatternItemType.CartableUserName, 102, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مدت تاخیر", "1:20", EnSMSPatternItemType.Delay, 103, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام عملیات فاکتور", "پیش فاکتور", EnSMSPatternItemType.TitleName, 104, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام قالب", "اطلاعات مشتری", EnSMSPatternItemType.TemplateName, 105, EnTypeSerach.String));
 
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده اعتبار باشگاه", "450,000", EnSMSPatternItemType.PrestigeRemainCompleteCollectClienteleClub, 500, EnTypeSerach.Fixed));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد", "1360/05/25", EnSMSPatternItemType.BirthDayCurrentClienteleClub, 501, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ ازدواج", "1385/06/12", EnSMSPatternItemType.MarriageDayCurrentClienteleClub, 502, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد همسر", "1365/10/22", EnSMSPatternItemType.BirthDaySpouseCurrentClienteleClub, 503, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 1", "1387/03/15", EnSMSPatternItemType.BirthDayChildOneCurrentClienteleClub, 504, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 2", "1389/07/15", EnSMSPatternItemType.BirthDayChildTwoCurrentClienteleClub, 505, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 3", "1391/01/15", EnSMSPatternItemType.BirthDayChildThreeCurrentClienteleClub, 506, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 4", "1393/11/15", EnSMSPatternItemType.BirthDayChildFourCurrentClienteleClub, 507, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 5", "1395/05/15", EnSMSPatternItemType.BirthDayChildFiveCurrentClienteleClub, 508, EnTypeSerach.Other));
-                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 6", "1397/06/01", EnSMSPatternItemType.BirthDayChildSixCurrentClienteleClub, 509, EnTypeSerach.Other));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.factorNumber, 150, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateFactor, 151, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد مشتری", "12005001", EnSMSPatternItemType.CodeCustomer, 200, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشتری", "اقای نمونه", EnSMSPatternItemType.NameCustomer, 201, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مبلغ کل فاکتور", "1,525,000", EnSMSPatternItemType.SumPrice, 203, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده حساب", "750,000", EnSMSPatternItemType.MandehCode_KF, 204, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شروع ریز فاکتور", "", EnSMSPatternItemType.startBady, 300, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد کالا", "1010", EnSMSPatternItemType.CodeKala, 301, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام کالا", "اب معدنی", EnSMSPatternItemType.NameCala, 302, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("واحد کالا", "بطری", EnSMSPatternItemType.Vahed, 303, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تعداد کالا", "10", EnSMSPatternItemType.TedadCala, 304, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("قیمت واحد", "250,000", EnSMSPatternItemType.Price, 305, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("پایان ریز فاکتور", "0", EnSMSPatternItemType.EndBady, 399, EnTypeSerach.String));
+
+                    break;
+
+                case EnSMSPatternType.تبریک_باشگاه_مشتریان:
+
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ روز", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateNow, 100, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("کد باشگاه", "12005001", EnSMSPatternItemType.ClienteleClubCodeCustomer, 200, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("نام مشترک", "اقای نمونه", EnSMSPatternItemType.ClienteleClubNameCustomer, 201, EnTypeSerach.String));
+
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("مانده اعتبار باشگاه", "450,000", EnSMSPatternItemType.PrestigeRemain, 500, EnTypeSerach.String));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد", "1360/05/25", EnSMSPatternItemType.BirthDate, 501, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ ازدواج", "1385/06/12", EnSMSPatternItemType.MarriageDate, 502, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد همسر", "1365/10/22", EnSMSPatternItemType.SpouseBirthDate, 503, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 1", "1387/03/15", EnSMSPatternItemType.Bairn1BirthDate, 504, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 2", "1389/07/15", EnSMSPatternItemType.Bairn2BirthDate, 505, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 3", "1391/01/15", EnSMSPatternItemType.Bairn3BirthDate, 506, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 4", "1393/11/15", EnSMSPatternItemType.Bairn4BirthDate, 507, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 5", "1395/05/15", EnSMSPatternItemType.Bairn5BirthDate, 508, EnTypeSerach.Date));
+                    SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ تولد فرزند 6", "1397/06/01", EnSMSPatternItemType.Bairn6BirthDate, 509, EnTypeSerach.Date));
                     break;
             }
             // With a filter only matching items remain, and the organization item stays only when
@@ -179,13 +179,13 @@ namespace DataBaseControlers
         /// <param name="CurrentName"></param>
         /// <param name="ESMSPatternItemType"></param>
         /// <returns></returns>
-        public clsViewSMSPatternItemProperties GetItemProperties(List<clsViewSMSPatternItemProperties> ListItem, string CurrentName, EnSMSPatternItemType ESMSPatternItemType = EnSMSPatternItemType.None)
+        public clsViewSMSPatternItemProperties GetItemProperties(List<clsViewSMSPatternItemProperties> ListItem, string CurrentName, EnSMSPatternItemType ESMSPatternItemType = EnSMSPatternItemType.non)
         {
             // An empty CurrentName matches any name and None matches any type. The first match
             // wins; without one a new empty item is returned, never null.
             clsViewSMSPatternItemProperties ItemProperties = new clsViewSMSPatternItemProperties();
             var List = ListItem.Where(p => ((CurrentName != string.Empty ? p.Name == CurrentName : true) &&
-                                                                    (ESMSPatternItemType == EnSMSPatternItemType.None || p.ItemType == ESMSPatternItemType))
+                                                                    (ESMSPatternItemType == EnSMSPatternItemType.non || p.ItemType == ESMSPatternItemType))
                                     );
             if (List.Any())
             {
@@ -264,7 +264,7 @@ namespace DataBaseControlers
             foreach (var item in ListItemProperties)
             {
                 //چک کدن شروع پرینت ریز یا پایان پرینت بودن آیتم 
-                if (item.ItemType == EnSMSPatternItemType.StartFactItem)
+                if (item.ItemType == EnSMSPatternItemType.startBady)
                 {
                     // Block membership follows the order of ListItemProperties, not the text.
                     // Every item listed between the StartFactItem and EndFactItem entries, both
@@ -275,7 +275,7 @@ namespace DataBaseControlers
                     // earlier replacements.
                     CaretPositionBold = PatternSample.IndexOf(item.Value);
                 }
-                if (item.ItemType == EnSMSPatternItemType.EndFactItem)
+                if (item.ItemType == EnSMSPatternItemType.EndBady)
                 {
                     LoopSample = 2;
                     // Points just past the end marker, so the marker itself belongs to the block.
@@ -366,12 +366,12 @@ namespace DataBaseControlers
 
 
                 //چک کدن شروع پرینت ریز یا پایان پرینت  
-                if (item.ItemType == EnSMSPatternItemType.StartFactItem)
+                if (item.ItemType == EnSMSPatternItemType.startBady)
                 {
                     LoopSample = 1;
                     CaretPositionBold = PatternTextMasage.IndexOf(item.Value);
                 }
-                if (item.ItemType == EnSMSPatternItemType.EndFactItem)
+                if (item.ItemType == EnSMSPatternItemType.EndBady)
                 {
                     LoopSample = 2;
                     CaretPositionNotBold = (PatternTextMasage.IndexOf(item.Value) + item.Value.Length);
@@ -507,37 +507,37 @@ namespace DataBaseControlers
             // text. A type with no case at all reaches the default and throws.
             switch (TypeValue.ItemType)
             {
-                case EnSMSPatternItemType.None:
+                case EnSMSPatternItemType.non:
                     break;
                 case EnSMSPatternItemType.Date:
                     break;
-                case EnSMSPatternItemType.FactorNumber:
+                case EnSMSPatternItemType.factorNumber:
                     RealValue = ListVSMSPatternFactor.Factor.ToString();
                     break;
-                case EnSMSPatternItemType.StartFactItem:
+                case EnSMSPatternItemType.startBady:
                     break;
-                case EnSMSPatternItemType.EndFactItem:
+                case EnSMSPatternItemType.EndBady:
                     break;
-                case EnSMSPatternItemType.Organization:
+                case EnSMSPatternItemType.Company:
                     RealValue = clsCnf.___ATLAS1;
                     break;
 
-                case EnSMSPatternItemType.FactorCustomerCode:
+                case EnSMSPatternItemType.CodeCustomer:
                     // Without a factor the customer code comes from ClienteleClubCustomer, so one
                     // of the two must be given.
                     RealValue = ListVSMSPatternFactor != null ? ListVSMSPatternFactor.Code_kf.ToString() : ClienteleClubCustomer.code.ToStringNull();
                     break;
-                case EnSMSPatternItemType.FactorCustomerName:
+                case EnSMSPatternItemType.NameCustomer:
                     RealValue = ListVSMSPatternFactor.Onvan.ToString();
                     break;
 
-                case EnSMSPatternItemType.FactorDriverCode:
+                case EnSMSPatternItemType.CodeRann:
                     RealValue = ListVSMSPatternFactor.CodeRann.ToString();
                     break;
-                case EnSMSPatternItemType.FactorDriverName:
+                case EnSMSPatternItemType.NameRann:
                     RealValue = ListVSMSPatternFactor.OnvanRann.ToString();
                     break;
-                case EnSMSPatternItemType.FactorDriverMobile:
+                case EnSMSPatternItemType.MobileRann:
                     // The mobile is looked up only for a positive driver code, and only Mobile1 of
                     // the first phone row is used. Otherwise the value stays empty.
                     if (ListVSMSPatternFactor.CodeRann > 0)
@@ -550,47 +550,47 @@ namespace DataBaseControlers
                     }
                     break;
 
-                case EnSMSPatternItemType.TotalPriceFactor:
+                case EnSMSPatternItemType.SumPrice:
                     // With a club dossier its PriceFactor replaces the factor total.
                     RealValue = ViewClienteleClubDossierPrestige == null ? ListVSMSPatternFactor.TotalPrice.ToStringF(ColumnFormat.City) : ViewClienteleClubDossierPrestige.PriceFactor.ToStringF(ColumnFormat.City);
                     break;
-                case EnSMSPatternItemType.MandehHesab:
+                case EnSMSPatternItemType.MandehCode_KF:
                     var MandehHesab = ListVSMSPatternFactor.MandehHesab;
                     var MandehHesabEBB = ListVSMSPatternFactor.EBedBes;
                     // When EBedBes is None the stored MandehHesab is not used. The balance and its
                     // side are fetched again through GetMandehHesab for the customer, with the
                     // factor date.
-                    if (MandehHesabEBB == EnBedBes.None)
+                    if (MandehHesabEBB == EnBedBes.non)
                     {
                         MandehHesab = new clsDBRooz().GetMandehHesab(ListVSMSPatternFactor.Code_kf.val_long(), out MandehHesabEBB, new List<long>(), new List<long>(), new List<long>(), "", ListVSMSPatternFactor.Date, true);
                     }
                     // The amount is followed by a space and the text strTash returns for the side.
                     RealValue = MandehHesab.ToStringF(ColumnFormat.City) + " " + new clsUTRooz().strTash(MandehHesabEBB, true);
                     break;
-                case EnSMSPatternItemType.FactorDate:
+                case EnSMSPatternItemType.DateFactor:
                     RealValue = ListVSMSPatternFactor.Date;
                     break;
 
-                case EnSMSPatternItemType.DateSarResidFactor:
+                case EnSMSPatternItemType.DateSarResid:
                     RealValue = VSMSPatternFactorItem.DateSarResid;
                     break;
 
-                case EnSMSPatternItemType.FactorItemCode:
+                case EnSMSPatternItemType.CodeKala:
                     RealValue = VSMSPatternFactorItem.Code_cala.ToString();
                     break;
-                case EnSMSPatternItemType.FactorItemName:
+                case EnSMSPatternItemType.NameCala:
                     RealValue = VSMSPatternFactorItem.Name;
                     break;
-                case EnSMSPatternItemType.FactorItemVahed:
+                case EnSMSPatternItemType.Vahed:
                     RealValue = VSMSPatternFactorItem.Vahed.ToStringNull();
                     break;
-                case EnSMSPatternItemType.FactorItemTedad:
+                case EnSMSPatternItemType.TedadCala:
                     // GetTedad gets 1 when Ssett contains "mm", otherwise 0. The decimal point of
                     // the formatted count becomes "/", so "12.5" is sent as "12/5".
                     RealValue = UCommon.GetTedad(VSMSPatternFactorItem.Tedad, VSMSPatternFactorItem.TullFactor, VSMSPatternFactorItem.ArzzFactor, VSMSPatternFactorItem.MasahatFactor, VSMSPatternFactorItem.Ssett.IndexOf("mm") > -1 ? 1 : 0, "factor", "title", VSMSPatternFactorItem.N_factor, VSMSPatternFactorItem.GotrFactor, VSMSPatternFactorItem.ZaribGotr, VSMSPatternFactorItem.TypeGotr)
                         .val_double().ToStringF(ColumnFormat.Decimal_1).Replace(".", "/");
                     break;
-                case EnSMSPatternItemType.FactorItemPrice:
+                case EnSMSPatternItemType.Price:
                     // With a club dossier its PriceFactor replaces the item price.
                     RealValue = ViewClienteleClubDossierPrestige == null ? VSMSPatternFactorItem.Price.ToStringF(ColumnFormat.City) : ViewClienteleClubDossierPrestige.PriceFactor.ToStringF(ColumnFormat.City);
                     break;
@@ -600,29 +600,29 @@ namespace DataBaseControlers
                 case EnSMSPatternItemType.ListDocItem:
                     break;
 
-                case EnSMSPatternItemType.DocumentNumber:
+                case EnSMSPatternItemType.san_no:
                     break;
-                case EnSMSPatternItemType.DocumentDate:
+                case EnSMSPatternItemType.DateSan_no:
                     // Account fields are filled only when an account row is given, and
                     // DocumentDate then gets the current date. Without one they stay empty.
                     if (vSelectHesab != null)
                         RealValue = clsPublicUtilityVariable.cur_date;
                     break;
-                case EnSMSPatternItemType.AccountCode:
+                case EnSMSPatternItemType.CodeHsab:
                     if (vSelectHesab != null)
                         RealValue = vSelectHesab.Code.ToString();
                     break;
-                case EnSMSPatternItemType.AccountName:
+                case EnSMSPatternItemType.OnvanHsab:
                     if (vSelectHesab != null)
                         RealValue = vSelectHesab.onvan;
                     break;
-                case EnSMSPatternItemType.TotalDebtor:
+                case EnSMSPatternItemType.bedeh:
                     break;
-                case EnSMSPatternItemType.TotalCreditor:
+                case EnSMSPatternItemType.bestan:
                     break;
-                case EnSMSPatternItemType.BalanceDebtorCreditor:
+                case EnSMSPatternItemType.SumBedehBestan:
                     break;
-                case EnSMSPatternItemType.AccountBalanceSingl:
+                case EnSMSPatternItemType.MandehCodeHsab:
                     if (vSelectHesab != null)
                     {
                         var Val = vSelectHesab.Mandeh.val_long();
@@ -633,62 +633,62 @@ namespace DataBaseControlers
                         RealValue = (Math.Abs(Val).ToStringF(ColumnFormat.Decimal_2) + " " + new clsUTRooz().strTash(Val, true)).Trim();
                     }
                     break;
-                case EnSMSPatternItemType.RemainCredit:
+                case EnSMSPatternItemType.Etebar:
                     break;
-                case EnSMSPatternItemType.PrestigeRemainCompleteCollectClienteleClub:
+                case EnSMSPatternItemType.PrestigeRemain:
                     RealValue = ViewClienteleClubDossierPrestige.PrestigeRemain.ToString();
                     break;
-                case EnSMSPatternItemType.PrestigeFactorCompleteCollectClienteleClub:
+                case EnSMSPatternItemType.FactorPrestige:
                     RealValue = ViewClienteleClubDossierPrestige.PrestigeFactor.ToString();
                     break;
-                case EnSMSPatternItemType.PrestigeUseCompleteCollectClienteleClub:
+                case EnSMSPatternItemType.UsePrestige:
                     RealValue = ViewClienteleClubDossierPrestige.PrestigeUse.ToString();
                     break;
-                case EnSMSPatternItemType.FactorDateCompleteCollectClienteleClub:
+                case EnSMSPatternItemType.ClienteleClubFactorDate:
                     RealValue = ViewClienteleClubDossierPrestige.Date.ToString();
                     break;
-                case EnSMSPatternItemType.FactorNumberCompleteCollectClienteleClub:
+                case EnSMSPatternItemType.ClienteleClubFactorNumber:
                     RealValue = ViewClienteleClubDossierPrestige.Factor.ToString();
                     break;
-                case EnSMSPatternItemType.FactorCustomerNameCompleteCollectClienteleClub:
+                case EnSMSPatternItemType.ClienteleClubNameCustomer:
                     RealValue = ViewClienteleClubDossierPrestige.Name;
                     break;
-                case EnSMSPatternItemType.CodeAccountClienteleClub:
+                case EnSMSPatternItemType.ClienteleClubCodeCustomer:
                     RealValue = ViewClienteleClubDossierPrestige.CodeHesab.ToString();
                     break;
-                case EnSMSPatternItemType.BirthDayCurrentClienteleClub:
+                case EnSMSPatternItemType.BirthDate:
                     RealValue = ClienteleClubCustomer.BirthDate.ToString();
                     break;
 
-                case EnSMSPatternItemType.BirthDaySpouseCurrentClienteleClub:
+                case EnSMSPatternItemType.SpouseBirthDate:
                     RealValue = ClienteleClubCustomer.SpouseBirthDate.ToString();
                     break;
-                case EnSMSPatternItemType.MarriageDayCurrentClienteleClub:
+                case EnSMSPatternItemType.MarriageDate:
                     RealValue = ClienteleClubCustomer.MarriageDate.ToString();
                     break;
 
 
-                case EnSMSPatternItemType.BirthDayChildOneCurrentClienteleClub:
+                case EnSMSPatternItemType.Bairn1BirthDate:
                     RealValue = ClienteleClubCustomer.Bairn1BirthDate.ToString();
                     break;
-                case EnSMSPatternItemType.BirthDayChildTwoCurrentClienteleClub:
+                case EnSMSPatternItemType.Bairn2BirthDate:
                     RealValue = ClienteleClubCustomer.Bairn2BirthDate.ToString();
                     break;
-                case EnSMSPatternItemType.BirthDayChildThreeCurrentClienteleClub:
+                case EnSMSPatternItemType.Bairn3BirthDate:
                     RealValue = ClienteleClubCustomer.Bairn3BirthDate.ToString();
                     break;
-                case EnSMSPatternItemType.BirthDayChildFourCurrentClienteleClub:
+                case EnSMSPatternItemType.Bairn4BirthDate:
                     RealValue = ClienteleClubCustomer.Bairn4BirthDate.ToString();
                     break;
-                case EnSMSPatternItemType.BirthDayChildFiveCurrentClienteleClub:
+                case EnSMSPatternItemType.Bairn5BirthDate:
                     RealValue = ClienteleClubCustomer.Bairn5BirthDate.ToString();
                     break;
-                case EnSMSPatternItemType.BirthDayChildSixCurrentClienteleClub:
+                case EnSMSPatternItemType.Bairn6BirthDate:
                     RealValue = ClienteleClubCustomer.Bairn6BirthDate.ToString();
                     break;
 
 
-                case EnSMSPatternItemType.FactorTitleName:
+                case EnSMSPatternItemType.TitleName:
                     RealValue = ListVSMSPatternFactor.TitleName;
                     break;
                 case EnSMSPatternItemType.WorkflowTaskName:
@@ -697,10 +697,10 @@ namespace DataBaseControlers
                 case EnSMSPatternItemType.CartableUserName:
                     RealValue = ListVSMSPatternFactor.CartableUserName;
                     break;
-                case EnSMSPatternItemType.FactorDelay:
+                case EnSMSPatternItemType.Delay:
                     RealValue = ListVSMSPatternFactor.Delay;
                     break;
-                case EnSMSPatternItemType.FactorTemplateName:
+                case EnSMSPatternItemType.TemplateName:
                     RealValue = ListVSMSPatternFactor.TemplateName;
                     break;
                 case EnSMSPatternItemType.DateNow:
@@ -788,7 +788,7 @@ namespace DataBaseControlers
         /// <param name="AfterDayCount">تعداد روز بعد از برنامه ریزی</param>
         /// <returns></returns>
         public smspattern insert(int ID, string NameSMSPattern, EnSMSPatternType ESMSPatternType, Table<smspattern> tsmspattern, 
-            EnSMSPatternItemType ESMSPatternItemType = EnSMSPatternItemType.None, byte? BeforeDayCount = null, byte? AfterDayCount = null)
+            EnSMSPatternItemType ESMSPatternItemType = EnSMSPatternItemType.non, byte? BeforeDayCount = null, byte? AfterDayCount = null)
         {
             #region DataField
             // Only queues the row on tsmspattern, and nothing is written until the caller submits
@@ -887,7 +887,7 @@ namespace DataBaseControlers
         /// <param name="AfterDayCount">تعداد روز بعد از برنامه ریزی</param>
         /// <returns></returns>
         public smspattern Update(int ID, string Name, EnSMSPatternType SMSPatternType, Table<smspattern> TB,
-            EnSMSPatternItemType ESMSPatternItemType = EnSMSPatternItemType.None, byte? BeforeDayCount = 0, byte? AfterDayCount = 0)
+            EnSMSPatternItemType ESMSPatternItemType = EnSMSPatternItemType.non, byte? BeforeDayCount = 0, byte? AfterDayCount = 0)
         {
             // Looks in the database first, then among pending inserts of the same DataContext.
             var SelectTB = SelectInTB(ID, TB, null);
@@ -907,7 +907,7 @@ namespace DataBaseControlers
                     Item.PatternType = SMSPatternType.val_byteEnum();
 
                 // None leaves SchedulingItem unchanged, so this method cannot reset it to None.
-                if (Item.SchedulingItem != ESMSPatternItemType.val_intEnum() && ESMSPatternItemType != EnSMSPatternItemType.None)
+                if (Item.SchedulingItem != ESMSPatternItemType.val_intEnum() && ESMSPatternItemType != EnSMSPatternItemType.non)
                     Item.SchedulingItem = ESMSPatternItemType.val_byteEnum();
 
                 // Null or 0 leaves the stored count unchanged, and 0 is the default. This method
@@ -946,13 +946,13 @@ namespace DataBaseControlers
         /// <param name="ESMSPatternType">نوع الگوی پیامک</param>
         /// <param name="onlyScheduling">پیدا کردن ردیف های برنامه ریزی قالب</param>
         /// <returns></returns>
-        public List<smspattern> Select(int ID, EnSMSPatternType ESMSPatternType = EnSMSPatternType.None, bool onlyScheduling = false)
+        public List<smspattern> Select(int ID, EnSMSPatternType ESMSPatternType = EnSMSPatternType.non, bool onlyScheduling = false)
         {
             LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction(_CnnStrSql: "");
             // None selects all types. onlyScheduling keeps rows whose SchedulingItem is above the
             // value of None.
-            List<smspattern> smspattern = dc.smspatterns.Where(p => (ESMSPatternType == EnSMSPatternType.None ? true : p.PatternType == ESMSPatternType.val_intEnum())
-                                                                    && (onlyScheduling == false ? true : p.SchedulingItem > EnSMSPatternItemType.None.val_intEnum())
+            List<smspattern> smspattern = dc.smspatterns.Where(p => (ESMSPatternType == EnSMSPatternType.non ? true : p.PatternType == ESMSPatternType.val_intEnum())
+                                                                    && (onlyScheduling == false ? true : p.SchedulingItem > EnSMSPatternItemType.non.val_intEnum())
                                                                    ).ToList();
             var row = smspattern.ToList();
             return row;

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Windows.Forms;
 using Utilities;
-using DataGridViewAutoFilter;
 
 namespace DataBaseControlers
 {

@@ -49,9 +49,9 @@ namespace DataBaseControlers
 
             clsDBCommon clsDBCommon = new clsDBCommon();
             clsDBTblChkTemplate clsDBTblChkTemplate = new clsDBTblChkTemplate();
-            List<tblchktemplate> ListTblChkTemplate = clsDBTblChkTemplate.Select(TemplateType.BasicInformation
-               , (int)EnTemplateType.NONE, null
-               , EnTemplateType.NONE, -1);
+            List<tblchktemplate> ListTblChkTemplate = clsDBTblChkTemplate.Select(TemplateType.Baygani
+               , (int)EnTemplateType.هیچکدام, null
+               , EnTemplateType.هیچکدام, -1);
             // When no BasicInformation template exists, no query runs and dt keeps whatever it
             // held, while the method still reports success from the last recorded error.
             if (ListTblChkTemplate.Count > 0)
@@ -126,14 +126,14 @@ namespace DataBaseControlers
              // Each permission code is the SetrrAdd/Dele/Edit/Show enum value with the decimal
              // digits of code appended, not an addition; if the enum value were 7 and code 15, the
              // result would be 715.
-             long Add = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.SetrrAdd) + code.ToString());
-                 string AddSanadName = KH_For_Operaion_Code.SetrrAdd + " " + Name;
-                long Dele = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.SetrrDele) + code.ToString());
-                 string DeleSanadName = KH_For_Operaion_Code.SetrrDele + " " + Name;
-                long Edit = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.SetrrEdit) + code.ToString());
-                 string EditSanadName = KH_For_Operaion_Code.SetrrEdit + " " +Name;
-                long Show = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.SetrrShow) + code.ToString());
-                 string ShowSanadName = KH_For_Operaion_Code.SetrrShow + " " + Name;
+             long Add = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.ایجاد) + code.ToString());
+                 string AddSanadName = KH_For_Operaion_Code.ایجاد + " " + Name;
+                long Dele = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.حذف) + code.ToString());
+                 string DeleSanadName = KH_For_Operaion_Code.حذف + " " + Name;
+                long Edit = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.اصلاح) + code.ToString());
+                 string EditSanadName = KH_For_Operaion_Code.اصلاح + " " +Name;
+                long Show = clsMath.val_long(clsMath.val_intEnum(KH_For_Operaion_Code.مشاهده) + code.ToString());
+                 string ShowSanadName = KH_For_Operaion_Code.مشاهده + " " + Name;
              List<long> ListSetrr = new List<long>() { Add, Dele, Edit, Show };
              // One query fetches whichever of the four codes already exist, so each is renamed
              // when present and inserted when absent, and repeated calls never create duplicate

@@ -1,4 +1,5 @@
 using System;
+using DataBaseControlers.Class.F_ClienteleClub;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
@@ -12,28 +13,28 @@ namespace DataBaseControlers
         /// <summary>
         /// Lists club members with their mobile number, group and account details.
         /// </summary>
-        public List<clsViewCustomerClub> selectViewCustomerClub(LinqDataBaseDataContext DB = null)
+        public List<ClsViewClubCustomer> selectViewCustomerClub(LinqDataBaseDataContext DB = null)
         {
 
             // Without a context from the caller, one is taken from clsDAL.SetLinqTransaction;
             // passing one lets this read run in the caller's context.
             if (DB == null) DB = clsDAL.SetLinqTransaction();
             // Inner join on code, so a member with no matching hesabs row is left out of the list.
-            var ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.TfClienteleClubCustomer), Utilities.clsMath.val_byteEnum(EnTypeTel.Mobile))
+            var ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.WithDetails), Utilities.clsMath.val_byteEnum(EnTypeTel.ClienteleClub))
                                     join h in DB.hesabs
                                     on p.code equals h.code
-                                    select new clsViewCustomerClub
+                                    select new ClsViewClubCustomer
                                     {
-                                        ID = p.telId,
-                                        Code = p.code,
-                                        Name = p.name,
+                                        telId = p.telId,
+                                        code = p.code,
+                                        name = p.name,
                                         Mobile1 = p.Mobile1,
                                         ClienteleClubGroupID = p.ClienteleClubGroupID,
-                                        ClienteleClubGroupName = p.GroupName,
+                                        GroupName = p.GroupName,
                                         FatherName = h.fatherName,
                                         WebPayType = (int)h.WebPayType,
                                         WebReportStatus = (int)h.WebReportStatus
-                                    }).ToList<clsViewCustomerClub>();
+                                    }).ToList<ClsViewClubCustomer>();
 
             return ListvSelectHesab;
 
@@ -42,24 +43,24 @@ namespace DataBaseControlers
         /// <summary>
         /// Same list through an out parameter, leaving out one group and members with no group.
         /// </summary>
-        public void selectViewCustomerClub(out List<clsViewCustomerClub> ListvSelectHesab, int ExceptGroupID, LinqDataBaseDataContext DB = null)
+        public void selectViewCustomerClub(out List<ClsViewClubCustomer> ListvSelectHesab, int ExceptGroupID, LinqDataBaseDataContext DB = null)
         {
             if (DB == null) DB = clsDAL.SetLinqTransaction();
             // Inner join on the group table, so members without a group never appear; the where
             // clause also drops the members of ExceptGroupID.
-            ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.TfClienteleClubCustomer), Utilities.clsMath.val_byteEnum(EnTypeTel.Mobile))
+            ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.WithDetails), Utilities.clsMath.val_byteEnum(EnTypeTel.ClienteleClub))
                                 join cg in DB.clienteleclubgroups
                                     on p.ClienteleClubGroupID equals cg.ID
                                 where p.ClienteleClubGroupID != null && p.ClienteleClubGroupID != ExceptGroupID
-                                select new clsViewCustomerClub
+                                select new ClsViewClubCustomer
                                 {
-                                    Code = p.code,
-                                    ID = p.telId,
-                                    Name = p.name,
+                                    code = p.code,
+                                    telId = p.telId,
+                                    name = p.name,
                                     Mobile1 = p.Mobile1,
                                     ClienteleClubGroupID = p.ClienteleClubGroupID,
-                                    ClienteleClubGroupName = cg.GroupName
-                                }).ToList<clsViewCustomerClub>();
+                                    GroupName = cg.GroupName
+                                }).ToList<ClsViewClubCustomer>();
         }
         /// <summary>
         /// Club groups with their tracking numbers, filtered, sorted and optionally paged.
@@ -128,7 +129,7 @@ namespace DataBaseControlers
                                         from p in tel
                                         join t in traking_tel
                                         on p.RecordID equals t.RecordID
-                                        where p.TypeTel == clsMath.val_intEnum(EnTypeTel.Mobile)
+                                        where p.TypeTel == clsMath.val_intEnum(EnTypeTel.ClienteleClub)
                                         select new ClsViewClienteleClubGroupCustomerBI 
                                         {
                                             CustomerID= p.telId,

@@ -54,7 +54,7 @@ namespace DataBaseControlers
                              TrakingNumber = t.TrakingNumber
                          })
                         .Where(new FilterSearch<ClsViewClienteleClubPrestigePatternDetailBI>().GetWherePredicate(ListSearchField))
-                        .OrderByDynamic(ArrclsOrderby:ArrclsOrderby)
+                        .OrderByDynamic(ArrclsOrderby)
                         .AsQueryable();
             // Paging applies only when both values are above zero, and PageIndex starts at 1.
             // PageIndex 3 with PageSize 20 skips 40 rows and takes 20. If either value is null or

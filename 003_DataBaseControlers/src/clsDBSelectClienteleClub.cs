@@ -1,5 +1,6 @@
 #region reference
 using System;
+using DataBaseControlers.Class.F_ClienteleClub;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
@@ -50,11 +51,11 @@ namespace DataBaseControlers
             {
                 switch ((EnDetailTypeClienteleClubPrestigePatternDetail)PatternItem.DetailType)
                 {
-                    case EnDetailTypeClienteleClubPrestigePatternDetail.TedadFactor:
-                    case EnDetailTypeClienteleClubPrestigePatternDetail.Hadak:
+                    case EnDetailTypeClienteleClubPrestigePatternDetail.براساس_کد_کالا:
+                    case EnDetailTypeClienteleClubPrestigePatternDetail.براساس_گروه_کالا:
                         #region Case:TedadFactor
                         query8 = ListCalaFac.Where(
-                                                    p => p.Code_Cala == PatternItem.Code_Cala).ToList();
+                                                    p => p.codeKalaFactor == PatternItem.Code_Cala).ToList();
                         #region Join Factor Dore
                         // Period invoices are merged in only when both dates are given. With
                         // either date empty, only the rows passed in for this item are used.
@@ -86,7 +87,7 @@ namespace DataBaseControlers
                                 var itemPrestigefactor = new clsViewprestigefactor(itemPattern.Kh_for, itemPattern.Factor, itemPattern.radif, 0, 0);
                                 switch ((EnProcedureTypeClienteleClubPrestigePatternDetail)PatternItem.ProcedureType)
                                 {
-                                    case EnProcedureTypeClienteleClubPrestigePatternDetail.DeltaX:
+                                    case EnProcedureTypeClienteleClubPrestigePatternDetail.تعداد_ثابت:
                                         ListPrestigefactor.Add(itemPrestigefactor);
                                         // DeltaX pays once per full block of FromValue items. For
                                         // example, FromValue 5 and 12 items accumulated give
@@ -100,7 +101,7 @@ namespace DataBaseControlers
                                             Aggtedad = Math.Floor(Aggtedad / PatternItem.FromValue);
                                             switch ((EnTypeValueClienteleClubPrestigePatternDetail)PatternItem.TypeValue)
                                             {
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Percent:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.درصدی:
                                                     // The percentage applies to the unit price of the
                                                     // row that completed the block, not to the whole
                                                     // amount. For example, 10 percent of 50000 with 2
@@ -108,11 +109,11 @@ namespace DataBaseControlers
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                         Aggtedad * ((clsMath.val_doubleX((PatternItem.percentPriceValue * PriceVahed), 0)) / 100);
                                                     break;
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Rial:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.ریالی_ثابت:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                         clsMath.val_doubleX((Aggtedad * PatternItem.percentPriceValue), 0);
                                                     break;
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Reagent:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.امتیاز:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                         clsMath.val_doubleX((Aggtedad * PatternItem.percentPriceValue), 0);
                                                     if (PatternItem.ReagentValue > 0)
@@ -132,7 +133,7 @@ namespace DataBaseControlers
                                             Aggtedad = 0;
                                         }
                                         break;
-                                    case EnProcedureTypeClienteleClubPrestigePatternDetail.DeltaXY:
+                                    case EnProcedureTypeClienteleClubPrestigePatternDetail.ریالی_خرید:
                                         ListPrestigefactor.Add(itemPrestigefactor);
                                         // AggPriceVahed is never reset in this loop, so the range
                                         // is tested against the running amount. For example, with
@@ -143,15 +144,15 @@ namespace DataBaseControlers
                                         {
                                             switch ((EnTypeValueClienteleClubPrestigePatternDetail)PatternItem.TypeValue)
                                             {
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Percent:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.درصدی:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                         (PatternItem.percentPriceValue * AggPriceVahed / 100);
                                                     break;
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Rial:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.ریالی_ثابت:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                             PatternItem.percentPriceValue;
                                                     break;
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Reagent:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.امتیاز:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                             PatternItem.percentPriceValue;
                                                     if (PatternItem.ReagentValue > 0)
@@ -165,7 +166,7 @@ namespace DataBaseControlers
                                             Aggtedad = 0;
                                         }
                                         break;
-                                    case EnProcedureTypeClienteleClubPrestigePatternDetail.XtedadFactorAndY_FactorPriceAny:
+                                    case EnProcedureTypeClienteleClubPrestigePatternDetail.براساس_تعداد_خرید:
                                         ListPrestigefactor.Add(itemPrestigefactor);
                                         // The range is tested on the item count, which is reset
                                         // after each payout. The Percent reward, however, uses the
@@ -174,15 +175,15 @@ namespace DataBaseControlers
                                         {
                                             switch ((EnTypeValueClienteleClubPrestigePatternDetail)PatternItem.TypeValue)
                                             {
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Percent:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.درصدی:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                         (PatternItem.percentPriceValue * AggPriceVahed / 100);
                                                     break;
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Rial:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.ریالی_ثابت:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                             PatternItem.percentPriceValue;
                                                     break;
-                                                case EnTypeValueClienteleClubPrestigePatternDetail.Reagent:
+                                                case EnTypeValueClienteleClubPrestigePatternDetail.امتیاز:
                                                     ViewCalculateEtbarClub.EtbarClub +=
                                                             PatternItem.percentPriceValue;
                                                     if (PatternItem.ReagentValue > 0)
@@ -205,7 +206,7 @@ namespace DataBaseControlers
                     // This case uses every invoice row regardless of item, and passes 0 as the
                     // item code for the period query. The rows are totalled once, so at most one
                     // reward is given.
-                    case EnDetailTypeClienteleClubPrestigePatternDetail.TedadPASAND_PriceFinalY:
+                    case EnDetailTypeClienteleClubPrestigePatternDetail.براساس_جمع_ریال_خرید:
                         #region Comment
                         query8 = ListCalaFac.Select(p=>p)
                                     .ToList();
@@ -235,15 +236,15 @@ namespace DataBaseControlers
                                 {
                                     switch ((EnTypeValueClienteleClubPrestigePatternDetail)PatternItem.TypeValue)
                                     {
-                                        case EnTypeValueClienteleClubPrestigePatternDetail.Percent:
+                                        case EnTypeValueClienteleClubPrestigePatternDetail.درصدی:
                                             ViewCalculateEtbarClub.EtbarClub +=
                                                 (PatternItem.percentPriceValue * AggPriceVahed / 100);
                                             break;
-                                        case EnTypeValueClienteleClubPrestigePatternDetail.Rial:
+                                        case EnTypeValueClienteleClubPrestigePatternDetail.ریالی_ثابت:
                                             ViewCalculateEtbarClub.EtbarClub +=
                                                     PatternItem.percentPriceValue;
                                             break;
-                                        case EnTypeValueClienteleClubPrestigePatternDetail.Reagent:
+                                        case EnTypeValueClienteleClubPrestigePatternDetail.امتیاز:
                                             ViewCalculateEtbarClub.EtbarClub +=
                                                     PatternItem.percentPriceValue;
                                             if (PatternItem.ReagentValue > 0)
@@ -263,16 +264,16 @@ namespace DataBaseControlers
                         #endregion
                     // A flat reward that does not look at invoices at all. The Percent type adds
                     // nothing in this case.
-                    case EnDetailTypeClienteleClubPrestigePatternDetail.TM_Fact:
+                    case EnDetailTypeClienteleClubPrestigePatternDetail.براساس_ثابت:
                         switch ((EnTypeValueClienteleClubPrestigePatternDetail)PatternItem.TypeValue)
                         {
-                            case EnTypeValueClienteleClubPrestigePatternDetail.Percent:
+                            case EnTypeValueClienteleClubPrestigePatternDetail.درصدی:
                                 break;
-                            case EnTypeValueClienteleClubPrestigePatternDetail.Rial:
+                            case EnTypeValueClienteleClubPrestigePatternDetail.ریالی_ثابت:
                                 ViewCalculateEtbarClub.EtbarClub +=
                                         PatternItem.percentPriceValue;
                                 break;
-                            case EnTypeValueClienteleClubPrestigePatternDetail.Reagent:
+                            case EnTypeValueClienteleClubPrestigePatternDetail.امتیاز:
                                 ViewCalculateEtbarClub.EtbarClub +=
                                         PatternItem.percentPriceValue;
                                 if (PatternItem.ReagentValue > 0)
@@ -297,7 +298,7 @@ namespace DataBaseControlers
         /// but does not take part in the filter.
         /// </summary>
         public List<TFClienteleClubCustomerResult> selectTFTelDetails(Int64 telid = 0, decimal? codeHesab = null, LinqDataBaseDataContext db = null, Int64 UserID = 0, bool WithoutHidHesab = false,
-            EnTFTelDetails ETFTelDetails = EnTFTelDetails.AsAdderAccTel, EnTypeTel ETypeTel = EnTypeTel.FreelandTel,
+            EnTFTelDetails ETFTelDetails = EnTFTelDetails.WithOutDetails, EnTypeTel ETypeTel = EnTypeTel.phoneBook,
             string FromBirthDate = null,string TOBirthDate = null,string FromSpouseBirthDate=null,string TOSpouseBirthDate=null, decimal? LeftCodeHesab = null, int ClienteleClubGroupID=0, string Mobile=null)
         {
             // When no context is passed, a new one is obtained from clsDAL.
@@ -367,22 +368,22 @@ namespace DataBaseControlers
         /// negative ID selects every customer. With it true, customers of that group and customers
         /// with no group are both returned.
         /// </summary>
-        public List<DataBaseControlers.clsViewCustomerClub> selectViewCustomerClub(int ClienteleClubGroupID, LinqDataBaseDataContext DB = null, bool HavGroupIDOrNull = false)
+        public List<ClsViewClubCustomer> selectViewCustomerClub(int ClienteleClubGroupID, LinqDataBaseDataContext DB = null, bool HavGroupIDOrNull = false)
         {
-            List<clsViewCustomerClub> ret;
+            List<ClsViewClubCustomer> ret;
             if (DB == null) DB = clsDAL.SetLinqTransaction();
 
             // Always called with telid 0 and the same detail and type settings, so only the group
             // filter varies.
-            var query1 = DB.TFClienteleClubCustomer(0, clsMath.val_byteEnum(EnTFTelDetails.AsAdderAccTel),
-                        clsMath.val_byteEnum(EnTypeTel.FreelandTel))
+            var query1 = DB.TFClienteleClubCustomer(0, clsMath.val_byteEnum(EnTFTelDetails.WithOutDetails),
+                        clsMath.val_byteEnum(EnTypeTel.phoneBook))
                         .Where(p => (HavGroupIDOrNull==false && ClienteleClubGroupID > 0 ? p.ClienteleClubGroupID == ClienteleClubGroupID : true)
                                                 && (HavGroupIDOrNull ? p.ClienteleClubGroupID == ClienteleClubGroupID || p.ClienteleClubGroupID.HasValue == false : true));
-            ret = query1.Select(p => new clsViewCustomerClub()
+            ret = query1.Select(p => new ClsViewClubCustomer()
             {
-                ID= p.telId,
-                Code=p.code,
-                Name=p.name,
+                telId= p.telId,
+                code=p.code,
+                name=p.name,
                 Mobile1=p.Mobile1,
                 ClienteleClubGroupID=p.ClienteleClubGroupID,
                 GuildName=p.GuildName

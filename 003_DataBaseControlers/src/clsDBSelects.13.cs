@@ -27,7 +27,7 @@ namespace DataBaseControlers
                     join rh in db.roozheaders.Where(new FilterSearch<roozheader>().GetExpSubStation(IDSubStaion))
                             on p.San_no equals rh.San_no
                     where p.typeCodeHesab == (int)EnTypeCodeHesab.Hesab
-                     && (rh.TypeSanad) == clsMath.val_intEnum(EnSanadType.SanadCheckJari) && (azTarikh.Length != 0 ? rh.date.CompareTo(azTarikh) >= 0 : true)
+                     && (rh.TypeSanad) == clsMath.val_intEnum(EnSanadType.سند_حسابداری) && (azTarikh.Length != 0 ? rh.date.CompareTo(azTarikh) >= 0 : true)
                     && (taTarikh.Length != 0 ? rh.date.CompareTo(taTarikh) <= 0 : true) && (   AzSanad > 0 ?  p.San_no >= AzSanad :true) && (  TaSanad > 0 ? p.San_no <= TaSanad : true)
                     select new ClsViewReportVarizBeBank()
                     {
@@ -52,7 +52,7 @@ namespace DataBaseControlers
             DstFactor DStBodySanad, FormState EFormState, decimal codeBank, string Serial = "", bool onleExists = true, bool WithBarghasht = true, bool WithPardakht = false)
         {
             List<byte> _lstAmaliatDarPar = new clsUTChekHeader().GetListAmaliatDarPar(true);
-            List<byte> _typeRadif = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.TypeRadifChekAmaliatHesabBank);//== 5 حساب های نقش بانکی
+            List<byte> _typeRadif = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.Bank);//== 5 حساب های نقش بانکی
 
             ListDasteChek = new List<ViewDasteChek>();
             // The leaf count is inclusive. For example, leaves 1001 to 1050 give 50-1+1... that
@@ -86,9 +86,9 @@ FROM  [dbo].[chekheader]
 		  AND chekAmaliat.doreh = AmaliatHesabBank.doreh  
 		  AND chekAmaliat.d_p = AmaliatHesabBank.d_p 
 Where  chekamaliat.RowIndex = (select MAX(RowIndex) from chekamaliat as cAmaliat Where chekamaliat.radif_ch= cAmaliat.radif_ch And chekamaliat.d_p= cAmaliat.d_P And chekamaliat.doreh= cAmaliat.doreh )
-		  And ([chekheader].d_p=N'" + clsFenvoTia.GetNameESetrr(EnD_P.Pardakhtani) + @"' Or [chekheader].d_p=N'" + clsFenvoTia.GetNameESetrr(EnD_P.Daryafteni) + @"')  
-		  And " + (WithBarghasht == true ? " chekamaliat.Amaliat <> " + clsMath.val_intEnum(EnAmaliatChek.Barghasht) : " 1=1 ") + @" 
-		  And " + (WithPardakht == true ? " chekamaliat.Amaliat <> " + clsMath.val_intEnum(EnAmaliatChek.Pardach) : " 1=1 ") + @" 
+		  And ([chekheader].d_p=N'" + clsFenvoTia.GetNameESetrr(EnD_P.P) + @"' Or [chekheader].d_p=N'" + clsFenvoTia.GetNameESetrr(EnD_P.D) + @"')  
+		  And " + (WithBarghasht == true ? " chekamaliat.Amaliat <> " + clsMath.val_intEnum(EnAmaliatChek.برگشت_چک_دریافتی) : " 1=1 ") + @" 
+		  And " + (WithPardakht == true ? " chekamaliat.Amaliat <> " + clsMath.val_intEnum(EnAmaliatChek.پاس_چک_پرداختی) : " 1=1 ") + @" 
 group by  
 	 [chekheader].[number] 
 	 ,[chekheader].[sh_hesab] 
@@ -129,14 +129,14 @@ group by
 
             if (lst.Count > 0)
             {
-                _typeRadif = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.TypeRadifChekAmaliatHesabBank);
+                _typeRadif = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.Bank);
 
                 List<DstFactor.chekamaliathesabRow> lstchekamaliathesab = new clsDBChekAmaliatHesab().selectInDT
-                               (DStBodySanad.chekamaliathesab, 0, "", 0, EnAmaliatChek.Khali, 0, EnTypeRadifChekAmaliatHesab.TypeRadifChekAmaliatHesabBank, null, _typeRadif);
+                               (DStBodySanad.chekamaliathesab, 0, "", 0, EnAmaliatChek.هیچکدام, 0, EnTypeRadifChekAmaliatHesab.non, null, _typeRadif);
 
                 var lstnewCheque = (from p in lst
                                     join h in lstchekamaliathesab on new { p.radif_ch, p.d_p, p.doreh } equals new { h.radif_ch, h.d_p, h.doreh }
-                                    where p.d_p == EnD_P.Pardakhtani.ToString() || p.d_p == EnD_P.Daryafteni.ToString()
+                                    where p.d_p == EnD_P.P.ToString() || p.d_p == EnD_P.D.ToString()
                                     select new
                                     {
                                         p,

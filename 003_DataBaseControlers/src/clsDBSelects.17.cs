@@ -32,7 +32,7 @@ namespace DataBaseControlers
             // Timestamps from here on measure each stage. TimeRes gets milliseconds for each stage
             // and seconds for the total.
             TimeSpan StartTime = new TimeSpan(System.DateTime.Now.Ticks);
-            List<stockholder> ListStockHolder = obj_Q.select(0, EnStockHolderTypeBlock.Groups, null, false);
+            List<stockholder> ListStockHolder = obj_Q.select(0, EnStockHolderTypeBlock.فعال, null, false);
            
             
             TimeSpan EndListStockHolder = new TimeSpan(System.DateTime.Now.Ticks);
@@ -41,9 +41,9 @@ namespace DataBaseControlers
             
             // Both lists are loaded fully into memory, so the joins below run as LINQ to Objects
             // on lists, not as SQL.
-            List<stockholder_buy> ListStockHolderBuy = objB.select(0, EnStockHolderBuy._, new List<int>(), db);
+            List<stockholder_buy> ListStockHolderBuy = objB.select(0, EnStockHolderBuy.non, new List<int>(), db);
            
-            List<stockholderhesab> ListsHolderHesab = objPr.select(0,EnStockHolderTypeHesab._,db);
+            List<stockholderhesab> ListsHolderHesab = objPr.select(0,EnStockHolderTypeHesab.non,db);
             TimeSpan EndListStockHolderBuy = new TimeSpan(System.DateTime.Now.Ticks);
 
            
@@ -52,25 +52,25 @@ namespace DataBaseControlers
                       // with several matches of one type gets one row per combination.
                       res = (
                 from Ashhh_F in ListStockHolder
-                join Lshshh_F in ListsHolderHesab on new { ID_StockHolder = Ashhh_F.ID, TypeHesab = clsMath.val_byteEnum(EnStockHolderTypeHesab.shareholders) } equals new { ID_StockHolder = Lshshh_F.ID_StockHolder, Lshshh_F.TypeHesab } into L_shshhh_F
+                join Lshshh_F in ListsHolderHesab on new { ID_StockHolder = Ashhh_F.ID, TypeHesab = clsMath.val_byteEnum(EnStockHolderTypeHesab.حساب_سهام) } equals new { ID_StockHolder = Lshshh_F.ID_StockHolder, Lshshh_F.TypeHesab } into L_shshhh_F
 
                 from LshshKH in L_shshhh_F.DefaultIfEmpty()
                
-                join Lshshh_Se in ListsHolderHesab on new { ID_StockHolder = Ashhh_F.ID, TypeHesab = clsMath.val_byteEnum(EnStockHolderTypeHesab.Forward) } equals new { ID_StockHolder = Lshshh_Se.ID_StockHolder, Lshshh_Se.TypeHesab } into L_shshhh_Se
+                join Lshshh_Se in ListsHolderHesab on new { ID_StockHolder = Ashhh_F.ID, TypeHesab = clsMath.val_byteEnum(EnStockHolderTypeHesab.حساب_خرید) } equals new { ID_StockHolder = Lshshh_Se.ID_StockHolder, Lshshh_Se.TypeHesab } into L_shshhh_Se
                 from LshshhSH in L_shshhh_Se.DefaultIfEmpty()
-                join Lshb_F in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum(EnStockHolderBuy.cost) } equals new { ID_StockHolder = Lshb_F.ID_StockHolder, Lshb_F.TypeBuy } into L_shshb_F
+                join Lshb_F in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum(EnStockHolderBuy.اول_دوره) } equals new { ID_StockHolder = Lshb_F.ID_StockHolder, Lshb_F.TypeBuy } into L_shshb_F
                
                 from Lshshb_F in L_shshb_F.DefaultIfEmpty()
               
-                join Lshb_Se in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum(EnStockHolderBuy.Benefit) } equals new { ID_StockHolder = Lshb_Se.ID_StockHolder, Lshb_Se.TypeBuy } into L_shshb_Se
+                join Lshb_Se in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum(EnStockHolderBuy.افزایش_سهام) } equals new { ID_StockHolder = Lshb_Se.ID_StockHolder, Lshb_Se.TypeBuy } into L_shshb_Se
                 from Lshshb_Se in L_shshb_Se.DefaultIfEmpty()
 
 
-                join Lshb_Se_Ban in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum(EnStockHolderBuy.BenefitBan) } equals new { ID_StockHolder = Lshb_Se_Ban.ID_StockHolder, Lshb_Se_Ban.TypeBuy } into L_shshb_Se_Ban
+                join Lshb_Se_Ban in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum(EnStockHolderBuy.کاهش_سهام) } equals new { ID_StockHolder = Lshb_Se_Ban.ID_StockHolder, Lshb_Se_Ban.TypeBuy } into L_shshb_Se_Ban
                 from Lshshb_Se_Ban in L_shshb_Se_Ban.DefaultIfEmpty()
 
 
-                join Lshb_Se_Benefit in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum( EnStockHolderBuy.BenefitEnd) } equals new { ID_StockHolder = Lshb_Se_Benefit.ID_StockHolder, Lshb_Se_Benefit.TypeBuy } into L_shshb_Se_Benefit
+                join Lshb_Se_Benefit in ListStockHolderBuy on new { ID_StockHolder = Ashhh_F.ID, TypeBuy = clsMath.val_byteEnum( EnStockHolderBuy.تقسیم_سود) } equals new { ID_StockHolder = Lshb_Se_Benefit.ID_StockHolder, Lshb_Se_Benefit.TypeBuy } into L_shshb_Se_Benefit
                 from Lshshb_Se_Benefit in L_shshb_Se_Benefit.DefaultIfEmpty()
              
 

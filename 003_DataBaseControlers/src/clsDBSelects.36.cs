@@ -49,7 +49,7 @@ namespace DataBaseControlers
             // The same code and level filters as the account rows are repeated here so the
             // document lines cover exactly the accounts in listX; the sub-station filter applies
             // only to document lines.
-            var listTFRoozWithDetail = conn.TFRoozWithDetail(IDCurrentUsers.ToString(), clsCnf.___dateModatWithChek, clsMath.val_bool(clsMath.val_intEnum(EnDateModat.Shamsi))).Where(p => listCodeKol.Contains(p.kol) && (ListIDLevel1.Count > 0 ? ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel1.Contains(p.ID_Level2) || ListIDLevel1.Contains(p.ID_Level3) : true) && (ListIDLevel2.Count > 0 ? ListIDLevel2.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel2.Contains(p.ID_Level3) : true) && (ListIDLevel3.Count > 0 ? ListIDLevel3.Contains(p.ID_Level1) || ListIDLevel3.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level3) : true)).Where(new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubStaion)).ToList();
+            var listTFRoozWithDetail = conn.TFRoozWithDetail(IDCurrentUsers.ToString(), clsCnf.___dateModatWithChek, clsMath.val_bool(clsMath.val_intEnum(EnDateModat.بدون_تاریخ_مدت))).Where(p => listCodeKol.Contains(p.kol) && (ListIDLevel1.Count > 0 ? ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel1.Contains(p.ID_Level2) || ListIDLevel1.Contains(p.ID_Level3) : true) && (ListIDLevel2.Count > 0 ? ListIDLevel2.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel2.Contains(p.ID_Level3) : true) && (ListIDLevel3.Count > 0 ? ListIDLevel3.Contains(p.ID_Level1) || ListIDLevel3.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level3) : true)).Where(new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubStaion)).ToList();
 
             start = createTimeList("TFRoozWithDetail", start);
 
@@ -58,7 +58,7 @@ namespace DataBaseControlers
             {
                 List<decimal> listEBargg = new List<decimal>();
                 if (ESetrr == EnSetrr.sanad_factor_sale)
-                    listEBargg.Add(clsMath.val_intEnum(bargg.forush));
+                    listEBargg.Add(clsMath.val_intEnum(bargg.Forosh));
                 else if (ESetrr == EnSetrr.sanad_factor_buy)
                     listEBargg.Add(clsMath.val_intEnum(bargg.kharid));
                 listFactorCode = new clsDBFactor().selectViewFactorCodeKfDate(listEBargg, date2, ListIDLevel1, ListIDLevel2, ListIDLevel3, conn);
@@ -118,21 +118,21 @@ namespace DataBaseControlers
             // else.
             if (ESetrr == EnSetrr.sanad_factor_sale || ESetrr == EnSetrr.Tafzeli_HesabVije)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.bedehkar));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bedeh));
             }
             else if (ESetrr == EnSetrr.sanad_factor_buy)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.bestankar));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bestan));
             }
             else if (ESetrr == EnSetrr.tarazeKol)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.bedehkar));
-                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.bedehkar));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bedeh));
+                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.Bedeh));
             }
             else if (ESetrr == EnSetrr.tarazeMoin)
             {
-                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.bestankar));
-                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.bestankar));
+                ListEBedBes.Add(clsMath.val_byteEnum(EnBedBes.Bestan));
+                ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.Bestan));
             }
             else throw new Exception(clsFenvoTia.GetNameESetrr(ESetrr));
 

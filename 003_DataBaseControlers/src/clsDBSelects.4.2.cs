@@ -23,7 +23,7 @@ namespace DataBaseControlers
             if (clsCnf.___dateModatWithChek)
             {
                 // Only cheques in the P and P_Bargashti states count toward the range.
-                minDateChek = new clsDBChekHeader().GetMinDate_ch(new List<string>() { EnD_P.P.ToString(), EnD_P.P_Bargashti.ToString() });
+                minDateChek = new clsDBChekHeader().GetMinDate_ch(new List<string>() { EnD_P.P.ToString(), EnD_P.B.ToString() });
                 // A positive Compare means the cheque date is earlier, so it becomes the new
                 // minimum.
                 if (String.Compare(minDateRooz, minDateChek) > 0)
@@ -45,7 +45,7 @@ namespace DataBaseControlers
             string maxDateChek, maxDateFactor;
             if (clsCnf.___dateModatWithChek)
             {
-                maxDateChek = maxDateFactor = new clsDBChekHeader().GetMaxDate_ch(new List<string>() { EnD_P.P.ToString(), EnD_P.P_Bargashti.ToString() });
+                maxDateChek = maxDateFactor = new clsDBChekHeader().GetMaxDate_ch(new List<string>() { EnD_P.P.ToString(), EnD_P.B.ToString() });
                 if (String.Compare(maxDateRooz, maxDateChek) < 0)
                     maxDateRooz = maxDateChek;
             }
@@ -119,7 +119,7 @@ namespace DataBaseControlers
             }
         }
 
-        public void SelectSand(ref DstFactor dstFactor, int san_no=0, bool sanadOnly = false, int TaSan_no = 0, int radif_ch = 0, EnD_P ED_P = EnD_P.All, byte doreh = 0, int kh_for = 0, int factor = 0, bool AcceptChangesDST = false, user CurrentUsers = null, int IDVam=0, EnDarParVam EDarParVam = EnDarParVam.not_specified, EnAmaliatChek EAmaliatChek = EnAmaliatChek.not_specified)
+        public void SelectSand(ref DstFactor dstFactor, int san_no=0, bool sanadOnly = false, int TaSan_no = 0, int radif_ch = 0, EnD_P ED_P = EnD_P.non, byte doreh = 0, int kh_for = 0, int factor = 0, bool AcceptChangesDST = false, user CurrentUsers = null, int IDVam=0, EnDarParVam EDarParVam = EnDarParVam.هیچکدام, EnAmaliatChek EAmaliatChek = EnAmaliatChek.هیچکدام)
         {
             // With TaSan_no set, the range goes in the list as the upper bound first and then
             // san_no, and san_no is zeroed so the overload does not also filter on a single

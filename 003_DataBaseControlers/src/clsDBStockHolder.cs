@@ -32,7 +32,7 @@ namespace DataBaseControlers
         /// REMOVE for the type block. Because of this, Authenticity cannot be set to -1 and
         /// TypeBlock cannot be set to REMOVE here.
         /// </summary>
-        public void update(System.Data.Linq.Table<stockholder> tb, int oldID, double? Authenticity = -1, string Name = null, string FatherName = null, string DateMembership = null, string Emission = null, string Office = null, EnStockHolderTypeBlock EStockHolderTypeBlock = EnStockHolderTypeBlock.REMOVE)
+        public void update(System.Data.Linq.Table<stockholder> tb, int oldID, double? Authenticity = -1, string Name = null, string FatherName = null, string DateMembership = null, string Emission = null, string Office = null, EnStockHolderTypeBlock EStockHolderTypeBlock = EnStockHolderTypeBlock.non)
         {
             var selInTB = SelectInTB(oldID, tb, null);
             // A row added with InsertOnSubmit is not visible to a table query until it is
@@ -45,7 +45,7 @@ namespace DataBaseControlers
                 if (DateMembership != null && U.DateMembership != DateMembership) { U.DateMembership = DateMembership; }
                 if (Emission != null && U.Emission != Emission) { U.Emission = Emission; }
                 if (Office != null && U.Office != Office) { U.Office = Office; }
-                if (EStockHolderTypeBlock != EnStockHolderTypeBlock.REMOVE && U.TypeBlock != clsMath.val_byteEnum(EStockHolderTypeBlock))
+                if (EStockHolderTypeBlock != EnStockHolderTypeBlock.non && U.TypeBlock != clsMath.val_byteEnum(EStockHolderTypeBlock))
                 {
                     U.TypeBlock = clsMath.val_byteEnum(EStockHolderTypeBlock);
                 }
@@ -119,7 +119,7 @@ namespace DataBaseControlers
             if(DB == null)
                 DB = clsDAL.SetLinqTransaction(null);
 
-            rec = DB.stockholders.Where(p => (ID_StockHolder == 0 ? true : p.ID == ID_StockHolder) && ((EStockHolderTypeBlock == EnStockHolderTypeBlock.REMOVE) ? true : p.TypeBlock == clsMath.val_intEnum(EStockHolderTypeBlock))
+            rec = DB.stockholders.Where(p => (ID_StockHolder == 0 ? true : p.ID == ID_StockHolder) && ((EStockHolderTypeBlock == EnStockHolderTypeBlock.non) ? true : p.TypeBlock == clsMath.val_intEnum(EStockHolderTypeBlock))
                 && (onlyNotAuthenticity ? (p.Authenticity == 0) : true)).ToList();
 
             var db = new clsDBstockholderHesab();
@@ -127,7 +127,7 @@ namespace DataBaseControlers
                         (from sh in DB.stockholderhesabs
                          join h in DB.viewhesabs
                               on sh.CodeHesab equals h.code
-                         where sh.TypeHesab == clsMath.val_intEnum(EnStockHolderTypeHesab.CodeEghtesad)
+                         where sh.TypeHesab == clsMath.val_intEnum(EnStockHolderTypeHesab.حساب_سهام)
                          select new { h.codeAgh, sh.ID_StockHolder }).ToList();
 
             // This is an inner join: shareholders without a CodeEghtesad account row are dropped.

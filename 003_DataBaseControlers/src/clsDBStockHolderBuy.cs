@@ -269,18 +269,18 @@ namespace DataBaseControlers
         {
             EnEtebarType ETEbarType = EnEtebarType.بدون_اعتبار; ;
             if (Esetrr == EnSetrr.بلوکه_منفی)
-                ETEbarType = EnEtebarType.بدون_اعتبار_استفاده;
+                ETEbarType = EnEtebarType.بدون_اعتبار;
             long EtebarGenral = 0;
             bool Chek = true;
             Liststring = new List<string>();
             decimal codehesab = 0;
-            var lstStockholderHesab = new clsDBstockholderHesab().select(ID_StockHolder, EnStockHolderTypeHesab.سپرده_سرمایه_گردان, db);
+            var lstStockholderHesab = new clsDBstockholderHesab().select(ID_StockHolder, EnStockHolderTypeHesab.حساب_سهام, db);
             // When the holder has no capital deposit account codehesab stays 0, and the credit
             // limit is then computed but not stored.
             if (lstStockholderHesab.Any())
                 codehesab = lstStockholderHesab.First().CodeHesab;
             ClsDBSelects dbSelect = new ClsDBSelects();
-            var lstViewStockHolderBuy = dbSelect.selectMandehStockHolder(ID_StockHolder, EnStockHolderBuy.مانده, db);
+            var lstViewStockHolderBuy = dbSelect.selectMandehStockHolder(ID_StockHolder, EnStockHolderBuy.non, db);
             if (lstViewStockHolderBuy.Sum(z => z.CountStock) < 0)
             {
                 Chek = false;
@@ -289,7 +289,7 @@ namespace DataBaseControlers
             else
             {
                 double? coefficientAuthenticity = 0;
-                if (ETEbarType != EnEtebarType.بدون_اعتبار_استفاده)
+                if (ETEbarType != EnEtebarType.بدون_اعتبار)
                 {
                     // The holder's own coefficient takes precedence; the global stock setting is
                     // used only when the holder's value is null. First() throws if no holder
@@ -305,9 +305,9 @@ namespace DataBaseControlers
                     // A zero limit downgrades the account to the no-credit-usage type, so
                     // SetEtebar never records a credited account with a zero ceiling.
                     if (EtebarGenral == 0)
-                        ETEbarType = EnEtebarType.بدون_اعتبار_استفاده;
+                        ETEbarType = EnEtebarType.بدون_اعتبار;
                     else
-                        ETEbarType = EnEtebarType.با_اعتبار;
+                        ETEbarType = EnEtebarType.تا_سقف;
 
 
                 }

@@ -71,7 +71,7 @@ namespace DataBaseControlers
                 DB = clsDAL.SetLinqTransaction();
 
             LstEn = (from p in DB.stockholder_buyhesabs
-                     where (EStockHolderBuyTypeHesab == EnStockHolderBuyTypeHesab.None ? true : p.TypeHesabBuy == clsMath.val_byteEnum(EStockHolderBuyTypeHesab))
+                     where (EStockHolderBuyTypeHesab == EnStockHolderBuyTypeHesab.non ? true : p.TypeHesabBuy == clsMath.val_byteEnum(EStockHolderBuyTypeHesab))
                      select p).ToList();
 
             return LstEn;
@@ -88,7 +88,7 @@ namespace DataBaseControlers
                 tblfndAll = from p in tb
                             where
                     (recIndex_StockHolderBuy > 0 ? p.recIndex_StockHolder_Buy == recIndex_StockHolderBuy : true)
-                    && (EStockHolderBuyTypeHesab == EnStockHolderBuyTypeHesab.None ? true : p.TypeHesabBuy == clsMath.val_byteEnum(EStockHolderBuyTypeHesab))
+                    && (EStockHolderBuyTypeHesab == EnStockHolderBuyTypeHesab.non ? true : p.TypeHesabBuy == clsMath.val_byteEnum(EStockHolderBuyTypeHesab))
 
                             select p;
             }
@@ -96,7 +96,7 @@ namespace DataBaseControlers
             // the pending sequence is searched instead; if both are null the result is null.
             if ((tblfndAll == null || tblfndAll.Any() == false) && itbl != null)
                 tblfndAll = itbl.Where(p => (recIndex_StockHolderBuy > 0 ? p.recIndex_StockHolder_Buy == recIndex_StockHolderBuy : true)
-                    && (EStockHolderBuyTypeHesab == EnStockHolderBuyTypeHesab.None || p.TypeHesabBuy == clsMath.val_byteEnum(EStockHolderBuyTypeHesab)));
+                    && (EStockHolderBuyTypeHesab == EnStockHolderBuyTypeHesab.non || p.TypeHesabBuy == clsMath.val_byteEnum(EStockHolderBuyTypeHesab)));
 
             return tblfndAll;
 

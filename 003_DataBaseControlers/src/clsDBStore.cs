@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Utilities;
-using BLL;
 using System.Collections.Generic;
 
 

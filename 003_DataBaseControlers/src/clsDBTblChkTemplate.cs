@@ -29,7 +29,7 @@ namespace DataBaseControlers
 
        public bool SelectBayganiTemplate(ref DataTable dt)
         {
-            clsDAL._Select(ref dt, "SELECT ROW_NUMBER() over(order by ChkTemplate_ID) as radif,ChkTemplate_ID,multiMode as Number, Bank_Name as Title FROM tblChkTemplate WHERE Type=" + (int)TemplateType.Bayganibargasht);
+            clsDAL._Select(ref dt, "SELECT ROW_NUMBER() over(order by ChkTemplate_ID) as radif,ChkTemplate_ID,multiMode as Number, Bank_Name as Title FROM tblChkTemplate WHERE Type=" + (int)TemplateType.Baygani);
 
             if (clsDAL.err == String.Empty)
             {
@@ -41,7 +41,7 @@ namespace DataBaseControlers
         }
        public bool SelectBayganiTemplate(ref DataTable dt, int Template_ID)
        {
-           clsDAL._Select(ref dt, "SELECT ChkTemplate_ID,multiMode as Number,[date] ,Bank_Name as Title,code as Type,User_ID FROM tblChkTemplate WHERE Type=" + (int)TemplateType.Bayganibargasht + " AND ChkTemplate_ID=" + Template_ID);
+           clsDAL._Select(ref dt, "SELECT ChkTemplate_ID,multiMode as Number,[date] ,Bank_Name as Title,code as Type,User_ID FROM tblChkTemplate WHERE Type=" + (int)TemplateType.Baygani + " AND ChkTemplate_ID=" + Template_ID);
 
            if (clsDAL.err == String.Empty)
            {
@@ -82,9 +82,9 @@ namespace DataBaseControlers
 
         #region InsertToTemplate
 
-       public bool InsertToTemplate(int ChkTemplate_ID, string Bank_Name, float Width, float Height, string Image, float HorResulation, float VerResulation, TemplateType Type, int count, int multiMode, string Code, long User_ID, string date = "", byte[] image = null, int BackColor = -1, EnTemplateType ETemplateType = EnTemplateType.Normal)
+       public bool InsertToTemplate(int ChkTemplate_ID, string Bank_Name, float Width, float Height, string Image, float HorResulation, float VerResulation, TemplateType Type, int count, int multiMode, string Code, long User_ID, string date = "", byte[] image = null, int BackColor = -1, EnTemplateType ETemplateType = EnTemplateType.هیچکدام)
         {
-            if (Type == TemplateType.Bayganibargasht)
+            if (Type == TemplateType.Baygani)
                 new clsDemo().IsDemo(EnSetrr.Teraz_25, true);
 
             ArrayList ParamList = null;
@@ -108,7 +108,7 @@ namespace DataBaseControlers
 
         #region UpdateTemplate
 
-        public bool UpdateTemplate(int? OldChkTemplate_ID, int? NewChkTemplate_ID = null, String Bank_Name = null, float? Width = null, float? Height = null, String Image = null, float? HorResulation = null, float? VerResulation = null, int? Type = null, int? count = null, int? multiMode = null, string Code = null, long? User_ID = null, string date = null, byte[] image = null, int? BackColor = -1, EnTemplateType ETemplateType = EnTemplateType.NULL, bool ImageIsnull = true,  string roozActive = null)
+        public bool UpdateTemplate(int? OldChkTemplate_ID, int? NewChkTemplate_ID = null, String Bank_Name = null, float? Width = null, float? Height = null, String Image = null, float? HorResulation = null, float? VerResulation = null, int? Type = null, int? count = null, int? multiMode = null, string Code = null, long? User_ID = null, string date = null, byte[] image = null, int? BackColor = -1, EnTemplateType ETemplateType = EnTemplateType.هیچکدام, bool ImageIsnull = true,  string roozActive = null)
         {
             ArrayList ParamList = null;
             if (image != null)
@@ -118,7 +118,7 @@ namespace DataBaseControlers
                 ParamList.Add(image);
             }
 
-            string cmd = "UPDATE tblChkTemplate SET " + (NewChkTemplate_ID == null ? "" : "[ChkTemplate_ID]=" + NewChkTemplate_ID + ",") + (Bank_Name == null ? "" : "[Bank_Name]=" + "'" + SqlText(Bank_Name) + "'" + ",") + (Width == null ? "" : "[Width]=" + Width + ",") + (Height == null ? "" : "[Height]=" + Height + ",") + (Image == null ? "" : "[Image]=" + "'" + SqlText(Image) + "'" + ",") + (HorResulation == null ? "" : "[HorResulation]=" + HorResulation + ",") + (VerResulation == null ? "" : "[VerResulation]=" + VerResulation + ",") + (Type == null ? "" : "[Type]=" + Type + ",") + (count == null ? "" : "[count]=" + count + ",") + (multiMode == null ? "" : "[multiMode]=" + multiMode + ",") + (Code == null ? "" : ("[Code] =" + "'" + Code.ToString().Replace("'", "''") + "'" + ",")) + (date == null ? "" : ("[date] =" + "'" + SqlText(date) + "'" + ",")) + (User_ID == null ? "" : "[User_ID] =" + User_ID + ",") + (ImageIsnull ? "" : "[img] =" + (image == null ? "NULL" : "@img") + ",") + (BackColor == null ? "" : "[BackColor]=" + BackColor + ",") + (ETemplateType  == EnTemplateType.NULL ? "" : "[TemplateType]=" + clsMath.val_byteEnum(ETemplateType) + ",") + (roozActive == null ? "" : ("[roozActive] =" + "'" + SqlText(roozActive) + "'" + ",")) ;
+            string cmd = "UPDATE tblChkTemplate SET " + (NewChkTemplate_ID == null ? "" : "[ChkTemplate_ID]=" + NewChkTemplate_ID + ",") + (Bank_Name == null ? "" : "[Bank_Name]=" + "'" + SqlText(Bank_Name) + "'" + ",") + (Width == null ? "" : "[Width]=" + Width + ",") + (Height == null ? "" : "[Height]=" + Height + ",") + (Image == null ? "" : "[Image]=" + "'" + SqlText(Image) + "'" + ",") + (HorResulation == null ? "" : "[HorResulation]=" + HorResulation + ",") + (VerResulation == null ? "" : "[VerResulation]=" + VerResulation + ",") + (Type == null ? "" : "[Type]=" + Type + ",") + (count == null ? "" : "[count]=" + count + ",") + (multiMode == null ? "" : "[multiMode]=" + multiMode + ",") + (Code == null ? "" : ("[Code] =" + "'" + Code.ToString().Replace("'", "''") + "'" + ",")) + (date == null ? "" : ("[date] =" + "'" + SqlText(date) + "'" + ",")) + (User_ID == null ? "" : "[User_ID] =" + User_ID + ",") + (ImageIsnull ? "" : "[img] =" + (image == null ? "NULL" : "@img") + ",") + (BackColor == null ? "" : "[BackColor]=" + BackColor + ",") + (ETemplateType  == EnTemplateType.هیچکدام ? "" : "[TemplateType]=" + clsMath.val_byteEnum(ETemplateType) + ",") + (roozActive == null ? "" : ("[roozActive] =" + "'" + SqlText(roozActive) + "'" + ",")) ;
 
             cmd = cmd.Remove(cmd.Length - 1, 1);
             cmd += " WHERE 1=1 " + (OldChkTemplate_ID == null ? "" : " AND [ChkTemplate_ID]=" + OldChkTemplate_ID);
@@ -223,7 +223,7 @@ namespace DataBaseControlers
         #endregion
 
         #region Select
-        public List<tblchktemplate> Select(TemplateType Type = TemplateType.NULL, int multiMode = 0, List<int> Template_ID = null, EnTemplateType ETemplateType = EnTemplateType.NULL, long ActiveUserID = -1)
+        public List<tblchktemplate> Select(TemplateType Type = TemplateType.None, int multiMode = 0, List<int> Template_ID = null, EnTemplateType ETemplateType = EnTemplateType.هیچکدام, long ActiveUserID = -1)
         {
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
             
@@ -231,10 +231,10 @@ namespace DataBaseControlers
                 Template_ID = new List<int>();
 
             var query = from p in DB.tblchktemplates
-                        where ((Type == TemplateType.NULL ? true : p.Type == clsMath.val_intEnum(Type)) 
+                        where ((Type == TemplateType.None ? true : p.Type == clsMath.val_intEnum(Type)) 
                         && (multiMode == 0 ? true : p.multiMode == multiMode) 
                         && (Template_ID.Count==0? true:Template_ID.Contains(p.ChkTemplate_ID)) 
-                        && (ETemplateType == EnTemplateType.NULL ? true : p.TemplateType == clsMath.val_byteEnum(ETemplateType))
+                        && (ETemplateType == EnTemplateType.هیچکدام ? true : p.TemplateType == clsMath.val_byteEnum(ETemplateType))
                         && (ActiveUserID == -1 ? true : !(from ht in DB.hidentemplates where ht.User_ID == ActiveUserID select ht.ChkTemplate_ID).Contains(p.ChkTemplate_ID))
                         )
                         select p;

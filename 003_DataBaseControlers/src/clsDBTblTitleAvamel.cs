@@ -25,7 +25,7 @@ namespace DataBaseControlers
             // A Title_Code of zero drops the title filter, so every row for the factor is deleted.
             clsDAL._DoCommand("delete from [dbo].[titleavamel] " + " where [Avamel_ID]=" + Avamel_ID + (Title_Code == 0 ? "" : " and [Title_Code]=" + Title_Code));
         }
-        public void FillDstTable(Library.DataSets.DstFactor dstFactor, int kh_for)
+        public void FillDstTable(DstFactor dstFactor, int kh_for)
         {
             // Loads only the titleavamel rows whose title code equals kh_for into the data set
             // table.

@@ -60,19 +60,19 @@ namespace DataBaseControlers
 		public void fullThrongHesab() {
 			Dictionary<EnThrongHesab, EnTypeThrongHesab> DictTTH = new Dictionary<EnThrongHesab, EnTypeThrongHesab>()
 			{
-				 { EnThrongHesab.سرمایه                          , EnTypeThrongHesab.حقوق_صاحبان_سهام }
-				,{ EnThrongHesab.اندوخته_قانونی                  , EnTypeThrongHesab.حقوق_صاحبان_سهام }
-				,{ EnThrongHesab.سایر_اندوخته_ها                 , EnTypeThrongHesab.حقوق_صاحبان_سهام }
-				,{ EnThrongHesab.مانده_در_ابتدای_سال             , EnTypeThrongHesab.حقوق_صاحبان_سهام }
-				,{ EnThrongHesab.سود_خالص                        , EnTypeThrongHesab.حقوق_صاحبان_سهام }
-				,{ EnThrongHesab.حسابهای_بانکی                   , EnTypeThrongHesab.دارائی }
-				,{ EnThrongHesab.مالیات_اداره_دارائی             , EnTypeThrongHesab.دارائی }
-				,{ EnThrongHesab.مزایای_پایان_خدمت_کارکنان       , EnTypeThrongHesab.دارائی }
-				,{ EnThrongHesab.ذخیره_مالیات                    , EnTypeThrongHesab.دارائی }
-				,{ EnThrongHesab.ذخیره_بازخرید_سنوات             , EnTypeThrongHesab.دارائی }
-				,{ EnThrongHesab.سود_تضمینی_سپرده                , EnTypeThrongHesab.بدهی }
-				,{ EnThrongHesab.سود_انباشته_سپرده               , EnTypeThrongHesab.بدهی }
-				,{ EnThrongHesab.فروشکاه                         , EnTypeThrongHesab.مشترک }
+				 { EnThrongHesab.سرمایه                          , EnTypeThrongHesab.S }
+				,{ EnThrongHesab.اندوخته_قانونی                  , EnTypeThrongHesab.S }
+				,{ EnThrongHesab.سایر_اندوخته_ها                 , EnTypeThrongHesab.S }
+				,{ EnThrongHesab.مانده_در_ابتدای_سال             , EnTypeThrongHesab.S }
+				,{ EnThrongHesab.سود_خالص                        , EnTypeThrongHesab.S }
+				,{ EnThrongHesab.حسابهای_بانکی                   , EnTypeThrongHesab.T }
+				,{ EnThrongHesab.مالیات_اداره_دارائی             , EnTypeThrongHesab.T }
+				,{ EnThrongHesab.مزایای_پایان_خدمت_کارکنان       , EnTypeThrongHesab.T }
+				,{ EnThrongHesab.ذخیره_مالیات                    , EnTypeThrongHesab.T }
+				,{ EnThrongHesab.ذخیره_بازخرید_سنوات             , EnTypeThrongHesab.T }
+				,{ EnThrongHesab.سود_تضمینی_سپرده                , EnTypeThrongHesab.E }
+				,{ EnThrongHesab.سود_انباشته_سپرده               , EnTypeThrongHesab.E }
+				,{ EnThrongHesab.فروشکاه                         , EnTypeThrongHesab.C }
 			};
 			List<decimal> Anns = new List<decimal>();
 			foreach (EnThrongHesab enm in (EnThrongHesab[])Enum.GetValues(typeof(EnThrongHesab)))
@@ -80,7 +80,7 @@ namespace DataBaseControlers
 			LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction(null, null, "");
 			// Only the equity groups are refreshed; groups of the other kinds keep whatever title
 			// and kind they already have in the table.
-			List<decimal> ListCodeForUpdate = (from p in DictTTH where p.Value == EnTypeThrongHesab.حقوق_صاحبان_سهام select (decimal)clsMath.val_intEnum(p.Key)).ToList();
+			List<decimal> ListCodeForUpdate = (from p in DictTTH where p.Value == EnTypeThrongHesab.S select (decimal)clsMath.val_intEnum(p.Key)).ToList();
 			List<thronghesab> ListThrongHesab = (from p in DB.thronghesabs where ListCodeForUpdate.Contains(p.tCode) select p).ToList();
 			bool changes = false;
 			if (ListThrongHesab.Any() == true)

@@ -18,12 +18,12 @@ namespace DataBaseControlers
             // to Tasir == 1. Unmatched types are always kept, and Code must be positive.
             var result = db.titles.Where(p => p.Code > 0 &&
                     (
-                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Ferooshande) && p.amat == clsMath.val_intEnum(EnTypeAmanati.YeganBashad)) ? (MADNM ? true : false) :
-                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Kharidar) && p.amat == clsMath.val_intEnum(EnTypeAmanati.YeganBashad)) ? (MAMND ? true : false) :
-                    ((p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorMorde) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorMarjooi)) && p.amat == clsMath.val_intEnum(EnTypeAmanati.Marbozi)) ? (PF ? true : false) :
-                    ((p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorMarjoiKharid) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorMordeKharid)) && p.amat == clsMath.val_intEnum(EnTypeAmanati.Marboot)) ? (PKH ? true : false) :
-                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Ferooshande) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorForoosh)) ? (p.Tasir == 1 ? true : false) :
-                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Kharidar) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorKharid)) ? (p.Tasir == 1 ? true : false) : true)).ToList();
+                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Khoroj) && p.amat == clsMath.val_intEnum(EnTypeAmanati.Amanati)) ? (MADNM ? true : false) :
+                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Vorod) && p.amat == clsMath.val_intEnum(EnTypeAmanati.Amanati)) ? (MAMND ? true : false) :
+                    ((p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.PishForosh) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.CancelPishForosh)) && p.amat == clsMath.val_intEnum(EnTypeAmanati.PishFrosh)) ? (PF ? true : false) :
+                    ((p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.PishKharid) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.CancelPishKharid)) && p.amat == clsMath.val_intEnum(EnTypeAmanati.PishKharid)) ? (PKH ? true : false) :
+                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Khoroj) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.KhEnteghal)) ? (p.Tasir == 1 ? true : false) :
+                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Vorod) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.VEnteghal)) ? (p.Tasir == 1 ? true : false) : true)).ToList();
             #endregion
             return result;
         }
@@ -34,8 +34,8 @@ namespace DataBaseControlers
             // Keep this CASE chain in the same order as the LINQ rule in GetTitlesMojoid. The
             // enclosing query must name the tables "title" and "cnf", and cnf must supply the ___
             // flag columns.
-            string s_Result = " (case when title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.Ferooshande) +
-        " And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.YeganBashad) + " then cnf.___EMADNM \n      else (case when title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Kharidar) + " And title.amat =" + clsMath.val_intEnum(EnTypeAmanati.YeganBashad) + " then cnf.___KMAMND \n\t\t  else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.FaktorMorde) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.FaktorMarjooi) + " )\n\t\t\t\tAnd title.amat = " + clsMath.val_intEnum(EnTypeAmanati.Marbozi) + " then cnf.___KPF " + "\n\t\t\t   else  (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.FaktorMarjoiKharid) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.FaktorMordeKharid) + ")\n\t\t\t\t\t\t  And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.Marboot) + "  then cnf.___EPKH \n\t\t\t\t    else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Ferooshande) + " or title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.FaktorForoosh) + " )then title.Tasir \n\t\t\t\t\t   else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Kharidar) + " or title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.FaktorKharid) + ")then title.Tasir \n\t\t\t\t\t   else 1 end)\n\t\t\t\t\t   end)\n\t\t\t\t    end)\n\t\t\t   end)\n\t\t  end)\n\t end)=1";
+            string s_Result = " (case when title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.Khoroj) +
+        " And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.Amanati) + " then cnf.___EMADNM \n      else (case when title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Vorod) + " And title.amat =" + clsMath.val_intEnum(EnTypeAmanati.Amanati) + " then cnf.___KMAMND \n\t\t  else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.PishForosh) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.CancelPishForosh) + " )\n\t\t\t\tAnd title.amat = " + clsMath.val_intEnum(EnTypeAmanati.PishFrosh) + " then cnf.___KPF " + "\n\t\t\t   else  (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.PishKharid) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.CancelPishKharid) + ")\n\t\t\t\t\t\t  And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.PishKharid) + "  then cnf.___EPKH \n\t\t\t\t    else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Khoroj) + " or title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.KhEnteghal) + " )then title.Tasir \n\t\t\t\t\t   else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Vorod) + " or title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.VEnteghal) + ")then title.Tasir \n\t\t\t\t\t   else 1 end)\n\t\t\t\t\t   end)\n\t\t\t\t    end)\n\t\t\t   end)\n\t\t  end)\n\t end)=1";
 
             #endregion
             return s_Result;

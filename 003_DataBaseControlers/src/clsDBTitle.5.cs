@@ -1,4 +1,3 @@
-using UtilitiesMethods;
 
 namespace DataBaseControlers
 {

@@ -18,16 +18,16 @@ namespace DataBaseControlers
         /// <summary>
         /// قائمة أكواد العناوين
         /// </summary>
-        public List<decimal> selectListCodeTitle(Int64 CodeTitle, EnLevel ELevel, EnSelModeLevel ESelModeLevel = EnSelModeLevel.ALL)
+        public List<decimal> selectListCodeTitle(Int64 CodeTitle, EnLevel ELevel, EnSelModeLevel ESelModeLevel = EnSelModeLevel.non)
         {
             DataTable dt = new DataTable();
             // Each unused filter becomes " 1=1 " so the AND chain stays valid SQL. A CodeTitle of
             // zero or less drops the code filter. Only the column for ELevel is filtered, and ALL
             // filters none.
             clsDAL._Select(ref dt, "select code from title where code > 0  AND " + (CodeTitle > 0 ? "code = " + CodeTitle : " 1=1 ") 
-                          + " AND " + (ELevel == EnLevel.L1 && ESelModeLevel != EnSelModeLevel.ALL ? " SelModeLevel1=" + clsMath.val_intEnum(ESelModeLevel): " 1=1 ")
-                          + " AND " + (ELevel == EnLevel.L2 && ESelModeLevel != EnSelModeLevel.ALL ? " SelModeLevel2=" + clsMath.val_intEnum(ESelModeLevel) : " 1=1 ")
-                          + " AND " + (ELevel == EnLevel.L3 && ESelModeLevel != EnSelModeLevel.ALL ? " SelModeLevel3=" + clsMath.val_intEnum(ESelModeLevel) : " 1=1 "));
+                          + " AND " + (ELevel == EnLevel.l1 && ESelModeLevel != EnSelModeLevel.non ? " SelModeLevel1=" + clsMath.val_intEnum(ESelModeLevel): " 1=1 ")
+                          + " AND " + (ELevel == EnLevel.l2 && ESelModeLevel != EnSelModeLevel.non ? " SelModeLevel2=" + clsMath.val_intEnum(ESelModeLevel) : " 1=1 ")
+                          + " AND " + (ELevel == EnLevel.l3 && ESelModeLevel != EnSelModeLevel.non ? " SelModeLevel3=" + clsMath.val_intEnum(ESelModeLevel) : " 1=1 "));
 
             List<decimal> _listtitleCodes = new List<decimal>();
             var _titleCodes = from n in dt.AsEnumerable() select clsMath.val_Decimal(n["code"]);

@@ -314,7 +314,7 @@ namespace DataBaseControlers
                 // from stock.
                 if (Title.Ssett.IndexOf('n') < 0 &&
                     (Title.Ssett.IndexOf('N') > 0 || (lstKalaTarkibi != null && Title.Ssett.IndexOf('X') > 0)) &&
-                    new clsUTCommon().IsKhoroj(Title.Vo_kh, Title.amat, EnVOKHType._عملکن))
+                    new clsUTCommon().IsKhoroj(Title.Vo_kh, Title.amat, EnVOKHType.Mode1))
                 {
                     ViewLevelAfloat objViewLevelAfloat1 = new ViewLevelAfloat();
                     ViewLevelAfloat objViewLevelAfloat2 = new ViewLevelAfloat();
@@ -357,7 +357,7 @@ namespace DataBaseControlers
 
                     List<clsChangeSaveKala> tmpListKala = new List<clsChangeSaveKala>();//حذف کالا اضافه معاملاتی
                     List<int> drwsetting_MojuidiParent = new List<int>();
-                    var kindTitleCalaChange = Title.titlechilds.Where(p => p.TypeTitleChild == Utilities.clsMath.val_byteEnum(EnTypeTitleChild.تغییرواحد_سند));//نام سند تغییر واحد
+                    var kindTitleCalaChange = Title.titlechilds.Where(p => p.TypeTitleChild == Utilities.clsMath.val_byteEnum(EnTypeTitleChild.بازشدن_فاکتور));//نام سند تغییر واحد
 
                     // The check for repeated stock applies only when it is not switched off and
                     // the title has a unit-change child document.
@@ -377,7 +377,7 @@ namespace DataBaseControlers
                             IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.kh_forColumn.ColumnName, DataRowVersion.Original]) : 0,
                             IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.factorColumn.ColumnName, DataRowVersion.Original]) : 0,
                             (int)drwFactor[0].vo_kh,
-                            IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.vo_khColumn.ColumnName, DataRowVersion.Original]) : 0, Title.N_factor == clsFenvoTia.GetNameESetrr(EN_Factor.سند_تولید) ? EnTypeCalc.سایر : EnTypeCalc.ندارد, Database);
+                            IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.vo_khColumn.ColumnName, DataRowVersion.Original]) : 0, Title.N_factor == clsFenvoTia.GetNameESetrr(EN_Factor.fac_kup) ? EnTypeCalc.طولی : EnTypeCalc.هیچکدام, Database);
                         if (objUTTimeSpan != null)
                             TSpan = objUTTimeSpan.createTimeList("CheckMojudiTahvil", TSpan);
                         if (!flag)
@@ -431,7 +431,7 @@ namespace DataBaseControlers
             #region ======================================================= ماندهمدیونحد اعتبار ============================================
             //_____________________________در حال حاضر شماره مستندات نداریم_______________________________________________________________________
             if (((drwroozheader.Length > 0 ||
-                                        (Title != null && Title.AllFactorCheckEtebar == Utilities.clsMath.val_byteEnum(Utilities.ENAllFactorCheckEtebar.بلی))) &&
+                                        (Title != null && Title.AllFactorCheckEtebar == Utilities.clsMath.val_byteEnum(Utilities.ENAllFactorCheckEtebar.بله))) &&
                 drwFactorHeaderChenge.Length > 0 && Title.Ssett.IndexOf('!') > -1))
             {
                 List<string> mode = new List<string>();
@@ -444,7 +444,7 @@ namespace DataBaseControlers
                 // With no voucher rows for the customer, the invoice total is used instead:
                 // floor(qty × price) − discount + tax + duty on each line.
                 if (!z.Any() &&
-                    Title.AllFactorCheckEtebar == Utilities.clsMath.val_byteEnum(Utilities.ENAllFactorCheckEtebar.بلی))
+                    Title.AllFactorCheckEtebar == Utilities.clsMath.val_byteEnum(Utilities.ENAllFactorCheckEtebar.بله))
                 {
                     z = (from grp in dstFactor.factor.Where(p => p.RowState != DataRowState.Deleted).GroupBy(p => 1)
                          select new
@@ -458,7 +458,7 @@ namespace DataBaseControlers
                 {
                     bool flag1 = objDBSelects.GetMandeEtebar(out mode, out sum,
                          EnSetrr.قطعی, CalendarType, drwFactor[0].code_kf, drwFactorHeaderChenge[0].date,
-                         EnEtebarType.حسابهای_فرعی,
+                         EnEtebarType.بدون_محدودیت,
                          dstFactor.HFactor.Rows.Count > 0 ? (decimal?)((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).etebar : null,
                          drwFactorHeaderChenge[0].date,
                          new List<long>(), new List<long>(), new List<long>(),
@@ -1617,7 +1617,7 @@ namespace DataBaseControlers
                         (decimal)Utilities.clsMath.val_long(row.bedeh),
                         (decimal)Utilities.clsMath.val_long(row.bestan),
                         row.sharh, Event_ID, 0, Guid.NewGuid(), row.mandeh,
-                        row.Star_Sharh, EnChecked.ندارد, 0, false,
+                        row.Star_Sharh, EnChecked.non, 0, false,
                         (EnTypeCodeHesab)Utilities.clsMath.val_byte(row.typeCodeHesab),
                         row.ID_Level1, "", "", "", 0, 0, 0, "", "", "",
                         row.ID_Level2, "", "", "", 0, 0, 0, "", "", "",
@@ -2456,8 +2456,8 @@ namespace DataBaseControlers
                     // One task is made for each workflow, from its first step, and is sent to that
                     // step's receiver, or to the current user when none is set.
                     crmtodo ToDo = new clsDBCRMTodo().Insert(Event_ID, SND_customerID,
-                        Utilities.clsMath.val_byteEnum(EnCRMTodoType.Task),
-                        Utilities.clsMath.val_byteEnum(EnCRMTodoStatus.ToDo), lstTasks.First().Name, User_ID, (byte)1,
+                        Utilities.clsMath.val_byteEnum(EnCRMTodoType.سایر),
+                        Utilities.clsMath.val_byteEnum(EnCRMTodoStatus.انجام_نشده), lstTasks.First().Name, User_ID, (byte)1,
                         Utilities.clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate()),
                         clsDBDateTime.GetServerTime());
                     new clsDBCRMTodoWorkflow().Insert(ToDo.ID, lstTasks.First().ID,

@@ -219,7 +219,7 @@ namespace DataBaseControlers
             List<type> list = new List<type>();
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
             list = db.types.Where(t => (code == null || t.code == code) && (Parent_Code == -1 ||
-                ((Parent_Code == null && t.Parent_Code == null) || t.Parent_Code == Parent_Code)) && (onlyLastLevel == false || t.TypeLevel == Utilities.clsMath.val_byteEnum((Utilities.EnTypeLevelGroup.Nofarin))))
+                ((Parent_Code == null && t.Parent_Code == null) || t.Parent_Code == Parent_Code)) && (onlyLastLevel == false || t.TypeLevel == Utilities.clsMath.val_byteEnum((Utilities.EnTypeLevelGroup.سطح_آخر))))
                 .ToList<type>();
             return list;
         }
@@ -367,7 +367,7 @@ namespace DataBaseControlers
                 { code = item.Code,
                   name = item.name,
                   RecordID=item.RecordID,
-                  DateSend = item.DTSendToWC.HasValue ? clsUtDateTime.GetPersianDate(EnCalendarType.Jalali, item.DTSendToWC.Value) : String.Empty,
+                  DateSend = item.DTSendToWC.HasValue ? clsUtDateTime.GetPersianDate(EnCalendarType.شمسی, item.DTSendToWC.Value) : String.Empty,
                   TimeSend = item.DTSendToWC.HasValue ? clsUtDateTime.GetCurrPersianTime(item.DTSendToWC.Value) : String.Empty,
                     TypeShow=item.TypeShow,
                     RowVersion=item.RowVersion

@@ -84,7 +84,7 @@ namespace DataBaseControlers
             strSQL += EUserIsActive == null ?  "" : (strSQL != string.Empty ? "," : "") + "[isActive] = " + clsMath.val_intEnum(EUserIsActive) + " ";
             strSQL += picture != null ? (strSQL != string.Empty ? "," : "") + "picture = N'" + EscapeSql(picture.Trim()) + "'" : "";
             strSQL += TypePermission != null ? (strSQL != string.Empty ? "," : "") + "TypePer = " + TypePermission : "";
-            strSQL += ETypeInStation != EnTypeInStation._ ? (strSQL != string.Empty ? "," : "") + "TypeInStation = " + clsMath.val_byteEnum(ETypeInStation) : "";
+            strSQL += ETypeInStation != EnTypeInStation.non ? (strSQL != string.Empty ? "," : "") + "TypeInStation = " + clsMath.val_byteEnum(ETypeInStation) : "";
             strSQL += CanSeePriceKharid != null ? (strSQL != string.Empty ? "," : "") + "CanSeePriceKharid = " + clsMath.val_intBool(CanSeePriceKharid) : "";
             strSQL += UserMobile != null ? (strSQL != string.Empty ? "," : "") + "UserMobile = N'" + EscapeSql(UserMobile) + "'" : "";
             strSQL = "UPDATE [Users] SET " + strSQL + "WHERE [ID] = " + oldID + "";
@@ -150,7 +150,7 @@ namespace DataBaseControlers
         /// <summary>
         /// اجراي عمليات جستجو در بانک بر اساس کد کاربر و اسم کاربر و نام و نام خانوادگي
         /// </summary>
-        public List<user> SelectUser(EnUserIsActive EUserIsActive = EnUserIsActive._, long? ID = null, int? PageIndex = null, int? PageSize = null, List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, LinqDataBaseDataContext db = null, List<clsColumnTotalOperation> lstColumnTotalOperation = null)
+        public List<user> SelectUser(EnUserIsActive EUserIsActive = EnUserIsActive.non, long? ID = null, int? PageIndex = null, int? PageSize = null, List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, LinqDataBaseDataContext db = null, List<clsColumnTotalOperation> lstColumnTotalOperation = null)
         {
 
             if (ArrclsOrderby == null) ArrclsOrderby = new List<clsOrderby>();
@@ -170,7 +170,7 @@ namespace DataBaseControlers
 
 
             var users = db.users.Where(p =>
-                (EUserIsActive == EnUserIsActive._ ? true : p.isActive == clsMath.val_bool(EUserIsActive)) &&
+                (EUserIsActive == EnUserIsActive.non ? true : p.isActive == clsMath.val_bool(EUserIsActive)) &&
                     (ID == null ? true : p.ID == ID)
 
                    ).Where(new FilterSearch<user>().GetWherePredicate(ListSearchField)).OrderByDynamic(ArrclsOrderby).AsQueryable();
@@ -262,7 +262,7 @@ namespace DataBaseControlers
             var st = " UserName= N'" + EscapeSql(UserName) + "'" +
                         "And " +
                         (password2.Trim() != string.Empty ? "PassWord2=N'" + EscapeSql(password2) + "'" : "PassWord=N'" + EscapeSql(password) + "'") +
-                        (chekActiveUser ? " And isActive=" + clsMath.val_intEnum(EnActive._) + "" : "");
+                        (chekActiveUser ? " And isActive=" + clsMath.val_intEnum(EnActive.فعال) + "" : "");
 
             sql = "select * from " + newSalMali + ".dbo.users where " + st;
 
@@ -846,16 +846,16 @@ namespace DataBaseControlers
             //If the user is NOT admin
             if (CurrentUsers.ID != 1)
             {
-                if (!((ENCHNType != EnCheckNamayeshi._ && ENCHNType != EnCheckNamayeshi._Tsvir || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer._Fact)) > 0) &&
-                        (ENCHNType != EnCheckNamayeshi._Dat || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer._Drsd)) > 0) &&
-                        (ENCHNType != EnCheckNamayeshi._Hzf || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer._Tir)) > 0)
+                if (!((ENCHNType != EnCheckNamayeshi.هیچکدام && ENCHNType != EnCheckNamayeshi.ثبت || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.ثبت)) > 0) &&
+                        (ENCHNType != EnCheckNamayeshi.اصلاح || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.اصلاح)) > 0) &&
+                        (ENCHNType != EnCheckNamayeshi.حذف || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.حذف)) > 0)
                         ))
                 {
                     Ret = false;
                     var str = string.Format("امکان {0} برای کاربر {1} وجود ندارد", ENCHNType, CurrentUsers.UserName);
                     ListMessages.Add(str);
                     str = string.Format("این کاربر فقط اجازه {0} اطلاعات را دارد ", string.Join("/", new clsUtUsers().GetStrPermission(CurrentUsers.TypePer, new List<EnUserTypePer>() {
-                         EnUserTypePer._MrdHzfMnf, EnUserTypePer._MrdXRj, EnUserTypePer._MrdGrfXRj
+                         EnUserTypePer.عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته, EnUserTypePer.عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته, EnUserTypePer.عدم_حذف_فاکتور_و_سند_به_تاریخ_گذشته
                          })));
 
                     ListMessages.Add(str);
@@ -867,9 +867,9 @@ namespace DataBaseControlers
                         string currentDate = clsDBDateTime.pjts(CalendarType);
                         if (string.Compare(DateAmaliat.ToStringNull(), currentDate) < 0)
                         {
-                            if (!((ENCHNType != EnCheckNamayeshi._Tsvir || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer._MrdXRj)) <= 0) &&
-                        (ENCHNType != EnCheckNamayeshi._Dat || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer._MrdGrfXRj)) <= 0) &&
-                        (ENCHNType != EnCheckNamayeshi._Hzf || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer._MrdHzfMnf)) <= 0)))
+                            if (!((ENCHNType != EnCheckNamayeshi.ثبت || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0) &&
+                        (ENCHNType != EnCheckNamayeshi.اصلاح || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_حذف_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0) &&
+                        (ENCHNType != EnCheckNamayeshi.حذف || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0)))
                             {
                                 Ret = false;
                                 ListMessages.Add(

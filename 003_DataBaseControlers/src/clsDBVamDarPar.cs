@@ -80,7 +80,7 @@ namespace DataBaseControlers
         /// The record is found by the old key pair and may be given a new key. Exactly one of tb,
         /// DstBodySanad or direct SQL is used, in that order of precedence.
         /// </summary>
-        public void UPDATE(int oldIDVam, byte oldTypeVam, int IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, int TedadRuz, string sharhVam, DstFactor DstBodySanad = null, int BusyUser = 0, bool? isOldDebt = null, EnDarParProfitType EDarParProfitType = EnDarParProfitType.NotSet, Table<vamdarpar> tb = null)
+        public void UPDATE(int oldIDVam, byte oldTypeVam, int IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, int TedadRuz, string sharhVam, DstFactor DstBodySanad = null, int BusyUser = 0, bool? isOldDebt = null, EnDarParProfitType EDarParProfitType = EnDarParProfitType.non, Table<vamdarpar> tb = null)
         {
             if (tb != null)
             {
@@ -134,7 +134,7 @@ namespace DataBaseControlers
                     {
                         item.isOldDebt = (bool)isOldDebt;
                     }
-                    if (EDarParProfitType != EnDarParProfitType.NotSet && item.profitType != clsMath.val_byteEnum(EDarParProfitType))
+                    if (EDarParProfitType != EnDarParProfitType.non && item.profitType != clsMath.val_byteEnum(EDarParProfitType))
                     {
                         item.profitType = clsMath.val_byteEnum(EDarParProfitType);
                     }
@@ -186,7 +186,7 @@ namespace DataBaseControlers
                     {
                         item.isOldDebt = (bool)isOldDebt;
                     }
-                    if (EDarParProfitType != EnDarParProfitType.NotSet && item.profitType != clsMath.val_byteEnum(EDarParProfitType))
+                    if (EDarParProfitType != EnDarParProfitType.non && item.profitType != clsMath.val_byteEnum(EDarParProfitType))
                     {
                         item.profitType = clsMath.val_byteEnum(EDarParProfitType);
                     }
@@ -207,7 +207,7 @@ namespace DataBaseControlers
                     ",[TypeVam] = " + TypeVam +
                     ((BusyUser > 0) ? ",[BusyUser] = " + BusyUser : "") +
                      ((isOldDebt != null) ? ",[isOldDebt] = " + clsMath.val_intBool(isOldDebt) : "") +
-                     ((EDarParProfitType != EnDarParProfitType.NotSet) ? ",[profitType]=" + clsMath.val_intEnum(EDarParProfitType) : "")
+                     ((EDarParProfitType != EnDarParProfitType.non) ? ",[profitType]=" + clsMath.val_intEnum(EDarParProfitType) : "")
 
                     + " WHERE  [IDVam] = " + oldIDVam + " And [TypeVam] = " + oldTypeVam + " ";
 
@@ -222,7 +222,7 @@ namespace DataBaseControlers
         /// INSERT writes into one store only. It uses tb if given, else the dataset, else direct
         /// SQL. Only the SQL path stores BusyUser.
         /// </summary>
-        public void INSERT(int IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, int TedadRuz, string sharhVam, DstFactor DstBodySanad = null, int BusyUser = 0, bool AcceptChanges = false, EnDarParProfitType EDarParProfitType = EnDarParProfitType.NotSet, bool isOldDebt = false, Table<vamdarpar> tb = null)
+        public void INSERT(int IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, int TedadRuz, string sharhVam, DstFactor DstBodySanad = null, int BusyUser = 0, bool AcceptChanges = false, EnDarParProfitType EDarParProfitType = EnDarParProfitType.non, bool isOldDebt = false, Table<vamdarpar> tb = null)
         {
             if (tb != null)
             {
@@ -285,7 +285,7 @@ namespace DataBaseControlers
 
                 // A fixed fee uses Percent as the amount itself, not as a rate. Any other profit
                 // type leaves the fee at 0.
-                case EnDarParVam.Zamanat: if (EDarParProfitType == EnDarParProfitType.Fix) res = (long)Percent;
+                case EnDarParVam.Zamanat: if (EDarParProfitType == EnDarParProfitType.مبلغ_کارمزد) res = (long)Percent;
                     break;
                 case EnDarParVam.Naghdi:
                     int ttRoz = TedadGhest * TedadRoz;
@@ -304,11 +304,11 @@ namespace DataBaseControlers
 
                     res = (long)((mablag) * (clsMath.val_double(Percent / 100)) * daneshMah);
                     break;
-                case EnDarParVam.Barkh_Angosht_Nama: if (EDarParProfitType == EnDarParProfitType.Fix) res = (long)Percent;
+                case EnDarParVam.Barkh_Angosht_Nama: if (EDarParProfitType == EnDarParProfitType.مبلغ_کارمزد) res = (long)Percent;
                     break;
                 // Kargozari gives a fee only for the Naghdi profit type. Every other type returns
                 // 0.
-                case EnDarParVam.Kargozari: if (EDarParProfitType == EnDarParProfitType.Naghdi)
+                case EnDarParVam.Kargozari: if (EDarParProfitType == EnDarParProfitType.درصد_کارمزد)
                     {
                         // The multiplier is (TedadGhest / 2 + 0.5) times months. Example:
                         // 1,000,000 at 2 percent, 4 instalments, 30 days gives 20,000 * 2.5 * 1 =
@@ -370,7 +370,7 @@ namespace DataBaseControlers
         {
             // Returns NotSet for any loan kind or round with no mapping, for example Naghdi with
             // an unlisted round.
-            EnTypeCnfHesab Etype = EnTypeCnfHesab.NotSet;
+            EnTypeCnfHesab Etype = EnTypeCnfHesab.هیچکدام;
             switch (EDarParVam)
             {
 
@@ -483,7 +483,7 @@ namespace DataBaseControlers
             foreach (var item in ListVamDarParNotChengeInNewDB)
             {
                 
-                DBVamDarParHesab.Delete(item.IDVam, item.TypeVam, clsMath.val_byteEnum(EnTypeCodeDarParHesab.NotSet), 0,null,DB?.vamdarparhesabs);
+                DBVamDarParHesab.Delete(item.IDVam, item.TypeVam, clsMath.val_byteEnum(EnTypeCodeDarParHesab.non), 0,null,DB?.vamdarparhesabs);
                 DBVamDarParChek.Delete(item.IDVam, item.TypeVam,0,"",0,null,DB?.vamdarparcheks );
                 DBVamDarParRooz.Delete(item.IDVam, item.TypeVam,0,DB?.vamdarparroozs);
                 DBVamDarParDetailRooz.Delete(item.IDVam, item.TypeVam,0,0,0,null,DB?.vamdarpardetailroozs);

@@ -213,9 +213,9 @@ namespace DataBaseControlers
         /// Filters by one type unless it is همه, then also by the list when the list has items.
         /// Both filters apply together.
         /// </summary>
-        public List<DstFactor.VamDarParDetailRow> selectInDS(DstFactor DstBodySanad ,EnDarParVam EDarParVam = EnDarParVam.همه, List < EnDarParVam >ListEDarParVam=null)
+        public List<DstFactor.VamDarParDetailRow> selectInDS(DstFactor DstBodySanad ,EnDarParVam EDarParVam = EnDarParVam.هیچکدام, List < EnDarParVam >ListEDarParVam=null)
         {
-            List<DstFactor.VamDarParDetailRow> l = (from p1 in DstBodySanad.VamDarParDetail where p1.RowState != DataRowState.Deleted && (EDarParVam == EnDarParVam.همه ? true : p1.TypeVam == EDarParVam.val_byteEnum()) && (ListEDarParVam != null && ListEDarParVam.Count>0? ListEDarParVam.Contains((EnDarParVam)p1.TypeVam): true) select p1).ToList();
+            List<DstFactor.VamDarParDetailRow> l = (from p1 in DstBodySanad.VamDarParDetail where p1.RowState != DataRowState.Deleted && (EDarParVam == EnDarParVam.هیچکدام ? true : p1.TypeVam == EDarParVam.val_byteEnum()) && (ListEDarParVam != null && ListEDarParVam.Count>0? ListEDarParVam.Contains((EnDarParVam)p1.TypeVam): true) select p1).ToList();
             return l;
             
         }
@@ -238,8 +238,8 @@ namespace DataBaseControlers
         {
             Mablag = 0;
             Count = 0;
-            EDarParVam = EnDarParVam.همه;
-            List<DstFactor.VamDarParDetailRow> l = selectInDS(DstBodySanad, EnDarParVam.همه, ListEDarParVam);
+            EDarParVam = EnDarParVam.هیچکدام;
+            List<DstFactor.VamDarParDetailRow> l = selectInDS(DstBodySanad, EnDarParVam.هیچکدام, ListEDarParVam);
             if (l.Any())
             {
                 Mablag = l.Sum(z => z.MablagGest);

@@ -414,7 +414,7 @@ namespace DataBaseControlers
         {
             Mablag = 0;
             Count = 0;
-            EDarParVam = EnDarParVam.none;
+            EDarParVam = EnDarParVam.هیچکدام;
 
             var rows = (from DR in DstBodySanad.VamDarParDetailRooz
                         join R in DstBodySanad.VamDarParDetail on
@@ -454,14 +454,14 @@ namespace DataBaseControlers
 
         }
         /// <summary>
-        /// EnDarParVam.none, an IDVam of 0 and a RadifVam of 0 each turn off their own filter.
+        /// EnDarParVam.هیچکدام, an IDVam of 0 and a RadifVam of 0 each turn off their own filter.
         /// Deleted rows are not excluded here.
         /// </summary>
         public List<DstFactor.VamDarParDetailRoozRow> selectDT(DstFactor.VamDarParDetailRoozDataTable vamDarParDetailRoozDataTable
             , EnDarParVam EDarParVam, int IDVam, int RadifVam)
         {
             var rows = vamDarParDetailRoozDataTable.Where(p =>
-                 (EDarParVam == EnDarParVam.none || p.TypeVam == clsMath.val_intEnum(EDarParVam)) &&
+                 (EDarParVam == EnDarParVam.هیچکدام || p.TypeVam == clsMath.val_intEnum(EDarParVam)) &&
                  (IDVam == 0 || p.IDVam == IDVam) &&
                         (RadifVam == 0 || p.RadifVam == RadifVam)
                  ).ToList();

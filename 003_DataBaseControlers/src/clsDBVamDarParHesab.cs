@@ -27,7 +27,7 @@ namespace DataBaseControlers
                 // TypeCode goes; a CodeHesab of 0 likewise drops the account filter and deletes
                 // all accounts of the loan.
                 string sql = "DELETE FROM [VamDarParHesab] WHERE TypeCode = " + ETypeCodeDarParHesab + " And IDVam = " + IDVam +
-               (TypeVam != (byte)Utilities.EnTypeCodeDarParHesab.esterdadi ? " And TypeVam = " + TypeVam : "") +
+               (TypeVam != (byte)Utilities.EnTypeCodeDarParHesab.non ? " And TypeVam = " + TypeVam : "") +
                (CodeHesab != 0 ? " And CodeHesab = " + CodeHesab : "");
 
                 DataBaseControlers.clsDAL._DoCommand(sql);
@@ -199,18 +199,18 @@ namespace DataBaseControlers
             Utilities.EnSetrr Esetrr = Utilities.EnSetrr.empty;
             getDar.GetEDarParVam(Ebargg, out Edar, out Esetrr);
             Utilities.EnTypeCodeDarParHesab Etype = 0;
-            if (Edar == Utilities.EnDarParVam.moshtary)
+            if (Edar == Utilities.EnDarParVam.اقساط_دریافتی)
             {
-                Etype = Utilities.EnTypeCodeDarParHesab.giganFaktorAgsat;
+                Etype = Utilities.EnTypeCodeDarParHesab.Bedeh;
             }
             else if (Edar == Utilities.EnDarParVam.sherkatBimeh)
             {
-                Etype = Utilities.EnTypeCodeDarParHesab.safAghsatBimeh;
+                Etype = Utilities.EnTypeCodeDarParHesab.Zamen;
             }
 
             // With an empty Edar nothing changes. For any other party that is neither customer nor
             // insurer, Etype stays 0 and select matches every type.
-            if (Edar != Utilities.EnDarParVam.empty)
+            if (Edar != Utilities.EnDarParVam.هیچکدام)
             {
                 var qu1 = select(0, Etype, dstFactor);
                 foreach (var q1 in qu1)

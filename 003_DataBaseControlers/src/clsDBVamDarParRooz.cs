@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data;
-using Forosh.ForoshDAL;
 using System.Data.Linq;
 
 namespace DataBaseControlers

@@ -79,11 +79,11 @@ namespace DataBaseControlers
 
 
         /// <summary>
-        /// Every empty or null list and PorsantType.Invalid mean "no filter"; with no filters this
+        /// Every empty or null list and PorsantType.هیچکدام mean "no filter"; with no filters this
         /// returns all visitors.
         /// </summary>
         public List<visitor> Select(LinqDataBaseDataContext db = null, List<int> lstIDs = null, int? Code = null, List<long> lstIDLevelAfloat = null,
-            List<int> WithoutID = null, PorsantType porsantType = PorsantType.Invalid)
+            List<int> WithoutID = null, PorsantType porsantType = PorsantType.هیچکدام)
         {
             if (lstIDs == null) lstIDs = new List<int>();
             if (WithoutID == null) WithoutID = new List<int>();
@@ -97,7 +97,7 @@ namespace DataBaseControlers
                       where (lstIDs.Count() == 0 || lstIDs.Contains(p.ID))
                       && (WithoutID.Count() == 0 || !WithoutID.Contains(p.ID))
                       && (lstIDLevelAfloat.Count() == 0 || lstIDLevelAfloat.Contains(p.IDLevelAfloat))
-                      && (porsantType == PorsantType.Invalid || p.PorsantType == porsantType.val_intEnum())
+                      && (porsantType == PorsantType.هیچکدام || p.PorsantType == porsantType.val_intEnum())
                       select p;
 
             return vis.ToList();

@@ -125,7 +125,7 @@ namespace DataBaseControlers
                         return false;
                 }
 
-                clsDAL._BeginTransaction(isUsingLinq: true);
+                clsDAL._BeginTransaction();
                 // The context must join the shared transaction before SubmitChanges, or commit and
                 // rollback in clsDAL would not cover its writes.
                 linqDataBase.Transaction = clsDAL.tn;
@@ -141,12 +141,12 @@ namespace DataBaseControlers
                 try
                 {
                     linqDataBase.SubmitChanges();
-                    clsDAL._CommitTransaction(isUsingLinq: true);
+                    clsDAL._CommitTransaction();
                     return true;
                 }
                 catch (Exception ex)
                 {
-                    clsDAL._RollBackTransaction(isUsingLinq: true);
+                    clsDAL._RollBackTransaction();
                     exc = ex;
                     return false;
                 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Utilities;
-using BLL;
 using System.Data.Linq;
 
 namespace DataBaseControlers

@@ -146,14 +146,14 @@ namespace DataBaseControlers
         /// </summary>
         public bool IsEntegalJaded
         {
-            get { return ETypeEntegal == EnTypeEntegal.EntegalJaded; }
+            get { return ETypeEntegal == EnTypeEntegal.انتقال_به_دوره_جدید; }
         }
         /// <summary>
         /// True only for EntegalDelCer, which no other Is... property includes.
         /// </summary>
         public bool IsEntegalDelCer
         {
-            get { return ETypeEntegal == EnTypeEntegal.EntegalDelCer; }
+            get { return ETypeEntegal == EnTypeEntegal.حذف_و_ایجاد; }
         }
         /// <summary>
         /// Use this when the voucher part must run alone. IsEntegalSanad is also true for
@@ -161,7 +161,7 @@ namespace DataBaseControlers
         /// </summary>
         public bool IsOnlyEntegalSanad
         {
-            get { return ETypeEntegal == EnTypeEntegal.EntegalSanad; }
+            get { return ETypeEntegal == EnTypeEntegal.سند; }
         }
         /// <summary>
         /// True for FullEntegal or EntegalSanad. Example: with ETypeEntegal = FullEntegal, this and
@@ -169,14 +169,14 @@ namespace DataBaseControlers
         /// </summary>
         public bool IsEntegalSanad
         {
-            get { return ETypeEntegal == EnTypeEntegal.FullEntegal || ETypeEntegal == EnTypeEntegal.EntegalSanad; }
+            get { return ETypeEntegal == EnTypeEntegal.فاکتور_سند || ETypeEntegal == EnTypeEntegal.سند; }
         }
         /// <summary>
         /// True only for EntegalFactor. FullEntegal does not count.
         /// </summary>
         public bool IsOnlyEntegalFactor
         {
-            get { return ETypeEntegal == EnTypeEntegal.EntegalFactor; }
+            get { return ETypeEntegal == EnTypeEntegal.فاکتور; }
         }
         /// <summary>
         /// True for FullEntegal or EntegalFactor. Adding a new mode to the enum needs a check of
@@ -184,7 +184,7 @@ namespace DataBaseControlers
         /// </summary>
         public bool IsEntegalFactor
         {
-            get { return ETypeEntegal == EnTypeEntegal.FullEntegal || ETypeEntegal == EnTypeEntegal.EntegalFactor; }
+            get { return ETypeEntegal == EnTypeEntegal.فاکتور_سند || ETypeEntegal == EnTypeEntegal.فاکتور; }
         }
         /// <summary>
         /// The union of the voucher and invoice modes: true exactly when IsEntegalSanad or
@@ -192,7 +192,7 @@ namespace DataBaseControlers
         /// </summary>
         public bool IsEntegalMojadad
         {
-            get { return ETypeEntegal == EnTypeEntegal.FullEntegal || ETypeEntegal == EnTypeEntegal.EntegalFactor || ETypeEntegal == EnTypeEntegal.EntegalSanad; }
+            get { return ETypeEntegal == EnTypeEntegal.فاکتور_سند || ETypeEntegal == EnTypeEntegal.فاکتور || ETypeEntegal == EnTypeEntegal.سند; }
         }
         /// <summary>
         /// Hard-coded to false with no setter. Code that branches on it always takes the false

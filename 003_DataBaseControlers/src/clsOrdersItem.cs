@@ -48,7 +48,7 @@ namespace DataBaseControlers
         private double piece;
         private Guid? parent_recordID;
         private long recIndex = 0;
-        private Utilities.EnTypeReval _ETypePrice = EnTypeReval.None;
+        private Utilities.EnTypeReval _ETypePrice = EnTypeReval.هیچکدام;
         /// <summary>
         /// Starts as an empty list, but the full constructor overwrites it with its argument, which
         /// defaults to null.
@@ -177,7 +177,7 @@ namespace DataBaseControlers
             Guid pRecordID,
             int pradif = 0,
             long precIndex = 0,
-            EnTypeReval pETypePrice = EnTypeReval.None,
+            EnTypeReval pETypePrice = EnTypeReval.هیچکدام,
             double diagonal = 0,
             double coefficientDiagonal = 0,
             double length = 0,

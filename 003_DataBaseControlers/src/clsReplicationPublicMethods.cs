@@ -344,7 +344,7 @@ namespace DataBaseControlers
                 List<string> loginNames = new List<string>();
                 foreach (Login login in server.Logins)
                 {
-                    if (login.Name.StartsWith(@"REPLCERTLOGIN_REPLCERT_AMINDB911704823755_Replica"))
+                    if (login.Name.StartsWith(loginPrefix))
                     {
                         loginNames.Add(login.Name);
                     }

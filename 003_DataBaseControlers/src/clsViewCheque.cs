@@ -505,17 +505,17 @@ namespace DataBaseControlers
 
         /// <summary>
         /// Stored as int, not as MahHesab. Both this and MahHesabGirandeChek start as
-        /// MahHesab.Bestankar converted by clsMath.val_intEnum, so a row never filled in reads as
+        /// MahHesab.MandehBestan converted by clsMath.val_intEnum, so a row never filled in reads as
         /// that member.
         /// </summary>
-        private int _MahHesabTarafHesab = clsMath.val_intEnum(MahHesab.Bestankar);
+        private int _MahHesabTarafHesab = clsMath.val_intEnum(MahHesab.MandehBestan);
         public int MahHesabTarafHesab
         {
             get { return _MahHesabTarafHesab; }
             set { _MahHesabTarafHesab = value; }
         }
 
-        private int _MahHesabGirandeChek = clsMath.val_intEnum(MahHesab.Bestankar);
+        private int _MahHesabGirandeChek = clsMath.val_intEnum(MahHesab.MandehBestan);
         public int MahHesabGirandeChek
         {
             get { return _MahHesabGirandeChek; }

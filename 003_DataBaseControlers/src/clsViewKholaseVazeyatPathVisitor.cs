@@ -1,7 +1,6 @@
 using System.Transactions;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using PcSystem;
 using Utilities;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;

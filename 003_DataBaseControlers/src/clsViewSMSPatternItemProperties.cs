@@ -26,7 +26,7 @@ namespace DataBaseControlers
         {
         }
 
-        public clsViewSMSPatternItemProperties(string pName, string pSampleValue, EnSMSPatternItemType pItemType, int pIndex, EnTypeSerach ETypeSerach = EnTypeSerach.Contains)
+        public clsViewSMSPatternItemProperties(string pName, string pSampleValue, EnSMSPatternItemType pItemType, int pIndex, EnTypeSerach ETypeSerach = EnTypeSerach.String)
         {
             Index = pIndex;
             ItemType = pItemType;

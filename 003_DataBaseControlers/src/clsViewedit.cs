@@ -259,7 +259,7 @@ namespace DataBaseControlers
             set { _MandehHesab = value; }
         }
 
-        private EnBedBes _EBedBes = EnBedBes.None;
+        private EnBedBes _EBedBes = EnBedBes.non;
         public EnBedBes EBedBes
         {
             get { return _EBedBes; }
@@ -315,7 +315,7 @@ namespace DataBaseControlers
         /// where the parameterless constructor leaves null. Code that reads these fields has to
         /// handle both. pTelID comes last, so positional callers that stop early get 0.
         /// </summary>
-        public clsViewSMSPatternFactor(decimal pKh_for, string pTitleName, decimal pFactor, string pDate, decimal Code_kf, string pOnvan, decimal pTotalPrice, decimal pMandehHesab = 0,EnBedBes pEBedBes = EnBedBes.None, string pWorkflowTaskName = "", string pCartableUserName = "", string pDelay = "", string pTemplateName = "", decimal pCodeRann = 0, string pOnvanRan = "",Int64 pTelID = 0)
+        public clsViewSMSPatternFactor(decimal pKh_for, string pTitleName, decimal pFactor, string pDate, decimal Code_kf, string pOnvan, decimal pTotalPrice, decimal pMandehHesab = 0,EnBedBes pEBedBes = EnBedBes.non, string pWorkflowTaskName = "", string pCartableUserName = "", string pDelay = "", string pTemplateName = "", decimal pCodeRann = 0, string pOnvanRan = "",Int64 pTelID = 0)
         {
             Kh_for = pKh_for;
             TitleName = pTitleName;
@@ -824,7 +824,7 @@ namespace DataBaseControlers
         /// Starts at None by name rather than at whichever member has value 0, so a row built
         /// without a pattern type reads None however the enum is numbered.
         /// </summary>
-        private EnPorsantPatternType porsantPatternType = EnPorsantPatternType.None;
+        private EnPorsantPatternType porsantPatternType = EnPorsantPatternType.هیچکدام;
 
         public EnPorsantPatternType PorsantPatternType
         {
@@ -834,7 +834,7 @@ namespace DataBaseControlers
         /// <summary>
         /// Same explicit None start as PorsantPatternType.
         /// </summary>
-        private EnPorsantPatternTypeKala porsantPatternTypeKala = EnPorsantPatternTypeKala.None;
+        private EnPorsantPatternTypeKala porsantPatternTypeKala = EnPorsantPatternTypeKala.هیچکدام;
 
         public EnPorsantPatternTypeKala PorsantPatternTypeKala
         {

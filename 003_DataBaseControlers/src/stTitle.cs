@@ -40,11 +40,11 @@ namespace DataBaseControlers
         public string m_N_factor = "";
         public int m_Amat = 0;
         /// <summary>
-        /// The default comes from val_intEnum applied to EnTashim.Nothing, and the value is kept as
+        /// The default comes from val_intEnum applied to EnTashim.تسهیم_نشود, and the value is kept as
         /// a plain int. Compare TashimKerAnam against that same conversion rather than against a
         /// literal, since the shown code does not fix the number it yields.
         /// </summary>
-        public int m_TashimKerAnam = Utilities.clsMath.val_intEnum(Utilities.EnTashim.Nothing);
+        public int m_TashimKerAnam = Utilities.clsMath.val_intEnum(Utilities.EnTashim.تسهیم_نشود);
 
         public string m_Fifi1 = "";
         public string m_Fifi2 = "";
@@ -196,10 +196,10 @@ namespace DataBaseControlers
         private bool _ShowMessageChangeFactor;
 
         /// <summary>
-        /// SMS sending starts as EnTypeAuto.Manual. This is the only explicit non-zero enum default
+        /// SMS sending starts as EnTypeAuto.دستی. This is the only explicit non-zero enum default
         /// among these settings besides TashimKerAnam and TypeUse.
         /// </summary>
-        private Utilities.EnTypeAuto typeSendSMS = Utilities.EnTypeAuto.Manual;
+        private Utilities.EnTypeAuto typeSendSMS = Utilities.EnTypeAuto.دستی;
         /// <summary>
         /// This is null on a new instance. Reading SMSTemplate.Value without checking HasValue
         /// throws InvalidOperationException.
@@ -280,10 +280,10 @@ namespace DataBaseControlers
         public Utilities.EnLevel m_RadifiLevel = 0;
         /// <summary>
         /// A new instance starts with the byte that val_byteEnum gives for
-        /// EnTypeUseNFactor.eTUNFactor1, not with byte 0, so an unset TypeUse already reports that
+        /// EnTypeUseNFactor.هیچکدام, not with byte 0, so an unset TypeUse already reports that
         /// use type.
         /// </summary>
-        private byte m_TypeUse = Utilities.clsMath.val_byteEnum(Utilities.EnTypeUseNFactor.eTUNFactor1);
+        private byte m_TypeUse = Utilities.clsMath.val_byteEnum(Utilities.EnTypeUseNFactor.هیچکدام);
         private int m_MizCount = 0;
         public int m_AnbarMasraf = 0;
         private int m_AutoTolidOrTarkib = 0;

@@ -315,7 +315,15 @@ namespace Utilities
 
     public enum typeGetDBname
     {
-        AddresAndFilename = 0, Addres = 1, PhyFileName = 2, LogicalDBName = 3, DBSerialDBName = 4, DBSerialDB = 5, SerialDBName = 6, DBAndDBName = 7, DB = 8, DBName = 9
+        AddresAndFilename = 0, Addres = 1, PhyFileName = 2, LogicalDBName = 3, DBSerialDBName = 4, DBSerialDB = 5, SerialDBName = 6, DBAndDBName = 7, DB = 8, DBName = 9,
+        enFullArchivePhysicalPath = 10,
+        enArchivePhysicalPath = 11,
+        enUpdateClientVersion = 12,
+        EnNumberArchive = 13,
+        enArchiveYear = 14,
+        EnSalmaliYear = 15,
+        EnSalmaliName = 16,
+        enPhysicalArchiveName = 17,
     }
 
     /// <summary>
@@ -340,7 +348,8 @@ namespace Utilities
         غیر_تعطیل = 2,
         جمعه = 4,
         مناسبت_رسمی = 8,
-        مناسبت_غیر_رسمی = 16
+        مناسبت_غیر_رسمی = 16,
+        sum = 32,
 
     }
 

@@ -5,6 +5,8 @@ namespace Utilities
     /// </summary>
     public enum EnTypeLastPriceKH
     {
-        غیر_از_انتقال_به_دوره=-1
+        غیر_از_انتقال_به_دوره=-1,
+        None = 0,
+        NtYek = 1,
     }
 }

@@ -5,6 +5,7 @@ namespace Utilities
         /// <summary>
         /// Implicit values: non 0, Phone 1, fax 2, oldPhone 3, oldFax 4.
         /// </summary>
-        non,Phone, fax, oldPhone, oldFax
+        non,Phone, fax, oldPhone, oldFax,
+        موبایل = 5,
     }
 }

@@ -219,7 +219,10 @@ namespace Utilities
         NameRann,
         ClienteleClubCodeCustomer,
         MobileRann,
-        DateSarResid
+        DateSarResid,
+        DateNow = 57,
+        AccountBalance = 58,
+        ListDocItem = 59,
     }
 
     #endregion
@@ -300,6 +303,8 @@ namespace Utilities
         سند_تولید_سنگ = 24,
         سند_پرداخت_نقدي = 25,
         سند_دریافت_نقدي = 26,
+        ImportKala = 27,
+        MasrafArzesheAfzodeh = 28,
     }
 
     public enum EnSanadISGhanone

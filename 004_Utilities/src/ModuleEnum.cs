@@ -431,6 +431,7 @@ namespace Utilities
         سفارش_جدید_یافت_نشد,
         HttpStatusCodeOK = 200,
         BadRequest = 400,
+        OrderSelectSuccessfull = 31,
     }
 
     public enum EnWorkflowStatus

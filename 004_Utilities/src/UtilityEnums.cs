@@ -247,6 +247,7 @@ namespace Utilities
         پرداخت_اقساط = 16,
         موجود_است = 17,
         تحویل_چک_برگشتی = 18,
+        تایید_تاریخ = 19,
     }
 
     public enum EnCorrelationLevel
@@ -550,6 +551,9 @@ namespace Utilities
         انصراف = 8,
         [Comment("فاقد_موجودی")]
         عدم_موجودی = 16,
+        Sended = 32,
+        SendedPortion = 64,
+        Edited = 128,
     }
 
     public enum ENOnlyThisKala

@@ -17,6 +17,12 @@ namespace Utilities
         پرداخت_وام = 2,
         اقساط_پرداختی = 3,
         اقساط_دریافتی = 4,
+        sherkatBimeh = 5,
+        Par_All = 6,
+        Zamanat = 7,
+        Naghdi = 8,
+        Barkh_Angosht_Nama = 9,
+        Kargozari = 10,
     }
 
     public enum EnDarParVamRound
@@ -24,6 +30,9 @@ namespace Utilities
         non = 0,
         بالا = 1,
         پایین = 2,
+        ForDebit = 3,
+        ForCredit = 4,
+        ForProfit = 5,
     }
 
     public enum EnDataGridViewColumnType

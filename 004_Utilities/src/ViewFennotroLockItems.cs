@@ -308,6 +308,40 @@ namespace Utilities
             get { return this._ProductVersion; }
             set { this._ProductVersion = value; }
         }
+        /// <summary>
+        /// For an entry of clsVerLockcs.ListVerLock: the licence version it belongs to (Version)
+        /// or from which it is removed (LVersion), both "major.minor", and the module switches
+        /// the licence must match (clsFennotroLock.GetListRemoveItem).
+        /// </summary>
+        public string Version { get; set; }
+        public string LVersion { get; set; }
+        public bool WithCommercialStone { get; set; }
+        public bool WithNetwork { get; set; }
+        public bool WithProduction { get; set; }
+        public bool WithStipend { get; set; }
+        public bool WithPerennial { get; set; }
+        public bool WithV11 { get; set; }
+        public bool WithChart { get; set; }
+        public bool WithDemo { get; set; }
+        public bool WithDramatic { get; set; }
+        public bool WithLevelAfloat { get; set; }
+        public bool WithMobile { get; set; }
+        public bool WithMultiCorporation { get; set; }
+        public bool WithCRM { get; set; }
+        public bool WithTablet { get; set; }
+        public bool WithV18 { get; set; }
+        public bool WithV19 { get; set; }
+        public bool WithStockHolder { get; set; }
+        public bool WithDashboard { get; set; }
+        public bool WithVisitor { get; set; }
+        public bool WithV23 { get; set; }
+        public bool WithV24 { get; set; }
+        public bool WithV25 { get; set; }
+        public bool WithV26 { get; set; }
+        public bool WithV27 { get; set; }
+        public bool WithV28 { get; set; }
+        public bool WithV29 { get; set; }
+        public bool WithV30 { get; set; }
         #endregion
 
     }

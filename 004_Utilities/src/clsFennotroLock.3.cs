@@ -489,8 +489,8 @@ namespace Utilities
 
             public EnValuseVer AdvariPerennial
             {
-                get { return _AdvariPerennial; }
-                set { _AdvariPerennial = value; }
+                get { return _LandaniaPerennial; }
+                set { _LandaniaPerennial = value; }
             }
 
             public EnValuseVer Perennial
@@ -501,13 +501,13 @@ namespace Utilities
 
             public EnValuseVer Advari
             {
-                get { return _Advari; }
-                set { _Advari = value; }
+                get { return _Landania; }
+                set { _Landania = value; }
             }
             public EnValuseVer AdvariPerennial2
             {
-                get { return _AdvariPerennial2; }
-                set { _AdvariPerennial2 = value; }
+                get { return _LandaniaPerennial2; }
+                set { _LandaniaPerennial2 = value; }
             }
             public EnValuseVer Perennial2
             {

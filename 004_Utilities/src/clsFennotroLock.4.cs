@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Data;
-using CompanyLibrary;
 
 namespace Utilities
 {
@@ -1280,6 +1278,12 @@ namespace Utilities
             private EnValuseVer _Ver28 = EnValuseVer.non;
             private EnValuseVer _Ver29 = EnValuseVer.non;
             private EnValuseVer _Ver30 = EnValuseVer.non;
+
+            /// <summary>
+            /// The versions of this item, each with the module switches it needs; read by
+            /// GetListRemoveItem(clsLockValues).
+            /// </summary>
+            public System.Collections.Generic.List<ViewFennotroLockItems> ListVerLock = new System.Collections.Generic.List<ViewFennotroLockItems>();
 
         }
     }

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FennotroSetting;
-using mDataAccess;
-using mDataAccess.EncryptionDecryption;
-using BaseInfo;
 using Utilities.Properties;
 
 namespace Utilities

@@ -1,6 +1,5 @@
 namespace Utilities
 {
-    using mCoreLib;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -74,7 +73,7 @@ namespace Utilities
             /// licence's tier. Any tier value not listed, including one added to an enum later
             /// without a new branch here, falls through to non, which adds 0 to the sum in hf.
             /// </summary>
-            public l<EnSetrr, ViewFennotroLockItems> hi(KeyValuePair<EnSetrr, clsVerLockcs> p)
+            public KeyValuePair<EnSetrr, ViewFennotroLockItems> hi(KeyValuePair<EnSetrr, clsVerLockcs> p)
             {
                 EnSetrr key = p.Key;
                 // This is a fresh object for each entry, so a view never shares state with another
@@ -440,7 +439,7 @@ namespace Utilities
 
                 // The key is passed through unchanged, so the view stays paired with the same
                 // entry it came from.
-                return new l<EnSetrr, ViewFennotroLockItems>(key, items);
+                return new KeyValuePair<EnSetrr, ViewFennotroLockItems>(key, items);
             }
         }
 

@@ -1,13 +1,8 @@
 using System;
-using mHelpDB.Database;
-using mDatalayer;
-using mDatatype;
 using System.Data;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using System.Linq;
-using mSettingDB.Xml;
-using mUtility;
 using System.Data.SqlClient;
 using System.Management;
 using System.Security.Cryptography;
@@ -77,6 +72,17 @@ namespace Utilities
             // FormatException.
             ListRemoveItem = clsPublicUtilityVariable.DictLockItems
             .Where(p => p.Value.WithCommercialStone == WithCommercialStone && p.Value.WithNetwork == WithNetwork && p.Value.WithProduction == WithProduction && p.Value.WithStipend == WithStipend && p.Value.WithPerennial == WithPerennial && p.Value.WithV11 == WithV11 && p.Value.WithChart == WithChart && p.Value.WithDramatic == WithDramatic && p.Value.WithLevelAfloat == WithLevelAfloat && p.Value.WithMobile == WithMobile && p.Value.WithMultiCorporation == WithMultiCorporation && p.Value.WithCRM == WithCRM && p.Value.WithTablet == WithTablet && p.Value.WithV18 == WithV18 && p.Value.WithV19 == WithV19 && p.Value.WithStockHolder == WithStockHolder && p.Value.WithDashboard == WithDashboard && p.Value.WithVisitor == WithVisitor && p.Value.WithV23 == WithV23 && p.Value.WithV24 == WithV24 && p.Value.WithV25 == WithV25 && p.Value.WithV26 == WithV26 && p.Value.WithV27 == WithV27 && p.Value.WithV28 == WithV28 && p.Value.WithV29 == WithV29 && p.Value.WithV30 == WithV30 && Convert.ToInt32(p.Value.LVersion.Replace(".", "")) > Convert.ToInt32(objLockValues.Version.Replace(".", ""))).Select(p => clsMath.val_intEnum(p.Key)).ToList();
+        }
+
+        /// <summary>
+        /// The master table: one clsVerLockcs per item, each built with AddDicActive or
+        /// AddDicDeActive. Its rows are the product's licence data, which this repository does not
+        /// hold, so the table starts empty and unlocks nothing.
+        /// </summary>
+        private Dictionary<EnSetrr, clsVerLockcs> full()
+        {
+            Dictionary<EnSetrr, clsVerLockcs> DicVerLockcs = new Dictionary<EnSetrr, clsVerLockcs>();
+            return DicVerLockcs;
         }
 
         /// <summary>

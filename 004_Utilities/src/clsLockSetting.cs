@@ -1,5 +1,3 @@
-using DAL;
-using EN;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
@@ -7,13 +5,11 @@ using System.IO.Ports;
 using System.Security.Cryptography;
 using System.ServiceProcess;
 using Utilities.FUT_Elleza;
-using mColorPkChek;
-using FUT;
 
 namespace Utilities
 {
     public static class clsLockSetting
     {
-        public static EN.EnTypeLock ETypeLock = EnTypeLock.TArmSingle;
+        public static EnTypeLock ETypeLock = EnTypeLock.TArmSingle;
     }
 }

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using CompanyManager; 
 using System.IO;
-using DataLayer;
-using StiInfo;
 using System.ServiceProcess;
 using System.Net.NetworkInformation;
 
@@ -77,7 +74,7 @@ namespace Utilities
         /// <summary>
         /// Concatenates the two lists with no de-duplication, so a value can appear more than once.
         /// </summary>
-        public List<byte> GetListAmaliatDarPar(bool whitInvalid)
+        public List<byte> GetListAmaliatDarPar(bool whitInvalid = false)
         {
             List<byte> listEAmaliatChek = new List<byte>();
             listEAmaliatChek.AddRange(GetListAmaliatDar());

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using DAL;
-using EN;
 
 namespace Utilities
 {

@@ -9,6 +9,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Text;
@@ -1401,6 +1402,17 @@ namespace Utilities
             return new Bitmap(memoryStream);
         }
 
+        /// <summary>
+        /// The number of the member named value in the enum a typed column holds
+        /// (column.DataType), compared without case; an empty value gives 0.
+        /// </summary>
+        public int GetNameColumnEnum(DataColumn column, string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return 0;
+            return Convert.ToInt32(Enum.Parse(column.DataType, value.Trim(), true));
+        }
+
         public string GetBorderName(ReportBorderType RB)
         {
             switch (RB)
@@ -1640,7 +1652,9 @@ namespace Utilities
                 IQueryable totals = q.GroupBy("1", "it").Select("new (" + cmdTotal + ")");
                 foreach (object total in totals)
                 {
-                    PropertyInfo[] props = totals.ElementType.GetProperties(BindingFlags.Instance | BindingFlags.Public);
+                    // System.Linq.Dynamic.Core's DynamicClass also has an indexer (Item); only the
+                    // projected properties are read.
+                    PropertyInfo[] props = totals.ElementType.GetProperties(BindingFlags.Instance | BindingFlags.Public).Where(p => p.GetIndexParameters().Length == 0).ToArray();
                     foreach (PropertyInfo prop in props)
                     {
                         // Each projected property must have a matching AsName, compared without

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DAL;
-using EN;
 using System.Security.Cryptography;
 
 namespace Utilities

@@ -41,7 +41,7 @@ namespace Utilities
 
                     // Removes every matching entry so later calls on this list cannot use it
                     // again.
-                    ListSearchField = ListSearchField.Except(fields.ToList(), new LambdaComparer<clsSearchField>((x, y) => x.ColumnName == y.ColumnName && x.EColumnDataType == y.EColumnDataType && x.EOperator == y.EOperator)).ToList();
+                    ListSearchField = ListSearchField.Except(fields.ToList(), new KeyEqualityComparer<clsSearchField>((x, y) => x.ColumnName == y.ColumnName && x.EColumnDataType == y.EColumnDataType && x.EOperator == y.EOperator)).ToList();
                     isOk = true;
 
                 }

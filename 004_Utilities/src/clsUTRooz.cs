@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
-using mDatabase;
-using mCoreLib;
 namespace Utilities
 {
     /// <summary>

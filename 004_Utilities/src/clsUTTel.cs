@@ -26,33 +26,33 @@ namespace Utilities
               ListStrMess.Add(strErorInsert);
               ListStrMess.Add("همراه یا تلفن یا نمابر باید وارد شود");
           }
-          else if (objMobile.checkMobileOrdonnance(out ListStrMess, Mobile1, Mobile2, Mobile3))
+          else if (objMobile.checkMobileOrdonnance(out ListStrMess, Mobile1, Mobile2, Mobile3) == false)
           {
               ListStrMess.AddRange(ListStrMess);
           }
 
-          else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile1, Onvan1))
+          else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile1, Onvan1) == false)
           {
               ListStrMess.AddRange(ListStrMess);
           }
-          else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile2, Onvan2))
+          else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile2, Onvan2) == false)
           {
               ListStrMess.AddRange(ListStrMess);
           }
-          else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile3, Onvan3))
+          else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile3, Onvan3) == false)
           {
               ListStrMess.AddRange(ListStrMess);
           }
-          else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile1))
+          else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile1) == false)
           {
               ListStrMess.AddRange(ListStrMess);
           }
-          else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile2))
+          else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile2) == false)
           {
               ListStrMess.AddRange(ListStrMess);
           }
 
-          else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile3))
+          else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile3) == false)
           {
               ListStrMess.AddRange(ListStrMess);
           }

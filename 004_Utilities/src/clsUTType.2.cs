@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using DAL;
-using EN;
-using mColorPkChek;
 
 namespace Utilities
 {

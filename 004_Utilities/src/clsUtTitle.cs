@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using DAL;
-using EN;
 
 namespace Utilities
 {

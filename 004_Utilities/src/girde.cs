@@ -1,5 +1,3 @@
-using mDatabase;
-using mCoreLib;
 namespace Utilities
 {
         /// <summary>

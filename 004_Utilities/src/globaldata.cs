@@ -235,6 +235,13 @@ namespace Utilities
         nchar = 0X000d,
         image = 0x000e,
         timestamp = 0x000f,
+        Money = 16,
+        NVarCharMax = 17,
+        Char = 18,
+        VarChar = 19,
+        nBigInt = 20,
+        nInt = 21,
+        SmallDate = 22,
     }
 
     //-----
@@ -256,6 +263,19 @@ namespace Utilities
         شرکای_تجاری = 13,
         سمینار_و_همایش = 14,
         سایر = 15,
+        Date = 16,
+        DateTime = 17,
+        ToDayTime = 18,
+        Month = 19,
+        Time = 20,
+        Year = 21,
+        CodeEgtesadeVahedPuls = 22,
+        CodeEghtesadvahedPools = 23,
+        MablaghArz = 24,
+        MablaghDateCompany = 25,
+        MablaghDatothman = 26,
+        MablaghMande = 27,
+        MablaghMoavaghMande = 28,
 
     }
     //------
@@ -298,11 +318,6 @@ namespace Utilities
     }
 
     //------
-    public enum EnActive
-    {
-        غیر_فعال = 0,
-        فعال = 1
-    }
     //------
     public enum EnSimCardType
     {
@@ -443,6 +458,8 @@ namespace Utilities
         Del_Attribute = 0x000F,
         Add_Attribute = 0x0010,
         Edit_Attribute = 0x0011,
+        ProductAll = 0x12,
+        CategoryEditAll = 0x13,
     }
     //------
     public enum EnPreloadType 
@@ -546,6 +563,8 @@ namespace Utilities
         street = 23,
         Visitor = 24,
         Marsale = 25,
+        MAHAD_ALHOD_XAS = 26,
+        Afrad_XAS = 27,
     }
 
     //------
@@ -704,6 +723,19 @@ namespace Utilities
         حسابهای_انتظامی = 91,
         طرف_حسابهای_انتظامی = 92,
         حساب_های_کنترلی = 93,
+        حسابهای_بانکی = 13,
+        مالیات_اداره_دارائی = 14,
+        مزایای_پایان_خدمت_کارکنان = 15,
+        ذخیره_مالیات = 16,
+        ذخیره_بازخرید_سنوات = 17,
+        سود_تضمینی_سپرده = 23,
+        سود_انباشته_سپرده = 24,
+        سرمایه = 32,
+        اندوخته_قانونی = 33,
+        سایر_اندوخته_ها = 34,
+        مانده_در_ابتدای_سال = 35,
+        سود_خالص = 36,
+        فروشکاه = 94,
     }
 
     public enum EnTypeCnfHesab
@@ -795,7 +827,19 @@ namespace Utilities
         کد_حساب_اعتبار_مشتریان_باشگاه = 86,
         بی_تاثیر_در_سود_زیان = 89,
         حقوق_پرسنل = 90,
-        کد_حساب_مشتریان_ویزیتور = 87
+        کد_حساب_مشتریان_ویزیتور = 87,
+        ZamanatVamDebit = 94,
+        ZamanatVamCredit = 95,
+        ProfitVamZamanat = 96,
+        NaqdVamDebit = 97,
+        NagdVamCredit = 98,
+        NaqdVamProfit = 99,
+        AngeshtNamehDebitVam = 100,
+        AngeshtNamehCreditVam = 101,
+        AngeshtNamehProfitVam = 102,
+        KargozariVamDebit = 103,
+        KargozariVamCredit = 104,
+        KargozariVamProfit = 105,
     }
     //------
     public enum EnTypeAmanati

@@ -20,16 +20,17 @@ namespace ZendeDor
     /// </summary>
     public enum EnFunction
     {
-        create,
-        edit,
-        delete,
-        setQuantity,
+        Add,
+        Edit,
+        Delete,
+        SetQuantity,
         active,
         deactive,
         GetNewUsers,
         setClubID,
         GetNewAllOrders,
-        setOrderStateReiceved
+        setOrderStateReiceved,
+        CustomReturn
     }
 
     /// <summary>

@@ -1,12 +1,9 @@
 using DataBaseControlers.Class.F_WooCommerce;
 using DataBaseControlers.Class.F_WooCommerce._02.View;
-using DevExpress.XtraEditors;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Utilities;
-
-using static DataBaseControlers.Class.F_WooCommerce.EnTable_F_WooCommerce;
 
 namespace ZendeDor.Sync
 {
@@ -23,6 +20,7 @@ namespace ZendeDor.Sync
         }
 
         private RestAPI restAPI { get; set; }
+        public ViewBase<T> viewBase { get; } = new ViewBase<T>();
         private EnClass EClass { get; set; }
         private EnClass ESubClass { get; set; }
         public async Task<BaseResult> AddAsync(T item)
@@ -108,6 +106,7 @@ namespace ZendeDor.Sync
         }
 
         private RestAPI restAPI { get; set; }
+        public ViewBase<T> viewBase { get; } = new ViewBase<T>();
         private EnClass EClass { get; set; }
         public async Task<T> GatNewUsersAsync()
         {
@@ -180,6 +179,7 @@ namespace ZendeDor.Sync
         }
 
         private RestAPI restAPI { get; set; }
+        public ViewBase<T> viewBase { get; } = new ViewBase<T>();
         private EnClass EClass { get; set; }
         public async Task<T> GetNewAllOrdersAsync()
         {

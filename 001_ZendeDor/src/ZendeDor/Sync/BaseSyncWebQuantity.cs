@@ -1,5 +1,4 @@
 using DataBaseControlers;
-using DataBaseControlers.Class.F_WooCommerce._02.Params;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Threading.Tasks;

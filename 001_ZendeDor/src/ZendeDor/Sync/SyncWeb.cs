@@ -21,8 +21,8 @@ namespace ZendeDor.Sync
 
         public SyncWeb(RestAPI restAPI)
         {
-            Category = new BaseSyncWeb<T1>(restAPI);
-            Product = new BaseSyncWeb<T2>(restAPI);
+            Category = new BaseSyncWeb<T1>(restAPI, EnClass.categories);
+            Product = new BaseSyncWeb<T2>(restAPI, EnClass.products);
             Quantity = new BaseSyncWebQuantity<T3>(restAPI);
             Customer = new BaseSyncWebCustomer<T4>(restAPI);
             Order = new BaseSyncWebOrder<T5>(restAPI);

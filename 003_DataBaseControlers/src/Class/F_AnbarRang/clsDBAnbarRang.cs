@@ -132,7 +132,7 @@ namespace DataBaseControlers.Class.F_AnbarRang
         /// code_cala and code_rang are not applied to this query; only ListSearchField filters the
         /// joined rows.
         /// </summary>
-        public List<clsViewAnbarRangBI> SelectViewAnbarRangBI(decimal code_cala, int code_rang, int? PageIndex = null, int? PageSize = null, List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, List<clsColumnTotalOperation> lstColumnTotalOperation = null, LinqDataBaseDataContext db = null)
+        public List<clsViewAnbarRang> SelectViewAnbarRangBI(decimal code_cala, int code_rang, int? PageIndex = null, int? PageSize = null, List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, List<clsColumnTotalOperation> lstColumnTotalOperation = null, LinqDataBaseDataContext db = null)
         {
             #region
             if (ArrclsOrderby == null) ArrclsOrderby = new List<clsOrderby>();
@@ -154,11 +154,11 @@ namespace DataBaseControlers.Class.F_AnbarRang
              #endregion
             // Inner join on RecordID, so a colour link with no tracking row is left out, and one
             // with several tracking rows appears once per tracking number.
-            IQueryable<clsViewAnbarRangBI> Results =
+            IQueryable<clsViewAnbarRang> Results =
                  query.Join(query2
              , OuterKeySelector
              , InnerKeySelector
-             , (p, ch) => new clsViewAnbarRangBI
+             , (p, ch) => new clsViewAnbarRang
 
              {
 
@@ -168,7 +168,7 @@ namespace DataBaseControlers.Class.F_AnbarRang
                  TrakingNumber = ch.TrakingNumber
 
              })
-             .Where(new FilterSearch<clsViewAnbarRangBI>().GetWherePredicate(ListSearchField))
+             .Where(new FilterSearch<clsViewAnbarRang>().GetWherePredicate(ListSearchField))
                  .OrderByDynamic(ArrclsOrderby).AsQueryable();
 
 

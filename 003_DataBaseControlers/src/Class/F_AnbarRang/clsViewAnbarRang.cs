@@ -102,5 +102,10 @@ namespace DataBaseControlers.Class.F_AnbarRang
                 _RecordID = value;
             }
         }
+
+        /// <summary>
+        /// شماره تغییرات (traking) سطر، برای همگام سازی با دستیارها
+        /// </summary>
+        public long TrakingNumber { get; set; }
     }
 }

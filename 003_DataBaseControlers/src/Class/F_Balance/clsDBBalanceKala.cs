@@ -254,13 +254,13 @@ namespace DataBaseControlers.Class.F_Balance
                           TypePrice = p.TypePrice,
                           MemoryNumber = p.MemoryNumber,
                           TypeKala = (int)(p.TypeKala),
-                          Price = (p.TypePrice == clsMath.val_intEnum(EnTypeReval.CurPrice)) ? p.anbar.price_for :
-                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.AvgPrice)) ? p.anbar.price_for2 :
-                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.ClosePrice)) ? p.anbar.price_for3 :
-                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.CurPriceWithTax)) ? p.anbar.price_for4 :
-                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.ConsumerPrice)) ? p.anbar.ConsumerPrice :
-                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.ConsumerPrice2)) ? p.anbar.ConsumerPrice2 :
-                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.ConsumerPriceWithPromotion)) ? p.anbar.ConsumerPrice3 : 0,
+                          Price = (p.TypePrice == clsMath.val_intEnum(EnTypeReval.نقد)) ? p.anbar.price_for :
+                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.روال)) ? p.anbar.price_for2 :
+                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.مدت)) ? p.anbar.price_for3 :
+                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.دیگر)) ? p.anbar.price_for4 :
+                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.مصرف_کننده)) ? p.anbar.ConsumerPrice :
+                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.مصرف_کننده2)) ? p.anbar.ConsumerPrice2 :
+                             (p.TypePrice == clsMath.val_intEnum(EnTypeReval.مصرف_کننده3)) ? p.anbar.ConsumerPrice3 : 0,
                           SyncSuccess = false
 
                       }; 

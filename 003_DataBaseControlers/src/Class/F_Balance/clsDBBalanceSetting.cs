@@ -7,7 +7,6 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using Utilities.DateManagement;
 
 namespace DataBaseControlers.Class.F_Balance
 {

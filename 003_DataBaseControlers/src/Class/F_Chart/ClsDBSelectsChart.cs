@@ -31,7 +31,7 @@ namespace DataBaseControlers.Class.F_Chart
           byte? IDSubStaion, long IDCurrentUsers)
         {
             strParam = "   دوره مالی : " + nameSalMali;
-            string exp = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubStaion)+" And (factor.bargg = " + clsMath.val_intEnum(bargg.Foroosh) + ")";
+            string exp = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubStaion)+" And (factor.bargg = " + clsMath.val_intEnum(bargg.Forosh) + ")";
             if (AzTarikh.Trim().Length > 0)
             {
                 exp = exp + " AND date >= N'" + AzTarikh.Replace("'", "''") + "' ";
@@ -100,9 +100,9 @@ namespace DataBaseControlers.Class.F_Chart
             List<clsView1SeriesChart> ListViewChar = new  List<clsView1SeriesChart>();
             strParam = string.Empty;
             string exp = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubStaion)+  " And (d_p = N'" + ED_P + "')  AND (SUBSTRING(date_ch, 1, 4) = '" + Year + "') " ;
-            if (Active == EnActive.none || DeActive == EnActive.none)
+            if (Active == EnActive.non || DeActive == EnActive.non)
             {
-                if (Active == EnActive.none && DeActive == EnActive.none)
+                if (Active == EnActive.non && DeActive == EnActive.non)
                 {
                     return ListViewChar;
                 }
@@ -126,7 +126,7 @@ namespace DataBaseControlers.Class.F_Chart
             strParam = "     دوره مالی : " + nameSalMali;
             DataTable dt = new DataTable();
             DBName = new clsUTDataBase().correctDBName(DBName);
-            string cmdtxt = "SELECT SUBSTRING(date_ch, 6, 2) AS Expr1, SUM(mablag) AS Expr2, COUNT(mablag) AS Expr3 FROM " + DBName + ".dbo.TFViewAmaliatChek(1," + clsMath.val_intEnum(EnISOldChek.none) + ") WHERE " + exp +
+            string cmdtxt = "SELECT SUBSTRING(date_ch, 6, 2) AS Expr1, SUM(mablag) AS Expr2, COUNT(mablag) AS Expr3 FROM " + DBName + ".dbo.TFViewAmaliatChek(1," + clsMath.val_intEnum(EnISOldChek.همه_چک_ها) + ") WHERE " + exp +
                            " GROUP BY SUBSTRING(date_ch, 6, 2) ORDER BY Expr1";
             clsDAL._Select(ref dt, cmdtxt);
             List<clsView1SeriesChart> lst = (from DataRow p in dt.AsEnumerable() select new clsView1SeriesChart() { Argument = clsStaticFunction.ToStringNull(p["Expr1"]), douValue1 = clsMath.val_double(p["Expr2"]) }).ToList();
@@ -165,9 +165,9 @@ namespace DataBaseControlers.Class.F_Chart
                 exp = exp + " AND " + codeExpLevelAfloat;
                 strParam = strParam + "  " + TitleLevelAfloat;
             }
-            if (Active == EnActive.none || DeActive == EnActive.none)
+            if (Active == EnActive.non || DeActive == EnActive.non)
             {
-                if (Active == EnActive.none && DeActive == EnActive.none)
+                if (Active == EnActive.non && DeActive == EnActive.non)
                 {
                     return ListViewChar;
                 }
@@ -179,7 +179,7 @@ namespace DataBaseControlers.Class.F_Chart
 
             DataTable dt = new DataTable();
             DBName = new clsUTDataBase().correctDBName(DBName);
-            string cmdtxt = "SELECT SUBSTRING(date_ch, 9, 2) AS Expr1, dbo.addcama(SUM(mablag)) AS Expr2, COUNT(mablag) AS Expr3 FROM " + DBName + ".dbo.TFViewAmaliatChek(1," + clsMath.val_intEnum(EnISOldChek.none) + ") WHERE " + exp + 
+            string cmdtxt = "SELECT SUBSTRING(date_ch, 9, 2) AS Expr1, dbo.addcama(SUM(mablag)) AS Expr2, COUNT(mablag) AS Expr3 FROM " + DBName + ".dbo.TFViewAmaliatChek(1," + clsMath.val_intEnum(EnISOldChek.همه_چک_ها) + ") WHERE " + exp + 
                 " GROUP BY SUBSTRING(date_ch, 9, 2)  ORDER BY Expr1";
             clsDAL._Select(ref dt, cmdtxt);
             List<clsView1SeriesChart> lst = (from DataRow p in dt.AsEnumerable() select new clsView1SeriesChart() { Argument = clsStaticFunction.ToStringNull(p["Expr1"]), douValue1 = clsMath.val_double(p["Expr2"]) }).ToList();
@@ -234,13 +234,13 @@ namespace DataBaseControlers.Class.F_Chart
                 exp = exp + " AND " + codeExpLevelAfloat;
                 strParam = strParam + "  " + TitleLevelAfloat;
             }
-            if (Active == EnActive.none)
+            if (Active == EnActive.non)
             {
                 exp = exp + " AND active =" + clsMath.val_intEnum(Active); strParam = strParam + "  چکهای " + clsFenvoTia.GetNameESetrr(Active);
             }
             DataTable dt = new DataTable();
             DBName = new clsUTDataBase().correctDBName(DBName);
-            string cmdtxt = "SELECT SUBSTRING(date_so, 6, 2) AS Expr1, dbo.addcama(SUM(mablag)) AS Expr2, COUNT(mablag) AS Expr3 FROM " + DBName + ".dbo.TFViewAmaliatChek(1," + clsMath.val_intEnum(EnISOldChek.none) + ") WHERE " + exp +
+            string cmdtxt = "SELECT SUBSTRING(date_so, 6, 2) AS Expr1, dbo.addcama(SUM(mablag)) AS Expr2, COUNT(mablag) AS Expr3 FROM " + DBName + ".dbo.TFViewAmaliatChek(1," + clsMath.val_intEnum(EnISOldChek.همه_چک_ها) + ") WHERE " + exp +
                            "GROUP BY SUBSTRING(date_so, 6, 2) ORDER BY Expr1";
             clsDAL._Select(ref dt, cmdtxt);
             for (int i = 1; i <= 12; i++)
@@ -402,7 +402,7 @@ namespace DataBaseControlers.Class.F_Chart
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null,DBName);
             var ListHesabRelVa = ((from c in db.costrelationhesabs
                                  where c.parentID == null
-                                 join r in db.costrelationhesabs.Where(z=>z.TypeHesab==clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.ListableHesab)) on c.ID  equals r.parentID
+                                 join r in db.costrelationhesabs.Where(z=>z.TypeHesab==clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.واقعی)) on c.ID  equals r.parentID
                                  select new { CodeHesabEstimate = c.CodeHesab, CodeHesabReal = r.CodeHesab, onvanHesabReal = r.hesab.onvan })).ToList();
             
             List<clsViewChartCostBriz> CostList = new clsDBSelectCost().SelectChartCostEstimateBRiz(Code_cala, CostDomainID,DBName);
@@ -415,10 +415,10 @@ namespace DataBaseControlers.Class.F_Chart
                                                       select new clsView1SeriesChart
                                                       {
                                                           Argument = e.onvanHesabReal,
-                                                          douValue1 =  he == null ? 0 : he.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Hazineh) ? he.Mablag : 0,
-                                                          douValue2 = he == null ? 0 : he.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Kala) ? he.Mablag : 0,
-                                                          douValue3 = p == null ? 0 : p.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Hazineh) ? p.Mablag : 0,
-                                                          douValue4 = p == null ? 0 : p.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Kala) ? p.Mablag : 0
+                                                          douValue1 =  he == null ? 0 : he.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.اداری_و_فروش) ? he.Mablag : 0,
+                                                          douValue2 = he == null ? 0 : he.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی) ? he.Mablag : 0,
+                                                          douValue3 = p == null ? 0 : p.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.اداری_و_فروش) ? p.Mablag : 0,
+                                                          douValue4 = p == null ? 0 : p.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی) ? p.Mablag : 0
                                                       }).ToList();
             FillEmpty(ListViewChar, 10);
             return ListViewChar;
@@ -588,7 +588,7 @@ namespace DataBaseControlers.Class.F_Chart
             LinqDataBaseDataContext db = clsDAL.SetLinqWithoutTransaction(DBName);
             strParam = "   دوره مالی : " + NameSalMali + "  ";
 
-            List<clsViewCostInWorkStation> list = new clsDBSelectCost().selectViewCostInWorkStation(CostDomain_ID, EnEnCostWorkStationType.NONE, db);
+            List<clsViewCostInWorkStation> list = new clsDBSelectCost().selectViewCostInWorkStation(CostDomain_ID, EnEnCostWorkStationType.هیچکدام, db);
             List<clsView1SeriesChart> ListViewChar = (from p in list
                                                       select new clsView1SeriesChart
                                                       {

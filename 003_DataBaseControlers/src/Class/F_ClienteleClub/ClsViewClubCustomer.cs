@@ -14,6 +14,11 @@ namespace DataBaseControlers.Class.F_ClienteleClub {
         public String EnName { get; set; }
         public String codeMeli { get; set; }
         public string cardNumber { get; set; }
+        public String Mobile1 { get; set; }
+        public String FatherName { get; set; }
+        public int WebPayType { get; set; }
+        public int WebReportStatus { get; set; }
+        public String GuildName { get; set; }
 
     }
 }

@@ -222,9 +222,9 @@ namespace DataBaseControlers.Class.F_CnfTax
 
 
             // Fixed list of title types, returned as ints in this order.
-            lstReturn.Add(clsMath.val_intEnum(EnTitleType.ImportCustomer));
-            lstReturn.Add(clsMath.val_intEnum(EnTitleType.SendCustomer));
-            lstReturn.Add(clsMath.val_intEnum(EnTitleType.Send));
+            lstReturn.Add(clsMath.val_intEnum(EnTitleType.فروش_سامانه_مودیان));
+            lstReturn.Add(clsMath.val_intEnum(EnTitleType.برگشت_از_فروش_سامانه_مودیان));
+            lstReturn.Add(clsMath.val_intEnum(EnTitleType.ابطال_سامانه_مودیان));
 
             return lstReturn;
         }

@@ -187,9 +187,9 @@ namespace DataBaseControlers.Class.F_CnfTax
         {
             return new List<int>
             {
-                clsMath.val_intEnum(EnTitleType.نام_کاربری_عمومی_),
-                clsMath.val_intEnum(EnTitleType.کلمه_عبور_),
-                clsMath.val_intEnum(EnTitleType.مقدار_کلید_شناسایی_)
+                clsMath.val_intEnum(EnTitleType.فروش_سامانه_مودیان),
+                clsMath.val_intEnum(EnTitleType.برگشت_از_فروش_سامانه_مودیان),
+                clsMath.val_intEnum(EnTitleType.ابطال_سامانه_مودیان)
             };
         }
     }

@@ -113,26 +113,26 @@ namespace DataBaseControlers.Class.F_Cost
                 {
                     clsViewCostDomain tmpObj = item;
                     tmpObj.SumKup = (decimal)ClsDBSelectCost.selectSumTedadFactor("", "", ViewCostWorkStation.ID,
-                        Utilities.EnTitleType.Kup, new List<long?>() { tmpObj.ID });
+                        Utilities.EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده, new List<long?>() { tmpObj.ID });
                 }
                 // The last argument picks the grade, 2, 3 or 4, for each San total.
                 foreach (var item in lstViewCostDomain.Where(p => p.SumSang2 == 0))
                 {
                     clsViewCostDomain tmpObj = item;
                     tmpObj.SumSang2 = (decimal)ClsDBSelectCost.selectSumTedadFactor("", "", ViewCostWorkStation.ID,
-                         Utilities.EnTitleType.San, new List<long?>() { tmpObj.ID }, 2);
+                         Utilities.EnTitleType.تنظیمات_تولید_اسلب_در_بهای_تمام_شده, new List<long?>() { tmpObj.ID }, 2);
                 }
                 foreach (var item in lstViewCostDomain.Where(p => p.SumSang3 == 0))
                 {
                     clsViewCostDomain tmpObj = item;
                     tmpObj.SumSang3 = (decimal)ClsDBSelectCost.selectSumTedadFactor("", "", ViewCostWorkStation.ID,
-                               Utilities.EnTitleType.San, new List<long?>() { tmpObj.ID }, 3);
+                               Utilities.EnTitleType.تنظیمات_تولید_اسلب_در_بهای_تمام_شده, new List<long?>() { tmpObj.ID }, 3);
                 }
                 foreach (var item in lstViewCostDomain.Where(p => p.SumSang4 == 0))
                 {
                     clsViewCostDomain tmpObj = item;
                     tmpObj.SumSang4 = (decimal)ClsDBSelectCost.selectSumTedadFactor("", "", ViewCostWorkStation.ID,
-                               Utilities.EnTitleType.San, new List<long?>() { tmpObj.ID }, 4);
+                               Utilities.EnTitleType.تنظیمات_تولید_اسلب_در_بهای_تمام_شده, new List<long?>() { tmpObj.ID }, 4);
                 }
                 foreach (var item in lstViewCostDomain)
                 {
@@ -158,7 +158,7 @@ namespace DataBaseControlers.Class.F_Cost
 
                     clsViewCostDomain tmpObj = item;
                     tmpObj.CountSeriallKup = (decimal)new DataBaseControlers.Class.F_Cost.clsDBSelectCost().selectCountSeriallKup(new List<long?>() { tmpObj.ID },
-                        Utilities.EnTitleType.Kup, ViewCostWorkStation.ID, "", "");
+                        Utilities.EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده, ViewCostWorkStation.ID, "", "");
                     // The average is computed only when both the serial count and the Kup total
                     // are positive. Otherwise MoadelGateKup keeps its default.
                     if (tmpObj.CountSeriallKup > 0 && tmpObj.SumKup > 0)

@@ -137,7 +137,7 @@ namespace DataBaseControlers.Class.F_Cost
                         (decimal)dbCost.selectSumTedadFactor(
                         "", "",
                         ViewCostWorkStation.ID,
-                        EnTitleType.Kup,
+                        EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده,
                          new List<long?> { item.ID }
                         );
                 }
@@ -152,7 +152,7 @@ namespace DataBaseControlers.Class.F_Cost
                         (decimal)dbCost.selectSumTedadFactor(
                         "", "",
                         ViewCostWorkStation.ID,
-                        EnTitleType.Sang,
+                        EnTitleType.تنظیمات_تولید_اسلب_در_بهای_تمام_شده,
                          new List<long?> { item.ID }
                         , 2
 
@@ -166,7 +166,7 @@ namespace DataBaseControlers.Class.F_Cost
                         (decimal)dbCost.selectSumTedadFactor(
                         "", "",
                         ViewCostWorkStation.ID,
-                        EnTitleType.Sang,
+                        EnTitleType.تنظیمات_تولید_اسلب_در_بهای_تمام_شده,
                          new List<long?> { item.ID }
                         , 3
 
@@ -180,7 +180,7 @@ namespace DataBaseControlers.Class.F_Cost
                         (decimal)dbCost.selectSumTedadFactor(
                         "", "",
                         ViewCostWorkStation.ID,
-                        EnTitleType.Sang,
+                        EnTitleType.تنظیمات_تولید_اسلب_در_بهای_تمام_شده,
                          new List<long?> { item.ID }
                         , 4
 
@@ -222,7 +222,7 @@ namespace DataBaseControlers.Class.F_Cost
                     item.CountSeriallKup =
                         (decimal)new clsDBSelectCost().selectCountSeriallKup(
                              new List<long?> { item.ID },
-                             EnTitleType.Kup,
+                             EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده,
                              ViewCostWorkStation.ID,
                             "", "");
                     // The average is computed only when both the count and the total are positive;

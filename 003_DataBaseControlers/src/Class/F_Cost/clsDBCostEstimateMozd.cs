@@ -264,7 +264,7 @@ namespace DataBaseControlers.Class.F_Cost
 
             // This yields the title codes configured for CalculateMaashi / FactorKasrMotare at
             // this workstation. Invoice rows are matched on them below.
-            lstCnfTitle= new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.CalculateMaashi, EnTitleType.FactorKasrMotare, WorkStationID);
+            lstCnfTitle= new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, WorkStationID);
 
             // When ListCostDomainID is non-empty, a product counts only if its code appears on an
             // invoice row. That row's kh_for, with its sign ignored, must be one of the title

@@ -8,7 +8,7 @@ namespace DataBaseControlers.Class.F_Cost
         /// Inserts one cost row. A null price is stored as 0, a code_cala2 of 0 as NULL, and a null
         /// PriceList_ID as NULL.
         /// </summary>
-        public void Insert(decimal code_cala, int code_cala2, long costDomainID, decimal? price_for = null, decimal? price_for2 = null, decimal? price_for3 = null, decimal? price_for4 = null, decimal? consumerPrice = null, decimal? consumerPrice2 = null, decimal? consumerPrice3 = null, Utilities.EnPriceKala2_PriceType EPriceType = Utilities.EnPriceKala2_PriceType.en_price, int? PriceList_ID = null, Guid? RecordID = null)
+        public void Insert(decimal code_cala, int code_cala2, long costDomainID, decimal? price_for = null, decimal? price_for2 = null, decimal? price_for3 = null, decimal? price_for4 = null, decimal? consumerPrice = null, decimal? consumerPrice2 = null, decimal? consumerPrice3 = null, Utilities.EnPriceKala2_PriceType EPriceType = Utilities.EnPriceKala2_PriceType.قیمت_کالا2, int? PriceList_ID = null, Guid? RecordID = null)
         {
             // Values are formatted straight into the SQL text, so each argument must already be in
             // a form SQL Server accepts as a literal.
@@ -52,7 +52,7 @@ INSERT INTO [dbo].[costpricekala2]
         /// Every listed column is overwritten, so an omitted price becomes 0 and an omitted
         /// PriceList_ID becomes NULL rather than keeping its stored value. RecordID is not written.
         /// </summary>
-        public void Update(int ID , decimal? code_cala = null, int? code_cala2 = null, long? costDomainID = null, decimal? price_for = null, decimal? price_for2 = null, decimal? price_for3 = null, decimal? price_for4 = null, decimal? consumerPrice = null, decimal? consumerPrice2 = null, decimal? consumerPrice3 = null, Utilities.EnPriceKala2_PriceType EPriceType = Utilities.EnPriceKala2_PriceType.en_price, int? PriceList_ID = null, Guid? RecordID = null)
+        public void Update(int ID , decimal? code_cala = null, int? code_cala2 = null, long? costDomainID = null, decimal? price_for = null, decimal? price_for2 = null, decimal? price_for3 = null, decimal? price_for4 = null, decimal? consumerPrice = null, decimal? consumerPrice2 = null, decimal? consumerPrice3 = null, Utilities.EnPriceKala2_PriceType EPriceType = Utilities.EnPriceKala2_PriceType.قیمت_کالا2, int? PriceList_ID = null, Guid? RecordID = null)
         {
             // code_cala2 of 0 maps to NULL, as in Insert, so both paths store a missing second
             // code the same way.

@@ -16,7 +16,7 @@ namespace DataBaseControlers.Class.F_Cost
         /// </summary>
         public void Insert(decimal code_cala, int code_cala2 , long costDomainID,
       decimal? price_for=null, decimal? price_for2=null, decimal? price_for3=null, decimal? price_for4=null,
-      decimal? consumerPrice =null, decimal? consumerPrice2=null, decimal? consumerPrice3=null, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.KharidFi, int? PriceList_ID = null, System.Guid? RecordID = null)
+      decimal? consumerPrice =null, decimal? consumerPrice2=null, decimal? consumerPrice3=null, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.قیمت_کالا2, int? PriceList_ID = null, System.Guid? RecordID = null)
         {
            // A code_cala2 of 0 is stored as NULL, and null prices are stored as 0, not NULL. A
            // missing PriceList_ID becomes SQL null, and a missing RecordID gets a new Guid, so
@@ -77,7 +77,7 @@ INSERT INTO [dbo].[costpricekala2]
         /// </summary>
         public void Update(int ID, decimal? code_cala = null, int? code_cala2=null, long? costDomainID = null,
     decimal? price_for = null, decimal? price_for2 = null, decimal? price_for3 = null, decimal? price_for4 = null,
-    decimal? consumerPrice = null, decimal? consumerPrice2 = null, decimal? consumerPrice3 = null, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.KharidFi, int? PriceList_ID = null, System.Guid? RecordID = null)
+    decimal? consumerPrice = null, decimal? consumerPrice2 = null, decimal? consumerPrice3 = null, EnPriceKala2_PriceType EPriceType = EnPriceKala2_PriceType.قیمت_کالا2, int? PriceList_ID = null, System.Guid? RecordID = null)
         {
             string quell =
           string.Format(

@@ -44,7 +44,7 @@ namespace DataBaseControlers.Class.F_Cost
                                    CodeHesab = grp.Key.CodeHesabControl,
                                    onvanHesab = grp.Key.onvan,
                                    Mablag = grp.Sum(z=>z.DailyPrice),
-                                   typeHesab = Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.Sarbar)
+                                   typeHesab = Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.سربار)
                                }).Union((from cs in DB.costestimatesarbars.Where(cs => qCostProduct.Contains(cs.CostProduct_ID))
                                          group cs by new
                                 {
@@ -58,7 +58,7 @@ namespace DataBaseControlers.Class.F_Cost
                                     CodeHesab = grp.Key.CodeHesabControl,
                                     onvanHesab = grp.Key.onvan,
                                     Mablag = grp.Sum(z=>z.DailyPrice),
-                                    typeHesab = Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.Domain)
+                                    typeHesab = Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.مواد_مصرفی)
                                 })).ToList(); 
 
 
@@ -66,7 +66,7 @@ namespace DataBaseControlers.Class.F_Cost
             foreach (var item in qResultSarbarDaily)
             {
                 double Mablag = 0;
-                if (item.typeHesab == Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.Domain))
+                if (item.typeHesab == Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.مواد_مصرفی))
                     Mablag = Utilities.clsMath.val_double(item.Mablag);
                 else 
                     Mablag = Utilities.clsMath.val_double(item.Mablag);

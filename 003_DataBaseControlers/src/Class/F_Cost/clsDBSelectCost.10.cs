@@ -51,7 +51,7 @@ namespace DataBaseControlers.Class.F_Cost
                          select new
                          {
                              CostProduct_ID = grp.Key.CostProduct_ID,
-                             TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.MozdKargar),
+                             TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.دستمزد),
                              NameTypeHazineh = "دستمز هر " + Caption + " " + grp.Key.productName,
                              Mablag = (double)grp.Sum(z => z.DailyPrice),
                              DailyCapacity = grp.Key.DailyCapacity
@@ -72,7 +72,7 @@ namespace DataBaseControlers.Class.F_Cost
                      select new
                      {
                          CostProduct_ID = grp.Key.CostProduct_ID,
-                         TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.SarbarTolid),
+                         TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.سربار),
                          NameTypeHazineh = "سربار هر " + Caption + " " + grp.Key.productName,
                          Mablag = (double)grp.Sum(z => z.DailyPrice),
                          DailyCapacity = grp.Key.DailyCapacity
@@ -93,7 +93,7 @@ namespace DataBaseControlers.Class.F_Cost
                  select new
                  {
                      CostProduct_ID = grp.Key.CostProduct_ID,
-                     TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.MavadMasrafi),
+                     TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی),
                      NameTypeHazineh = "مواد مصرفی هر " + Caption + " " + grp.Key.productName,
                      Mablag = (double)grp.Sum(z => z.DailyPrice),
                      DailyCapacity = grp.Key.DailyCapacity

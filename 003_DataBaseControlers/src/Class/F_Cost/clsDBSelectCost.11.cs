@@ -14,8 +14,8 @@ namespace DataBaseControlers.Class.F_Cost
             LinqDataBaseDataContext DB = DAL.clsDAL.SetLinqTransaction(null, null, "");
 
             var listView = (from ch in DB.costrelationhesabs
-                            where ch.TypeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHesab._CostDomain)
-                            && ch.TypeHazineh != clsMath.val_intEnum(EnCostRelationHesabTypeHazineh._بهای_مواد_مصرفی)
+                            where ch.TypeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHesab.کنترل)
+                            && ch.TypeHazineh != clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی)
                             select new clsViewComparCostBetweenDomain
                             {
                                 Code = ch.CodeHesab,
@@ -24,31 +24,31 @@ namespace DataBaseControlers.Class.F_Cost
 
                             }).ToList();
             // Row Code 1 holds consumed material, and its title depends on IsVerStone.
-            listView.Insert(0, new clsViewComparCostBetweenDomain() { Code = 1, onvan = IsVerStone ? "بهای کوپ مصرفی" : "بهای مواد مصرفی", TypeHazineh = (int)EnCostRelationHesabTypeHazineh._بهای_مواد_مصرفی });
+            listView.Insert(0, new clsViewComparCostBetweenDomain() { Code = 1, onvan = IsVerStone ? "بهای کوپ مصرفی" : "بهای مواد مصرفی", TypeHazineh = (int)EnCostRelationHesabTypeHazineh.مواد_مصرفی });
 
             // i is 1-based because it is passed as the domain's position to the setters.
             for (int i = 1; i <= ListViewCost.Count; i++)
             {
                 clsViewCostDomain domain = ListViewCost[i - 1];
-                var domainCost = selectSumPriceFactor(new List<long?>() { domain.ID }, "", "", EnTitleType.پرداختی_مصالح_قبل_از_سند_سنگ, WorkStationID);
+                var domainCost = selectSumPriceFactor(new List<long?>() { domain.ID }, "", "", EnTitleType.تنظیمات_مصرف_غیرمستقیم_مواد_در_بهای_تمام_شده, WorkStationID);
                 // DomainDayCount must be set here, before the three calls below use it.
                 domain.DomainDayCount = selectSumFactorDayCount("", "", WorkStationID, domain.ID);
-                var ListViewCostKalaMasrafi = SelectViewCostKalaMasrafi("", "", domain.DomainDayCount, new List<long?>() { domain.ID }, WorkStationID, EnTitleType.عوامل_تولید__مصالح_مصرفی_خریداری_شده_در_مسئله, DB);
+                var ListViewCostKalaMasrafi = SelectViewCostKalaMasrafi("", "", domain.DomainDayCount, new List<long?>() { domain.ID }, WorkStationID, EnTitleType.تنظیمات_مصرف_مستقیم_مواد_در_بهای_تمام_شده, DB);
                 List<long?> ID_List = new List<long?>();
                 ID_List.Add(domain.ID);
                 var ListViewCostRealMozdSarbar = selectViewCostRealMozdSarbar(ID_List,
-                WorkStationID, domain.DomainDayCount, "", "", EnCostRelationHesabTypeHesab._CostDomain, EnCostRelationHesabTypeHazineh._دستمزد_پرسنل, new List<byte>() { clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh._سر_بار_تولیدی), clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh._دستمزد_پرسنل) }, EnDirectType._با_درجزءکاردرآمدان, 0);//16/06/95 ورود پارامتر جدید
+                WorkStationID, domain.DomainDayCount, "", "", EnCostRelationHesabTypeHesab.کنترل, EnCostRelationHesabTypeHazineh.دستمزد, new List<byte>() { clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.سربار), clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.دستمزد) }, EnDirectType.مستقیم, 0);//16/06/95 ورود پارامتر جدید
                 // The query above excludes the consumed-material type, so this Find can only match
                 // the row inserted at the top. Domain cost is divided by the day count to give a
                 // per-day figure.
-                listView.Find(z => z.Code == 1 && z.TypeHazineh == (int)EnCostRelationHesabTypeHazineh._بهای_مواد_مصرفی).SetCostDomainPrice(domainCost / domain.DomainDayCount, i);
+                listView.Find(z => z.Code == 1 && z.TypeHazineh == (int)EnCostRelationHesabTypeHazineh.مواد_مصرفی).SetCostDomainPrice(domainCost / domain.DomainDayCount, i);
 
                 listView.AddRange(ListViewCostKalaMasrafi.Where(p => p.CalaCode != 0).Select(p => new clsViewComparCostBetweenDomain
                 {
 
                     Code = p.CalaCode,
                     onvan = p.CalaName,
-                    TypeHazineh = (int)EnCostRelationHesabTypeHazineh._هزینه_های_استهلاک_ماشین_آلات_مجازی,
+                    TypeHazineh = (int)EnCostRelationHesabTypeHazineh.سربار,
 
                 }));
 
@@ -80,7 +80,7 @@ namespace DataBaseControlers.Class.F_Cost
                 DB = DAL.clsDAL.SetLinqTransaction(null, null, "");
             var clsDBCostWorkStation = new clsDBCostWorkStation();
             var listWorkStation = clsDBCostWorkStation
-                .SelectCostWorkStation(-1, -1, EEnCostWorkStationType, EnCostWorkStationShowLevel._نمایش_مراکز_سطح_صفر);
+                .SelectCostWorkStation(-1, -1, EEnCostWorkStationType, EnCostWorkStationShowLevel.سطح_اول);
             var ListDomain = new clsDBCostDomain().SelectCostDomain(CostDomain_ID);
             foreach (var d in ListDomain)
             {

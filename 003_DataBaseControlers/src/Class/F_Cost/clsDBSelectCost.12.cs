@@ -41,8 +41,8 @@ public partial class clsDBSelectCost
         if (parentWorkStationID == 0) parentWorkStationID = workStationID;
         // With no children, only this station's invoices are read.
         if (!_struct.child.Any()) _struct.child.Add(workStationID);
-        _struct.cnfTitleTolid = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.هزینه, EnTitleType.تولید, parentWorkStationID); 
-        _struct.cnfTitleKup = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.هزینه, EnTitleType.کوپ, parentWorkStationID); ;
+        _struct.cnfTitleTolid = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, parentWorkStationID); 
+        _struct.cnfTitleKup = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده, parentWorkStationID); ;
 
         // Dates are compared as strings, inclusive at both ends, so both bounds and stored dates
         // must share one fixed-width, sortable format.

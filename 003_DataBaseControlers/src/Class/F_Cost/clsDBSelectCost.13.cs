@@ -34,8 +34,8 @@ namespace DataBaseControlers.Class.F_Cost
                 var item = new { ID = ID, CostDomainID = CostDomainID, CodeGorouhKala = CodeGorouhKala, db = db,
                     lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(
                             db,
-                            EnTitleOperationType.CostPiece,
-                            EnTitleType.Factor,
+                            EnTitleOperationType.بهای_تمام_شده,
+                            EnTitleType.تنظیمات_مصرف_مستقیم_مواد_در_بهای_تمام_شده,
                             parentWorkStationID
                             ) };
 

@@ -30,8 +30,8 @@ namespace DataBaseControlers.Class.F_Cost
 
             List<clsViewZayatStonInLineDomain> Result = new List<clsViewZayatStonInLineDomain> { };
             List<clsViewCostDomain> ListDomain = new clsDBCostDomain().SelectCostDomain(CostDomain_ID);
-            List<clsViewCostWorkStation> ListMasrafiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.Masrafi);
-            List<clsViewCostWorkStation> ListTolidiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.Tolidi);
+            List<clsViewCostWorkStation> ListMasrafiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.ایستگاه_میانی);
+            List<clsViewCostWorkStation> ListTolidiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.ایستگاه_آخر);
             // Each domain gets one candidate row per goter value in this list.
             List<int> ListGoter              = new List<int> { 2 , 3 , 4};
             // Radif advances for every candidate row, including rows later dropped by the filter,
@@ -50,8 +50,8 @@ namespace DataBaseControlers.Class.F_Cost
 
                     // Only the first consuming and the first producing workstation are read, so
                     // each list needs at least one entry or First throws.
-                    tav.MeterSangMasrafi = selectSumTedadFactor(string.Empty, string.Empty, ListMasrafiWorkStation.First().ID, EnTitleType.TolidBeMetrMoakab, new List<long?> { domain.ID }, goter);
-                    tav.MeterSangTolidi = selectSumTedadFactor(string.Empty, string.Empty, ListTolidiWorkStation.First().ID, EnTitleType.TolidBeMetrMoakab, new List<long?> { domain.ID }, goter);
+                    tav.MeterSangMasrafi = selectSumTedadFactor(string.Empty, string.Empty, ListMasrafiWorkStation.First().ID, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, new List<long?> { domain.ID }, goter);
+                    tav.MeterSangTolidi = selectSumTedadFactor(string.Empty, string.Empty, ListTolidiWorkStation.First().ID, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, new List<long?> { domain.ID }, goter);
 
 
                     // For example, 10 m³ consumed and 8 m³ produced give 2 m³ of waste and 20
@@ -83,7 +83,7 @@ namespace DataBaseControlers.Class.F_Cost
             if (ViewCostWorkStation == null) ViewCostWorkStation = new clsViewCostWorkStation { };
             List<clsViewZayatStonInLineWorkStation> Result = new List<clsViewZayatStonInLineWorkStation> { };
             List<clsViewCostDomain> ListDomain = new clsDBCostDomain().SelectCostDomain(CostDomain_ID);
-            List<clsViewCostWorkStation> ListWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(ViewCostWorkStation.ID , -1, EnEnCostWorkStationType.Undefind );
+            List<clsViewCostWorkStation> ListWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(ViewCostWorkStation.ID , -1, EnEnCostWorkStationType.هیچکدام );
             List<int> ListGoter = new List<int> { 2, 3, 4 };
             int Radif = 1;
             foreach (clsViewCostDomain domain in ListDomain)
@@ -91,7 +91,7 @@ namespace DataBaseControlers.Class.F_Cost
                 foreach (clsViewCostWorkStation WorkStation in ListWorkStation)
                 {
                     // Consuming workstations get no rows of their own here.
-                    if (WorkStation.EWorkStationType != EnEnCostWorkStationType.Masrafi)
+                    if (WorkStation.EWorkStationType != EnEnCostWorkStationType.ایستگاه_میانی)
                     {
                         foreach (int goter in ListGoter)
                         {
@@ -108,8 +108,8 @@ namespace DataBaseControlers.Class.F_Cost
                             // Consumption is read at the same workstation under its own title
                             // type. The domain method above reads it from a separate consuming
                             // workstation instead.
-                            tav.MeterSangMasrafi = selectSumTedadFactor(string.Empty, string.Empty, WorkStation.ID, EnTitleType.TedadMasrafMeterBarayeTolidMahsoolMaghtarNaGand, new List<long?> { domain.ID }, goter);
-                            tav.MeterSangTolidi = selectSumTedadFactor(string.Empty, string.Empty, WorkStation.ID, EnTitleType.TolidBeMetrMoakab, new List<long?> { domain.ID }, goter);
+                            tav.MeterSangMasrafi = selectSumTedadFactor(string.Empty, string.Empty, WorkStation.ID, EnTitleType.تنظیمات_تفکیک_در_بهای_تمام_شده, new List<long?> { domain.ID }, goter);
+                            tav.MeterSangTolidi = selectSumTedadFactor(string.Empty, string.Empty, WorkStation.ID, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, new List<long?> { domain.ID }, goter);
 
 
                             tav.MeterSangZayat = tav.MeterSangMasrafi - tav.MeterSangTolidi;
@@ -135,7 +135,7 @@ namespace DataBaseControlers.Class.F_Cost
             // rows.
             var Tavabee = from o in DB.costrelationhesabs
                           join r in DB.roozs on o.CodeHesab equals r.code
-                          where (o.TypeHesab == clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.Tavabee))
+                          where (o.TypeHesab == clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.ذخائر))
                                   && (ListTypeHazineh.Contains(o.TypeHazineh))
                                   && (r.roozheader.date.CompareTo(AzTarikh) >= 0)
                                   && (r.roozheader.date.CompareTo(TaTarikh) <= 0)

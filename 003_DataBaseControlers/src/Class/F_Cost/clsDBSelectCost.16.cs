@@ -33,14 +33,14 @@ namespace DataBaseControlers.Class.F_Cost
 
             //محاسبه ظرفیت روزانه (میانگین ظرفیت ها بر حسب مهر)
             //***********
-            decimal dailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(WorkStationID, Utilities.EnDirectType.Export);
+            decimal dailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(WorkStationID, Utilities.EnDirectType.هیچ_کدام);
 
             //کلید خروجی هایی که بر حسب مهر تولید شده و در لیست کد های خروجی دخیل هستند
             //******
             var lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(
                     DB,
-                    Utilities.EnTitleOperationType.Capacity,
-                    Utilities.EnTitleType.Export,
+                    Utilities.EnTitleOperationType.بهای_تمام_شده,
+                    Utilities.EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده,
                     WorkStationID
                 );
 

@@ -30,7 +30,7 @@ namespace DataBaseControlers.Class.F_Cost
             var lstRooz = (from f in DB.roozs
                            where (fromDate.Length == 0 ? true : f.roozheader.date.CompareTo(fromDate) >= 0) &&
                                  (ToDate.Length == 0 ? true : f.roozheader.date.CompareTo(ToDate) <= 0) &&
-                                 DB.cnfhesabs.Where(c => c.Type == clsMath.val_intEnum(EnTypeCnfHesab.ویژگی) &&
+                                 DB.cnfhesabs.Where(c => c.Type == clsMath.val_intEnum(EnTypeCnfHesab.هزینه) &&
                                                          f.code.ToString().Length >= c.Hesab_Code.ToString().Length &&
                                                          f.code.ToString().Substring(0, c.Hesab_Code.ToString().Length).CompareTo(c.Hesab_Code) == 0
                                                    ).Select(c => c.Hesab_Code).Any()

@@ -35,7 +35,7 @@ namespace DataBaseControlers.Class.F_Cost
                         select new
                         {
                             CostProduct_ID = grp.Key.CostProduct_ID,
-                            TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.DastmozdForNonInitialInput),
+                            TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.دستمزد),
                             NameTypeHazineh = "دستمز هر " + Caption + " " + grp.Key.productName,
                             Mablag = (double)grp.Sum(z => z.DailyPrice),
                             DailyCapacity = grp.Key.DailyCapacity
@@ -45,7 +45,7 @@ namespace DataBaseControlers.Class.F_Cost
                                  select new
                                  {
                                      CostProduct_ID = grp.Key.CostProduct_ID,
-                                     TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.SarbarForNonInitialInput),
+                                     TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.سربار),
                                      NameTypeHazineh = "سربار هر " + Caption + " " + grp.Key.productName,
                                      Mablag = (double)grp.Sum(z => z.DailyPrice),
                                      DailyCapacity = grp.Key.DailyCapacity
@@ -55,7 +55,7 @@ namespace DataBaseControlers.Class.F_Cost
                                           select new
                                           {
                                               CostProduct_ID = grp.Key.CostProduct_ID,
-                                              TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.FeexHalfFmKalaMasrafiForNonInitialInput),
+                                              TypeHazineh = (int)clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی),
                                               NameTypeHazineh = "مواد مصرفی هر " + Caption + " " + grp.Key.productName,
                                               Mablag = (double)grp.Sum(z => z.DailyPrice),
                                               DailyCapacity = grp.Key.DailyCapacity

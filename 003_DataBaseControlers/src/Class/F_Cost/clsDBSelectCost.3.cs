@@ -31,7 +31,7 @@ namespace DataBaseControlers.Class.F_Cost
                                      where (fromDate.Length == 0 ? true : f.roozheader.date.CompareTo(fromDate) >= 0)
                                         && (ToDate.Length == 0 ? true : f.roozheader.date.CompareTo(ToDate) <= 0)
                                         && (from c in DB.cnfhesabs
-                                            where ((int)c.Type == clsMath.val_intEnum(EnTypeCnfHesab.ارتقا_پروژه)) && (f.code.ToString().Length >= c.Hesab_Code.ToString().Length) && (f.code.ToString().Substring(0, c.Hesab_Code.ToString().Length).CompareTo(c.Hesab_Code) == 0)
+                                            where ((int)c.Type == clsMath.val_intEnum(EnTypeCnfHesab.هزینه)) && (f.code.ToString().Length >= c.Hesab_Code.ToString().Length) && (f.code.ToString().Substring(0, c.Hesab_Code.ToString().Length).CompareTo(c.Hesab_Code) == 0)
                                             select c.Hesab_Code).Any()
                                      select f;
             var items = (from f in IQuer

@@ -48,7 +48,7 @@ namespace DataBaseControlers.Class.F_Cost
                                             CodeHesab = grp.Key.CodeHesabControl,
                                             onvanHesab = grp.Key.onvan,
                                             Mablag = grp.Sum(z => z.DailyPrice),
-                                            typeHesab = clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Mozd)
+                                            typeHesab = clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.دستمزد)
                                         };
 
 
@@ -67,7 +67,7 @@ namespace DataBaseControlers.Class.F_Cost
                                               CodeHesab = grp.Key.CodeHesabControl,
                                               onvanHesab = grp.Key.onvan,
                                               Mablag = grp.Sum(z => z.DailyPrice),
-                                              typeHesab = clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Sarbar)
+                                              typeHesab = clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.سربار)
                                           };
 
 
@@ -87,7 +87,7 @@ namespace DataBaseControlers.Class.F_Cost
 
                 // Both branches convert the sum the same way, so wage and overhead rows get
                 // identical treatment here.
-                if (item.typeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Sarbar))
+                if (item.typeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.سربار))
                 {
                     mablag = clsMath.val_double(item.Mablag);
                 }

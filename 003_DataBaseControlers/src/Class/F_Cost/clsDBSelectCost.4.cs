@@ -24,7 +24,7 @@ namespace DataBaseControlers.Class.F_Cost
             string fromDate = "", ToDate = "";
             clsUtDateTime.GetFirstLastDateOfYear(ref fromDate, ref ToDate, clsCnf.___ECalendarType, date);
             decimal Capacity = Math.Round(new clsUTCostDomain().CalculateCapacityMount(new clsDBCostProduct().GetYearlyCapacity(WorkStationID, DB)));
-            var lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, EnTitleOperationType.ReportProductive, EnTitleType.fctrCptrvin, WorkStationID);
+            var lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, WorkStationID);
             // An empty fromDate or ToDate leaves that side of the date range open.
             var Query = (from f in DB.factors
                          join t in DB.titles on f.kh_for equals t.Code

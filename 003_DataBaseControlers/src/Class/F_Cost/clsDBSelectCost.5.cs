@@ -33,7 +33,7 @@ namespace DataBaseControlers.Class.F_Cost
             decimal CapacityDay = Math.Round(new clsUTCostDomain().CalculateCapacityMount(new clsDBCostProduct().GetDailyKupUse(WorkStationID,DB), new clsDBCostProduct().GetCountWorkDay(WorkStationID,DB)));
             // Only invoice rows whose kh_for is among these title codes for the work station are
             // counted.
-            var lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, (Utilities.EnTitleOperationType)128, Utilities.EnTitleType.masterrow, WorkStationID);
+            var lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, (Utilities.EnTitleOperationType)128, Utilities.EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده, WorkStationID);
             // Dates are compared as strings, so the bounds only hold for zero-padded dates of one
             // fixed layout. An empty bound leaves that side open. Substring(0, 7) groups rows by
             // their "year/month" prefix.

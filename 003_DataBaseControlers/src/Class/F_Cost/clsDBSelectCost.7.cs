@@ -32,7 +32,7 @@ namespace DataBaseControlers.Class.F_Cost
                             (ToDate.Length == 0 || f.roozheader.date.CompareTo(ToDate) <= 0) &&
                             (from c in DB.cnfhesabs
                              where
-                             (int)c.Type == clsMath.val_intEnum(EnTypeCnfHesab.T_Cost) &&
+                             (int)c.Type == clsMath.val_intEnum(EnTypeCnfHesab.هزینه) &&
                              f.code.ToString().Length >= c.Hesab_Code.ToString().Length &&
                              f.code.ToString().Substring(0, c.Hesab_Code.ToString().Length).CompareTo(c.Hesab_Code) == 0
                              select c.Hesab_Code).Any()

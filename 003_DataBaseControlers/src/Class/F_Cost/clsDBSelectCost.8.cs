@@ -68,10 +68,10 @@ namespace DataBaseControlers.Class.F_Cost
                 
                 // From here DailyCapacity carries the estimated daily amount that each gauge sets
                 // against the actual daily average.
-                DailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(ViewCostWorkStation.ID, EnDirectType.Muster);
+                DailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(ViewCostWorkStation.ID, EnDirectType.مستقیم);
                 ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G1", "میانگین مواد مصرفی مستقیم", viewCost.AvgKalaMasrafi, DailyCapacity));
 
-                DailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(ViewCostWorkStation.ID, EnDirectType.InMuster);
+                DailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(ViewCostWorkStation.ID, EnDirectType.غیر_مستقیم);
                 ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G2", "میانگین مواد مصرفی غیر مستقیم", viewCost.AvgKalaMasrafi2, DailyCapacity));
 
                 valueTxt = clsUTCommon.SetFormat(clsUTCommon.GetFormat(ColumnFormat.CurrencyInPlusMinus, 3), viewCost.MablagMozd.ToString(), 0, true, "/");
@@ -183,7 +183,7 @@ namespace DataBaseControlers.Class.F_Cost
         /// </summary>
         private static bool ISFirstWorkStation(clsViewCostWorkStation ViewCostWorkStation)
         {
-            bool tempb = (ViewCostWorkStation.EWorkStationType == EnEnCostWorkStationType.SangSell || ViewCostWorkStation.EWorkStationType == EnEnCostWorkStationType.Kup);
+            bool tempb = (ViewCostWorkStation.EWorkStationType == EnEnCostWorkStationType.ایستگاه_آخر || ViewCostWorkStation.EWorkStationType == EnEnCostWorkStationType.ایستگاه_اول);
             return tempb;
         }
 
@@ -207,7 +207,7 @@ namespace DataBaseControlers.Class.F_Cost
         /// </summary>
         public double CalculateSangFromKup(double SumSang2, double SumSang3, double SumSang4, double SumKup, EnEnCostWorkStationType EEnCostWorkStationType)
         {
-            return (SumSang2 + (SumSang3 * (EEnCostWorkStationType == EnEnCostWorkStationType.Kup ? 1.5 : 1)) + (SumSang4 * (EEnCostWorkStationType == EnEnCostWorkStationType.Kup ? 2 : 1))) / SumKup;
+            return (SumSang2 + (SumSang3 * (EEnCostWorkStationType == EnEnCostWorkStationType.ایستگاه_اول ? 1.5 : 1)) + (SumSang4 * (EEnCostWorkStationType == EnEnCostWorkStationType.ایستگاه_اول ? 2 : 1))) / SumKup;
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace DataBaseControlers.Class.F_Cost
         public double CalculatePriceStonVahedSang(double SumSang2, double SumSang3, double SumSang4, Dictionary<double, double> DicSumPriceFactorInGotr, EnEnCostWorkStationType EEnCostWorkStationType, int gotr)
         {
             double divider;
-            if (EEnCostWorkStationType == EnEnCostWorkStationType.SangSell || EEnCostWorkStationType == EnEnCostWorkStationType.Kup)
+            if (EEnCostWorkStationType == EnEnCostWorkStationType.ایستگاه_آخر || EEnCostWorkStationType == EnEnCostWorkStationType.ایستگاه_اول)
             {
                 // Uses the same 1.5 and 2 weights as CalculatePriceVahedSang applies later, so
                 // price per equivalent metre times the weight gives back the price for each
@@ -294,7 +294,7 @@ namespace DataBaseControlers.Class.F_Cost
             // 3 costs 1.5 times and thickness 4 costs 2 times the base, matching the weights in
             // CalculatePriceStonVahedSang. For SangSell and Kup, any other typeSton leaves the
             // result at 0.
-            if (typeSton == 2 || (EEnCostWorkStationType != EnEnCostWorkStationType.SangSell && EEnCostWorkStationType != EnEnCostWorkStationType.Kup))
+            if (typeSton == 2 || (EEnCostWorkStationType != EnEnCostWorkStationType.ایستگاه_آخر && EEnCostWorkStationType != EnEnCostWorkStationType.ایستگاه_اول))
                 result = PriceStonVahedSang;
             else if (typeSton == 3)
                 result = PriceStonVahedSang * 15 / 10;

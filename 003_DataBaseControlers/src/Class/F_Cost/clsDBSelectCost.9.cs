@@ -61,10 +61,10 @@ namespace DataBaseControlers.Class.F_Cost
                                                           ViewCostWorkStation.ID, ViewCost.CostDomainID);
 
             ViewCost.TedadTolid = selectSumTedadFactor(ViewCost.AzTarikh, ViewCost.TaTarikh,
-                                                       ViewCostWorkStation.ID, EnTitleType.Tolidi, ViewCost.CostDomainID,
+                                                       ViewCostWorkStation.ID, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, ViewCost.CostDomainID,
                                                        0);
             ViewCost.MablagKalaMasrafi = selectSumPriceFactor(ViewCost.CostDomainID, ViewCost.AzTarikh, ViewCost.TaTarikh,
-                                                              EnTitleType.MasrafiDirect, ViewCostWorkStation.ID);
+                                                              EnTitleType.تنظیمات_مصرف_مستقیم_مواد_در_بهای_تمام_شده, ViewCostWorkStation.ID);
 
             // Material costs are averaged over TimeCount, while wages and overhead below are
             // averaged over DayCount.
@@ -72,28 +72,28 @@ namespace DataBaseControlers.Class.F_Cost
 
             ViewCost.MablagKalaMasrafi2 = (double)selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                                    ViewCost.TaTarikh,
-                                                                   EnCostRelationHesabTypeHesab.Hesab1,
-                                                                   EnCostRelationHesabTypeHazineh.MasrafiMostaghim,
+                                                                   EnCostRelationHesabTypeHesab.کنترل,
+                                                                   EnCostRelationHesabTypeHazineh.مواد_مصرفی,
                                                                    ViewCost.CostDomainID, ViewCostWorkStation.ID,
-                                                                   EnTitleType.Tolidi, EnDirectType.Direct);
+                                                                   EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.مستقیم);
 
             ViewCost.AvgKalaMasrafi2 = AvgCostDay(ViewCost.MablagKalaMasrafi2, ViewCost.TimeCount);
 
             ViewCost.MablagMozd = selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                            ViewCost.TaTarikh,
-                                                           EnCostRelationHesabTypeHesab.Hesab1,
-                                                           EnCostRelationHesabTypeHazineh.Mozd,
+                                                           EnCostRelationHesabTypeHesab.کنترل,
+                                                           EnCostRelationHesabTypeHazineh.دستمزد,
                                                            ViewCost.CostDomainID, ViewCostWorkStation.ID,
-                                                           EnTitleType.Tolidi, EnDirectType.InDirect);
+                                                           EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.غیر_مستقیم);
 
             ViewCost.AvgMozd = AvgCostDay((double)ViewCost.MablagMozd, ViewCost.DayCount);
 
             ViewCost.MablagSarbar = selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                              ViewCost.TaTarikh,
-                                                             EnCostRelationHesabTypeHesab.Hesab1,
-                                                             EnCostRelationHesabTypeHazineh.Sarbar,
+                                                             EnCostRelationHesabTypeHesab.کنترل,
+                                                             EnCostRelationHesabTypeHazineh.سربار,
                                                              ViewCost.CostDomainID, ViewCostWorkStation.ID,
-                                                             EnTitleType.Tolidi, EnDirectType.InDirect);
+                                                             EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.غیر_مستقیم);
 
             ViewCost.AvgSarbar = AvgCostDay((double)ViewCost.MablagSarbar, ViewCost.DayCount);
 
@@ -103,10 +103,10 @@ namespace DataBaseControlers.Class.F_Cost
             {
                 ViewCost.HazinehGayreAmaliat=selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                              ViewCost.TaTarikh,
-                                                             EnCostRelationHesabTypeHesab.Hesab1,
-                                                             EnCostRelationHesabTypeHazineh.HazinehGheyreAmaliyati,
+                                                             EnCostRelationHesabTypeHesab.کنترل,
+                                                             EnCostRelationHesabTypeHazineh.اداری_و_فروش,
                                                              ViewCost.CostDomainID, ViewCostWorkStation.ID,
-                                                             EnTitleType.Tolidi, EnDirectType.InDirect);
+                                                             EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.غیر_مستقیم);
          
             }else
                 ViewCost.HazinehGayreAmaliat=new decimal(0);

@@ -1,6 +1,4 @@
 using System;
-using DataBaseControlers.Class.F_Elleza.Row;
-using DataBaseControlers.Class.F_Elleza.DataSet;
 
 
 namespace DataBaseControlers.Class.F_Elleza

@@ -5,7 +5,6 @@ namespace DataBaseControlers.Class.F_GoodsAttribute
     using System.Linq;
     using System;
     using Utilities.FUT_GoodsAttribute;
-    using DAL.F_GoodsAttribute;
     using Utilities;
 
     /// <summary>
@@ -91,8 +90,8 @@ namespace DataBaseControlers.Class.F_GoodsAttribute
                 if (item.ID != ID) item.ID = ID;
                 // A null AttribName leaves the stored name as it is.
                 if (AttribName != null && item.AttribName != AttribName) item.AttribName = AttribName;
-                // EnGoodsAttribType.null0 means "not given", so the stored type is kept.
-                if (AttribType != EnGoodsAttribType.null0 && item.AttribType != clsMath.val_byteEnum(AttribType)) item.AttribType = clsMath.val_byteEnum(AttribType);
+                // EnGoodsAttribType.non means "not given", so the stored type is kept.
+                if (AttribType != EnGoodsAttribType.non && item.AttribType != clsMath.val_byteEnum(AttribType)) item.AttribType = clsMath.val_byteEnum(AttribType);
                 // An empty Guid means "not given", so the stored RecordID is kept.
                 if (RecordID != new Guid() && item.RecordID != RecordID) item.RecordID = RecordID;
 

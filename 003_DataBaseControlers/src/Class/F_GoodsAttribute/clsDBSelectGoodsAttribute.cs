@@ -9,7 +9,7 @@ namespace DataBaseControlers.Class.F_GoodsAttribute
     /// </summary>
     public class clsDBSelectGoodsAttribute
     {
-        public List<clsViewGoodAttribute> SelectSyncingAttributes(long lastTackingNum, LinqDataBaseDataContext db)
+        public List<clsViewGoodsAttribute> SelectSyncingAttributes(long lastTackingNum, LinqDataBaseDataContext db)
         {
             // Grouping by ID collapses several newer tracking rows for one attribute into one
             // result; TrakingNumber is the largest of them, e.g. rows 7 and 9 past sync point 5
@@ -18,7 +18,7 @@ namespace DataBaseControlers.Class.F_GoodsAttribute
                       join tat in db.traking_goodsattributes on at.RecordID equals tat.RecordID
                       where tat.TrakingNumber > lastTackingNum
                       group new { at, tat } by new { at.ID, at.AttribName, at.AttribType, at.RecordID } into grp
-                      select new clsViewGoodAttribute
+                      select new clsViewGoodsAttribute
                       {
                           AttribName = grp.Key.AttribName,
                           AttribType = grp.Key.AttribType,

@@ -77,7 +77,7 @@ namespace DataBaseControlers.Class.F_GoodsUnit
                 // Quotes inside UnitName are doubled so the N'' literal stays closed; ID and OldID
                 // are ints and go in as plain numbers.
                 string SQLstr = "UPDATE [dbo].[goodsunit]   SET [ID] =  " + ID + ",[UnitName] = N'" + (UnitName ?? "").Replace("'", "''") + "' WHERE [ID] =  " + OldID;
-                int updateCount = clsDAL._DoCommand(SQLstr, false, true);
+                bool updateCount = clsDAL._DoCommand(SQLstr, false, true);
             }
         }
         #endregion

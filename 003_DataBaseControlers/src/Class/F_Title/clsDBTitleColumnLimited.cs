@@ -52,7 +52,7 @@ namespace DataBaseControlers.Class.F_Title
       And [Title_Code] =" + oldTitle_Code + @" 
       And [columnID] =" + Utilities.clsMath.val_intEnum(oldETitleColumnId);
 
-            DAL.clsDAL._DoCommand(cmd);
+            clsDAL._DoCommand(cmd);
         }
 
         public void Delete(long User_ID, decimal Title_Code, Utilities.EnTitleColumnId ETitleColumnId, EntitySet<titlecolumnlimited> entitySet, Table<titlecolumnlimited> tb)
@@ -84,7 +84,7 @@ namespace DataBaseControlers.Class.F_Title
 
         public List<clsViewTitleColumnLimited> selectViewTitleColumnLimited()
         {
-            LinqDataBaseDataContext mytableLinq = DataBaseControlers.DAL.clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext mytableLinq = clsDAL.SetLinqTransaction();
             var query = from p in mytableLinq.titlecolumnlimiteds.Select(p => new clsViewTitleColumnLimited()
             {
                 TitleCode = p.Title_Code,
@@ -111,7 +111,7 @@ namespace DataBaseControlers.Class.F_Title
 
         public Utilities.EnTitleColumnLimited select(decimal titleCode, long userID, int columnID)
         {
-            var myTableLinq = DAL.clsDAL.SetLinqTransaction();
+            var myTableLinq = clsDAL.SetLinqTransaction();
             var query = from p in myTableLinq.titlecolumnlimiteds
                         where p.Title_Code == titleCode && p.User_ID == userID && p.columnID == columnID
                         select p.limit;

@@ -152,7 +152,7 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             clsDAL._DoScalar(ref result, DBStr);
             return clsMath.val_long(result);
         }
-        public void Update(int ID, long? ParentFactorHeaderGovTaxID, decimal kh_for = 0, decimal factor = 0, EnGovTaxType EGovTaxType = EnGovTaxType.همه, EnGovTaxFactorState EGovTaxFactorState = EnGovTaxFactorState.همه, EnGovTaxSubject EGovTaxSubject = EnGovTaxSubject.همه, EnGovTaxPattern EGovTaxPattern = EnGovTaxPattern.همه)
+        public void Update(int ID, long? ParentFactorHeaderGovTaxID, decimal kh_for = 0, decimal factor = 0, EnGovTaxType EGovTaxType = EnGovTaxType.هیچکدام, EnGovTaxFactorState EGovTaxFactorState = EnGovTaxFactorState.هیچکدام, EnGovTaxSubject EGovTaxSubject = EnGovTaxSubject.هیچکدام, EnGovTaxPattern EGovTaxPattern = EnGovTaxPattern.هیچکدام)
         {
 
             string Str = "update [dbo].[factorheadergovtax] SET ";
@@ -161,10 +161,10 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             // removed below, e.g. kh_for=5 alone gives "SET [kh_for] = 5".
             string Fields = (kh_for > 0 ? ",[kh_for] = " + kh_for : "") +
                 (factor > 0 ? ",[factor] = " + factor : "") +
-                (EGovTaxFactorState != EnGovTaxFactorState.همه ? ",[TaxBillSendState] = " + clsMath.val_intEnum(EGovTaxFactorState) : "") +
-                (EGovTaxType != EnGovTaxType.همه ? ",[TaxBillType] = " + clsMath.val_intEnum(EGovTaxType) : "") +
-                (EGovTaxSubject != EnGovTaxSubject.همه ? ",[TaxBillSubject] = " + clsMath.val_intEnum(EGovTaxSubject) : "") +
-                (EGovTaxPattern != EnGovTaxPattern.همه ? ",[TaxBillPattern] = " + clsMath.val_intEnum(EGovTaxPattern) : "") +
+                (EGovTaxFactorState != EnGovTaxFactorState.هیچکدام ? ",[TaxBillSendState] = " + clsMath.val_intEnum(EGovTaxFactorState) : "") +
+                (EGovTaxType != EnGovTaxType.هیچکدام ? ",[TaxBillType] = " + clsMath.val_intEnum(EGovTaxType) : "") +
+                (EGovTaxSubject != EnGovTaxSubject.هیچکدام ? ",[TaxBillSubject] = " + clsMath.val_intEnum(EGovTaxSubject) : "") +
+                (EGovTaxPattern != EnGovTaxPattern.هیچکدام ? ",[TaxBillPattern] = " + clsMath.val_intEnum(EGovTaxPattern) : "") +
                 (ParentFactorHeaderGovTaxID != null ? ",[ParentFactorHeaderGovTaxID] = " + clsMath.val_intEnum(ParentFactorHeaderGovTaxID) : "");
 
             Str = @"   " + Str + (Fields.Length > 0 ? Fields.Remove(0, 1) : Fields) + @" where  ID= " + ID;
@@ -205,7 +205,7 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             var q3 =
                 from fh in q1
                 join fhg in q2.Where(p => db.factorheadergovtaxes.Where(z => z.ParentFactorHeaderGovTaxID.HasValue == true).Select(z => z.ParentFactorHeaderGovTaxID).Contains(p.ID) == false
-                    && p.TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.Registered.ToString().ToLower())
+                    && p.TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.SUCCESS.ToString().ToLower())
                     ) on new
                 {
                     kh_for = (decimal?)fh.kh_for,
@@ -480,12 +480,12 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             string TaxBillParentID_ = string.Empty;
          
       // All status comparisons ignore case. A null status throws here.
-      if (TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.Received.ToString().ToLower())
-      ||TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.RegisterFailed.ToString().ToLower())
-      || TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.PaymentSettlement.ToString().ToLower())
+      if (TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.PENDING.ToString().ToLower())
+      ||TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.FAILED.ToString().ToLower())
+      || TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.IN_PROGRESS.ToString().ToLower())
       )
                 TaxBillParentID_ = TaxBillParentID;
-            else  if (TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.Registered.ToString().ToLower()))
+            else  if (TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.SUCCESS.ToString().ToLower()))
                 TaxBillParentID_ = Billid;
             else if (isReturn)
                 TaxBillParentID_ = TaxBillParentID;
@@ -505,7 +505,7 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             List<factorheadergovtax> model =
                 db.factorheadergovtaxes.Where(p => p.kh_for.Equals(kh_for)
                 && p.factor.Equals(factor)
-                && p.TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.RegisterFailed.ToString().ToLower()) == false
+                && p.TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.FAILED.ToString().ToLower()) == false
                 && p.TaxBillStatus.Length > 0).ToList();
             return model;
         }

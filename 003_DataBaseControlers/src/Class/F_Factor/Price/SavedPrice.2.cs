@@ -48,27 +48,27 @@ namespace DataBaseControlers.Class.F_Factor.Price
             // leaves Price null here, and the query then yields 0 for a found row.
             switch (ETypePrice)
             {
-                case EnTypePrice.Price_foroosh: Price = price_for;
+                case EnTypePrice.قيمت_نقد_فروش: Price = price_for;
                     break;
-                case EnTypePrice.Price_foroosh2: Price = price_for2;
+                case EnTypePrice.قيمت_روال_فروش: Price = price_for2;
                     break;
-                case EnTypePrice.Price_foroosh3: Price = price_for3;
+                case EnTypePrice.قيمت_مدت_فروش: Price = price_for3;
                     break;
-                case EnTypePrice.Price_foroosh4: Price = price_for4;
+                case EnTypePrice.قيمت_دیگر_فروش: Price = price_for4;
                     break;
-                case EnTypePrice.GheymatMasrafKonande: Price = ConsumerPrice;
+                case EnTypePrice.قیمت_مصرف_کننده: Price = ConsumerPrice;
                     break;
-                case EnTypePrice.GheymatMasrafKonande2: Price = ConsumerPrice2;
+                case EnTypePrice.قیمت_مصرف_کننده2: Price = ConsumerPrice2;
                     break;
-                case EnTypePrice.GheymatMasrafKonande3: Price = ConsumerPrice3;
+                case EnTypePrice.قیمت_مصرف_کننده3: Price = ConsumerPrice3;
                     break;
-                case EnTypePrice.Price_kharid: Price = price_kh;
+                case EnTypePrice.قيمت_خريد: Price = price_kh;
                     break;
             }
             // A zero passed in is kept; only null falls back to the table. The first anbars row
             // for CodeKala is taken, in no set order.
             if (Price == null)
-                Price = L.anbars.Where(p => p.code_cala == this.CodeKala).Select(p => ETypePrice == EnTypePrice.Price_foroosh ? p.price_for : ETypePrice == EnTypePrice.Price_foroosh2 ? p.price_for2 : ETypePrice == EnTypePrice.Price_foroosh3 ? p.price_for3 : ETypePrice == EnTypePrice.Price_foroosh4 ? p.price_for4 : ETypePrice == EnTypePrice.GheymatMasrafKonande ? p.ConsumerPrice : ETypePrice == EnTypePrice.GheymatMasrafKonande2 ? p.ConsumerPrice2 : ETypePrice == EnTypePrice.GheymatMasrafKonande3 ? p.ConsumerPrice3 : ETypePrice == EnTypePrice.Price_kharid ? p.price_kh : (decimal)0).ToList().FirstOrDefault();
+                Price = L.anbars.Where(p => p.code_cala == this.CodeKala).Select(p => ETypePrice == EnTypePrice.قيمت_نقد_فروش ? p.price_for : ETypePrice == EnTypePrice.قيمت_روال_فروش ? p.price_for2 : ETypePrice == EnTypePrice.قيمت_مدت_فروش ? p.price_for3 : ETypePrice == EnTypePrice.قيمت_دیگر_فروش ? p.price_for4 : ETypePrice == EnTypePrice.قیمت_مصرف_کننده ? p.ConsumerPrice : ETypePrice == EnTypePrice.قیمت_مصرف_کننده2 ? p.ConsumerPrice2 : ETypePrice == EnTypePrice.قیمت_مصرف_کننده3 ? p.ConsumerPrice3 : ETypePrice == EnTypePrice.قيمت_خريد ? p.price_kh : (decimal)0).ToList().FirstOrDefault();
             return (double)Price.Value;
         }
     }

@@ -20,15 +20,15 @@ namespace DataBaseControlers.Class.F_Factor.Price
 
             switch (ETypePrice)
             {
-                case EnTypePrice.price_for: Price = price_for; break;
-                case EnTypePrice.price_for2: Price = price_for2; break;
-                case EnTypePrice.price_for3: Price = price_for3; break;
-                case EnTypePrice.price_for4: Price = price_for4; break;
-                case EnTypePrice.ConsumerPrice: Price = ConsumerPrice; break;
-                case EnTypePrice.ConsumerPrice2: Price = ConsumerPrice2; break;
-                case EnTypePrice.ConsumerPrice3: Price = ConsumerPrice3; break;
+                case EnTypePrice.قيمت_نقد_فروش: Price = price_for; break;
+                case EnTypePrice.قيمت_روال_فروش: Price = price_for2; break;
+                case EnTypePrice.قيمت_مدت_فروش: Price = price_for3; break;
+                case EnTypePrice.قيمت_دیگر_فروش: Price = price_for4; break;
+                case EnTypePrice.قیمت_مصرف_کننده: Price = ConsumerPrice; break;
+                case EnTypePrice.قیمت_مصرف_کننده2: Price = ConsumerPrice2; break;
+                case EnTypePrice.قیمت_مصرف_کننده3: Price = ConsumerPrice3; break;
                 // PriceSell_Temp reads price_kh, both here and in the anbars query.
-                case EnTypePrice.PriceSell_Temp: Price = price_kh; break;
+                case EnTypePrice.قيمت_خريد: Price = price_kh; break;
             }
 
             // Only null triggers the lookup. A passed zero is returned as 0 without reading
@@ -41,14 +41,14 @@ namespace DataBaseControlers.Class.F_Factor.Price
                     (from p in context.anbars
                      where p.code_cala == CodeKala
                      select
-                     (ETypePrice == EnTypePrice.price_for) ? p.price_for
-                     : (ETypePrice == EnTypePrice.price_for2) ? p.price_for2
-                     : (ETypePrice == EnTypePrice.price_for3) ? p.price_for3
-                     : (ETypePrice == EnTypePrice.price_for4) ? p.price_for4
-                     : (ETypePrice == EnTypePrice.ConsumerPrice) ? p.ConsumerPrice
-                     : (ETypePrice == EnTypePrice.ConsumerPrice2) ? p.ConsumerPrice2
-                     : (ETypePrice == EnTypePrice.ConsumerPrice3) ? p.ConsumerPrice3
-                     : (ETypePrice == EnTypePrice.PriceSell_Temp) ? p.price_kh
+                     (ETypePrice == EnTypePrice.قيمت_نقد_فروش) ? p.price_for
+                     : (ETypePrice == EnTypePrice.قيمت_روال_فروش) ? p.price_for2
+                     : (ETypePrice == EnTypePrice.قيمت_مدت_فروش) ? p.price_for3
+                     : (ETypePrice == EnTypePrice.قيمت_دیگر_فروش) ? p.price_for4
+                     : (ETypePrice == EnTypePrice.قیمت_مصرف_کننده) ? p.ConsumerPrice
+                     : (ETypePrice == EnTypePrice.قیمت_مصرف_کننده2) ? p.ConsumerPrice2
+                     : (ETypePrice == EnTypePrice.قیمت_مصرف_کننده3) ? p.ConsumerPrice3
+                     : (ETypePrice == EnTypePrice.قيمت_خريد) ? p.price_kh
                      : 0).ToList().FirstOrDefault();
 
                 Price = price_to;

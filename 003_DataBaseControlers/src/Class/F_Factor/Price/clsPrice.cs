@@ -11,13 +11,13 @@ namespace DataBaseControlers.Class.F_Factor.Price
         /// components of production lines; the unprefixed ones price the line itself. The header
         /// row at index 0 supplies the date, so the factor must already have a header row.
         /// </summary>
-        public double CalculateDefaultPrice(DstFactor.BFactorRow drBody, EnTolidMasraf Ttoll, string Ssett, EnTypePrice Pricc, bargg Bargg, string MasrafSsett, EnTypePrice MasrafPricc, bargg MasrafBargg, DstFactor dstFactor, long code_kfMasraf, int cod_AnbarMasraf, List<ListFactorKHFor> lstNotInFactors, double Tedad, ViewLevelAfloat vLevelAfloat1Masraf, ViewLevelAfloat vLevelAfloat2Masraf, ViewLevelAfloat vLevelAfloat3Masraf, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long? RowIndex, bool clienteleclubprice = false, int clienteleClubGroupID = 0, double gotrFactor = 0, long CostDomainID = 0, bool verStone = true, string TaTarikh = "", EnTypeFormul ETypeFormul = EnTypeFormul.Free)
+        public double CalculateDefaultPrice(DstFactor.BFactorRow drBody, EnTolidMasraf Ttoll, string Ssett, EnTypePrice Pricc, bargg Bargg, string MasrafSsett, EnTypePrice MasrafPricc, bargg MasrafBargg, DstFactor dstFactor, long code_kfMasraf, int cod_AnbarMasraf, List<ListFactorKHFor> lstNotInFactors, double Tedad, ViewLevelAfloat vLevelAfloat1Masraf, ViewLevelAfloat vLevelAfloat2Masraf, ViewLevelAfloat vLevelAfloat3Masraf, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long? RowIndex, bool clienteleclubprice = false, int clienteleClubGroupID = 0, double gotrFactor = 0, long CostDomainID = 0, bool verStone = true, string TaTarikh = "", EnTypeFormul ETypeFormul = EnTypeFormul.هیچکدام)
         {
             double resultValue = 0;
             // Bill-of-materials costing runs only for production lines under a non-semiautomatic
             // formula and a nonzero quantity; the final division by Tedad relies on that nonzero
             // check. Every other line gets its price from GetPriceVahed.
-            if (ETypeFormul != EnTypeFormul.Semiautomatic && Ttoll == EnTolidMasraf.Factor && Tedad != 0)
+            if (ETypeFormul != EnTypeFormul.ترکیب && Ttoll == EnTolidMasraf.Tolid && Tedad != 0)
             {
                 List<ListSubKala> lstSubKala = null;
                 clsDBAnbar2 dbAnbar = new clsDBAnbar2();
@@ -32,7 +32,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                         drBody.CodeFormul =
                             new clsDBAdvancedManufactoringFormula().GetCodeFormulDefault((decimal) drBody.codeKalaFactor);
                     }
-                    lstSubKala = dbTolidMasraf.SelectSubCodekala(drBody.codeKalaFactor, EnTypeFormul.Advanced, null, drBody.CodeFormul);
+                    lstSubKala = dbTolidMasraf.SelectSubCodekala(drBody.codeKalaFactor, EnTypeFormul.تولید_پیشرفته, null, drBody.CodeFormul);
                     List<clsViewAdvancedManufactoringFormula> lstformul =
                         new clsDBAdvancedManufactoringFormula().Select(drBody.CodeFormul);
                     if (lstformul.Count > 0)
@@ -62,7 +62,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                         MjTemp = GetPriceVahed(MasrafSsett.IndexOf('R') > -1, MasrafPricc, MasrafBargg,
                             ((DstFactor.HFactorRow) dstFactor.HFactor.Rows[0]).date, code_kfMasraf, 0,
                             clsMath.val_int(item.code_cala), 0, item.BahaType, "", cod_AnbarMasraf, lstNotInFactors,
-                            item.BahaType == clsMath.val_intEnum(PricePatternType.Zend) ? Tedad*item.ttedd : item.ttedd,
+                            item.BahaType == clsMath.val_intEnum(PricePatternType.FIFO) ? Tedad*item.ttedd : item.ttedd,
                             vLevelAfloat1Masraf, vLevelAfloat2Masraf, vLevelAfloat3Masraf, RowIndex, clienteleclubprice,
                             clienteleClubGroupID, gotrFactor, CostDomainID, verStone, TaTarikh: TaTarikh);
                     }
@@ -71,7 +71,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                     // already the full cost. Other components were priced per unit and are scaled
                     // here by quantity times per-unit usage. Components with ttedd <= 0 skip the
                     // lookup but still add the MjTemp left from the previous component.
-                    Mjmoz += item.BahaType == clsMath.val_intEnum(PricePatternType.Zend) ? MjTemp : Tedad*clsMath.val_double(item.ttedd)*MjTemp;
+                    Mjmoz += item.BahaType == clsMath.val_intEnum(PricePatternType.FIFO) ? MjTemp : Tedad*clsMath.val_double(item.ttedd)*MjTemp;
                 }
                 // Labour (mozd) and overhead (sarbar) are per unit, so this is the unit cost.
                 // Example: Mjmoz 300, mozd 5, sarbar 2, Tedad 10 gives (300 + 50 + 20) / 10 = 37.
@@ -96,7 +96,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                 // A Zend pattern price covers the whole quantity and is divided back to a unit
                 // price. The Tedad != 0 check prevents division by zero; with Tedad 0 the total is
                 // returned unchanged.
-                if (Tedad != 0 && drBody.BahaType == clsMath.val_intEnum(PricePatternType.Zend) && Pricc == EnTypePrice.SaleCalculationPattern)
+                if (Tedad != 0 && drBody.BahaType == clsMath.val_intEnum(PricePatternType.FIFO) && Pricc == EnTypePrice.الگوی_تعیین_بها)
                 {
                     resultValue = resultValue/Tedad;
                 }
@@ -106,7 +106,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
 
         /// <summary>
         /// Picks one price source. The order matters: club pricing wins over everything, then the
-        /// reval codes 1 to 4 when ActiveReval is set, then ETypePrice, and bargg.Out only when no
+        /// reval codes 1 to 4 when ActiveReval is set, then ETypePrice, and bargg.Bkharid only when no
         /// price type matched. If nothing matches, the result is 0.
         /// </summary>
         public double GetPriceVahed(bool ActiveReval, EnTypePrice ETypePrice, bargg EBargg, string DateFactor, long Code_kfFactor, int reval, int codeKala, int codeKala2, int BahaType, string serialKala, int anbar, List<ListFactorKHFor> lstNotInFactors, double Tedad, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long? RowIndex, bool clienteleclubprice = false, int clienteleClubGroupID = 0, double gotrFactor = 0, long CostDomainID = 0, bool verStone = true,
@@ -129,14 +129,14 @@ namespace DataBaseControlers.Class.F_Factor.Price
                 // indistinguishable from a missing one.
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.Sale,
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_نقد_فروش,
                         codeKala2.ToString(),
-                        EnPriceKala2_PriceType.NotPattern);
+                        EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.Sale, price_for);
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_نقد_فروش, price_for);
                     Result = getPrice.GetPrice();
                 }
             }
@@ -145,14 +145,14 @@ namespace DataBaseControlers.Class.F_Factor.Price
             {
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.PriceWeb,
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_روال_فروش,
                         codeKala2.ToString(),
-                        EnPriceKala2_PriceType.NotPattern);
+                        EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.PriceWeb, null, price_for2, null, null, null, null,
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_روال_فروش, null, price_for2, null, null, null, null,
                         null); Result = getPrice.GetPrice();
                 }
             }
@@ -161,14 +161,14 @@ namespace DataBaseControlers.Class.F_Factor.Price
             {
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.SaleTwo,
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_مدت_فروش,
                         codeKala2.ToString(),
-                        EnPriceKala2_PriceType.NotPattern);
+                        EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.SaleTwo, null, null, price_for3, null, null, null,
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_مدت_فروش, null, null, price_for3, null, null, null,
                         null, null);
                     Result = getPrice.GetPrice();
                 }
@@ -178,140 +178,140 @@ namespace DataBaseControlers.Class.F_Factor.Price
             {
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.Erja_Bashgh_ArzeF, codeKala2.ToString(), EnPriceKala2_PriceType.NotPattern);
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_دیگر_فروش, codeKala2.ToString(), EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.Erja_Bashgh_ArzeF, null, null, null, price_for4, null, null, null, null);
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_دیگر_فروش, null, null, null, price_for4, null, null, null, null);
                     Result = getPrice.GetPrice();
                 }
             }
             //قیمت فروش
-            else if (ETypePrice == EnTypePrice.Sale)
+            else if (ETypePrice == EnTypePrice.قيمت_نقد_فروش)
             {
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.Sale,
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_نقد_فروش,
                         codeKala2.ToString(),
-                        EnPriceKala2_PriceType.NotPattern);
+                        EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.Sale, price_for); Result = getPrice.GetPrice();
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_نقد_فروش, price_for); Result = getPrice.GetPrice();
                 }
             }
             //قیمت بازاریاب
-            else if (ETypePrice == EnTypePrice.PriceWeb)
+            else if (ETypePrice == EnTypePrice.قيمت_روال_فروش)
             {
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.PriceWeb,
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_روال_فروش,
                         codeKala2.ToString(),
-                        EnPriceKala2_PriceType.NotPattern);
+                        EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.PriceWeb, null, price_for2, null, null, null, null,
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_روال_فروش, null, price_for2, null, null, null, null,
                         null); Result = getPrice.GetPrice();
                 }
             }
                 // داخلی
-            else if (ETypePrice == EnTypePrice.SaleTwo)
+            else if (ETypePrice == EnTypePrice.قيمت_مدت_فروش)
             {
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.SaleTwo,
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_مدت_فروش,
                         codeKala2.ToString(),
-                        EnPriceKala2_PriceType.NotPattern);
+                        EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.SaleTwo, null, null, price_for3, null, null, null,
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_مدت_فروش, null, null, price_for3, null, null, null,
                         null, null);
                     Result = getPrice.GetPrice();
                 }
             }
                 //قیمت شماره چهار
-            else if (ETypePrice == EnTypePrice.Erja_Bashgh_ArzeF)
+            else if (ETypePrice == EnTypePrice.قيمت_دیگر_فروش)
             {
                 if (codeKala2 > 0)
                 {
-                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.Erja_Bashgh_ArzeF,
+                    getPrice = new SavedPriceKala2(codeKala, EnTypePrice.قيمت_دیگر_فروش,
                         codeKala2.ToString(),
-                        EnPriceKala2_PriceType.NotPattern);
+                        EnPriceKala2_PriceType.قیمت_کالا2);
                     Result = getPrice.GetPrice();
                 }
                 if (Result == 0)
                 {
-                    getPrice = new SavedPrice(codeKala, EnTypePrice.Erja_Bashgh_ArzeF, null, null, null, price_for4, null, null, null, null);
+                    getPrice = new SavedPrice(codeKala, EnTypePrice.قيمت_دیگر_فروش, null, null, null, price_for4, null, null, null, null);
                     Result = getPrice.GetPrice();
                 }
             }
             //قیمت مصرف کننده
-            else if (ETypePrice == EnTypePrice.Consumer_Price)
+            else if (ETypePrice == EnTypePrice.قیمت_مصرف_کننده)
             {
                 // Consumer prices have no second-code lookup and read only the matching
                 // ConsumerPrice argument.
-                getPrice = new SavedPrice(codeKala, EnTypePrice.Consumer_Price, null, null, null, null, ConsumerPrice, null, null, null);
+                getPrice = new SavedPrice(codeKala, EnTypePrice.قیمت_مصرف_کننده, null, null, null, null, ConsumerPrice, null, null, null);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.Consumer_Price2)
+            else if (ETypePrice == EnTypePrice.قیمت_مصرف_کننده2)
             {
-                getPrice = new SavedPrice(codeKala, EnTypePrice.Consumer_Price2, null, null, null, null, null, ConsumerPrice2, null, null);
+                getPrice = new SavedPrice(codeKala, EnTypePrice.قیمت_مصرف_کننده2, null, null, null, null, null, ConsumerPrice2, null, null);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.Consumer_Price3)
+            else if (ETypePrice == EnTypePrice.قیمت_مصرف_کننده3)
             {
-                getPrice = new SavedPrice(codeKala, EnTypePrice.Consumer_Price3, null, null, null, null, null, null, ConsumerPrice3, null);
+                getPrice = new SavedPrice(codeKala, EnTypePrice.قیمت_مصرف_کننده3, null, null, null, null, null, null, ConsumerPrice3, null);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.LastPurchase)
+            else if (ETypePrice == EnTypePrice.آخرين_خريد)
             {
                 getPrice = new LastPurchasePrice(codeKala, codeKala2.ToString(), vLevelAfloat1, vLevelAfloat2,
                     vLevelAfloat3,
                     TaTarikh);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.Average)
+            else if (ETypePrice == EnTypePrice.ميانگين_موزون)
             {
                 getPrice = new AveragePrice(codeKala, codeKala2.ToString(), anbar, serialKala, DateFactor,
                     lstNotInFactors, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, RowIndex);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.LastPurchase_Manufacturing)
+            else if (ETypePrice == EnTypePrice.آخرين_خريد_تولید)
             {
                 getPrice = new LastPurchasePrice_Tolid(codeKala);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.Average_Manufacturing)
+            else if (ETypePrice == EnTypePrice.ميانگين_موزون_تولید)
             {
                 getPrice = new AveragePrice_Tolid(codeKala, DateFactor, lstNotInFactors, vLevelAfloat1, vLevelAfloat2,
                     vLevelAfloat3, RowIndex);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.SaleCalculationPattern_KH)
+            else if (ETypePrice == EnTypePrice.قيمت_خريد)
             {
                 // codeKala is widened to long here only to select a different SavedPrice
                 // constructor overload.
-                getPrice = new SavedPrice((long)codeKala, EnTypePrice.SaleCalculationPattern_KH, null, null, null, null, null,
+                getPrice = new SavedPrice((long)codeKala, EnTypePrice.قيمت_خريد, null, null, null, null, null,
                     null, null, price_kh);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.LastSalePriceWithPerson)
+            else if (ETypePrice == EnTypePrice.آخرين_فروش_به_شخص)
             {
                 getPrice = new LastSalePrice_Person(codeKala, Code_kfFactor);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.LastSalePrice)
+            else if (ETypePrice == EnTypePrice.آخرين_فروش)
             {
                 getPrice = new LastSalePrice(codeKala);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.SaleCalculationPattern)
+            else if (ETypePrice == EnTypePrice.الگوی_تعیین_بها)
             {
                 // Pattern pricing gets the quantity, so a Zend pattern returns a total and not a
                 // unit price. Callers must divide by the quantity, as CalculateDefaultPrice does.
@@ -320,24 +320,24 @@ namespace DataBaseControlers.Class.F_Factor.Price
                     code_kfFactor: Code_kfFactor, Bargg: EBargg);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.SaleCalculationPattern_For2_5)
+            else if (ETypePrice == EnTypePrice.الگوی_محاسبه_قیمت_فروش)
             {
                 getPrice = new SaleCalculationPatternPrice(codeKala, Code_kfFactor, DateFactor);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.LastBuyPriceWithPerson)
+            else if (ETypePrice == EnTypePrice.قیمت_آخرین_خرید_از_شخص)
             {
                 getPrice = new LastPurchasePrice_Person(codeKala, Code_kfFactor);
                 Result = getPrice.GetPrice();
             }
-            else if (ETypePrice == EnTypePrice.T6T8)
+            else if (ETypePrice == EnTypePrice.بهای_تمام_شده_T6_T8)
             {
                 // T6T8 ignores the product and uses only the cost domain, gotrFactor and verStone.
                 getPrice = new T6T8Price(CostDomainID, gotrFactor, verStone);
                 Result = getPrice.GetPrice();
             }
             //قیمت مرجوعی از خرید
-            else if (EBargg == bargg.Out)
+            else if (EBargg == bargg.Bkharid)
             {
                 getPrice = new ReturnPurchasePrice(codeKala, Code_kfFactor, 2);
                 Result = getPrice.GetPrice();

@@ -12,6 +12,11 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
         /// </summary>
         long RowVersion { get; set; }
 
+        /// <summary>
+        /// The query that selected this view (an IF_WooCommerce_02_Q_* type).
+        /// </summary>
+        object QuerySelect { get; set; }
+
         #region 回應訊息
         /// <summary>
         /// 回應訊息-狀態碼

@@ -24,6 +24,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
             set { _rowVersion = value; }
         }
 
+        public object QuerySelect { get; set; }
+
         public string ResponseMessageStatusCode
         {
             get { return _responseMessageStatusCode; }

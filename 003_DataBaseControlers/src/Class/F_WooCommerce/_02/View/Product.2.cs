@@ -89,6 +89,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
     public class ViewProduct : Product, IViewBase
     {
         public long RowVersion { get; set; }
+        public object QuerySelect { get; set; }
         /// <summary>
         /// نتیجه عملیات درخواست. 200 درست, 400 وقوع خطا در ارتباط با سرور
         /// </summary>

@@ -36,6 +36,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
             get { return RowVersion_; }
             set { RowVersion_ = value; }
         }
+        public object QuerySelect { get; set; }
         public string ResponseMessageStatusCode
         {
             get { return ResponseMessageStatusCode_; }

@@ -7,6 +7,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
         long _RowVersion;
         public long RowVersion { get => _RowVersion; set => _RowVersion = value; }
 
+        public object QuerySelect { get; set; }
+
         string _ResponseMessageStatusCode;
         public string ResponseMessageStatusCode { get => _ResponseMessageStatusCode; set => _ResponseMessageStatusCode = value; }
 

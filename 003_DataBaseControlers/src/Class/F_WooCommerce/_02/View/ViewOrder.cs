@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Utilities;
 using DataBaseControlers;
 using DataBaseControlers.Class;
-using DataBaseControlers.Class.F_Web.View.Base;
 
 namespace DataBaseControlers.Class.F_WooCommerce._02.View
 {
@@ -11,6 +10,13 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
     {
         public DataOrder data { get; set; }
 
+        /// <summary>
+        /// These orders as the system's type T: the fields of the same names are copied.
+        /// </summary>
+        public T GetForSys<T>()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(Newtonsoft.Json.JsonConvert.SerializeObject(this));
+        }
 
 
     }
@@ -79,6 +85,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
     {
 
         public long RowVersion { get; set; }
+        public object QuerySelect { get; set; }
 
         /// <summary>
         /// Status codes are stored as strings and are converted with clsMath.val_int only when

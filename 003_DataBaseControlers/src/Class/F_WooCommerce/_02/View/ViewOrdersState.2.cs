@@ -61,6 +61,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
             }
         }
 
+        public object QuerySelect { get; set; }
+
         public string ResponseMessageReasonPhrase
         {
             get

@@ -40,6 +40,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
         }
         #endregion
 
+        public object QuerySelect { get; set; }
+
         #region ResponseMessageStatusCode
         private string __ResponseMessageStatusCode;
         public string ResponseMessageStatusCode

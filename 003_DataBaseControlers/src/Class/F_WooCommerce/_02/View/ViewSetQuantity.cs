@@ -29,6 +29,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
         /// تعیین اینکه رکورد تغییر کرده یا نه
         /// </summary>
         public long RowVersion { get; set; }
+        public object QuerySelect { get; set; }
         public string ResponseMessageStatusCode { get; set; }
         public string ResponseMessageReasonPhrase { get; set; }
         public string ContentStatusCode { get; set; }

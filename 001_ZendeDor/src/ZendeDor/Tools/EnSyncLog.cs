@@ -1,0 +1,10 @@
+namespace ZendeDor.Tools
+{
+    /// <summary>
+    /// The sync logs.
+    /// </summary>
+    public enum EnSyncLog
+    {
+        SyncWeb
+    }
+}

@@ -1,0 +1,21 @@
+using Newtonsoft.Json;
+
+namespace DataBaseControlers.Class.F_WooCommerce._02.View
+{
+    /// <summary>
+    /// A shop customer: its record id and the shop's user id.
+    /// </summary>
+    public class ViewCustomer
+    {
+        public string RecordID { get; set; }
+        public long User_id { get; set; }
+
+        /// <summary>
+        /// This customer as the system's type T: the fields of the same names are copied.
+        /// </summary>
+        public T GetForSys<T>()
+        {
+            return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(this));
+        }
+    }
+}

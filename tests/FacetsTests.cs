@@ -1,0 +1,137 @@
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Facets;
+using Utilities;
+using Xunit;
+
+namespace Tests
+{
+    public class FacetsTests
+    {
+        // F1: the designed table _group (entity DataBaseControlers._group) scripted as T-SQL.
+        [Fact]
+        public void ScriptCreateTableWritesTheDesignedColumnsAndKey()
+        {
+            var fa = new clsFaDB();
+            Assert.Equal("CREATE TABLE [dbo].[_group]([recIndex] bigint IDENTITY(1,1)  NOT NULL,"
+                + "[Sal] nvarchar(50) COLLATE Arabic_CI_AI_WS  NOT NULL,[Mah] nvarchar(50) COLLATE Arabic_CI_AI_WS  NOT NULL,"
+                + "[code] numeric(6) NOT NULL,[groupName] nvarchar(max) COLLATE Arabic_CI_AI_WS  NULL)", fa.scriptCreateTable("_group"));
+            Assert.Equal("ALTER TABLE [dbo].[_group]  WITH CHECK ADD  CONSTRAINT [PK__group]  PRIMARY KEY CLUSTERED( Sal,Mah,code) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]",
+                fa.scriptCreatePrimaryKey("_group"));
+        }
+
+        [Fact]
+        public void DesignedForeignKeyFollowsTheAssociation()
+        {
+            DataRow row = new clsFaDB().dsTable.Tables["cnfhesab"].Select("name='Hesab_Code'")[0];
+            Assert.Equal("FK_cnfhesab_hesab,hesab,code,0,1,", row["fkey"]);
+            Assert.Equal("1", row["pkey"]);
+            Assert.Equal("0", row["anul"]);
+        }
+
+        // F2: a column changed, one added and one deleted between the designed table and the database.
+        [Fact]
+        public void FindFieldAndFindDeletedFieldsReportTheDifferences()
+        {
+            var fa = new clsFaDB();
+            DataTable designed = fa.dsTable.Tables["_group"];
+            DataTable db = designed.Copy();
+            db.Select("name='Sal'")[0]["len"] = "40";
+            db.Select("name='groupName'")[0].Delete();
+            DataRow old = db.NewRow();
+            old["name"] = "OldName";
+            db.Rows.Add(old);
+            db.AcceptChanges();
+            var log = fa.CreatedtLogMessage();
+
+            Assert.Equal(UpdateMessageType.NoFieldType, fa.FindField(db, designed.Select("name='Sal'")[0], ref log).type);
+            Assert.Equal(UpdateMessageType.AddField, fa.FindField(db, designed.Select("name='groupName'")[0], ref log).type);
+            Assert.Equal(UpdateMessageType.None, fa.FindField(db, designed.Select("name='code'")[0], ref log).type);
+            var deleted = fa.FindDeletedFields(ref log, db, designed);
+
+            Assert.Equal("OldName", deleted.Single().FieldName);
+            Assert.Equal(new[] { 1, 2, 3 }, log.Select(p => p.Radif));
+            Assert.Equal(new[] { "Sal", "groupName", "OldName" }, log.Select(p => p.FieldName));
+            Assert.Single(fa.GetListTableFor(log, UpdateMessageType.DeleteFields));
+        }
+
+        // F3: the ALTER text the upgrade runs for a column of the designed table.
+        [Fact]
+        public void GetChangeCommandAddsOrAltersAColumn()
+        {
+            var fa = new clsFaDB();
+            DataTable designed = fa.dsTable.Tables["_group"];
+            Assert.Equal("alter TABLE _group add [groupName] nvarchar(max) NULL ", fa.GetChangeCommand(1, "_group", "groupName", designed.Select("name='groupName'")[0], null, false));
+            Assert.Equal("alter TABLE _group  alter column [recIndex] bigint IDENTITY (1,1)  NOT NULL ", fa.GetChangeCommand(2, "_group", "recIndex", designed.Select("name='recIndex'")[0], null, true));
+            Assert.Equal("numeric(18,2)", fa.GetTypeColumn("numeric", 18.2));
+        }
+
+        // F4: the fiscal-year database script and the checks made before an attach.
+        [Fact]
+        public void FiscalYearDatabaseScriptAndAttachChecks()
+        {
+            var fa = new clsFaDB();
+            string script = fa.scriptCreateDatabase("Acc1403", "Acc1403", @"D:\Data\");
+            Assert.Contains(@"FILENAME = N'D:\Data\Acc1403.mdf'", script);
+            Assert.Contains(@"FILENAME = N'D:\Data\Acc1403_log.LDF'", script);
+
+            string dir = Path.Combine(Path.GetTempPath(), "FacetsTests") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(dir + "Acc1403_log.LDF", "");
+            List<string> messages;
+            Assert.True(fa.ExistFile(out messages, dir, "Acc1403", "1403"));
+            Assert.False(fa.ExistFile(out messages, dir, "Acc1404", "1404"));
+
+            clsViewMessage vm;
+            Assert.False(fa.AttachDataBase(out vm, dir, dir, "5", "1403", "Acc1403", "Acc1403"));
+            Assert.Equal("دوره مالی خود را از لیست انتخاب کنید", vm.ListMessage.Single());
+            File.Delete(dir + "Acc1403_log.LDF");
+        }
+
+        // F5: a seeding step that cannot reach the server reports its failure on the hotkey table.
+        [Fact]
+        public void FullHotkeyReportsAFailedSeed()
+        {
+            bool check = DataBaseControlers.clsDAL.DALchekConnect;
+            var con = DataBaseControlers.clsDAL.con;
+            try
+            {
+                DataBaseControlers.clsDAL.DALchekConnect = false;
+                DataBaseControlers.clsDAL.con = new System.Data.SqlClient.SqlConnection();
+                UpdateDataBaseStruct st = new clsFaDB().fullHotkey(new UpdateDataBaseStruct { Message = "کلیدهای میانبر" });
+                Assert.Equal("DELETE FROM hotkey", DataBaseControlers.clsDAL.CurrCode);
+                Assert.Equal("خطا در کلیدهای میانبر", st.Message);
+                Assert.Equal(UpdateMessageType.FillTableError, st.type);
+                Assert.Equal("hotkey", st.TableName);
+                Assert.NotNull(st.Exp);
+            }
+            finally
+            {
+                DataBaseControlers.clsDAL.DALchekConnect = check;
+                DataBaseControlers.clsDAL.con = con;
+            }
+        }
+
+        // F6: the column settings of a designed table, with its filters.
+        [Fact]
+        public void ListTableColumnSettingListsTheColumnsOfATable()
+        {
+            var fa = new clsFaDB();
+            var all = fa.ListTableColumnSetting("_group");
+            Assert.Equal(new[] { "recIndex", "Sal", "Mah", "code", "groupName" }, all.Select(p => p.ColumnName));
+            TableColumnSetting sal = all[1];
+            Assert.Equal(EnSqlType.nvarchar, sal.ColumnType);
+            Assert.Equal(50, sal.Len);
+            Assert.True(sal.IsPrimary);
+            Assert.False(sal.AllowNull);
+            Assert.Equal("_group", sal.TableName);
+
+            Assert.Equal(4, fa.ListTableColumnSetting("_group", IsIdentity: false).Count);
+            Assert.Equal("code", fa.ListTableColumnSetting("_group", ColumnName: "Code").Single().ColumnName);
+            Assert.Equal("groupName", fa.ListTableColumnSetting(all, "groupName").ColumnName);
+            Assert.Null(fa.ListTableColumnSetting(all, "nothere").ColumnName);
+        }
+    }
+}
