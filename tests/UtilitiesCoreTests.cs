@@ -115,6 +115,14 @@ namespace Tests
             Assert.Equal((EnSetrr)(-50103), clsFenvoTia.correctEnsetrr((EnSetrr)(-50103)));
         }
 
+        // U2: nothing in Utilities reads the dongle; a licence never read from it holds no tier, and
+        // the floating-level count it allows is none.
+        [Fact]
+        public void UnreadLicenceAllowsNoFloatingLevels()
+        {
+            Assert.Equal(EnLevel.non, new clsFennotroLock().GetCountLevel());
+        }
+
         // Item captions come from the UtilitiesEnum resource; an item without one shows its name.
         [Fact]
         public void MenuItemCaptionsComeFromTheResource()

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 
 using System.Linq;
 using Utilities;
-using Interop.ARM;
 
 
 

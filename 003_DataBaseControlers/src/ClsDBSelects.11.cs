@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using Utilities;
-using LSetting;
-using DataBaseControlers.Connector;
 namespace DataBaseControlers
 {
   public partial class ClsDBSelects
@@ -26,7 +24,7 @@ namespace DataBaseControlers
            dtFactor = new DataTable(); dtAnbar = new DataTable();
            string expSubStation;
            {
-               expSubStation = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(DataManager.factorheader).Name);
+               expSubStation = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(factorheader).Name);
            }
            // WHERE 1=2 returns no rows and only gives dtAnbar its columns. Every column set on
            // newRow below must exist in this list.

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using DataBaseControlers;
-using TPBLL;
-using TPBLL.OutputOperations.InputLenz;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;

@@ -7,17 +7,13 @@ using System.Data.Entity;
 using System.Data.Linq; 
 using System.Data.Linq.Mapping; 
 using System.Windows.Forms; 
-using Interop.ARM; 
 using Utilities; 
-using AxCtl.SmartGrid; 
-using Utilities.UI.Common; 
 using Newtonsoft.Json; 
-using Utilities.UI.BarcodeGenerator;
 using Newtonsoft.Json.Linq;
 
 namespace DataBaseControlers
 {
-    public class ClsDBSelects
+    public partial class ClsDBSelects
     {
         /// <summary>
         /// Returns stock per item with its total value (priceKol), priced by PriceMode. Modes not

@@ -27,15 +27,15 @@ namespace DataBaseControlers
                                  foroush-takhfif+maliyat-naghd-chek-pos+(bargForoush-bargTakhfif+bargMaliyat) as mandehFactor from
                                 ( select idVisitor, codeVisitor, nameVisitor, idStreet, codeStreet, nameStreet,
                                                 count(Distinct San_no) as tedadFactor,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.Sales_InvoiceFactor) + @" then bedeh else 0 end) as foroush,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.Sales_InvoiceReturn) + @" then bestan else 0 end) as bargForoush,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.Sales_DiscountContract) + @" then bestan else 0 end) as takhfif,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.Sales_DiscountContractReturn) + @" then bestan else 0 end) as bargTakhfif,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.Sales_TaxOnVAT) + @" then bedeh else 0 end) as maliyat,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.Sales_TaxOnVATReturn) + @" then bestan else 0 end) as bargMaliyat,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.PettyCashRecipient) + @" then bestan else 0 end) as naghd,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.BankChecks) + @" then bestan else 0 end) as chek,
-                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.BankAccount_Pos) + @" then bestan else 0 end) as pos
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.مبلغ_بدهکار_فروش) + @" then bedeh else 0 end) as foroush,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.مبلغ_بستانکار_برگشت_از_فروش) + @" then bestan else 0 end) as bargForoush,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.AdvFBestakh) + @" then bestan else 0 end) as takhfif,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.تخفیفات_بستانکار_برگشت_از_فروش) + @" then bestan else 0 end) as bargTakhfif,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.AdvFBedMaliat) + @" then bedeh else 0 end) as maliyat,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.AdvBFBesMaliat) + @" then bestan else 0 end) as bargMaliyat,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.AdvFBesnaghd) + @" then bestan else 0 end) as naghd,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.AdvFBesChek) + @" then bestan else 0 end) as chek,
+                                                sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.AdvFBesPOS) + @" then bestan else 0 end) as pos
                                 from
                                 (SELECT  isnull(ViewVisitor.IDLevelAfloat,0)as idVisitor, isnull(ViewVisitor.codeConcat,'')as codeVisitor, isnull(ViewVisitor.nameLevelAfloat,'')as nameVisitor, 
                                         isnull(ViewStreet.IDLevelAfloat,0)as idStreet, isnull(ViewStreet.codeConcat,'')as codeStreet, isnull(ViewStreet.nameLevelAfloat,'')as nameStreet,

@@ -6,14 +6,13 @@ namespace DataBaseControlers
     using System.Linq;
     using System.Windows.Forms;
     using Utilities;
-    using DataBaseControlers.MSSQLDataBase;
     using System.Data.SqlClient;
     using System.Transactions;
 
     /// <summary>
     /// Report queries over invoice data that return typed row lists.
     /// </summary>
-    public class ClsDBSelects
+    public partial class ClsDBSelects
     {
         /// <summary>
         /// Builds one sales summary per group chosen by pESetrr (visitor and route, visitor, route,
@@ -242,7 +241,7 @@ EnSetrr pESetrr)
             // A new, empty table is handed to _Select by reference to be filled with the query
             // result.
             DataTable _dt = new DataTable();
-            DataBaseControlers.MSSQLDataBase.clsDAL._Select(ref _dt,
+            clsDAL._Select(ref _dt,
                 _commandText);
 
             // The SQL column aliases (radif, tedad, foroush, takhfifRadifi, javayez, takhfifHF,

@@ -7,7 +7,6 @@ using System.Threading;
 
 using Utilities;
 using System.Data.Linq;
-using rds = DataBaseControlers._dsReports;
 using lq = DataBaseControlers.LinqDataBaseDataContext;
 
 

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Data.Entity.Validation; 
 using System.Transactions;
 using Utilities;
-using AxInterop.ARM;  
 using Newtonsoft.Json;
 using DataBaseControlers.Class;
 using Newtonsoft.Json.Converters;

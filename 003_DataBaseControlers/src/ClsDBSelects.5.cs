@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Utilities;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using NC;
 using System.Linq.Expressions;
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Utilities;
 using System.Data.Linq;
-using DataBaseControlers.REPORT;
 using System.Windows.Forms;
 using System.Transactions;
 using System.IO;

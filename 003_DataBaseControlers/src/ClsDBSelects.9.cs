@@ -97,8 +97,8 @@ namespace DataBaseControlers
             from
             (
             select KOD_FOR, (select SUM(ABS(rooz.bedeh-rooz.bestan)) from rooz where factorroozh.san_no=rooz.san_no and rooz.typeCodeHesab ="
-                        + ((barg == bargg.Forosh) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.TakhfifFaktorForoush)
-                        : ((barg == bargg.kharid) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.TakhfifFaktorKharid) : 0)) + @") 
+                        + ((barg == bargg.Forosh) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.تخفیفات_بدهکار_فروش)
+                        : ((barg == bargg.kharid) ? Utilities.clsMath.val_intEnum(EnTypeCodeHesab.تخفیفات_بستانکار_خرید) : 0)) + @") 
             as jamtakhfif,sum( floor(" + objUTCommon.GetExpTedad(typeof(factor).Name, "title", false) + @"*price) ) as jamFactor from factor 
             join factorheader on factor.kh_for=factorheader.kh_for And factor.factor=factorheader.factor 
             left outer join factorroozh on factorheader.kh_for=factorroozh.kh_for and factorheader.factor=factorroozh.factor

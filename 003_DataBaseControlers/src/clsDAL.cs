@@ -821,7 +821,7 @@ namespace DataBaseControlers
                     // address. A host name falls through to the original error.
                     if (System.Net.IPAddress.TryParse(clsPublicUtilityVariable.serverIP, out serverAddress))
                     {
-                        clsNetwork.MachineServices objMachine = new clsNetwork.MachineServices();
+                        Utilities.clsNetwork.MachineServices objMachine = new Utilities.clsNetwork.MachineServices();
                         SQLInstanceStatus status = objMachine.IsSQLInstanceInstalled(clsPublicUtilityVariable.serverIP, objDBDB.GetInstanceName(), ref exp);
                         if (status != SQLInstanceStatus.NotInstalled)
                         {

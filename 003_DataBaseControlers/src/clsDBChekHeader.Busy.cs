@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Utilities;
 
 namespace DataBaseControlers
 {
@@ -52,6 +53,42 @@ namespace DataBaseControlers
         {
             LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction();
             return dc.chekheaders.Where(p => p.recIndex == recIndex).ToList();
+        }
+
+        /// <summary>
+        /// چکهای ثبت شده (TFViewAmaliatChek، همه دوره ها) با شرطهای داده شده؛ مقدار صفر، خالی یا EnActive.non یعنی بدون آن شرط.
+        /// withOutBargasht چکهایی را که عملیات آخرشان برگشت است کنار می گذارد. true اگر چکی پیدا شود
+        /// </summary>
+        public bool selectListChekAghsat(out List<TFViewAmaliatChekResult> ListChek, int radif_ch, decimal code_kf, List<string> ListD_P, byte doreh,
+            decimal code_bank, string sh_hesab, string chek_Serial, decimal number, EnActive EActive, bool withOutBargasht)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var query = db.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.همه_چک_ها));
+            if (radif_ch > 0)
+                query = query.Where(p => p.radif_ch == radif_ch);
+            if (code_kf > 0)
+                query = query.Where(p => p.codehesabDarPar == code_kf);
+            if (ListD_P != null && ListD_P.Count > 0)
+                query = query.Where(p => ListD_P.Contains(p.d_p));
+            if (doreh > 0)
+                query = query.Where(p => p.doreh == doreh);
+            if (code_bank > 0)
+                query = query.Where(p => p.CodeHesabBank == code_bank);
+            if (!string.IsNullOrEmpty(sh_hesab))
+                query = query.Where(p => p.sh_hesab == sh_hesab);
+            if (!string.IsNullOrEmpty(chek_Serial))
+                query = query.Where(p => p.chek_Serial == chek_Serial);
+            if (number > 0)
+                query = query.Where(p => p.number == number);
+            if (EActive != EnActive.non)
+                query = query.Where(p => p.Active == clsMath.val_intEnum(EActive));
+            if (withOutBargasht)
+            {
+                byte barghasht = clsMath.val_byteEnum(EnAmaliatChek.برگشت);
+                query = query.Where(p => p.Amaliat != barghasht);
+            }
+            ListChek = query.ToList();
+            return ListChek.Any();
         }
     }
 }

@@ -75,7 +75,7 @@ namespace DataBaseControlers
                                 , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                                 , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                                 , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                                , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajPas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajPasComptery : EnTypeCodeHesab.non
+                                , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBedMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBedMaliat : EnTypeCodeHesab.non
                                 , sanEvent_ID, sanEvent_Row++
                                 , lstlevelafloathesabtitle
                                 , d_____BedehkarNegh);
@@ -102,7 +102,7 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           ,  _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajBas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajBasComptery : EnTypeCodeHesab.non
+                           ,  _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBesMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBesMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _______BestankarNegh);
@@ -129,7 +129,7 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           ,  _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajBasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajBasBestankarComptery : EnTypeCodeHesab.non
+                           ,  _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBedMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBedMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _______BestankarwTaciin);
@@ -155,7 +155,7 @@ namespace DataBaseControlers
                                 , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                                 , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                                 , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                                , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajPasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajPasBestankarComptery : EnTypeCodeHesab.non
+                                , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBesMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBesMaliat : EnTypeCodeHesab.non
                                 , sanEvent_ID, sanEvent_Row++
                                 , lstlevelafloathesabtitle
                                 , BedehkarNegh);
@@ -195,7 +195,7 @@ namespace DataBaseControlers
                             , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                             , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                             , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                            , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajPas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajPasComptery : EnTypeCodeHesab.non
+                            , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBedMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBedMaliat : EnTypeCodeHesab.non
                             , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                             , ________BedehkarNegh);
@@ -219,7 +219,7 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.HarajBas : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.HarajBasComptery : EnTypeCodeHesab.non
+                           , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBesMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBesMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _____BestankarNegh);
@@ -244,7 +244,7 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajBasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajBasBestankarComptery : EnTypeCodeHesab.non
+                           , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBedMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBedMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , ______BestankarNegh);
@@ -268,7 +268,7 @@ namespace DataBaseControlers
                             , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                             , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                             , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                            , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.HarajPasBestankar : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.HarajPasBestankarComptery : EnTypeCodeHesab.non
+                            , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBesMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBesMaliat : EnTypeCodeHesab.non
                             , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                             , _______BedehkarNegh);

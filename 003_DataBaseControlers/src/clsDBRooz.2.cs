@@ -135,7 +135,7 @@ namespace DataBaseControlers
                                                 m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
                                                 m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
                                                 m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
-                                                EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                                EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                                 -(tedad * item.priceVahedFactor));
                                             // Sums grow only after a row was actually posted.
                                             sumKala += clsMath.val_long(clsMath.val_doubleX(tedad * item.priceVahedFactor));
@@ -174,7 +174,7 @@ namespace DataBaseControlers
                                                m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
                                                m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
                                                m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
-                                               EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                               EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                                -(tedad * item.priceVahedFactor));
                                             sumKala += clsMath.val_long(clsMath.val_doubleX(tedad * item.priceVahedFactor));
                                             sumPrice += tedad * item.priceVahedFactor;
@@ -215,7 +215,7 @@ namespace DataBaseControlers
                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                       EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                       EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                        -(kala.priceVahedFactor * tedad_kala));
                                 }
                             }
@@ -253,7 +253,7 @@ namespace DataBaseControlers
                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                       EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                       EnTypeCodeHesab.مبلغ_بدهکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                        sumKala == 0 ? kala.priceVahedFactor * tedad_kala : sumPrice);
                                     // Wage is tedad_kala × kala.mozd, debited to the
                                     // produced-goods account and credited to the configured wage
@@ -275,7 +275,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                            EnTypeCodeHesab.هزینهدستمزدتولیدکنندهکاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                            EnTypeCodeHesab.مبلغ_بدهکار_هزینه_دستمزد, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                             tedad_kala * kala.mozd);
                                         // Read inside the product loop, so the lookup repeats for
                                         // each product. A result of 0 means no wage expense
@@ -301,7 +301,7 @@ namespace DataBaseControlers
                                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                              EnTypeCodeHesab.هزینهی_دستمزدبندی__تولیدکننده__کاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                              EnTypeCodeHesab.مبلغ_بستانکار_هزینه_دستمزد, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                               -(tedad_kala * kala.mozd));
                                         }
 
@@ -324,7 +324,7 @@ namespace DataBaseControlers
                                            _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                            _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                            _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                           EnTypeCodeHesab.هزینهسربارتولیدکنندهکاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                           EnTypeCodeHesab.مبلغ_بدهکار_هزینه_سربار, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                            tedad_kala * kala.sarbar);
                                         // A result of 0 means no overhead expense account is
                                         // configured.
@@ -349,7 +349,7 @@ namespace DataBaseControlers
                                               _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                               _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                               _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                              EnTypeCodeHesab.هزینهی_سربار__تولیدکننده__کاهساز, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                              EnTypeCodeHesab.مبلغ_بستانکار_هزینه_سربار, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                               -(tedad_kala * kala.sarbar));
                                         }
                                     }
@@ -411,7 +411,7 @@ namespace DataBaseControlers
                                                 m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel1 : dstFactorChild.HFactor[0].TypeLevel1,
                                                 m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel2 : dstFactorChild.HFactor[0].TypeLevel2,
                                                 m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : m_title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : dstFactorChild.HFactor[0].TypeLevel3 : dstFactorChild.HFactor[0].TypeLevel3,
-                                                EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                                EnTypeCodeHesab.مبلغ_بدهکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                                 sum_price);
                                             sumKala += tedad_kala;
                                             sumPrice += sum_price;
@@ -448,7 +448,7 @@ namespace DataBaseControlers
                                        _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                        _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                        _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                       EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                       EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                        -(kala_price * sumTedad));
                                 }
                             }
@@ -729,7 +729,7 @@ namespace DataBaseControlers
                                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                        EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                        EnTypeCodeHesab.مبلغ_بدهکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                         kala.sumPricekolAshari);
                                 }
                             }
@@ -752,7 +752,7 @@ namespace DataBaseControlers
                                 _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1,
                                 _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2,
                                 _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3,
-                                EnTypeCodeHesab.موجودیکالایمصرفی__فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
+                                EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle,
                                 -item.SumPriceAshari);
                             }
                         }
@@ -1147,7 +1147,7 @@ namespace DataBaseControlers
                                 _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                                 ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید
                                 : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت
-                                    ? EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید
+                                    ? EnTypeCodeHesab.مبلغ_بدهکار_تولید_بهای_تمام_شده
                                     : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا_باقابل_دریافت_و_پرداخت2
                                         ? EnTypeCodeHesab.هزینههایفاکتورخروجیبهدلیلخرابکردن
                                         : _Title.Bargg == (byte)EnBarghTablij.فاکتورهای_فروش_کارت_اعتباری
@@ -1210,7 +1210,7 @@ namespace DataBaseControlers
                                     _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                                     ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید__بستانکار
                                     : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت
-                                        ? EnTypeCodeHesab.موجودیکالایمصرفی__فروش
+                                        ? EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده
                                         : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا_باقابل_دریافت_و_پرداخت2
                                             ? EnTypeCodeHesab.بهایتمامشدهقلم_صورتحساب_خروجی
                                             : _Title.Bargg == (byte)EnBarghTablij.فاکتورهای_فروش_کارت_اعتباری
@@ -1265,7 +1265,7 @@ namespace DataBaseControlers
                             _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                             ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید
                             : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت
-                                ? EnTypeCodeHesab.موجودیکالاوخدمات_فاکتورخرید_یابقایای_خرید
+                                ? EnTypeCodeHesab.مبلغ_بدهکار_تولید_بهای_تمام_شده
                                 : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا_باقابل_دریافت_و_پرداخت2
                                     ? EnTypeCodeHesab.هزینههایفاکتورخروجیبهدلیلخرابکردن
                                     : _Title.Bargg == (byte)EnBarghTablij.فاکتورهای_فروش_کارت_اعتباری
@@ -1298,7 +1298,7 @@ namespace DataBaseControlers
                             _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا
                             ? EnTypeCodeHesab.حسابطرفحلساب_فاکتور_خرید__بستانکار
                             : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_با_قابل_دریافت_و_پرداخت
-                                ? EnTypeCodeHesab.موجودیکالایمصرفی__فروش
+                                ? EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده
                                 : _Title.Bargg == (byte)EnBarghTablij.فاکتور_خریدوفروش_بدون_امضا_باقابل_دریافت_و_پرداخت2
                                     ? EnTypeCodeHesab.بهایتمامشدهقلم_صورتحساب_خروجی
                                     : _Title.Bargg == (byte)EnBarghTablij.فاکتورهای_فروش_کارت_اعتباری

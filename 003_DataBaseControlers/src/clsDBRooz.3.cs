@@ -106,7 +106,7 @@ namespace DataBaseControlers
                                                          _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
                                                          _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
                                                          _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
-                                (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshKarkhana : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshGolRiz : EnTypeCodeHesab.SystemUser)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, tedad
+                                (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.AdvFBedkeraye : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.AdvKBedkeraye : EnTypeCodeHesab.non)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, tedad
                                 );
                                 // Setting the flag doesn't stop this row loop, so every row of the
                                 // current group is still debited. The flag only keeps later groups
@@ -139,7 +139,7 @@ namespace DataBaseControlers
                                                      _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
                                                      _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
                                                      _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
-                            (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshKarkhana : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshGolRiz : EnTypeCodeHesab.SystemUser)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
+                            (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.AdvFBeskeraye : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.AdvKBeskeraye : EnTypeCodeHesab.non)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                             );
                         }
                         #endregion بستانکاری -  کرایه و انعام فاکتور
@@ -176,7 +176,7 @@ namespace DataBaseControlers
                                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
                                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
                                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
-                                    EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshKarkhana, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
+                                    EnTypeCodeHesab.AdvFBedkeraye, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                     );
                                 }
                             }
@@ -198,7 +198,7 @@ namespace DataBaseControlers
                                                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
                                                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
                                                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
-                                EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshKarkhana, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
+                                EnTypeCodeHesab.AdvFBeskeraye, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                 );
                             }
                             #endregion بستنکاری - حساب راننده
@@ -226,7 +226,7 @@ namespace DataBaseControlers
                                                          _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
                                                          _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
                                                          _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
-                                (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshKarkhana : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.IncomingKerayehAnamFrQvKhshGolRiz : EnTypeCodeHesab.SystemUser)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
+                                (_Title.Bargg == (int)EnTypeFatSale.KhakberAzKarkhaneh ? EnTypeCodeHesab.AdvFBedkeraye : (_Title.Bargg == (int)EnTypeFatSale.GolRizKala ? EnTypeCodeHesab.AdvKBedkeraye : EnTypeCodeHesab.non)), sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                 );
                             }
                             #endregion بدهکاری -  کرایه و انعام فاکتور
@@ -247,7 +247,7 @@ namespace DataBaseControlers
                                                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1,
                                                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2,
                                                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
-                                EnTypeCodeHesab.AnamRoVeghHrKerayehAnamFrQvKhshGolRiz, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
+                                EnTypeCodeHesab.AdvKBeskeraye, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, _khales
                                 );
                             }
                             #endregion بستانکاری -  کرایه و انعام فاکتور

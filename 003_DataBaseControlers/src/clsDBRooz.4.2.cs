@@ -111,9 +111,9 @@ namespace DataBaseControlers
                                                                 (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                        , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghd :
+                                        , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.AdvFBednaghd :
 
-                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdKharAgar : Utilities.EnTypeCodeHesab.non)
+                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.AdvBKBednaghd : Utilities.EnTypeCodeHesab.non)
                                         , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -174,7 +174,7 @@ namespace DataBaseControlers
                                                                 (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBestankar : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBestankarKharAgar : Utilities.EnTypeCodeHesab.non)
+                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.AdvFBesnaghd : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.AdvBKBesnaghd : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -242,7 +242,7 @@ namespace DataBaseControlers
                                                                 (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgarDaemi : Utilities.EnTypeCodeHesab.non)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.AdvKBedNaghd : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.AdvBFBedNaghd : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
                         }
                         #endregion
@@ -306,7 +306,7 @@ namespace DataBaseControlers
                                                                 (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshDaemi : Utilities.EnTypeCodeHesab.non)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.AdvKBesNaghd : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.AdvBFBesNaghd : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
                         }
                         #endregion
@@ -376,9 +376,9 @@ namespace DataBaseControlers
 
 
 
-                                        , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghd :
+                                        , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.AdvFBednaghd :
 
-                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdKharAgar : Utilities.EnTypeCodeHesab.non)
+                                            (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.AdvBKBednaghd : Utilities.EnTypeCodeHesab.non)
 
                                         , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
@@ -438,7 +438,7 @@ namespace DataBaseControlers
                                                                 (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.dynBestankar : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.dynBestankarKharAgar : Utilities.EnTypeCodeHesab.non)
+                                    , _Title.Bargg == 1 ? Utilities.EnTypeCodeHesab.AdvFBesnaghd : (_Title.Bargg == 3 ? Utilities.EnTypeCodeHesab.AdvBKBesnaghd : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -504,7 +504,7 @@ namespace DataBaseControlers
                                                                 (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarKharAgarDaemi : Utilities.EnTypeCodeHesab.non)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.AdvKBedNaghd : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.AdvBFBedNaghd : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
 
                         }
@@ -566,7 +566,7 @@ namespace DataBaseControlers
                                                                 (_Title.RadifiLevel == Utilities.EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)
                                                                 : _Factor.TypeLevel3
 
-                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshAgar : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.dynBedhkarNaghdFroshDaemi : Utilities.EnTypeCodeHesab.non)
+                                    , _Title.Bargg == 2 ? Utilities.EnTypeCodeHesab.AdvKBesNaghd : (_Title.Bargg == 4 ? Utilities.EnTypeCodeHesab.AdvBFBesNaghd : Utilities.EnTypeCodeHesab.non)
                                     , sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, lbl);
                         }
                         #endregion

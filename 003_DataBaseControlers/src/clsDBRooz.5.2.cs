@@ -90,7 +90,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
-                        , _Title.Bargg == 1 ? EnTypeCodeHesab.km_takh : _Title.Bargg == 3 ? EnTypeCodeHesab.voz_takh_kol : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                        , _Title.Bargg == 1 ? EnTypeCodeHesab.تخفیفات_بدهکار_فروش : _Title.Bargg == 3 ? EnTypeCodeHesab.تخفیفات_بدهکار_برگشت_از_خرید : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // With Motafareqe grouping the party side is neither posted nor checked
                         // here, so the debit above has no matching credit in this method.
@@ -119,7 +119,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
-                        , _Title.Bargg == 1 ? EnTypeCodeHesab.bs_takh : _Title.Bargg == 3 ? EnTypeCodeHesab.bs_takh_kol : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                        , _Title.Bargg == 1 ? EnTypeCodeHesab.AdvFBestakh : _Title.Bargg == 3 ? EnTypeCodeHesab.AdvBKBestakh : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                             }
                         }
                     }
@@ -147,7 +147,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
-                        , _Title.Bargg == 2 ? EnTypeCodeHesab.bd_takh_kol : _Title.Bargg == 4 ? EnTypeCodeHesab.km_takh_yek : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                        , _Title.Bargg == 2 ? EnTypeCodeHesab.AdvKBedtakh : _Title.Bargg == 4 ? EnTypeCodeHesab.AdvBFBedtakh : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                             }
                         }
                         // This check runs whether or not the party row above was posted or
@@ -169,7 +169,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
-                        , _Title.Bargg == 2 ? EnTypeCodeHesab.km_takh_kol : _Title.Bargg == 4 ? EnTypeCodeHesab.voz_takh : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                        , _Title.Bargg == 2 ? EnTypeCodeHesab.تخفیفات_بستانکار_خرید : _Title.Bargg == 4 ? EnTypeCodeHesab.تخفیفات_بستانکار_برگشت_از_فروش : 0, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
                     }
                     else if (_Title.Vo_kh == 5)
@@ -191,7 +191,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.تخفیفات_بدهکار_فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // The creditor side is skipped under Motafareqe, as in the Bargg 1 and 3
                         // branch.
@@ -211,7 +211,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bs_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.AdvFBestakh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                             }
                         }
                     }
@@ -234,7 +234,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bd_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.AdvKBedtakh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                             }
                         }
                         // The discount credit is posted even when the party debit above was
@@ -253,7 +253,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.تخفیفات_بستانکار_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
 
                     }
@@ -282,7 +282,7 @@ namespace DataBaseControlers
                             , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                             , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                             , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.bd_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.AdvKBedtakh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // One credit row is posted per goods row. The pair balances only when the
                         // sumTakhfif values in query3 add up to item.SumTakhfif, for example 600 +
@@ -310,7 +310,7 @@ namespace DataBaseControlers
                             , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                             , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                             , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -dr.sumTakhfif);
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.تخفیفات_بستانکار_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -dr.sumTakhfif);
                             }
                         }
                     }
@@ -335,7 +335,7 @@ namespace DataBaseControlers
                             , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                             , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                             , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.km_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                            , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.تخفیفات_بدهکار_فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // The credit goes to the invoice party's own account, not to cod_bbb_.
                         if (_Factor.code_kf == 0)
@@ -353,7 +353,7 @@ namespace DataBaseControlers
                             , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                             , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                             , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
-                            , EnTypeCodeHesab.bs_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                            , EnTypeCodeHesab.AdvFBestakh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
                     }
                     else if (_Title.Bargg == 3)
@@ -379,7 +379,7 @@ namespace DataBaseControlers
                         , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.IDLevelAfloat : _Factor.ID_Level3) : _Factor.ID_Level3
                         , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                         , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
-                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.voz_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, dr.sumTakhfif);
+                        , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3, EnTypeCodeHesab.تخفیفات_بدهکار_برگشت_از_خرید, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, dr.sumTakhfif);
                             }
                         }
                         // This credit uses item.SumTakhfif, while the debits above use per-goods
@@ -399,7 +399,7 @@ namespace DataBaseControlers
                             , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                             , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                             , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3,
-                            EnTypeCodeHesab.bs_takh_kol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                            EnTypeCodeHesab.AdvBKBestakh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
                     }
                     else if (_Title.Bargg == 4)
@@ -419,7 +419,7 @@ namespace DataBaseControlers
                             , _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1) : _Factor.TypeLevel1
                             , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                             , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
-                            , EnTypeCodeHesab.km_takh_yek, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
+                            , EnTypeCodeHesab.AdvBFBedtakh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, item.SumTakhfif);
                         }
                         // As for Bargg 1, the account falls back to Takhfifat and does not use
                         // code_takh, which defaults to Takhfifat for Bargg 4 as well.
@@ -441,7 +441,7 @@ namespace DataBaseControlers
                             , _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2) : _Factor.TypeLevel2
                             , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3) : _Factor.TypeLevel3
                             ,
-                            EnTypeCodeHesab.voz_takh, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
+                            EnTypeCodeHesab.تخفیفات_بستانکار_برگشت_از_فروش, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumTakhfif);
                         }
                     }
                     // This is a separate if, not part of the chain above, and it runs only when

@@ -69,7 +69,7 @@ namespace DataBaseControlers
                                 _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد
                                                 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3
                                                 : _Factor.TypeLevel3,
-                                EnTypeCodeHesab.InsertUseEtbarClub,
+                                EnTypeCodeHesab.AdvFBedEtbarClub,
                                 sanEvent_ID,
                                 sanEvent_Row++,
                                 lstlevelafloathesabtitle,
@@ -110,7 +110,7 @@ namespace DataBaseControlers
                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد
                                             ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : _Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3
                                             : _Factor.TypeLevel3,
-                            EnTypeCodeHesab.InsertUseEtbarClubBedehkar,
+                            EnTypeCodeHesab.AdvFBesEtbarClub,
                             sanEvent_ID,
                             sanEvent_Row++,
                             lstlevelafloathesabtitle,

@@ -114,7 +114,7 @@ namespace DataBaseControlers
                                         m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
                                         m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
                                         m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? l_p.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
-                                        EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_tedad * l_p.priceVahedFactor));
+                                        EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_tedad * l_p.priceVahedFactor));
                                     // Adds the rounded value here, matching the amount just
                                     // posted, so the product's debit equals the sum of these
                                     // credits.
@@ -146,7 +146,7 @@ namespace DataBaseControlers
                                         m_title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l1 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel1,
                                         m_title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l2 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel2,
                                         m_title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (m_title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (m_title.RadifiLevel == EnLevel.l3 ? pp.TypeLevel : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3)) : ((DstFactor.HFactorRow)dstFactorChild.HFactor.Rows[0]).TypeLevel3,
-                                        EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_tedad * pp.priceVahedFactor));
+                                        EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_tedad * pp.priceVahedFactor));
                                     _mabZad += clsMath.val_long(clsMath.val_doubleX(_tedad * pp.priceVahedFactor, 0));
                                     _mab += _tedad * pp.priceVahedFactor;
                                 }
@@ -175,7 +175,7 @@ namespace DataBaseControlers
                                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                        EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.priceVahedFactor * tedadkala)
+                                        EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.priceVahedFactor * tedadkala)
                                     );
                                 }
                             }
@@ -223,7 +223,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                            EnTypeCodeHesab.AfzayeshMojodyMahsol, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.mozd * tedadkala
+                                            EnTypeCodeHesab.مبلغ_بدهکار_هزینه_دستمزد, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.mozd * tedadkala
                                         );
 
                                         // The wage-expense account is read from configuration for
@@ -245,7 +245,7 @@ namespace DataBaseControlers
                                                 _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                                 _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                                 _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                                EnTypeCodeHesab.HzVbMozdKalaTholidShode, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.mozd * tedadkala)
+                                                EnTypeCodeHesab.مبلغ_بستانکار_هزینه_دستمزد, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.mozd * tedadkala)
                                             );
                                         }
                                     }
@@ -263,7 +263,7 @@ namespace DataBaseControlers
                          _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                          _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                          _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                         EnTypeCodeHesab.AfzayeshMojodyMahsoulSarbar, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.sarbar * tedadkala);
+                         EnTypeCodeHesab.مبلغ_بدهکار_هزینه_سربار, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kala.sarbar * tedadkala);
                                         // The missing-code message here reuses the wage message
                                         // text, so a missing overhead account is reported with the
                                         // same wording as a missing wage account.
@@ -280,7 +280,7 @@ namespace DataBaseControlers
                                                 _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                                 _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                                 _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                                EnTypeCodeHesab.HzVbSarbarKalaTholidShode, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.sarbar * tedadkala)
+                                                EnTypeCodeHesab.مبلغ_بستانکار_هزینه_سربار, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(kala.sarbar * tedadkala)
                                             );
                                         }
                                     }
@@ -362,7 +362,7 @@ namespace DataBaseControlers
                                         _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? kala.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                         _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? kala.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                         _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? kala.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                        EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_pr1 * tedadkala)
+                                        EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -(_pr1 * tedadkala)
                                     );
                                 }
                             }
@@ -572,7 +572,7 @@ namespace DataBaseControlers
                                     _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                     _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                     _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                    EnTypeCodeHesab.SodourFromSands, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumPriceAshari);
+                                    EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -item.SumPriceAshari);
                         }
                         else if (_Title.Bargg == 3 || _Title.Bargg == 6)
                         {
@@ -837,7 +837,7 @@ namespace DataBaseControlers
                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                _Title.Bargg == 1 ? EnTypeCodeHesab.HzinehFroshTahkhifAarzeshAfzoodeh :
-                               _Title.Bargg == 2 ? EnTypeCodeHesab.SodourFromSands :
+                               _Title.Bargg == 2 ? EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده :
                                _Title.Bargg == 3 ? EnTypeCodeHesab.KaheshMojodyMahsool :
                                _Title.Bargg == 4 ? EnTypeCodeHesab.AfzayeshHazinehForoshhVabesteh :
                                EnTypeCodeHesab.KaheshMasraf, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -wsum_PriceBes);
@@ -897,7 +897,7 @@ namespace DataBaseControlers
                                 _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? 0 : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                 _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? 0 : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
                                 _Title.Bargg == 1 ? EnTypeCodeHesab.HzinehFroshTahkhifAarzeshAfzoodeh :
-                                _Title.Bargg == 2 ? EnTypeCodeHesab.SodourFromSands :
+                                _Title.Bargg == 2 ? EnTypeCodeHesab.مبلغ_بستانکار_تولید_بهای_تمام_شده :
                                 _Title.Bargg == 3 ? EnTypeCodeHesab.KaheshMojodyMahsool :
                                 _Title.Bargg == 4 ? EnTypeCodeHesab.AfzayeshHazinehForoshhVabesteh :
                                 EnTypeCodeHesab.KaheshMasraf, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -mozd);

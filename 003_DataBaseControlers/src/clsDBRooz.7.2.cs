@@ -133,7 +133,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                            _Title.Bargg == 1 ? EnTypeCodeHesab.کرایه_کارکرد : _Title.Bargg == 2 ? EnTypeCodeHesab.کرایه_برگشت : EnTypeCodeHesab.پیش_فرض, sanEvent_ID,
+                                            _Title.Bargg == 1 ? EnTypeCodeHesab.AdvFBedkeraye : _Title.Bargg == 2 ? EnTypeCodeHesab.AdvKBedkeraye : EnTypeCodeHesab.non, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle,kerayeh_kol );
                                         // Set once the freight rows for this invoice have been
                                         // posted. Because it is checked before the line loop,
@@ -167,7 +167,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                            _Title.Bargg == 1 ? EnTypeCodeHesab.انعام_کارکرد : _Title.Bargg == 2 ? EnTypeCodeHesab.انعام_برگشت : EnTypeCodeHesab.پیش_فرض, sanEvent_ID,
+                                            _Title.Bargg == 1 ? EnTypeCodeHesab.AdvFBeskeraye : _Title.Bargg == 2 ? EnTypeCodeHesab.AdvKBeskeraye : EnTypeCodeHesab.non, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle,-item .SumKerayeAnam  );
                             }
                         }
@@ -197,7 +197,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                            EnTypeCodeHesab.کرایه_برگشت, sanEvent_ID,
+                                            EnTypeCodeHesab.AdvKBedkeraye, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle, item_l .SumKerayeAnam );
                                 }
                             
@@ -220,7 +220,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ?  item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                            EnTypeCodeHesab.انعام_برگشت, sanEvent_ID,
+                                            EnTypeCodeHesab.AdvKBeskeraye, sanEvent_ID,
                                             sanEvent_Row++, lstlevelafloathesabtitle,-item .SumKerayeAnam );
                             }
                             #endregion
@@ -248,7 +248,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                            EnTypeCodeHesab.کرایه_کارکرد, sanEvent_ID,
+                                            EnTypeCodeHesab.AdvFBedkeraye, sanEvent_ID,
                                        sanEvent_Row++, lstlevelafloathesabtitle , item.SumKerayeAnam);
                                #endregion
 
@@ -271,7 +271,7 @@ namespace DataBaseControlers
                                             _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? item.TypeLevel : _Factor.TypeLevel1)) : _Factor.TypeLevel1,
                                             _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ?  item.TypeLevel : _Factor.TypeLevel2)) : _Factor.TypeLevel2,
                                             _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ?  item.TypeLevel : _Factor.TypeLevel3)) : _Factor.TypeLevel3,
-                                            EnTypeCodeHesab.انعام_کارکرد, sanEvent_ID,
+                                            EnTypeCodeHesab.AdvFBeskeraye, sanEvent_ID,
                                        sanEvent_Row++, lstlevelafloathesabtitle,-item .SumKerayeAnam );
                                #endregion
                            }

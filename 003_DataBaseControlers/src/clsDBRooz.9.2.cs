@@ -153,7 +153,7 @@ namespace DataBaseControlers
                                 (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
                                 , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
                                 (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
-                                , EnTypeCodeHesab.D_Factor_photo_mono_ric_Serv, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
+                                , EnTypeCodeHesab.AdvFBedService, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
                     }
                     // The service-account credit is posted independently of the debit above. Its
@@ -176,7 +176,7 @@ namespace DataBaseControlers
                                 (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
                                 , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
                                 (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
-                                , EnTypeCodeHesab.C_Factor_photo_mono_ric_Serv, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
+                                , EnTypeCodeHesab.AdvFBesService, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                     }
                 }
             }
@@ -213,7 +213,7 @@ namespace DataBaseControlers
                                 (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
                                 , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
                                 (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
-                                , EnTypeCodeHesab.D_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
+                                , EnTypeCodeHesab.AdvFBedPeyk, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
                     }
                     // The courier account is read from settings, not from _Title. A result of 0
@@ -236,7 +236,7 @@ namespace DataBaseControlers
                                 (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
                                 , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
                                 (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
-                                , EnTypeCodeHesab.C_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
+                                , EnTypeCodeHesab.AdvFBesPeyk, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                     }
                 }
                 else if (_Title.Bargg == 4)
@@ -263,7 +263,7 @@ namespace DataBaseControlers
                                 (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
                                 , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
                                 (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
-                                , EnTypeCodeHesab.C_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
+                                , EnTypeCodeHesab.AdvFBesPeyk, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                     }
                     // The invoice-account credit under Bargg 4 uses the same aggregation rule as
                     // the Bargg 1 debit. Without aggregation and with a single group level, only
@@ -291,7 +291,7 @@ namespace DataBaseControlers
                                 (_Title.RadifiLevel == EnLevel.l2 ? TypeLevelRadifi : _Factor.TypeLevel2)) : _Factor.TypeLevel2
                                 , _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? (_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 :
                                 (_Title.RadifiLevel == EnLevel.l3 ? TypeLevelRadifi : _Factor.TypeLevel3)) : _Factor.TypeLevel3
-                                , EnTypeCodeHesab.D_Factor_photo_post_ric, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
+                                , EnTypeCodeHesab.AdvFBedPeyk, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, kol_price);
                         }
                     }
                 }

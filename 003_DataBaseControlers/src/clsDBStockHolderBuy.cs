@@ -171,13 +171,13 @@ namespace DataBaseControlers
             var query = (from p in db.stockholder_buys
                          where p.TypeBuy == clsMath.val_intEnum(EStockHolderBuy)
                          group p by 1 into grp
-                         select new iv<int>(grp.Max(z => z.ID))).ToList();
+                         select new { MaxID = grp.Max(z => z.ID) }).ToList();
            // Pending inserts are included so several records created before SubmitChanges do not
            // receive the same ID.
            var    inserts = (from p in SelectInTB(0, EStockHolderBuy, null, db.GetChangeSet().Inserts.OfType<stockholder_buy>())
                              where p.TypeBuy == clsMath.val_intEnum(EStockHolderBuy)
                              group p by 1 into grp
-                             select new iv<int>(grp.Max(z => z.ID))).ToList();
+                             select new { MaxID = grp.Max(z => z.ID) }).ToList();
             // With no rows of this type in either source the result is 0, so the first record gets
             // ID 1.
             if (query.Any())
@@ -211,7 +211,7 @@ namespace DataBaseControlers
                          where (ID_StockHolder > 0 ? p.ID_StockHolder == ID_StockHolder : true) &&
                             (EStockHolderBuy == 0 ? true : p.TypeBuy == clsMath.val_intEnum(EStockHolderBuy))
                          group p by 1 into grp
-                         select new yb<string>(grp.Min(z => z.DateBuy))).ToList();
+                         select new { MinDate = grp.Min(z => z.DateBuy) }).ToList();
 
             if (query.Any())
                 minDateBuy = query.First().MinDate;
@@ -232,7 +232,7 @@ namespace DataBaseControlers
                          where (ID_StockHolder > 0 ? p.ID_StockHolder == ID_StockHolder : true) &&
                             (EStockHolderBuy == 0 ? true : p.TypeBuy == clsMath.val_intEnum(EStockHolderBuy))
                          group p by 1 into grp
-                         select new yd<string, string>(grp.Min(z => z.DateBuy), grp.Max(z => z.DateBuy))).ToList();
+                         select new { MinDate = grp.Min(z => z.DateBuy), MaxDate = grp.Max(z => z.DateBuy) }).ToList();
 
             if (query.Any())
             {

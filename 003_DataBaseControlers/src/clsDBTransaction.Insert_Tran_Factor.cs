@@ -475,8 +475,8 @@ namespace DataBaseControlers
                         ChangeSave.MandeEtebar.MandeEtebar = Utilities.clsMath.val_double(sum);
                         z = (from grp in dstFactor.rooz.Where(p => p.RowState != DataRowState.Deleted &&
                                  (clsCnf.___EtebarWithChek == EnEtebarChekType.با_چک ||
-                                  (p.typeCodeHesab != Utilities.clsMath.val_intEnum(EnTypeCodeHesab.اسناد_دریافتنی) &&
-                                   p.typeCodeHesab != Utilities.clsMath.val_intEnum(EnTypeCodeHesab.اسناد_پرداختنی))) &&
+                                  (p.typeCodeHesab != Utilities.clsMath.val_intEnum(EnTypeCodeHesab.مبلغ_چک_بدهکار_فروش) &&
+                                   p.typeCodeHesab != Utilities.clsMath.val_intEnum(EnTypeCodeHesab.مبلغ_چک_بستانکار_خرید))) &&
                                  p.code == drwFactor[0].code_kf).GroupBy(p => p.code)
                              select new
                              {
@@ -1578,7 +1578,7 @@ namespace DataBaseControlers
                                     row.Dr.sharh, Event_ID, row.Dr.Event_Row, Utilities.clsMath.val_int(row.OldRadif),
                                     null, row.Dr.Star_Sharh, (EnChecked)row.Dr._checked, null,
                                     row.Dr.ISGhanone,
-                                    (EnTypeCodeHesab)Utilities.clsMath.val_byte(row.Dr.typeCodeHesab), EnTypeCodeHesab.ندارد,
+                                    (EnTypeCodeHesab)Utilities.clsMath.val_byte(row.Dr.typeCodeHesab), EnTypeCodeHesab.non,
                                     row.Dr.ID_Level1, "", "", "", 0, 0, 0, "", "", "",
                                     row.Dr.ID_Level2, "", "", "", 0, 0, 0, "", "", "",
                                     row.Dr.ID_Level3, "", "", "", 0, 0, 0, "", "", "", "", "", "",

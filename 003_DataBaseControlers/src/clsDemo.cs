@@ -38,7 +38,7 @@ namespace DataBaseControlers
                         // clsMath.val_int turns the lock value into the limit. Invoice shares this
                         // same limit but counts its own records.
                         _count = clsMath.val_int(clsPublicUtilityVariable.objLockValues.Demo);
-                        intCountRecord = new clsDBRooz().getCountRecordSabti();
+                        intCountRecord = new clsDBRooz().getCountRecord();
                         // The limit is inclusive: with a Demo limit of 10, the tenth existing
                         // record already blocks another entry.
                         IsDemo = _count <= intCountRecord;

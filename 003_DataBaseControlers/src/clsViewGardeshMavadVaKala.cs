@@ -1,6 +1,4 @@
-using DataBaseModel;
 using System.Data.SqlClient;
-using Model;
 
 
 namespace DataBaseControlers

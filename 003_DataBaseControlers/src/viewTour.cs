@@ -1,5 +1,4 @@
 using System;
-using DataBaseModel;
 using System.Data.Linq;
 using Utilities;
 namespace DataBaseControlers

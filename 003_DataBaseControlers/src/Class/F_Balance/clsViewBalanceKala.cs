@@ -10,7 +10,7 @@ namespace DataBaseControlers.Class.F_Balance
         public long ID_SettingBalance { get; set; }
         public decimal code_cala { get; set; }
         public string NameCala { get; set; }
-        public byte TypePrice { get; set; }
+        public decimal TypePrice { get; set; }
         public int MemoryNumber { get; set; }
         public int TypeKala { get; set; }
         public decimal Price { get; set; }

@@ -58,8 +58,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
         {
             get
             {
-                return Utilities.clsMath.val_int(this.ResponseMessageStatusCode) == Utilities.clsMath.val_intEnum(Utilities.EnWooCommerceFunctionResultCode.Status200)
-                    && Utilities.clsMath.val_int(this.ContentStatusCode) == Utilities.clsMath.val_intEnum(Utilities.EnWooCommerceFunctionResultCode.CustomerNewCustomer);
+                return Utilities.clsMath.val_int(this.ResponseMessageStatusCode) == Utilities.clsMath.val_intEnum(Utilities.EnWooCommerceFunctionResultCode.HttpStatusCodeOK)
+                    && Utilities.clsMath.val_int(this.ContentStatusCode) == Utilities.clsMath.val_intEnum(Utilities.EnWooCommerceFunctionResultCode.مشتری_با_موفقیت_آپدیت_شد);
             }
         }
         /// <summary>

@@ -119,8 +119,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 // response code with content code _3. Every other pairing counts as failed,
                 // including _200 with any other content code. Both strings are parsed with
                 // clsMath.val_int before comparing.
-                if ((clsMath.val_int(this.ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode._200) && (clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode._4) || clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode._2))) ||
-                    (clsMath.val_int(this.ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode._400) && clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode._3)))
+                if ((clsMath.val_int(this.ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.HttpStatusCodeOK) && (clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.محصول_با_موفقیت_تولید_شد) || clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.محصول_با_موفقیت__ویرایش_شد))) ||
+                    (clsMath.val_int(this.ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.BadRequest) && clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.محصول_با_این_شناسه_از_قبل_موجود_است)))
                 {
                     return true;
                 }

@@ -63,9 +63,9 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
             {
                 // Both status strings are converted to int before comparing. The result is true
                 // only for an OK response whose content status is Created or Updated.
-                return clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.OK)
-                    && (clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.Created)
-                    || clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.Updated));
+                return clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.HttpStatusCodeOK)
+                    && (clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.ویژگی_با_موفقیت_ایجاد_شد)
+                    || clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.ویژگی_با_موفقیت_آپدیت_شد));
             }
         }
     }

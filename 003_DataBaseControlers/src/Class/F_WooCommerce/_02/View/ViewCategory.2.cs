@@ -32,11 +32,11 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
             {
                 // A duplicate-title rejection counts as success too, so a category that already
                 // exists remotely is not reported as a failed sync.
-                return (Utilities.clsMath.val_int(ResponseMessageStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.Successful) &&
-                     (Utilities.clsMath.val_int(ContentStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.Cretaed) || Utilities.clsMath.val_int(ContentStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.Changed)))
+                return (Utilities.clsMath.val_int(ResponseMessageStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.HttpStatusCodeOK) &&
+                     (Utilities.clsMath.val_int(ContentStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.دسته_بندی_با_موفقیت_تولید_شد) || Utilities.clsMath.val_int(ContentStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.دسته_بندی_با_موفقیت_ویرایش_شد)))
                     ||
-                    (Utilities.clsMath.val_int(ResponseMessageStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.IsNotAllow) &&
-                     Utilities.clsMath.val_int(ContentStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.SameTitle))
+                    (Utilities.clsMath.val_int(ResponseMessageStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.BadRequest) &&
+                     Utilities.clsMath.val_int(ContentStatusCode) == Utilities.clsMath.val_intEnum(EnWooCommerceFunctionResultCode.دسته_بندی_با_این_کد_از_قبل_موجود_است))
                     ;
             }
         }

@@ -109,7 +109,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
         {
             get
             {
-                return clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.SelectSuccessfull) && clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.OrderSelectSuccessfull);
+                return clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.HttpStatusCodeOK) && clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.OrderSelectSuccessfull);
             
 
             }

@@ -45,7 +45,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 // Both the response code and the content code must match. A successful response
                 // whose content code is not SuccessUpdateOrderStatus still counts as failed. The
                 // codes are strings, so both are converted before comparing.
-                return ((clsMath.val_int(this.ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.Successful)) && (clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.SuccessUpdateOrderStatus)));
+                return ((clsMath.val_int(this.ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.HttpStatusCodeOK)) && (clsMath.val_int(this.ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.وضعیت_سفارش_با_موفقیت_به_روز_شد)));
             }
         }
 

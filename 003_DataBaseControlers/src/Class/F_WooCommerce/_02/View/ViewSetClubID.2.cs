@@ -85,8 +85,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
             get
             {
                 return
-                    clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.OK) &&
-                    clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.Success);
+                    clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.HttpStatusCodeOK) &&
+                    clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.مشتری_با_موفقیت_آپدیت_شد);
             }
         }
         #endregion

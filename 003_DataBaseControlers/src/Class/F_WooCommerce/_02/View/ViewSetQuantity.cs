@@ -40,7 +40,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
             {
                 // Both codes are stored as text and parsed with val_int. Success needs the
                 // response status to equal OK and the content status to equal UpdateSuccess.
-                return clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.OK) && clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.UpdateSuccess);
+                return clsMath.val_int(ResponseMessageStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.HttpStatusCodeOK) && clsMath.val_int(ContentStatusCode) == clsMath.val_intEnum(EnWooCommerceFunctionResultCode.محصول_با_موفقیت__ویرایش_شد);
             }
         }
     }
