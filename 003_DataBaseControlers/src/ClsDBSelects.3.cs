@@ -45,7 +45,7 @@ namespace DataBaseControlers
                                             (IsMoin ? DB.GetCodeMoin(p.code, clsCnf.tpl1, clsCnf.tpl2) == code :
                                             code == p.code)))
                                       orderby p.date, p.san_no, p.recindex
-                                      select new cda<decimal, decimal, string, string, bool?>(p.code, p.bedeh - p.bestan, p.date, p.onvan, p.hesabIsLoch)).ToList();
+                                      select new { code = p.code, Mandeh = p.bedeh - p.bestan, date = p.date, onvan = p.onvan, hesabIsLoch = p.hesabIsLoch }).ToList();
 
 
 
@@ -64,7 +64,7 @@ namespace DataBaseControlers
                 // The opening balance goes in as a first entry dated at the range start, so it is
                 // weighted from that date.
                 if (mandehHesab > 0)
-                    ListHesabSanad.Insert(0, new cda<decimal, decimal, string, string, bool?>(VHesab.code, mandehHesab, yof.AzTarikh, " ", false));
+                    ListHesabSanad.Insert(0, new { code = VHesab.code, Mandeh = mandehHesab, date = yof.AzTarikh, onvan = " ", hesabIsLoch = (bool?)false });
 
 
                 viewMiyangin ClsViewMiyangin = new viewMiyangin() { Code = VHesab.code, Onvan = VHesab.onvan, TaTarikh = yof.TaTarikh };

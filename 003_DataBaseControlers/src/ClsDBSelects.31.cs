@@ -28,7 +28,7 @@ namespace DataBaseControlers
     /// list if any of its three level IDs is in that list.
     /// </summary>
     public List<DataBaseControlers.Class.F_Factor.View.clsViewKartRyaliAnbar> SelectViewKartRyaliAnbar(string TaTarikh
-            , decimal Code_Cala, int CodeKala2, int Code_Anbar, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, DataBaseControlers.Class.user CurrentUsers)
+            , decimal Code_Cala, int CodeKala2, int Code_Anbar, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, user CurrentUsers)
         { 
             var db = DataBaseControlers.clsDAL.SetLinqTransaction();
             var resultOut = (from f in db.factors

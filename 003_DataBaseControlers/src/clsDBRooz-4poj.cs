@@ -72,7 +72,7 @@ namespace DataBaseControlers
                                                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
                                                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
                                                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
-                                                               EnTypeCodeHesab.GetProfit, sanEvent_ID,
+                                                               EnTypeCodeHesab.بازاریاب_بدهکار_فروش, sanEvent_ID,
                                                                sanEvent_Row++,
                                                                lstlevelafloathesabtitle, GP.SumPorsant
                                                            );
@@ -92,7 +92,7 @@ namespace DataBaseControlers
                                                                                    _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
                                                                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
                                                                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
-                                                                                   EnTypeCodeHesab.GetPay, sanEvent_ID,
+                                                                                   EnTypeCodeHesab.AdvFBesbazaryab, sanEvent_ID,
                                                                                    sanEvent_Row++,
                                                                                    lstlevelafloathesabtitle, -GP.SumPorsant
                                                                               );
@@ -118,7 +118,7 @@ namespace DataBaseControlers
                                                                                    _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
                                                                                    _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
 
-                                                                                   EnTypeCodeHesab.GetPayProfitFactor, sanEvent_ID,
+                                                                                   EnTypeCodeHesab.AdvBFbazaryab, sanEvent_ID,
                                                                                    sanEvent_Row++,
                                                                                    lstlevelafloathesabtitle, GP.SumPorsant
                                                                               );
@@ -138,7 +138,7 @@ namespace DataBaseControlers
                                                                _Title.TypeShowLevel1 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l1 ? GP.TypeLevel : _Factor.TypeLevel1))) : _Factor.TypeLevel1,
                                                                _Title.TypeShowLevel2 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l2 ? GP.TypeLevel : _Factor.TypeLevel2))) : _Factor.TypeLevel2,
                                                                _Title.TypeShowLevel3 == EnTypeShowLevel.مستقل_باشد ? ((int?)(_Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (_Title.RadifiLevel == EnLevel.l3 ? GP.TypeLevel : _Factor.TypeLevel3))) : _Factor.TypeLevel3,
-                                                               EnTypeCodeHesab.GetLostProfit, sanEvent_ID,
+                                                               EnTypeCodeHesab.AdvBFHbazaryab, sanEvent_ID,
                                                                sanEvent_Row++,
                                                                lstlevelafloathesabtitle, -GP.SumPorsant
                                                            );

@@ -124,7 +124,7 @@ namespace DataBaseControlers
                                 , Event_ID, -1, Guid.NewGuid()
                                 , null, null
                                 , EnChecked.non, null, null
-                                , EnTypeCodeHesab.T6
+                                , EnTypeCodeHesab.بدهکار_تولید_سنگ_T6
                                 , ((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).ID_Level1, "", ""
                                 , "", 0, 0
                                 , 0, ""
@@ -155,7 +155,7 @@ namespace DataBaseControlers
                                 , Event_ID, -1, Guid.NewGuid()
                                 , null, null
                                 , EnChecked.non, null, null
-                                , EnTypeCodeHesab.T7
+                                , EnTypeCodeHesab.بستانکار_تولید_سنگ_T6
                                 , ((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).ID_Level1, "", ""
                                 , "", 0, 0
                                 , 0, ""

@@ -764,7 +764,7 @@ namespace DataBaseControlers
         /// <returns></returns>
         public int GetMaxID()
         {
-            LinqDataBaseDataContext Lsmspatterns = clsDAL.SetLinqTransaction(_CnnStrSql: "");
+            LinqDataBaseDataContext Lsmspatterns = clsDAL.SetLinqTransaction(DBName: "");
             // Grouping on the constant 1 puts all rows in one group, so Max runs as a single
             // query. An empty table gives no group, and FirstOrDefault returns 0.
             var query = (
@@ -932,7 +932,7 @@ namespace DataBaseControlers
         /// <returns></returns>
         public smspattern Select(int ID)
         {
-            LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction(_CnnStrSql: "");
+            LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction(DBName: "");
             List<smspattern> smspattern = dc.smspatterns.Where(p => p.ID == ID).ToList();
 
             // Each call opens its own DataContext, and First throws when no row has this ID.
@@ -948,7 +948,7 @@ namespace DataBaseControlers
         /// <returns></returns>
         public List<smspattern> Select(int ID, EnSMSPatternType ESMSPatternType = EnSMSPatternType.non, bool onlyScheduling = false)
         {
-            LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction(_CnnStrSql: "");
+            LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction(DBName: "");
             // None selects all types. onlyScheduling keeps rows whose SchedulingItem is above the
             // value of None.
             List<smspattern> smspattern = dc.smspatterns.Where(p => (ESMSPatternType == EnSMSPatternType.non ? true : p.PatternType == ESMSPatternType.val_intEnum())

@@ -838,7 +838,7 @@ namespace DataBaseControlers
         }
 
         public bool CheckPermission(EnCalendarType CalendarType, out  List<string> ListMessages, 
-            user CurrentUsers, EnCheckNamayeshi ENCHNType, bool CheckDate = false, string DateAmaliat = null, EnSetrr ESetrr = EnSetrr._)
+            user CurrentUsers, EnCheckNamayeshi ENCHNType, bool CheckDate = false, string DateAmaliat = null, EnSetrr ESetrr = EnSetrr.non)
         {
             ListMessages = new List<string>();
             var Ret = true;
@@ -877,7 +877,7 @@ namespace DataBaseControlers
                                     clsFenvoTia.GetNameESetrr(ENCHNType)
                                     , CurrentUsers.UserName));
 
-                                if (ESetrr != EnSetrr._)
+                                if (ESetrr != EnSetrr.non)
                                     ListMessages.Add(string.Format(" تاریخ {0} [{1}] می باشد"
                                     , clsFenvoTia.GetNameESetrr(ESetrr), DateAmaliat.ToStringNull()));
                             }

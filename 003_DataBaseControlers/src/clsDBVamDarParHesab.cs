@@ -196,7 +196,7 @@ namespace DataBaseControlers
         {
             var getDar = new Utilities.clsUTVamDarPar();
             Utilities.EnDarParVam Edar;
-            Utilities.EnSetrr Esetrr = Utilities.EnSetrr.empty;
+            Utilities.EnSetrr Esetrr = Utilities.EnSetrr.non;
             getDar.GetEDarParVam(Ebargg, out Edar, out Esetrr);
             Utilities.EnTypeCodeDarParHesab Etype = 0;
             if (Edar == Utilities.EnDarParVam.اقساط_دریافتی)

@@ -63,7 +63,7 @@ namespace DataBaseControlers
         /// This is a bindable list of days over one data context. Adds, removals and edits stay
         /// pending in that context until SubmitChanges.
         /// </summary>
-        public class CalendarPropertiesList : Utilities.Fennotro8BindingList<CalendarPropertiesSet>
+        public class CalendarPropertiesList : Fennotro8BindingList<CalendarPropertiesSet>
         {
             public CalendarPropertiesList(filterMethod fm = null, short? year = null, byte? month = null, byte? day = null)
                 : base(fm)
@@ -675,9 +675,9 @@ namespace DataBaseControlers
         /// Lists every day comment on its own data context. New comments are queued for insert when
         /// they are created.
         /// </summary>
-        public class CalendarDayCommentPropertiesList : Utilities.Fennotro8BindingList<CalendarDayCommentPropertiesSet>
+        public class CalendarDayCommentPropertiesList : Fennotro8BindingList<CalendarDayCommentPropertiesSet>
         {
-            public CalendarDayCommentPropertiesList(Utilities.Fennotro8BindingList<CalendarDayCommentPropertiesSet>.filterMethod fm)
+            public CalendarDayCommentPropertiesList(Fennotro8BindingList<CalendarDayCommentPropertiesSet>.filterMethod fm)
                 : base(fm)
             {
                 linqDataBase = clsDAL.SetLinqTransaction(null, null, "");

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using DataBaseControlers;
+using Utilities;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Issue 6 controllers (connection, settings, titles, invoice serials) without a server: the
+    /// data context is built but never opened; rows are read back from GetChangeSet().
+    /// </summary>
+    public class ControllersCoreTests
+    {
+        static LinqDataBaseDataContext NewContext()
+        {
+            return new LinqDataBaseDataContext(new SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True"));
+        }
+
+        // D1: clsDAL builds the connection string from the settings and the data context over it
+        // names the same server and database.
+        [Fact]
+        public void ConnectionStringAndDataContextFollowTheSettings()
+        {
+            string cs = clsDAL.CreateConnectionString(@"srv\inst", "Acc1402", "sa", "p'w", 4);
+            var b = new SqlConnectionStringBuilder(cs);
+            Assert.Equal(@"srv\inst", b.DataSource);
+            Assert.Equal("Acc1402", b.InitialCatalog);
+            Assert.Equal("sa", b.UserID);
+            Assert.Equal(4, b.ConnectTimeout);
+            Assert.True(b.MultipleActiveResultSets);
+
+            var db = new LinqDataBaseDataContext(cs);
+            Assert.Equal("Acc1402", db.Connection.Database);
+            Assert.Equal(System.Data.ConnectionState.Closed, db.Connection.State);
+        }
+
+        // D2: a default account of a role is read from the loaded settings list; a role without
+        // one answers false with an empty view.
+        [Fact]
+        public void DefaultAccountOfARoleComesFromTheLoadedList()
+        {
+            var list = new List<ViewCnfHesab>
+            {
+                new ViewCnfHesab { Hesab_Code = 1101, Type = (byte)EnTypeCnfHesab.نقد, onvan = "صندوق" },
+                new ViewCnfHesab { Hesab_Code = 4101, Type = (byte)EnTypeCnfHesab.فروش, onvan = "فروش" },
+            };
+            var cnf = new clsDBCnfHesab();
+
+            ViewCnfHesab view;
+            Assert.True(cnf.GetCodeCnfHesab(EnTypeCnfHesab.فروش, out view, null, list));
+            Assert.Equal(4101m, view.Hesab_Code);
+
+            Assert.False(cnf.GetCodeCnfHesab(EnTypeCnfHesab.بانک, out view, null, list));
+            Assert.NotNull(view);
+            Assert.Equal(0m, view.Hesab_Code);
+        }
+
+        // D6: full_Title copies a title row into the invoice settings, converting numbers and enums.
+        [Fact]
+        public void FullTitleCopiesTheTitleRowIntoTheSettings()
+        {
+            var row = new title { Code = 12, Name = "فاکتور فروش", Bargg = 1, TypeShowLevel1 = 1 };
+            var st = new stTitle();
+            new clsDBTitle().full_Title(12, ref st, Title: row);
+
+            Assert.Equal(12, st.Code);
+            Assert.Equal("فاکتور فروش", st.Name);
+            Assert.Equal(1, st.Bargg);
+            Assert.Equal(EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد, st.TypeShowLevel1);
+        }
+
+        // D8: an invoice row's serial is queued on the context with the invoice's values.
+        [Fact]
+        public void InvoiceSerialIsQueuedOnTheContext()
+        {
+            var db = NewContext();
+            new clsDBTozih().Insert(77, 1, 12, 1005, "SN-0001", "TR9", -1, 2, null, db.tozihs);
+
+            var t = db.GetChangeSet().Inserts.OfType<tozih>().Single();
+            Assert.Equal(12m, t.kh_for);
+            Assert.Equal(1005m, t.factor);
+            Assert.Equal(2m, t.Radif);
+            Assert.Equal("SN-0001", t.seri);
+            Assert.Equal("TR9", t.codeRahgiri);
+            Assert.Equal(77L, t.Event_ID);
+        }
+    }
+}
