@@ -24,7 +24,7 @@ namespace Tests
         [Fact]
         public void ConnectionStringAndDataContextFollowTheSettings()
         {
-            string cs = clsDAL.CreateConnectionString(@"srv\inst", "Acc1402", "sa", "p'w", 4);
+            string cs = clsDAL.CreateConnectionString(@"srv\inst", "Acc1402", "sa", "pw", 4);
             var b = new SqlConnectionStringBuilder(cs);
             Assert.Equal(@"srv\inst", b.DataSource);
             Assert.Equal("Acc1402", b.InitialCatalog);

@@ -2,22 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Utilities;
-using DataBaseControlers_lininfo_v3DataSetTableAdapters;
-using DataBaseControlers_amaliatDataSetTableAdapters;
 using System.Data;
-using DataBaseControlers_testAmaliatNoeTableAdapters;
 using Microsoft.VisualBasic;
-using DataBaseControlers_lininfototDataSetTableAdapters;
-using DataBaseControlers_testAmaliatTafcilyTableAdapters;
-using DataBaseControlers_amaliatHeaderDataSetTableAdapters;
-using DataBaseControlers_barchespDataSetTableAdapters;
-using DataBaseControlers_CodBandyChekDataSetTableAdapters;
-using DataBaseControlers_cachDataSetTableAdapters;
-using DataBaseControlers_testSanadNoeTableAdapters;
-using DataBaseControlers_testAmaliatFaseTableAdapters;
-using DataBaseControlers_lininfoTheladrowTableAdapters;
-using DataBaseControlers_BalanceChekTableAdapters;
-using DataBaseControlers_AmaliatHeaderTableAdapters;
 using DataBaseControlers;
 
 namespace DataBaseControlers

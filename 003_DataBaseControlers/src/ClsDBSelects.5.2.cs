@@ -22,7 +22,7 @@ namespace DataBaseControlers
             string strSelChekRooz = " ", strSelChekHeader = " ", strSelChekAmaliat = " ", strSelChekAmaliatType = " ", strSelChekAmaliatHesab = " ", strSelChekLevel = " ", SelCheker = " ";
             bool clearChek = true;
             int SanadMalek = 0;
-            DB_Factor.clsDBFactorRoozH DBFactorRooz = new DB_Factor.clsDBFactorRoozH();
+            clsDBFactorRoozH DBFactorRooz = new clsDBFactorRoozH();
             List<factorroozh> ListFac;
             // With no cheque key, the invoice or voucher number is resolved from factorroozh.
             // Invoice-type links are tried first and manual-type links second, so an invoice
@@ -84,8 +84,8 @@ namespace DataBaseControlers
                 clsDAL._Select(dstFactor, dstFactor.factor.TableName, "select * from Factor where abs(kh_for) = " + kh_for + " and FACTOR  = " + factor + " order by radif ,kh_for desc ", false, true, null, null);
                 clsDAL._Select(dstFactor, dstFactor.tozih.TableName, "select * from Tozih where factor=" + factor + " and abs(kh_for) = " + kh_for, false, true, null, null);
 
-                DB_Factor.clsDBAvamel clsDBAvamel = new DB_Factor.clsDBAvamel();
-                DB_Factor.clsDBTblTitleAvamel clsDBTblTitleAvamel = new DB_Factor.clsDBTblTitleAvamel();
+                clsDBAvamel clsDBAvamel = new clsDBAvamel();
+                clsDBTblTitleAvamel clsDBTblTitleAvamel = new clsDBTblTitleAvamel();
                 clsDBTblTitleAvamel.FillDstTable( dstFactor, kh_for);
                 clsDBAvamel.FillAvamelTitle( dstFactor, kh_for);
                 clsDAL._Select(dstFactor, dstFactor.factoravamel.TableName, "SELECT * FROM factoravamel WHERE factor_factor = " + factor + " AND factor_kh_for = " + kh_for + " ORDER BY Avamel_ID", false, true, null, null);
@@ -220,7 +220,7 @@ namespace DataBaseControlers
                 // cheques are loaded.
                 if (dstFactor.roozheader.Count > 0)
                 {
-                    ListVamDarR = new Utilities.clsDBVamDarParRooz().select(dstFactor.roozheader.Select(z => z.san_no).ToList());
+                    ListVamDarR = new clsDBVamDarParRooz().select(dstFactor.roozheader.Select(z => z.san_no).ToList());
                     if (ListVamDarR.Count > 0)
                     {
                         foreach (vamdarparrooz dr in ListVamDarR)
@@ -246,7 +246,7 @@ namespace DataBaseControlers
                 // Instalment rows tied to the loaded vouchers are fetched by san_no, with the
                 // IDVam and EDarParVam arguments passed as extra filters.
                 if (ListSanadRooz.Any())
-                    ListVamDarDet = new Utilities.clsDBVamDarParDetailRooz().select(null, IDVam, clsMath.val_byteEnum(EDarParVam), null, ListSanadRooz);
+                    ListVamDarDet = new clsDBVamDarParDetailRooz().select(null, IDVam, clsMath.val_byteEnum(EDarParVam), null, ListSanadRooz);
                 if (ListVamDarDet.Count > 0)
                 {
                     foreach (vamdarpardetailrooz dr in ListVamDarDet)

@@ -214,12 +214,12 @@ namespace DataBaseControlers
 
                     DailyBiometryFoodsPropertiesList FoodPropertiesList = new DailyBiometryFoodsPropertiesList();
 
-                    IEnumerable<bgx<decimal, decimal, double, byte>> foodPropertiesSets = (from tblFactor in factors
+                    var foodPropertiesSets = (from tblFactor in factors
                                                                                            join tblCnftitles in cnftitles on tblFactor.kh_for equals tblCnftitles.TitleCode
-                                                                                           select new amg<factor, cnftitle>(tblFactor, tblCnftitles)).Where(a => (a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.غذادهی))
+                                                                                           select new { tblFactor, tblCnftitles }).Where(a => (a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.غذادهی))
                                                          && a.tblFactor.other == item.Pool_ID
                                                          && a.tblFactor.ID_Level1 == item.PursuitCode_ID
-                                                         && a.tblFactor.ID_Level2 == Period_ID).Select(a => new bgx<decimal, decimal, double, byte>(a.tblFactor.anbar, a.tblFactor.code_cala, a.tblFactor.tedad, a.tblCnftitles.Type));
+                                                         && a.tblFactor.ID_Level2 == Period_ID).Select(a => new { anbar = a.tblFactor.anbar, code_cala = a.tblFactor.code_cala, tedad = a.tblFactor.tedad, Type = a.tblCnftitles.Type });
                     foreach (var f in foodPropertiesSets)
                     {
                         DailyBiometryFoodsPropertiesSet FoodPropertiesSet = new DailyBiometryFoodsPropertiesSet();
@@ -643,7 +643,7 @@ namespace DataBaseControlers
                 {
                     var dsf = (from tblFactor in factors
                                join tblCnftitles in cnftitles on tblFactor.kh_for equals tblCnftitles.TitleCode
-                               select new amg<factor, cnftitle>(tblFactor, tblCnftitles)).Where(a => a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.انتقال)).Select(a => new ke<decimal, decimal>(a.tblFactor.kh_for, a.tblFactor.factor1));
+                               select new { tblFactor, tblCnftitles }).Where(a => a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.انتقال)).Select(a => new { kh_for = a.tblFactor.kh_for, factor = a.tblFactor.factor1 });
                     if (dsf.Any())
                     {
                         ClsDBSelects objSelect = new ClsDBSelects();

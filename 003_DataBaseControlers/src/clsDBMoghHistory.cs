@@ -56,7 +56,7 @@ namespace DataBaseControlers
                     clsUTChekHeader objUTChek = new clsUTChekHeader();
                     // The operation title depends on d_p, turned into the code OnvanAmaliatChek
                     // expects.
-                    Int32 ed_p = objUTChek.GetED_P(row["d_p"].ToString(), true);
+                    EnD_P ed_p = objUTChek.GetED_P(row["d_p"].ToString(), true);
                     String ev_Name = objUTChek.OnvanAmaliatChek((Int32)clsMath.val_int(row["Amaliat"]), ed_p);
 
                     // Deleted outranks Event_Row: a deleted row gets the delete prefix whatever

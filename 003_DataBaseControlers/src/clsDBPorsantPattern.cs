@@ -103,7 +103,7 @@ namespace DataBaseControlers
             if (WithoutID == null)
                 WithoutID = new List<int>();
             if (db == null)
-                db = new LinqDataBaseDataContext(clsDAL.ConnectionString);
+                db = new LinqDataBaseDataContext(clsDAL.con.ConnectionString);
 
             var items = db.porsantpatterns
                             .Where(p =>
@@ -128,7 +128,7 @@ namespace DataBaseControlers
 
         public List<ViewPorsantPattern> SelectView(int? Code = null, List<int> lstIDPattern = null)
         {
-            LinqDataBaseDataContext db = new LinqDataBaseDataContext(clsDAL.ConnectionString);
+            LinqDataBaseDataContext db = new LinqDataBaseDataContext(clsDAL.con.ConnectionString);
             List<ViewPorsantPattern> items;
             if (lstIDPattern == null)
                 lstIDPattern = new List<int>();

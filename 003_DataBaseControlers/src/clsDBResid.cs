@@ -110,7 +110,7 @@ namespace DataBaseControlers
             var af = dt.resids
                 .Where(p => p.Type == clsMath.val_intEnum(TypeResid))
                 .GroupBy(p => 1)
-                .Select(grp => new ah<string, string> { MinD = grp.Min(z => z.date), MaxD = grp.Max(z => z.date) }).ToList();
+                .Select(grp => new { MinD = grp.Min(z => z.date), MaxD = grp.Max(z => z.date) }).ToList();
             if (af.Any())
             {
                 AzTarikh = af[0].MinD;

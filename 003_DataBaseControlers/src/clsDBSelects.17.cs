@@ -21,7 +21,7 @@ namespace DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             // These settings supply ProfitShare and ProfitBuy, which are used as percentages of
             // the company profit, and CostShare, which is the price of one new share.
-            stockholdersetting sSetting = new clsDBStockSetting().select();
+            stocksetting sSetting = new clsDBStockSetting().select();
             
             List<ViewProfitStockHolder> res = new List<ViewProfitStockHolder>();
             
@@ -189,8 +189,8 @@ namespace DataBaseControlers
 
                 // The rooz rows are split by type into the owner group and the beneficiary group
                 // built above.
-                ListRoozWithDetailF = ListRooz.Where((z) => ListETypeCodeHesabF.Contains(z.ID_EtypeCodeHesab)).ToList();
-                ListRoozWithDetailBF = ListRooz.Where((z) => ListETypeCodeHesabBF.Contains(z.ID_EtypeCodeHesab)).ToList();
+                ListRoozWithDetailF = ListRooz.Where((z) => ListETypeCodeHesabF.Contains(z.typeCodeHesab)).ToList();
+                ListRoozWithDetailBF = ListRooz.Where((z) => ListETypeCodeHesabBF.Contains(z.typeCodeHesab)).ToList();
                 sTS_GLR = new TimeSpan(System.DateTime.Now.Ticks);
                 TimeRes.Add("SelectListRooz f BF => " + (((sTS_GLR.TotalMilliseconds - EndGLR.TotalMilliseconds)).ToString()));
             }

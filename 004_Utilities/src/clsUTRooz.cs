@@ -173,10 +173,10 @@ namespace Utilities
                                     // Every other voucher type uses the general bank-side types.
                                     x = (EnTypeCodeHesab)(
                                         ESanadType == EnSanadType.سند_فاکتور ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.ChekeDaryafti : EnTypeCodeHesab.TarafChekeDaryafti :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_چک_بدهکار_فروش : EnTypeCodeHesab.AdvFBesChek :
                                         ESanadType == EnSanadType.سند_افتتاحیه ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.ChekeDaryaftiAvalDoreh : EnTypeCodeHesab.TarafChekeDaryaftiAvalDoreh :
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanCBankBed : EnTypeCodeHesab.SanCBankBes);
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanEftTHesDarChekBed : EnTypeCodeHesab.SanEftShakhsDarChekBes :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesDarChekBed : EnTypeCodeHesab.SanShakhsDarChekBes);
                                     break;
                                 case EnD_P.P:
                                     // For paid cheques the order is reversed against received
@@ -185,24 +185,24 @@ namespace Utilities
                                     // account.
                                     x = (EnTypeCodeHesab)(
                                         ESanadType == EnSanadType.سند_فاکتور ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.TarafChekeParadakhti :
-                                        EnTypeCodeHesab.ChekeParadakhti :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.AdvKBedChek :
+                                        EnTypeCodeHesab.مبلغ_چک_بستانکار_خرید :
                                         ESanadType == EnSanadType.سند_افتتاحیه ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.TarafChekeParadakhtiAvalDoreh :
-                                        EnTypeCodeHesab.ChekeParadakhtiAvalDoreh :
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanChekParBed : EnTypeCodeHesab.SanChekParBes);
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanEftShakhsParChekBed :
+                                        EnTypeCodeHesab.SanEftTHesParChekBes :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanShakhsParChekBed : EnTypeCodeHesab.SanTHesParChekBes);
                                     break;
                                 case EnD_P.G:
                                     x = (EnTypeCodeHesab)(
                                         ESanadType == EnSanadType.سند_افتتاحیه ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekAvalDorehDaryafti_Bed : EnTypeCodeHesab.SandChekAvalDorehDaryafti_Bes :
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekVagozarDaryaftiBed : EnTypeCodeHesab.SandChekVagozarDaryaftiBes);
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanEftCBankAghsatDarBed : EnTypeCodeHesab.SanEftTHesAgsatDarBes :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanCBankAgsatDarBed : EnTypeCodeHesab.SanTHesAgsatDarBes);
                                     break;
                                 case EnD_P.A:
                                     x = (EnTypeCodeHesab)(
                                         ESanadType == EnSanadType.سند_افتتاحیه ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekAvalDorehParacdakhti_Bed : EnTypeCodeHesab.SandChekAvalDorehParacdakhti_Bes :
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekVagozarParadaktiBed : EnTypeCodeHesab.SandChekVagozarParadaktiBes);
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanEftTHesAghsatParBed : EnTypeCodeHesab.SanEftCBankAgsatParBes :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesAghsatParBed : EnTypeCodeHesab.SanCBankAghsatParBes);
                                     break;
                                 case EnD_P.B:
                                     // Both sides of kind B map to non, so this kind yields no
@@ -215,14 +215,14 @@ namespace Utilities
                                 case EnD_P.C:
                                     x = (EnTypeCodeHesab)(
                                         ESanadType == EnSanadType.سند_افتتاحیه ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekAvalDorehZemanatPardaakhti_Bed : EnTypeCodeHesab.SandChekAvalDorehZemanatPardaakhti_Bes :
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekZemanatParadakhtiBed : EnTypeCodeHesab.SandChekZemanatParadakhtiBes);
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanEftTHesEntDarBed : EnTypeCodeHesab.SanEftShakhsEntDarBes :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesEntDarBed : EnTypeCodeHesab.SanShakhsEntDarBes);
                                     break;
                                 case EnD_P.E:
                                     x = (EnTypeCodeHesab)(
                                         ESanadType == EnSanadType.سند_افتتاحیه ?
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekAvalDorehZemanatDaryafti_Bed : EnTypeCodeHesab.SandChekAvalDorehZemanatDaryafti_Bes :
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SandChekZemanatDaryaftiBed : EnTypeCodeHesab.SandChekZemanatDaryaftiBes);
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanEftShakhsEntParBed : EnTypeCodeHesab.SanEftTHesEntParBes :
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanShakhsEntParBed : EnTypeCodeHesab.SanTHesEntParBes);
                                     break;
                             }
                         } break;
@@ -243,7 +243,7 @@ namespace Utilities
                                     }
                                     else
                                     x = (EnTypeCodeHesab)(
-                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanCBankVosoulBed : EnTypeCodeHesab.SanTHesVosoulBes);
+                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanCBankVosoulChekDarBed : EnTypeCodeHesab.SanTHesVosoulChekDarBes);
                                     break;
                                 case EnD_P.G:
                                     {
@@ -255,12 +255,12 @@ namespace Utilities
                                         if (OldAmaliat == EnAmaliatChek.وصول_چک_دریافتی)
                                         {
                                             x = (EnTypeCodeHesab)(
-                                                              BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanRiskYeVosoulBed : EnTypeCodeHesab.SanRiskYeVosoulBes);
+                                                              BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesPartVosoulAgsatDarBed : EnTypeCodeHesab.SanCBankPartVosoulAgsatDarBes);
                                         }
                                         else
                                         {
                                      x = (EnTypeCodeHesab)(
-                                                 BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanRiskYeVagozarBed : EnTypeCodeHesab.SanRiskYeVagozarBes);
+                                                 BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesVosoulAgsatDarBed : EnTypeCodeHesab.SanCBankVosoulAgsatDarBes);
                                         }
                                     } break;
                                 case EnD_P.A:
@@ -270,33 +270,33 @@ namespace Utilities
                                     if (OldAmaliat == EnAmaliatChek.وصول_چک_دریافتی)
 	                                   {
                                         x = (EnTypeCodeHesab)(
-                                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanRiskZemanatiYeVosoulBed : EnTypeCodeHesab.SanRiskZemanatiYeVosoulBes);
+                                                        BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanCBankPartParAghsatParBed : EnTypeCodeHesab.SanTHesPartParAghsatParBes);
 		                                
 	                                    }
                                     else{ 
  x = (EnTypeCodeHesab)(
-                                            BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanRiskZemanatiVagozarBed : EnTypeCodeHesab.SanRiskZemanatiVagozarBes);
+                                            BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanCBankParAghsatParBed : EnTypeCodeHesab.SanTHesParAghsatParBes);
 									}                                 } break;
                             } ;
                         } break;
                     case EnAmaliatChek.واگذاری_اسناد_دریافتی:
                         x = (EnTypeCodeHesab)(
-                                               BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SafateVagozariDarBedeh : EnTypeCodeHesab.SafateVagozariDarBestan);
+                                               BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVagozariBHesVagozariAsnadDarBed : EnTypeCodeHesab.SanTHesVagozariAsnadDarBes);
                         break;
                     case EnAmaliatChek.برگشت_چک_دریافتی:
-                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SafateBargashtiDarBedeh : EnTypeCodeHesab.SafateBargashtiDarBestan);
+                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanShakhsBargashtChekDarBed : EnTypeCodeHesab.SanTHesBargashtChekDarBes);
                         break;
                     case EnAmaliatChek.پاس_چک_پرداختی:
-                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanPassPardakhtiBed : EnTypeCodeHesab.SanPassPardakhtiBes);
+                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesPasChekParBed : EnTypeCodeHesab.SanCBankPasChekParBes);
                         break;
                     case EnAmaliatChek.برگشت_چک_پرداختی:
-                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanBargastPardakhtiBed : EnTypeCodeHesab.SanBargastPardakhtiBes);
+                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesBargashtChekParBed : EnTypeCodeHesab.SanShakhsBargashtChekParBes);
                         break;
                     case EnAmaliatChek.درجریان_وصول:
                         // Cheques in the collection process get no account on opening vouchers.
                         x = (EnTypeCodeHesab)(ESanadType == EnSanadType.سند_افتتاحیه ?
                             BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.non : EnTypeCodeHesab.non :
-                            BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.CheckeDarJayanVosoulBed : EnTypeCodeHesab.CheckeDarJayanVosoulBes);
+                            BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVarizBHesDarJaryanVosoulBed : EnTypeCodeHesab.SanTHesDarJaryanVosoulBes);
                         break;
                     case EnAmaliatChek.مسدود:
                         // Blocking a cheque never produces an account type, on either side.
@@ -304,10 +304,10 @@ namespace Utilities
                         break;
                     case EnAmaliatChek.عودت_چک_واگذار_شده:
                         x = (EnTypeCodeHesab)(
-                                                                     BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.CheckeVagozariBed : EnTypeCodeHesab.CheckeVagozariBes);
+                                                                     BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesOdatChekDarBed : EnTypeCodeHesab.SanDaryaftAzHesOdatChekDarBes);
                         break;
                     case EnAmaliatChek.عودت_چک_درجریان_وصول:
-                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.CheckeDarJayanVosolBed : EnTypeCodeHesab.CheckeDarJayanVosolBes);
+                        x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesOdatChekDarJaryanVosoulBed : EnTypeCodeHesab.SanCBankOdatChekDarJaryanVosoulBes);
                         break;
                     // Activating a cheque, voiding a cheque and activating an instalment all map
                     // to non on both sides.
@@ -319,11 +319,11 @@ namespace Utilities
                         break;
                     case EnAmaliatChek.عودت_چک_انتظامی_دریافتی:
                         {
-                            x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.BargashtChekZemanatDaryafti_Bed : EnTypeCodeHesab.BargashtChekZemanatDaryafti_Bes);
+                            x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanShakhsOdatChekEntDarBed : EnTypeCodeHesab.SanTHesOdatChekEntDarBes);
                         } break;
                     case EnAmaliatChek.عودت_چک_انتظامی_پرداختی:
                         {
-                            x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.BargashtChekZemanatPardakhti_Bed : EnTypeCodeHesab.BargashtChekZemanatPardakhti_Bes);
+                            x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanTHesOdatChekEntParBed : EnTypeCodeHesab.SanShakhsOdatChekEntParBes);
                         } break;
                     case EnAmaliatChek.ActiveGhestInSanad:
                         x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.non : EnTypeCodeHesab.non);
@@ -343,37 +343,37 @@ namespace Utilities
                         {
                                 // For example, loan receipt step 2 on the credit side gives
                                 // SanVamEzafePardakhtBes.
-                                if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVamBed : EnTypeCodeHesab.SanVamBes);
-                                else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVamVag1Bed : EnTypeCodeHesab.SanVamVag1Bes);
-                                else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVamEzafePardakhtBed : EnTypeCodeHesab.SanVamEzafePardakhtBes);
-                                else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.VamBankVagozarBed : EnTypeCodeHesab.VamBankVagozarBes);
+                                if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_دریافت_وام : EnTypeCodeHesab.مبلغ_بستانکار_دریافت_وام);
+                                else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_سود_دریافت_وام : EnTypeCodeHesab.مبلغ_بستانکار_سود_دریافت_وام);
+                                else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_اقساط_پرداختی_وام : EnTypeCodeHesab.مبلغ_بستانکار_اقساط_پرداختی_وام);
+                                else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_روند_دریافت_وام : EnTypeCodeHesab.مبلغ_بستانکار_روند_دریافت_وام);
                                 ;
                         }break;
                     case EnDarParVam.پرداخت_وام:
                         {
-                                if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVamBankPardakhtBed : EnTypeCodeHesab.SanVamBankPardakhtBes);
-                                else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.VamBankVagozarVamBed : EnTypeCodeHesab.VamBankVagozarVamBes);
-                                else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVamEzafePardakht2Bed : EnTypeCodeHesab.SanVamEzafePardakht2Bes);
-                                else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanVamEzafehDaryafti2Bed : EnTypeCodeHesab.SanVamEzafehDaryafti2Bes);
+                                if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_پرداخت_وام : EnTypeCodeHesab.مبلغ_بستانکار_پرداخت_وام);
+                                else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_سود_پرداخت_وام : EnTypeCodeHesab.مبلغ_بستانکار_سود_پرداخت_وام);
+                                else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_اقساط_دریافتی_وام : EnTypeCodeHesab.مبلغ_بستانکار_اقساط_دریافتی_وام);
+                                else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_روند_پرداخت_وام : EnTypeCodeHesab.مبلغ_بستانکار_روند_پرداخت_وام);
                                 ;
                         } break;
                     case EnDarParVam.اقساط_پرداختی:
                         {
                             // For paid instalments, steps 0 to 3 are ordered as interest,
                             // principal, difference and deduction.
-                            if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhestePardakhtiSodBed : EnTypeCodeHesab.SanGhestePardakhtiSodBes);
-                            else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhestePardakhtiAsliBed : EnTypeCodeHesab.SanGhestePardakhtiAsliBes);
-                            else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhestePardakhtDifBed : EnTypeCodeHesab.SanGhestePardakhtDifBes);
-                            else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhestePardakhtKasrBed : EnTypeCodeHesab.SanGhestePardakhtKasrBes);
+                            if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_سود_اقساط_پرداختنی : EnTypeCodeHesab.مبلغ_بستانکار_سود_اقساط_پرداختنی);
+                            else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_اقساط_پرداختنی : EnTypeCodeHesab.مبلغ_بستانکار_اقساط_پرداختنی);
+                            else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_روند_اقساط_پرداختنی : EnTypeCodeHesab.مبلغ_بستانکار_روند_اقساط_پرداختنی);
+                            else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_پرداخت_قسط : EnTypeCodeHesab.مبلغ_بستانکار_پرداخت_قسط);
                         } break;
                     case EnDarParVam.اقساط_دریافتی:
                         {
                             // Received instalments put deduction at step 2 and difference at step
                             // 3, which is the opposite order to paid instalments.
-                            if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhesteDaryaftiSodBed : EnTypeCodeHesab.SanGhesteDaryaftiSodBes);
-                            else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhesteDaryaftiAsliBed : EnTypeCodeHesab.SanGhesteDaryaftiAsliBes);
-                            else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhesteDaryaftiKasrBed : EnTypeCodeHesab.SanGhesteDaryaftiKasrBes);
-                            else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.SanGhesteDaryaftiDifBed : EnTypeCodeHesab.SanGhesteDaryaftiDifBes);
+                            if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_سود_اقساط_دریافتنی : EnTypeCodeHesab.مبلغ_بستانکار_سود_اقساط_دریافتنی);
+                            else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_اقساط_دریافتنی : EnTypeCodeHesab.مبلغ_بستانکار_اقساط_دریافتنی);
+                            else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_وصول_قسط : EnTypeCodeHesab.مبلغ_بستانکار_وصول_قسط);
+                            else if (step == 3) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_روند_اقساط_دریافتنی : EnTypeCodeHesab.مبلغ_بستانکار_روند_اقساط_دریافتنی);
                         } break;
                     default: break;
                 } ;

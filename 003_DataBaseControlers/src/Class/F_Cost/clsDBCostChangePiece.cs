@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using DataAccessLayer;
 using System.Data.Linq;
 using System.Linq.Expressions;
 

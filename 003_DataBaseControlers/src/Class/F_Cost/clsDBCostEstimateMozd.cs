@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DataBaseControlers;
 using Utilities;
-using DataBaseControlers.Class.B_Payroll;
 using System.Data.Linq;
 using DataBaseControlers.Class.F_Cost;
 
@@ -89,7 +88,7 @@ namespace DataBaseControlers.Class.F_Cost
         public bool Exist(long CostProduct_ID, decimal CodeHesabControl = 0)
         {
             bool Result = false;
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
             // A CodeHesabControl of zero matches any account of the product.
             List<costestimatemozd> lst = db.costestimatemozds.Where(p => p.CostProduct_ID == CostProduct_ID && (CodeHesabControl > 0 ? p.CodeHesabControl == CodeHesabControl : true)).ToList();
             if (lst.Any())
@@ -100,7 +99,7 @@ namespace DataBaseControlers.Class.F_Cost
         public List<clsViewCostEstimateMozd> SelectCostEstimateMozd(long CostProduct_ID)
         {
             List<clsViewCostEstimateMozd> Result = new List<clsViewCostEstimateMozd>();
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
             // The inner join with hesabs drops rows whose account code has no hesab row. Total
             // adds the five wage components. A null rate becomes 0 and a null directType becomes
             // enum value 0.
@@ -129,7 +128,7 @@ namespace DataBaseControlers.Class.F_Cost
         public List<costestimatemozd> SelectMozdForProduct(long CostWorkStation_ID, decimal CodeProduct ,long SubCostWorkStation_ID)
         {
             List<costestimatemozd> Result = new List<costestimatemozd>();
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
             // A CostWorkStation_ID of zero or less matches products of every workstation.
             var Query = db.costproducts.Join(db.costestimatemozds, p => p.ID, k => k.CostProduct_ID, (p, k) => new { p, k }).Where(p=>p.p.Code_cala==CodeProduct && ((CostWorkStation_ID>0) ? p.p.CostWorkStation_ID==CostWorkStation_ID : true) ).Select(p =>p.k);
 
@@ -168,7 +167,7 @@ namespace DataBaseControlers.Class.F_Cost
         public decimal SumTotal(long CostWorkStation_ID)
         {
             decimal Result = 0;
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
 
             // The Any check comes first because SQL SUM over no rows gives NULL, which cannot be
             // read into a non-nullable decimal.
@@ -181,7 +180,7 @@ namespace DataBaseControlers.Class.F_Cost
         public decimal SumDailyPrice(long CostWorkStation_ID, decimal codeProduct,long SubCostWorkStation_ID=0)
         {
             decimal Result = 0;
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
             IQueryable<decimal> lst;
             // The guard filters by workstation only. When no row also matches the product,
             // FirstOrDefault below yields 0.
@@ -217,7 +216,7 @@ namespace DataBaseControlers.Class.F_Cost
         public decimal SumTimePrice(long CostWorkStation_ID, decimal codeProduct,long SubCostWorkStation_ID=0)
         {
             decimal Result = 0;
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
 
             if (db.costestimatemozds.Where(p => (CostWorkStation_ID > 0) ? p.costproduct.CostWorkStation_ID == CostWorkStation_ID : true).Any())
             {
@@ -248,7 +247,7 @@ namespace DataBaseControlers.Class.F_Cost
         internal decimal GetDailyPrice(long WorkStationID)
         {
             decimal? Result=new decimal();
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
             // Sums DailyPrice over products of the workstation, or over all products when
             // WorkStationID is zero or less. A sum over no rows comes back null and is returned as
             // 0.
@@ -259,7 +258,7 @@ namespace DataBaseControlers.Class.F_Cost
         internal decimal GetTimePrice(long WorkStationID,List<long?> ListCostDomainID)
         {
             decimal? Result = new decimal();
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, conStr: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, DBName: "");
             IQueryable<decimal> lstCnfTitle;
 
             // This yields the title codes configured for CalculateMaashi / FactorKasrMotare at

@@ -89,7 +89,7 @@ namespace DataBaseControlers.Class.F_Cost
             var q = from p in db.costestimatesarbars.Where(p => p.CostProduct_ID == CostProduct_ID)
                     join h in db.hesabs on p.CodeHesabControl equals h.code
                     orderby p.CodeHesabControl
-                    select new kv<costestimatesarbar, hesab>(p, h);
+                    select new { p, h };
             result = (from h in q
                       select new clsViewCostEstimateSarbar
                       {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Linq;
-using DataBaseControlers.Lib;
 
 
 namespace DataBaseControlers.Class.F_Cost

@@ -11,7 +11,7 @@ namespace DataBaseControlers.Class.F_Cost
     {
         public List<clsViewComparCostBetweenDomain> selectViewComparCostBetweenDomain(List<clsViewCostDomain> ListViewCost, bool IsVerStone, long WorkStationID = 0, int typeHazineh = -1)
         {
-            LinqDataBaseDataContext DB = DAL.clsDAL.SetLinqTransaction(null, null, "");
+            LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction(null, null, "");
 
             var listView = (from ch in DB.costrelationhesabs
                             where ch.TypeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHesab.کنترل)
@@ -77,7 +77,7 @@ namespace DataBaseControlers.Class.F_Cost
             var list = new List<clsViewCostInWorkStation>();
             // A supplied context is reused. Otherwise a new one is opened.
             if (DB == null)
-                DB = DAL.clsDAL.SetLinqTransaction(null, null, "");
+                DB = clsDAL.SetLinqTransaction(null, null, "");
             var clsDBCostWorkStation = new clsDBCostWorkStation();
             var listWorkStation = clsDBCostWorkStation
                 .SelectCostWorkStation(-1, -1, EEnCostWorkStationType, EnCostWorkStationShowLevel.سطح_اول);

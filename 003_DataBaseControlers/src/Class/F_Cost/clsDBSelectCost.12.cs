@@ -4,7 +4,6 @@ using System.Data;
 using System;
 using System.Data.OleDb;
 using Utilities;
-using LinqDataBase;
 
 namespace DataBaseControlers.Class.F_Cost
 {

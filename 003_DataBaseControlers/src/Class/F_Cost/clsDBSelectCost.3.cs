@@ -1,6 +1,5 @@
 namespace DataBaseControlers.Class.F_Cost
 {
-    using LINQSpace;
     using System;
     using System.Collections.Generic;
     using System.Data.Linq;

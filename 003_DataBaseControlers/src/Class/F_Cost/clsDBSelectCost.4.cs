@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Utilities;
 using Utilities.FUT_Cost;
-using Utilities.media;
 
 namespace DataBaseControlers.Class.F_Cost
 {

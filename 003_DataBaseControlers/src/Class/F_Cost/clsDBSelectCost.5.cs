@@ -9,7 +9,7 @@ namespace DataBaseControlers.Class.F_Cost
     /// <summary>
     /// متد های انتخاب حسابداری صنعتی
     /// </summary>
-    public class clsDBSelectCost
+    public partial class clsDBSelectCost
     {
         #region مقایسه کمیت های تولید - فهرست وضعیت تولید بر حسب ماه در 7 سال اخیر و جاری
         /// <summary>

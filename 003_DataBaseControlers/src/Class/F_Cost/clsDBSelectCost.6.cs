@@ -28,7 +28,7 @@ namespace DataBaseControlers.Class.F_Cost
             #region initial parameter
 
 
-            if (DB == null) DB = DataBaseFunctions.clsDAL.SetLinqTransaction();
+            if (DB == null) DB = clsDAL.SetLinqTransaction();
 
 
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
 using Utilities;
-using Utilities.QUAMEVIK_Cost;
+using Utilities.FUT_Cost;
 
 namespace DataBaseControlers.Class.F_Cost
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
-using log = Utilities.clsLog;
-using xlinqDataBase.Linq;
 using Utilities;
 
 namespace DataBaseControlers.Class.F_Cost

@@ -1,6 +1,4 @@
 using Utilities;
-using Enumerations;
-using Control;
 using System;
 using System.Linq;
 using System.Data;

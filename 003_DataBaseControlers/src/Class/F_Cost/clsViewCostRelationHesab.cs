@@ -1,6 +1,4 @@
 using System;
-using DataBaseControlers.Class.F_Cost.Row;
-using DataBaseControlers.Class.F_Cost.DataSet;
 namespace DataBaseControlers.Class.F_Cost
 {
     /// <summary>
