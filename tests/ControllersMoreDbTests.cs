@@ -2,13 +2,16 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using DataBaseControlers;
+using DataBaseControlers.Class.F_CnfTax;
+using Utilities;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
     /// Issue 9 controllers through a data context that is never opened: rows are queued and read
-    /// back from GetChangeSet(), never submitted.
+    /// back from GetChangeSet(), never submitted; and the payroll month, which needs clsDAL's
+    /// assembly part but no server.
     /// </summary>
     public class ControllersMoreDbTests
     {
@@ -36,6 +39,96 @@ namespace Tests
             Assert.Equal(orderID, detail.OrderID);
             Assert.Equal("Ali Rezaei", detail.FullName);
             Assert.Equal("North", detail.ZoneName);
+        }
+
+        // D10: a barcode pattern item is queued as a new row (Event_Row -1); without a table it is only returned.
+        [Fact]
+        public void BarcodePatternItemIsQueuedAsNewRow()
+        {
+            var db = NewContext();
+            var ctl = new clsDBBarcodePatternItem();
+
+            ctl.Insert(77, 2, 5, 3, 4, 2, db.barcodepatternitems);
+            var loose = ctl.Insert(78, 1, 5, 1, 6, 0);
+
+            var row = db.GetChangeSet().Inserts.OfType<barcodepatternitem>().Single();
+            Assert.Equal(5, row.BarcodePattern_ID);
+            Assert.Equal((byte)4, row.LenBeforeDot);
+            Assert.Equal(-1, row.Event_Row);
+            Assert.Equal(78, loose.Event_ID);
+        }
+
+        // D16: a sales rep is registered with the commission type and value given.
+        [Fact]
+        public void VisitorIsRegisteredWithItsCommission()
+        {
+            var db = NewContext();
+
+            new clsDBVisitor().Insert(1203, EnTypeVisit.ثابت, PorsantType.درصدی, 2.5, db.visitors);
+
+            var row = db.GetChangeSet().Inserts.OfType<visitor>().Single();
+            Assert.Equal(1203, row.IDLevelAfloat);
+            Assert.Equal((byte)PorsantType.درصدی, row.PorsantType);
+            Assert.Equal(2.5, row.PorsantValue);
+        }
+
+        // D17: the club points an invoice earns and their invoice line are queued together.
+        [Fact]
+        public void ClubPointsForAnInvoiceAreQueued()
+        {
+            var db = NewContext();
+
+            var prestige = new clsDBClienteleClubPrestige().Insert("1402/01/05", EnTypePrestigeClienteleClubPrestige.افزایش_اعتباری__خرید,
+                12000, 3, 555, null, db.clienteleclubprestiges);
+            new clsDBClienteleclubPrestigeFactor().Insert(0, 9, 110203m, 325m, 1m, 12000, null, db.clienteleclubprestigefactors);
+
+            var inserts = db.GetChangeSet().Inserts;
+            Assert.Equal(2, inserts.Count);
+            Assert.Equal((int)EnTypePrestigeClienteleClubPrestige.افزایش_اعتباری__خرید, prestige.TypePrestige);
+            Assert.Equal(555, inserts.OfType<clienteleclubprestige>().Single().tel_Id);
+            var line = inserts.OfType<clienteleclubprestigefactor>().Single();
+            Assert.Equal(325m, line.factor);
+            Assert.Equal(12000, line.UsePrice);
+        }
+
+        // D21: a CRM note is queued only when a table is given.
+        [Fact]
+        public void CrmNoteIsQueuedOnlyWithATable()
+        {
+            var db = NewContext();
+            var ctl = new clsDBCRMNote();
+
+            ctl.Insert(40, 555, "call", "asked for a quote", "1402/01/05", "10:30", db.crmnotes);
+            var loose = ctl.Insert(41, 555, "call", "no answer", "1402/01/06", "11:00");
+
+            var note = db.GetChangeSet().Inserts.OfType<crmnote>().Single();
+            Assert.Equal("asked for a quote", note.txt);
+            Assert.Equal(-1, note.Event_Row);
+            Assert.Null(loose.txt);
+        }
+
+        // D22: the days of a payroll month, all of them or only its Fridays.
+        [Fact]
+        public void PayrollMonthDaysAndFridays()
+        {
+            Assert.Equal(Enumerable.Range(1, 31), clsDBHoghough.GetDaysInMounth(relationDetail.همه, 1402, 1));
+            // 1 Farvardin 1402 was a Tuesday (21 March 2023), so its first Friday is the 4th.
+            Assert.Equal(new[] { 4, 11, 18, 25 }, clsDBHoghough.GetDaysInMounth(relationDetail.جمعه, 1402, 1));
+        }
+
+        // D26: the tax office connection settings are queued with the rows-to-skip rule.
+        [Fact]
+        public void TaxSettingsAreQueuedWithTheirValues()
+        {
+            var db = NewContext();
+
+            new clsDBCnfTax().insert("https://tp.tax.gov.ir/req/api", "A1B2C3", "key", 1,
+                EnDoNotSendRowsInGovTax.ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود, null, db.cnftaxes);
+
+            var row = db.GetChangeSet().Inserts.OfType<cnftax>().Single();
+            Assert.Equal("A1B2C3", row.clientId);
+            Assert.Equal((byte)1, row.SendDescription);
+            Assert.Equal((byte)EnDoNotSendRowsInGovTax.ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود, row.DoNotSendRowsWithoutPriceAndID);
         }
     }
 }

@@ -115,12 +115,12 @@ namespace DataBaseControlers
                 A3 = p.A3,
                 FixedNumber = p.FixedNumber,
                 DateDisplay = "",
-                EBedBes = p.EalamatMandeh2,
+                EBedBes = clsMath.val_Byte(p.EalamatMandeh2),
                 EnDateDarPar = p.DatePlight,
                 MablagBedBes = Math.Abs(objUTRooz.GetMablagBedHesPardazesh(p.SumCashBox, p.SumBank, p.SumCheckPardakhtDakheli, p.SumTankhah, p.SumTankhahGardan, p.SumCheckPardakhtKharej, p.SumForosh, p.EManfeatKasriByProfitrate.Value, p.EStatusArzLast.Value, p.ECaclTypeNerKhForosh, p.NerkhForosh, 0, p.SumKhaiedani, p.SumKhales, p.MaxKhaliMojoodi, p.ETypeForoshande, p.SumDaryafty, p.SumPardakhty, 0, 0)),
                 IDMarkaz_Moin=p.IDMarkaz_Moin,
                 IDMarkaz_Kol=p.IDMarkaz_Kol,
-                IsLockHesab=p.IsLockHesab,
+                IsLockHesab=clsMath.val_bool(p.IsLockHesab),
             }).ToList();
             #region Test Time - 4
             ts1 = createTimeList("View List BedBes", ts1);

@@ -99,11 +99,11 @@ namespace DataBaseControlers.Class.F_Cost
                           ,
                           OnvanHesabControl = h.h.onvan
                           ,
-                          YearPrice = h.p.YearPrice != null ? h.p.YearPrice : 0
+                          YearPrice = h.p.YearPrice != null ? h.p.YearPrice.Value : 0
                           ,
-                          DailyPrice = h.p.DailyPrice != null ? h.p.DailyPrice : 0
+                          DailyPrice = h.p.DailyPrice != null ? h.p.DailyPrice.Value : 0
                           ,
-                          TimePrice = h.p.TimePrice != null ? h.p.TimePrice : 0
+                          TimePrice = h.p.TimePrice != null ? h.p.TimePrice.Value : 0
                           ,
                           CountWorkDay = h.p.costproduct.CountWorkDay != null ? h.p.costproduct.CountWorkDay : 0
                           ,

@@ -132,6 +132,37 @@ namespace DataBaseControlers.Class.F_Cost
                         _costworkstation = list.First();
                     return _costworkstation;
         }
+        /// <summary>
+        /// Work stations as view rows, ordered by ID. An ID or ParentID of 0 or below and the type
+        /// هیچکدام do not filter; the show level keeps only top-level stations (سطح_اول), stations
+        /// without sub-stations (سطح_آخر) or stations with sub-stations (فقط_زیرایستگاه_دارها).
+        /// </summary>
+        public List<clsViewCostWorkStation> SelectCostWorkStation(long ID = -1, long ParentID = -1,
+            EnEnCostWorkStationType ECostWorkStationType = EnEnCostWorkStationType.هیچکدام,
+            EnCostWorkStationShowLevel EShowLevel = EnCostWorkStationShowLevel.همه)
+        {
+            var dbClass = clsDAL.SetLinqTransaction(null, null, "");
+            byte type = clsMath.val_byteEnum(ECostWorkStationType);
+            var list = (from p in dbClass.costworkstations
+                        where (ID > 0 ? p.ID == ID : true)
+                              && (ParentID > 0 ? p.ParentID == ParentID : true)
+                              && (ECostWorkStationType != EnEnCostWorkStationType.هیچکدام ? p.WorkStationType == type : true)
+                              && (EShowLevel == EnCostWorkStationShowLevel.سطح_اول ? p.ParentID == null : true)
+                              && (EShowLevel == EnCostWorkStationShowLevel.سطح_آخر ? !p.costworkstations.Any() : true)
+                              && (EShowLevel == EnCostWorkStationShowLevel.فقط_زیرایستگاه_دارها ? p.costworkstations.Any() : true)
+                        orderby p.ID
+                        select new clsViewCostWorkStation
+                        {
+                            ID = p.ID,
+                            WorkStationName = p.WorkStationName,
+                            ParentID = p.ParentID,
+                            ParentWorkStationName = p.costworkstation1 != null ? p.costworkstation1.WorkStationName : string.Empty,
+                            WorkStationType = p.WorkStationType
+                        }).ToList();
+            // The type name is filled in memory, after the query has run.
+            list.ForEach(z => z.WorkStationTypeName = clsFenvoTia.GetNameESetrr(z.EWorkStationType));
+            return list;
+        }
         public List<long> GetListCostDomainInFactor(long costWorkStation_ID)
         {
             List<long> lst = new List<long>();

@@ -46,7 +46,7 @@ public partial class clsDBSelectCost
         // Dates are compared as strings, inclusive at both ends, so both bounds and stored dates
         // must share one fixed-width, sortable format.
         temp = (from fhSang in db.factorheaders
-                where (_struct.child.Contains(fhSang.CostWorkStation_ID  ))&&
+                where (_struct.child.Contains((long)fhSang.CostWorkStation_ID  ))&&
                 (fhSang.date.CompareTo(_struct.azTarikh) >= 0) &&
                     (fhSang.date.CompareTo(_struct.taTarikh) <= 0) &&
                     (_struct.cnfTitleTolid.Contains ( Math.Abs( fhSang.kh_for  )))
