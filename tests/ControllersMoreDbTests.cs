@@ -10,8 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Issue 9 controllers through a data context that is never opened: rows are queued and read
-    /// back from GetChangeSet(), never submitted; and the payroll month, which needs clsDAL's
-    /// assembly part but no server.
+    /// back from GetChangeSet(), never submitted.
     /// </summary>
     public class ControllersMoreDbTests
     {
@@ -105,15 +104,6 @@ namespace Tests
             Assert.Equal("asked for a quote", note.txt);
             Assert.Equal(-1, note.Event_Row);
             Assert.Null(loose.txt);
-        }
-
-        // D22: the days of a payroll month, all of them or only its Fridays.
-        [Fact]
-        public void PayrollMonthDaysAndFridays()
-        {
-            Assert.Equal(Enumerable.Range(1, 31), clsDBHoghough.GetDaysInMounth(relationDetail.همه, 1402, 1));
-            // 1 Farvardin 1402 was a Tuesday (21 March 2023), so its first Friday is the 4th.
-            Assert.Equal(new[] { 4, 11, 18, 25 }, clsDBHoghough.GetDaysInMounth(relationDetail.جمعه, 1402, 1));
         }
 
         // D26: the tax office connection settings are queued with the rows-to-skip rule.

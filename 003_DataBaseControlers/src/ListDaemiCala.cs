@@ -18,5 +18,7 @@ namespace DataBaseControlers
         public double sumPricekolAshari { get; set; }
         public double SumKerayeAnam { get; set; }
         public double BahayeTamamShode { get; set; }
+        public double SumTakhfif { get; set; }
+        public long? Tashkhisid { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace DataBaseControlers
         /// recIndex صفر یعنی شماره را جدول می دهد.
         /// </summary>
         public void Insert(int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, long UserID, string Time_Log, string DateAmaliat, long barat,
-            long recIndex, byte IDSubstation, string SayadCode, string SayadName, long BusyUser, DstFactor.chekamaliatDataTable DTchekAmaliat = null,
+            long recIndex, byte? IDSubstation, string SayadCode, string SayadName, long BusyUser, DstFactor.chekamaliatDataTable DTchekAmaliat = null,
             long Event_ID = -1, bool AcceptChanges = false, System.Data.Linq.Table<chekamaliat> tb = null, long RowIndex = 0)
         {
             if (tb != null)
@@ -57,7 +57,7 @@ namespace DataBaseControlers
                 dr.Time_Log = clsStaticFunction.ToStringNull(Time_Log);
                 dr.DateAmaliat = clsStaticFunction.ToStringNull(DateAmaliat);
                 dr.barat = barat;
-                dr.IDSubstation = IDSubstation;
+                if (IDSubstation != null) dr.IDSubstation = IDSubstation.Value;
                 dr.SayadCode = clsStaticFunction.ToStringNull(SayadCode);
                 dr.SayadName = clsStaticFunction.ToStringNull(SayadName);
                 dr.BusyUser = BusyUser;
@@ -70,7 +70,7 @@ namespace DataBaseControlers
                     "VALUES (@RowIndex,@radif_ch,@d_p,@doreh,@Amaliat,@RadifAmaliat,@UserID,@Time_Log,@DateAmaliat,@barat,@IDSubstation,@SayadCode,@SayadName,@BusyUser,@Event_ID,-1)", false, true,
                     new ArrayList { "@RowIndex", RowIndex, "@radif_ch", radif_ch, "@d_p", clsStaticFunction.ToStringNull(d_p), "@doreh", doreh, "@Amaliat", Amaliat, "@RadifAmaliat", RadifAmaliat,
                         "@UserID", UserID, "@Time_Log", clsStaticFunction.ToStringNull(Time_Log), "@DateAmaliat", clsStaticFunction.ToStringNull(DateAmaliat), "@barat", barat,
-                        "@IDSubstation", IDSubstation, "@SayadCode", clsStaticFunction.ToStringNull(SayadCode), "@SayadName", clsStaticFunction.ToStringNull(SayadName), "@BusyUser", BusyUser, "@Event_ID", Event_ID });
+                        "@IDSubstation", (object)IDSubstation ?? DBNull.Value, "@SayadCode", clsStaticFunction.ToStringNull(SayadCode), "@SayadName", clsStaticFunction.ToStringNull(SayadName), "@BusyUser", BusyUser, "@Event_ID", Event_ID });
             }
         }
 

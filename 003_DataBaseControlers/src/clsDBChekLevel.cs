@@ -181,7 +181,7 @@ namespace DataBaseControlers
                             _cheklevelRow.nameTypeLevelAfloat = VLevelAfloat.nameTypeLevelAfloat;
                             _cheklevelRow.onvanTypeAfloat = VLevelAfloat.onvanTypeAfloat;
                             _cheklevelRow.IDLevelAfloat = VLevelAfloat.IDLevelAfloat;
-                            _cheklevelRow.IDTypeAfloat = VLevelAfloat.IDTypeAfloat;
+                            _cheklevelRow.IDTypeAfloat = (byte)VLevelAfloat.IDTypeAfloat;
                         }
 
                     }

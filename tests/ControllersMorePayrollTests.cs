@@ -1,0 +1,23 @@
+using System.Linq;
+using DataBaseControlers;
+using Utilities;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// D22 payroll: the days of a month a payroll formula counts, worked out from the Persian
+    /// calendar without a server.
+    /// </summary>
+    public class ControllersMorePayrollTests
+    {
+        // D22: the days of a payroll month, all of them or only its Fridays.
+        [Fact]
+        public void PayrollMonthDaysAndFridays()
+        {
+            Assert.Equal(Enumerable.Range(1, 31), clsDBHoghough.GetDaysInMounth(relationDetail.همه, 1402, 1));
+            // 1 Farvardin 1402 was a Tuesday (21 March 2023), so its first Friday is the 4th.
+            Assert.Equal(new[] { 4, 11, 18, 25 }, clsDBHoghough.GetDaysInMounth(relationDetail.جمعه, 1402, 1));
+        }
+    }
+}
