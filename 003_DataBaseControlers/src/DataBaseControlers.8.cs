@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using Utilities;
@@ -69,6 +70,31 @@ namespace DataBaseControlers
 
             clsDAL._DoCommand(_query ,false, true);
 
+        }
+
+        /// <summary>
+        /// The values of the text box types of one template (all templates for None), optionally
+        /// of one value ID (0 for all), one type and one parent value.
+        /// </summary>
+        public List<clsViewtbltxtboxtypevalue> Select(int ID, TemplateType Template, int? txtBoxType_ID, int? Parent_ID)
+        {
+            var db = clsDAL.SetLinqTransaction();
+            int template = clsMath.val_intEnum(Template);
+            return (from v in db.tbltxtboxtypevalues
+                    join t in db.tbltxtboxtypes on v.txtBoxType_ID equals t.txtBoxType_ID
+                    where (ID == 0 || v.ID == ID)
+                          && (Template == TemplateType.None || t.templateType == template)
+                          && (txtBoxType_ID == null || v.txtBoxType_ID == txtBoxType_ID)
+                          && (Parent_ID == null || v.Parent_ID == Parent_ID)
+                    select new clsViewtbltxtboxtypevalue
+                    {
+                        ID = v.ID,
+                        txtBoxType_ID = v.txtBoxType_ID,
+                        Parent_ID = v.Parent_ID,
+                        Value = v.Value,
+                        TypeValue = v.TypeValue,
+                        DefineType = v.DefineType
+                    }).ToList();
         }
 
     }

@@ -41,7 +41,7 @@ namespace DataBaseControlers.Class.F_Cost
                 // The query above excludes the consumed-material type, so this Find can only match
                 // the row inserted at the top. Domain cost is divided by the day count to give a
                 // per-day figure.
-                listView.Find(z => z.Code == 1 && z.TypeHazineh == (int)EnCostRelationHesabTypeHazineh.مواد_مصرفی).SetCostDomainPrice(domainCost / domain.DomainDayCount, i);
+                listView.Find(z => z.Code == 1 && z.TypeHazineh == (int)EnCostRelationHesabTypeHazineh.مواد_مصرفی).SetCostDomainPrice(domainCost / (double)domain.DomainDayCount, i);
 
                 listView.AddRange(ListViewCostKalaMasrafi.Where(p => p.CalaCode != 0).Select(p => new clsViewComparCostBetweenDomain
                 {

@@ -144,6 +144,21 @@ namespace DataBaseControlers.Class.F_Cost
         }
 
         /// <summary>
+        /// Debit minus credit of the voucher lines under one account (its code and the codes that
+        /// begin with it) in the period; an empty date leaves that side open.
+        /// </summary>
+        private decimal SumBedBesHesab(LinqDataBaseDataContext DB, decimal codeHesab, string azTarikh, string taTarikh)
+        {
+            string strCode = codeHesab.ToString();
+            var sum = (from r in DB.roozs
+                       where (azTarikh.Length == 0 || r.roozheader.date.CompareTo(azTarikh) >= 0)
+                             && (taTarikh.Length == 0 || r.roozheader.date.CompareTo(taTarikh) <= 0)
+                             && r.code.ToString().StartsWith(strCode)
+                       select (decimal?)(r.bedeh - r.bestan)).Sum();
+            return sum ?? 0;
+        }
+
+        /// <summary>
         /// Balance (debit minus credit) of the cost accounts of one kind (TypeHesab) and cost type
         /// (TypeHazineh) over the vouchers of the period; a voucher line counts when its code lies
         /// under such an account. With no dates the period is that of the production invoices of
@@ -168,6 +183,20 @@ namespace DataBaseControlers.Class.F_Cost
             if (azTarikh == null) azTarikh = string.Empty;
             if (taTarikh == null) taTarikh = string.Empty;
 
+            decimal result = 0;
+            foreach (decimal codeHesab in GetCostHesabCodes(DB, ETypeHesab, ETypeHazineh, EDirectType))
+                result += SumBedBesHesab(DB, codeHesab, azTarikh, taTarikh);
+            return ShareOfWorkStation(DB, WorkStationID, ETypeHazineh, result);
+        }
+
+        /// <summary>
+        /// Codes of the cost accounts of one kind (TypeHesab) and cost type (TypeHazineh). A direct
+        /// type other than هیچ_کدام keeps the accounts whose estimate rows of that cost type have it
+        /// (an account without a direct type counts as غیر_مستقیم).
+        /// </summary>
+        private List<decimal> GetCostHesabCodes(LinqDataBaseDataContext DB, EnCostRelationHesabTypeHesab ETypeHesab,
+            EnCostRelationHesabTypeHazineh ETypeHazineh, EnDirectType EDirectType)
+        {
             byte typeHesab = clsMath.val_byteEnum(ETypeHesab);
             byte typeHazineh = clsMath.val_byteEnum(ETypeHazineh);
             List<decimal> lstCodeHesab = DB.costrelationhesabs.Where(c => c.TypeHesab == typeHesab && c.TypeHazineh == typeHazineh)
@@ -192,35 +221,28 @@ namespace DataBaseControlers.Class.F_Cost
                     return types.Any() ? types.Contains(directType) : directType == defaultType;
                 }).ToList();
             }
-            if (!lstCodeHesab.Any())
-                return 0;
+            return lstCodeHesab;
+        }
 
-            decimal result = 0;
-            foreach (decimal codeHesab in lstCodeHesab)
-            {
-                string strCode = codeHesab.ToString();
-                var sum = (from r in DB.roozs
-                           where (azTarikh.Length == 0 || r.roozheader.date.CompareTo(azTarikh) >= 0)
-                                 && (taTarikh.Length == 0 || r.roozheader.date.CompareTo(taTarikh) <= 0)
-                                 && r.code.ToString().StartsWith(strCode)
-                           select (decimal?)(r.bedeh - r.bestan)).Sum();
-                result += sum ?? 0;
-            }
-
-            if (WorkStationID > 0)
-            {
-                var setting = DB.costsubworkstationsettings.Where(p => p.IDSub == WorkStationID).ToList();
-                if (setting.Any())
-                {
-                    if (ETypeHazineh == EnCostRelationHesabTypeHazineh.دستمزد)
-                        result = result * setting.First().mozd / 100;
-                    else if (ETypeHazineh == EnCostRelationHesabTypeHazineh.سربار)
-                        result = result * setting.First().sarbar / 100;
-                    else if (ETypeHazineh == EnCostRelationHesabTypeHazineh.مواد_مصرفی)
-                        result = result * setting.First().kalamasrafi / 100;
-                }
-            }
-            return result;
+        /// <summary>
+        /// The share of a work station with its own setting: its mozd, sarbar or kalamasrafi
+        /// percentage of the amount; the whole amount without a setting or for another cost type.
+        /// For example 1,200 at a mozd of 25 gives 300.
+        /// </summary>
+        private decimal ShareOfWorkStation(LinqDataBaseDataContext DB, long WorkStationID, EnCostRelationHesabTypeHazineh ETypeHazineh, decimal amount)
+        {
+            if (WorkStationID <= 0)
+                return amount;
+            var setting = DB.costsubworkstationsettings.Where(p => p.IDSub == WorkStationID).ToList();
+            if (!setting.Any())
+                return amount;
+            if (ETypeHazineh == EnCostRelationHesabTypeHazineh.دستمزد)
+                return amount * setting.First().mozd / 100;
+            if (ETypeHazineh == EnCostRelationHesabTypeHazineh.سربار)
+                return amount * setting.First().sarbar / 100;
+            if (ETypeHazineh == EnCostRelationHesabTypeHazineh.مواد_مصرفی)
+                return amount * setting.First().kalamasrafi / 100;
+            return amount;
         }
     }
 }

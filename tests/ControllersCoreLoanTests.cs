@@ -1,0 +1,28 @@
+using System;
+using DataBaseControlers;
+using Utilities;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Issue 6, D13: the profit of a loan's instalment schedule (clsDBVamDarPar.SoudVamDarPar).
+    /// </summary>
+    public class ControllersCoreLoanTests
+    {
+        // D13: a cash loan's profit follows the instalment count and days; a brokerage fee follows
+        // the percent; a guarantee takes the fixed fee; a kind without a rule is refused.
+        [Fact]
+        public void LoanProfitFollowsTheInstalmentSchedule()
+        {
+            var vam = new clsDBVamDarPar();
+            // 3 instalments of 30 days: (45 + 15) / 365 of a year at 18 percent.
+            Assert.Equal(29589L, vam.SoudVamDarPar(EnDarParVam.Naghdi, EnDarParProfitType.درصد_کارمزد, 3, 30, 1000000, 18m));
+            // 4 instalments of 30 days at 2 percent: 20,000 * 2.5 * 1.
+            Assert.Equal(50000L, vam.SoudVamDarPar(EnDarParVam.Kargozari, EnDarParProfitType.درصد_کارمزد, 4, 30, 1000000, 2m));
+            Assert.Equal(0L, vam.SoudVamDarPar(EnDarParVam.Kargozari, EnDarParProfitType.مبلغ_کارمزد, 4, 30, 1000000, 2m));
+            Assert.Equal(75000L, vam.SoudVamDarPar(EnDarParVam.Zamanat, EnDarParProfitType.مبلغ_کارمزد, 1, 30, 1000000, 75000m));
+            Assert.Throws<Exception>(() => { vam.SoudVamDarPar(EnDarParVam.دریافت_وام, EnDarParProfitType.درصد_کارمزد, 1, 30, 1000000, 1m); });
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using DataBaseControlers;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Issue 6, D5: a voucher header and its rows written through a data context that is never
+    /// opened; the rows are read back from GetChangeSet().
+    /// </summary>
+    public class ControllersCoreVoucherTests
+    {
+        // D5: header 120 and a balanced pair of rows are queued with their amounts and event.
+        [Fact]
+        public void VoucherHeaderAndRowsAreQueued()
+        {
+            var db = new LinqDataBaseDataContext(new SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True"));
+            new clsDBRoozHeader().insert(120, "1402/01/15", 1, Guid.NewGuid(), SharhSanad: "فروش", Event_ID: 900, tb: db.roozheaders);
+            new clsDBRooz().insert(120, 1, 110101, 500000, 0, "صندوق", 900, 1, Guid.NewGuid(), tb: db.roozs);
+            new clsDBRooz().insert(120, 2, 410101, 0, 500000, "فروش", 900, 2, Guid.NewGuid(), tb: db.roozs);
+
+            var inserts = db.GetChangeSet().Inserts;
+            var header = inserts.OfType<roozheader>().Single();
+            Assert.Equal(120m, header.San_no);
+            Assert.Equal("1402/01/15", header.date);
+            var rows = inserts.OfType<rooz>().OrderBy(r => r.Radif).ToList();
+            Assert.Equal(2, rows.Count);
+            Assert.All(rows, r => Assert.Equal(120m, r.San_no));
+            Assert.Equal(rows.Sum(r => r.bedeh), rows.Sum(r => r.bestan));
+            Assert.Equal(410101m, rows[1].code);
+            Assert.All(rows, r => Assert.Equal(-1, r.Event_Row));
+        }
+    }
+}
