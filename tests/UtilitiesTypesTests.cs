@@ -31,7 +31,7 @@ namespace Tests
             string name = db.correctDBName("1402" + db.Spileter + "3");
             Assert.StartsWith(db.GetDBName(), name);
             Assert.Equal(name, db.correctDBName(name));
-            Assert.Equal(name, db.correctDBName(name.ToLower()).ToUpper());
+            Assert.Equal(name.ToLower(), db.correctDBName(name.ToLower()));
             Assert.Equal("1402" + db.Spileter + "3", db.GetSalDBName(name));
         }
 

@@ -6,12 +6,13 @@ namespace Utilities
     /// Names of the fiscal-period databases. A period database is named prefix + salmali, where
     /// salmali is the year (1402, or 95 in older data) optionally followed by Spileter and the
     /// company number (1402_3). The data files carry the SQL Server instance name in place of the
-    /// prefix.
+    /// prefix. Both are the names the code gives elsewhere: databases N'FennotroDB' + doreh
+    /// (ClsDBSelects.2, LastSalePrice) on the instance {server}\FennotroDB (clsPublication).
     /// </summary>
     public class clsUTDataBase
     {
-        private const string DBNamePrefix = "ACCTDB";
-        private const string InstanceName = "ACCTDB";
+        private const string DBNamePrefix = "FennotroDB";
+        private const string InstanceName = "FennotroDB";
 
         /// <summary>
         /// Separates the year from the company number in a period name.

@@ -41,13 +41,13 @@ public class LastPurchasePrice : IPrice
         ClsDBSelects clsDBSelects3 = clsDBSelects2;
         decimal code_Kala = CodeKala;
         clsDBTitle clsDBTitle2 = clsDBTitle;
-        long val_AnbarMoadel = Utilities.clsCnf.___KMAMND;
-        long val_Estan = Utilities.clsCnf.___KPF;
-        long val_Moadel = Utilities.clsCnf.___EMADNM;
-        Utilities.Enum_Mojudi val_Emadnm = Utilities.clsCnf.___EPKH;
-        long? val_AnbarMojudi = null;
+        bool val_AnbarMoadel = Utilities.clsCnf.___KMAMND;
+        bool val_Estan = Utilities.clsCnf.___KPF;
+        bool val_Moadel = Utilities.clsCnf.___EMADNM;
+        bool val_Emadnm = Utilities.clsCnf.___EPKH;
+        LinqDataBaseDataContext val_AnbarMojudi = null;
         // The default title is an argument to the price query, so it must be worked out first.
-        long defaultMojudiTitle = clsDBTitle2.GetDefaultMojudiTitle(val_AnbarMoadel, val_Estan, val_Moadel, val_Emadnm, val_AnbarMojudi);
+        System.Collections.Generic.List<int> defaultMojudiTitle = clsDBTitle2.GetDefaultMojudiTitle(val_AnbarMoadel, val_Estan, val_Moadel, val_Emadnm, val_AnbarMojudi);
         // The decimal-to-int cast drops any fraction and throws OverflowException when CodeKala is
         // outside the int range.
         clsDBSelects3.GetDtLastPrice(ref dataTable, (int)code_Kala, Utilities.clsMath.val_int(Code_Cala2), 0, "", false, defaultMojudiTitle, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, false, true, value);
