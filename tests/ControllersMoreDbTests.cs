@@ -120,5 +120,48 @@ namespace Tests
             Assert.Equal((byte)1, row.SendDescription);
             Assert.Equal((byte)EnDoNotSendRowsInGovTax.ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود, row.DoNotSendRowsWithoutPriceAndID);
         }
+
+        // D19: a new mobile of a phone-book entry takes the next number and is queued; the same
+        // insert into the phone book's DataSet adds a row there instead.
+        [Fact]
+        public void NewMobileOfAPhoneBookEntryTakesTheNextNumber()
+        {
+            var db = NewContext();
+            var ctl = new clsDBTelMobile();
+            int IDMobile = 3;
+
+            Assert.True(ctl.insertupDateDelete(40, 555, 0, ref IDMobile, "work", "09121234567", db.telmobiles));
+
+            Assert.Equal(4, IDMobile);
+            var row = db.GetChangeSet().Inserts.OfType<telmobile>().Single();
+            Assert.Equal(555, row.tel_Id);
+            Assert.Equal(4, row.ID);
+            Assert.Equal("09121234567", row.Mobile);
+
+            var dst = new TaldeTor();
+            Assert.True(ctl.insert(40, 555, 1, "home", "09351234567", null, dst.telmobile));
+            Assert.Equal("09351234567", dst.telmobile.Single().Mobile);
+        }
+
+        // D14: a shareholder's account is queued under its type, and picked out of a list by type
+        // and holder (an empty account when none matches).
+        [Fact]
+        public void ShareholderAccountIsQueuedAndFoundByType()
+        {
+            var db = NewContext();
+            var ctl = new clsDBstockholderHesab();
+
+            ctl.insert(12, EnStockHolderTypeHesab.حساب_خرید, 110203m, db.stockholderhesabs);
+
+            var row = db.GetChangeSet().Inserts.OfType<stockholderhesab>().Single();
+            Assert.Equal((byte)EnStockHolderTypeHesab.حساب_خرید, row.TypeHesab);
+            var list = new System.Collections.Generic.List<stockholderhesab>
+            {
+                new stockholderhesab { ID_StockHolder = 12, TypeHesab = (byte)EnStockHolderTypeHesab.حساب_سهام, CodeHesab = 3101m },
+                row
+            };
+            Assert.Equal(110203m, ctl.selectEn(null, EnStockHolderTypeHesab.حساب_خرید, list, 12).CodeHesab);
+            Assert.Equal(0, ctl.selectEn(null, EnStockHolderTypeHesab.حساب_خرید, list, 13).ID_StockHolder);
+        }
     }
 }

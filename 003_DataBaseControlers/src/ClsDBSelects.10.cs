@@ -69,7 +69,7 @@ namespace DataBaseControlers
  CalculateSumGatee, CodeKF, PageIndex, PageSize, ListSearchField, ArrclsOrderby, DBName,
  WithName, WithVahed, ShowInBaste, ShowFanni, ShowPrice_kh, ShowType, ShowPrice_for, ShowPrice_for2, ShowPrice_for3, ShowPrice_for4, ShowRecindex, ShowMaliat, ShowAvarez, ShowConsumerPrice, ShowConsumerPrice2, ShowConsumerPrice3, ListGroupKala,
  WithZaribGotr, WithOutHiddenKala, UserID, MojodiWithKasrSefaresh, IDSubstation, codeAnbars, ShowAnbar, OnlyAvalDore,
- EnShowType.None, false, tedadiWithOneSerial, workStationID, pert, withID, WithMojoudiType,
+ EnShowType.NToG, false, tedadiWithOneSerial, workStationID, pert, withID, WithMojoudiType,
  Gotr, Tull, Arz, CostDomainID);
             strSql += ")";
             // Totals cover the whole CTE, not one page. They run only for the first page or an
@@ -159,15 +159,15 @@ namespace DataBaseControlers
             switch (FactorPriceMode)
             {
                 case EnBuyFactorPriceMode.خرید:
-                    exptype = @"(case when title.bargg=" + (int)bargg.kharid + " then " + (int)LastPriceType.KharidPrice + " else (case when title.bargg=" + (int)bargg.Forosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.UserAvalDore + " else  (case when title.bargg=" + (int)bargg.Forosh + " and LastPriceKH > 0 then " + (int)LastPriceType.SsytemAvalDore + " else " + (FactorPriceMode == EnBuyFactorPriceMode.خرید ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
+                    exptype = @"(case when title.bargg=" + (int)bargg.kharid + " then " + (int)LastPriceType.KharidPrice + " else (case when title.bargg=" + (int)bargg.Forosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.Nagdi + " else  (case when title.bargg=" + (int)bargg.Forosh + " and LastPriceKH > 0 then " + (int)LastPriceType.Pishfaktor + " else " + (FactorPriceMode == EnBuyFactorPriceMode.خرید ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
                     break;
                 case EnBuyFactorPriceMode.تولید_خرید:
-                    exptype = "(case when title.bargg=" + clsMath.val_intEnum(bargg.kharid) + " \n    then " + clsMath.val_intEnum(LastPriceType.KharidPrice) + " else \n\t   (case when title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") \n\t\t    then " + clsMath.val_intEnum(LastPriceType.UserAvalDore) + " else  \n\t\t\t (case when title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + " and LastPriceKH > 0 \n\t\t\t\tthen " + clsMath.val_intEnum(LastPriceType.SsytemAvalDore) + " else \n\t\t\t\t " + (FactorPriceMode == EnBuyFactorPriceMode.تولید_خرید ?
-                    (" (case when title.ttoll=" + clsMath.val_intEnum(EnTolidMasraf.Tolid) + " then 3 else \n\t\t\t\t                (case when title.bargg=" + clsMath.val_intEnum(bargg.BForosh) + " then 4 else \n\t\t\t\t\t                (case when title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Vorod) + "," + clsMath.val_intEnum(EnVo_Kh.VEnteghal) + ") then 5 else \n\t\t\t\t\t   -1 end ) \n\t\t\t\t\tend ) \n\t\t\t\t   end)  \n") : (-1).ToString())
+                    exptype = "(case when title.bargg=" + clsMath.val_intEnum(bargg.kharid) + " \n    then " + clsMath.val_intEnum(LastPriceType.KharidPrice) + " else \n\t   (case when title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") \n\t\t    then " + clsMath.val_intEnum(LastPriceType.Nagdi) + " else  \n\t\t\t (case when title.bargg=" + clsMath.val_intEnum(bargg.Forosh) + " and LastPriceKH > 0 \n\t\t\t\tthen " + clsMath.val_intEnum(LastPriceType.Pishfaktor) + " else \n\t\t\t\t " + (FactorPriceMode == EnBuyFactorPriceMode.تولید_خرید ?
+                    (" (case when title.ttoll=" + clsMath.val_intEnum(EnTolidMasraf.Tolid) + " then 3 else \n\t\t\t\t                (case when title.bargg=" + clsMath.val_intEnum(bargg.BForosh) + " then 4 else \n\t\t\t\t\t                (case when title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Anbardari) + "," + clsMath.val_intEnum(EnVo_Kh.Samanedahi) + ") then 5 else \n\t\t\t\t\t   -1 end ) \n\t\t\t\t\tend ) \n\t\t\t\t   end)  \n") : (-1).ToString())
                 + "\t\t\t  end) \n\t   end )\n\tend )";
                     break;
                 case EnBuyFactorPriceMode.تولید:
-                    exptype = @"(case when title.bargg=" + (int)bargg.kharid + " then " + (int)LastPriceType.KharidPrice + " else (case when title.bargg=" + (int)bargg.Forosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.UserAvalDore + " else  (case when title.bargg=" + (int)bargg.Forosh + " and LastPriceKH > 0 then " + (int)LastPriceType.SsytemAvalDore + " else " + (FactorPriceMode == EnBuyFactorPriceMode.تولید ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
+                    exptype = @"(case when title.bargg=" + (int)bargg.kharid + " then " + (int)LastPriceType.KharidPrice + " else (case when title.bargg=" + (int)bargg.Forosh + " and (LastPriceKH =" + clsMath.val_intEnum(EnTypeLastPriceKH.NtYek) + ") then " + (int)LastPriceType.Nagdi + " else  (case when title.bargg=" + (int)bargg.Forosh + " and LastPriceKH > 0 then " + (int)LastPriceType.Pishfaktor + " else " + (FactorPriceMode == EnBuyFactorPriceMode.تولید ? @"(case when title.ttoll=1 then 3 else " + (-1) + " end ) " : (-1).ToString()) + @" end ) end )end )";
                     break;
             }
             string expColTselKH = @"(select anbar.code_cala,anbar.in_baste,t.price ,t.date,t.type,t.currency ";
@@ -208,7 +208,7 @@ namespace DataBaseControlers
             // here, the select list and the group by below must take the same optional columns.
             expColTselKH += @",factorheader.date desc, cnftitle.ID ,factorheader.currency, " + fctCommon.GetExpOrderVOKH(FactorPriceMode == EnBuyFactorPriceMode.تولید_خرید ? 2 : 1, "factor") + @" desc) as seq,factor.code_cala," + (WithKala2 ? "factor.code_kkk," : "") + "" + (withLevel1 ? "factor.ID_Level1," : "") + "" + (withLevel2 ? "factor.ID_Level2," : "") + "" + (withLevel3 ? "factor.ID_Level3," : "") + @"factorheader.[DATE] as date,factorheader.currency, (case when LastPriceKH >0 then (LastPriceKH) else (price) end)-(case when charindex('t',title.Ssett)> 0 then (factor.takkh + factor.takkhHF)/ (" +
                                 fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "factor", "title") + @") else 0 end)+isnull(factoravamelradifi.mablag,0)/(" +
-                                fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "factor", "title") + @") +(case when title.TashimKerAnam=" + clsMath.val_intEnum(EnTashim.تسهیم_نشود) + " then (factor.fi_ker+(case when factor.anaam =0 then 0 else factor.anaam/ (select sum( (" + fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "ff", "tt") + @")) from factor as ff inner join title as tt on tt.Code= ABS(ff.kh_for) where ff.kh_for=factorheader.kh_for and ff.factor=factorheader.factor group by ff.kh_for,ff.factor )end) )  else 0 end) as price, " + exptype + @"as type ";
+                                fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "factor", "title") + @") +(case when title.TashimKerAnam=" + clsMath.val_intEnum(EnTashim.تسهیم_شود) + " then (factor.fi_ker+(case when factor.anaam =0 then 0 else factor.anaam/ (select sum( (" + fctCommon.GetTedad(-9999999, -9999999, -9999999, -9999999, -9999999, "ff", "tt") + @")) from factor as ff inner join title as tt on tt.Code= ABS(ff.kh_for) where ff.kh_for=factorheader.kh_for and ff.factor=factorheader.factor group by ff.kh_for,ff.factor )end) )  else 0 end) as price, " + exptype + @"as type ";
             if (WithAvamel)
             {
                 expColTselKH += ",(case when factor.LastPriceKH >0 then (LastPriceKH) else (price) end) as priceNakhales,(factor.takkh + factor.takkhHF)/(" +
@@ -259,7 +259,7 @@ namespace DataBaseControlers
                     break;
                 case EnBuyFactorPriceMode.تولید_خرید:
                     expBargeKharid = @"(title.bargg in(" + clsMath.val_intEnum(bargg.kharid) + " ," + clsMath.val_intEnum(bargg.BForosh) +
-" )  or title.ttoll = " + clsMath.val_intEnum(EnTolidMasraf.Tolid) + @" or title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Vorod) + "," + clsMath.val_intEnum(EnVo_Kh.VEnteghal) + @")  Or ( title.Vo_Kh = " + clsMath.val_intEnum(EnVo_Kh.Khoroj) + @" and title.bargg != " + clsMath.val_intEnum(bargg.Forosh) + @"))";
+" )  or title.ttoll = " + clsMath.val_intEnum(EnTolidMasraf.Tolid) + @" or title.Vo_Kh in(" + clsMath.val_intEnum(EnVo_Kh.Anbardari) + "," + clsMath.val_intEnum(EnVo_Kh.Samanedahi) + @")  Or ( title.Vo_Kh = " + clsMath.val_intEnum(EnVo_Kh.Havale) + @" and title.bargg != " + clsMath.val_intEnum(bargg.Forosh) + @"))";
                     break;
                 case EnBuyFactorPriceMode.تولید:
                     expBargeKharid = @" title.ttoll = 1 ";

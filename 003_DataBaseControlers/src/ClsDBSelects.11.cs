@@ -241,8 +241,8 @@ namespace DataBaseControlers
                                {
                                    Sud += lstSudShenasaee[i].Sud;
                                    // Every filtered entry adds to profit, but only sale entries of
-                                   // bargg.Forosh or bargg.BForosh add to net sales.
-                                   if (lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.Forosh) || lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.BForosh))
+                                   // bargg.Forosh or bargg.forosh_Moavagheh add to net sales.
+                                   if (lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.Forosh) || lstSudShenasaee[i].bargg == clsMath.val_intEnum(bargg.forosh_Moavagheh))
                                    {
                                        KhalesForoush += lstSudShenasaee[i].forosh;
                                    }

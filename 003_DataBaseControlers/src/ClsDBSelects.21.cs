@@ -28,7 +28,7 @@ namespace DataBaseControlers
           string DBName = "", List<clsColumnTotalOperation> lstColumnTotalOperation = null,
           bool CheckListKala = false, bool withRemoveMozSarbar = false, long? User_ID = null
            , byte? IDSubstation =
-              0, bool withAnbar = false, bool IgnoreEmptyStores = false, bool showType = false, bool withSerial = true, MojodiMode mojoudiMode = MojodiMode.All, long workStationID = 0, long pert = 0, bool onlyAmanati = false, bool OnlyAvalDore = false)
+              0, bool withAnbar = false, bool IgnoreEmptyStores = false, bool showType = false, bool withSerial = true, MojodiMode mojoudiMode = MojodiMode.SellerApply, long workStationID = 0, long pert = 0, bool onlyAmanati = false, bool OnlyAvalDore = false)
         {
             List<viewMojodi> SelectData = new List<viewMojodi>();
             DataTable dt = new DataTable();
@@ -209,29 +209,29 @@ namespace DataBaseControlers
                                         , VLevelAfloat3
                                         , false, true, "", null, false, EnBuyFactorPriceMode.خرید, false, false, false, null, null);
             }
-            else if (PriceMode == EnPriceMode.آخرین_تولید)
+            else if (PriceMode == EnPriceMode.Avg)
             {
                 GetDtLastPrice(ref dtLast, codeGorouhKala, Utilities.clsMath.val_int(CodeKala2), codeAnbar, Serial, false
                                         , dbTitle.GetDefaultMojudiTitle(Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, Utilities.clsCnf.___EMADNM, Utilities.clsCnf.___EPKH, null)
                                         , VLevelAfloat1
                                         , VLevelAfloat2
                                         , VLevelAfloat3
-                                        , false, true, "", null, false, EnBuyFactorPriceMode.تولید, false, false, false, null, null);
+                                        , false, true, "", null, false, EnBuyFactorPriceMode.AveragePrice, false, false, false, null, null);
             }
-            else if (PriceMode == EnPriceMode.آخرین_خرید_یا_تولید)
+            else if (PriceMode == EnPriceMode.TopLimit)
             {
                 GetDtLastPrice(ref dtLast, codeGorouhKala, Utilities.clsMath.val_int(CodeKala2), codeAnbar, Serial, false
                                         , dbTitle.GetDefaultMojudiTitle(Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, Utilities.clsCnf.___EMADNM, Utilities.clsCnf.___EPKH, null)
                                         , VLevelAfloat1
                                         , VLevelAfloat2
                                         , VLevelAfloat3
-                                        , false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید, false, false, false, null, null);
+                                        , false, true, "", null, false, EnBuyFactorPriceMode.MaxPrice, false, false, false, null, null);
             }
 
             // The price lookup runs only when a price table was filled, or always for TopLimit. In
             // the cost modes dtLast stays empty, so this block is skipped and their prices come
             // only from the steps above.
-            if (dtLast.Rows.Count > 0 || PriceMode == EnPriceMode.آخرین_خرید_یا_تولید)
+            if (dtLast.Rows.Count > 0 || PriceMode == EnPriceMode.TopLimit)
             {
                 foreach (var item in query)
                 {
@@ -257,7 +257,7 @@ namespace DataBaseControlers
                                                , VLevelAfloat1
                                                , VLevelAfloat2
                                                , VLevelAfloat3
-                                               , false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید, false, false, false, null, null
+                                               , false, true, "", null, false, EnBuyFactorPriceMode.MaxPrice, false, false, false, null, null
                                         );
 
                         DataRow vRow = dtTmp.AsEnumerable().FirstOrDefault(p => p.Field<int?>("code_kala") == item.code_cala);
@@ -278,7 +278,7 @@ namespace DataBaseControlers
                         // For TopLimit, a unit price below 1 (zero or missing) is replaced by the
                         // fallback maximum price, but only if the fallback returns a row.
                         if (Utilities.clsMath.val_double(pr["price"]) < 1
-                            && PriceMode == EnPriceMode.آخرین_خرید_یا_تولید
+                            && PriceMode == EnPriceMode.TopLimit
                             )
                         {
                             DataTable dtTmp = new DataTable();
@@ -293,7 +293,7 @@ namespace DataBaseControlers
                                                             , VLevelAfloat1
                                                             , VLevelAfloat2
                                                             , VLevelAfloat3
-                                                            , false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید, false, false, false, null, null
+                                                            , false, true, "", null, false, EnBuyFactorPriceMode.MaxPrice, false, false, false, null, null
                                             );
                             DataRow vRow = dtTmp.AsEnumerable().FirstOrDefault(p => p.Field<int?>("code_kala") == item.code_cala);
                             if (vRow != null)
@@ -357,7 +357,7 @@ namespace DataBaseControlers
             // Every case only breaks, so this method returns an empty list whatever the mode.
             switch (priceMode)
             {
-                case EnPriceMode.آخرین_تولید:
+                case EnPriceMode.Avg:
                     break;
 
                 case EnPriceMode.الگو:
@@ -369,7 +369,7 @@ namespace DataBaseControlers
                 case EnPriceMode.میانگین_موزون:
                     break;
 
-                case EnPriceMode.آخرین_خرید_یا_تولید:
+                case EnPriceMode.TopLimit:
                     break;
             }
 

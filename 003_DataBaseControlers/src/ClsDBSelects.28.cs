@@ -99,7 +99,7 @@ namespace DataBaseControlers
                 from dbo.factor join dbo.factorheader 
                 on factor.kh_for=factorheader.kh_for
                 And factor.factor=factorheader.factor 
-                Where bargg in (" + clsMath.val_byteEnum(Utilities.bargg.Forosh) + "," + clsMath.val_byteEnum(Utilities.bargg.BForosh) + @")
+                Where bargg in (" + clsMath.val_byteEnum(Utilities.bargg.Factor) + "," + clsMath.val_byteEnum(Utilities.bargg.PishFactor) + @")
                 AND " + expSubStation + @" and " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + expCodeGorouhKala + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
                 AND " + (expLevelAfloat != "" ? expLevelAfloat : " 1=1 ") + @"
                 ) as factor LEFT OUTER JOIN (select anbar.code_cala, anbar.name, anbar.fanni, anbar.type_code from anbar )as anbar 
@@ -122,7 +122,7 @@ namespace DataBaseControlers
                 from dbo.factor join dbo.factorheader 
                 on factor.kh_for=factorheader.kh_for
                 And factor.factor=factorheader.factor 
-                Where bargg=" + clsMath.val_byteEnum(Utilities.bargg.Forosh) + @" AND " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + (ListCodeGorouhKala.Any() ? (!new clsUtAnbar().IsGroupCala(ListCodeGorouhKala.First()) ? " code_cala " : "left(rtrim(ltrim(str(code_cala))),4) ") + " in (" + string.Join(",", ListCodeGorouhKala) + ")" : " 1=1 ") + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
+                Where bargg=" + clsMath.val_byteEnum(Utilities.bargg.ParentFactor) + @" AND " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + (ListCodeGorouhKala.Any() ? (!new clsUtAnbar().IsGroupCala(ListCodeGorouhKala.First()) ? " code_cala " : "left(rtrim(ltrim(str(code_cala))),4) ") + " in (" + string.Join(",", ListCodeGorouhKala) + ")" : " 1=1 ") + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
                 AND " + (expLevelAfloat != "" ? expLevelAfloat : " 1=1 ")+ @"
                 AND " + (azFactor != 0 ? "factorheader.factor >= " + azFactor + " and factorheader.factor <= " + taFactor + " " : "date >= N'" + (azTarikh ?? "").Replace("'", "''") + "' and date <= N'" + (taTarikh ?? "").Replace("'", "''") + "' ") + @"
                 ) as factor LEFT OUTER JOIN (select anbar.code_cala, anbar.name, anbar.fanni, anbar.type_code from anbar )as anbar 

@@ -235,7 +235,7 @@ namespace DataBaseControlers
 
             public bool IsZeroPriceAfter(ViewFIFOSud p)
             {
-                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.KhEnteghal) && p.radif <= Parent.lstvf.Count &&
+                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.MovajodiAval) && p.radif <= Parent.lstvf.Count &&
                  p.Code_Cala == vf.Code_Cala && p.CodeKala2 == vf.CodeKala2 && p.radif > Parent.lastradif;
             }
         }
@@ -281,7 +281,7 @@ namespace DataBaseControlers
 
             public bool IsZeroPriceAfter(ViewFIFOSud p)
             {
-                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.KhEnteghal) && p.radif <= Parent.lstvf.Count &&
+                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.MovajodiAval) && p.radif <= Parent.lstvf.Count &&
                  p.Code_Cala == vf.Code_Cala && p.CodeKala2 == vf.CodeKala2 && p.radif > Parent.lastradif;
             }
         }
@@ -314,7 +314,7 @@ namespace DataBaseControlers
 
             public bool IsZeroPriceAfter(ViewFIFOSud p)
             {
-                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.KhEnteghal) && p.radif <= Parent.lstvf.Count &&
+                return p.MPrice == 0 && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.Khoroj) && p.vo_kh != clsMath.val_intEnum(Utilities.EnVo_Kh.MovajodiAval) && p.radif <= Parent.lstvf.Count &&
                  p.Code_Cala == vf.Code_Cala && p.CodeKala2 == vf.CodeKala2 && p.radif > Parent.lastradif;
             }
         }

@@ -83,7 +83,7 @@ namespace DataBaseControlers
                 Common.SetSearchTableName<ViewCardex>(ListSearchField);
 
                 string strOrder = ArrclsOrderby.Count != 0 ? Order_Direction.OrderByDynamicS(ArrclsOrderby) :
-                    (typeCardex == EnCardexType.KalaSang && CodeGorouhKala == 0 ? " " : " factor.code_cala " + (typeCardex == EnCardexType.IronGroup ? " , tozih.seri" : "") + ", ") + "factorheader.date " + (OrderBYDes ? " DESC " : "") +
+                    (typeCardex == EnCardexType.Exists && CodeGorouhKala == 0 ? " " : " factor.code_cala " + (typeCardex == EnCardexType.InventoryBook ? " , tozih.seri" : "") + ", ") + "factorheader.date " + (OrderBYDes ? " DESC " : "") +
                        ("," + DBCommon.GetExpOrderVOKH(1, "factor")) + (OrderBYDes ? " DESC " : "") +
                        ",factor.recIndex " + (OrderBYDes ? " DESC " : "");
 
@@ -92,7 +92,7 @@ namespace DataBaseControlers
                 string WhereSerial = Serial != "" ? "tozih.seri=N'" + (Serial ?? "").Replace("'", "''") + "'" : " 1=1 ";
                 string WhereCostDomain = CostDomainID > 0 ? "factorheader.CostDomain_ID=" + CostDomainID : " 1=1 ";
                 bool WithSerial = pWithSerial != null ? pWithSerial.Value :
-                    (typeCardex == EnCardexType.Kala || typeCardex == EnCardexType.Extended || typeCardex == EnCardexType.IronGroup || Serial != "");
+                    (typeCardex == EnCardexType.AllInventoryBook || typeCardex == EnCardexType.BarchasbBook || typeCardex == EnCardexType.InventoryBook || Serial != "");
 
                 string txtTedad = DBCommon.GetExpTedad("factor", "title", false);
                 if (WithSerial)
@@ -109,20 +109,20 @@ namespace DataBaseControlers
 
                 string whereAnbar = " 1=1 ";
                 if (typeCardex == EnCardexType.Amanati) whereAnbar = " anbar.khdm=0 ";
-                else if (typeCardex == EnCardexType.Ashkhas || typeCardex == EnCardexType.AshkhasSang) if (!chKhdm) whereAnbar = " anbar.khdm=0 ";
+                else if (typeCardex == EnCardexType.Purchases || typeCardex == EnCardexType.Sales) if (!chKhdm) whereAnbar = " anbar.khdm=0 ";
 
                 long Code_Hesab = CodeHesab, Code_GorouhKala = CodeGorouhKala;
                 string FieldTedad = "N''", WhereAmat = " 1=1 ";
-                if (typeCardex == EnCardexType.Kala || typeCardex == EnCardexType.IronGroup || typeCardex == EnCardexType.Extended || typeCardex == EnCardexType.KalaSang || typeCardex == EnCardexType.Iron)
+                if (typeCardex == EnCardexType.AllInventoryBook || typeCardex == EnCardexType.InventoryBook || typeCardex == EnCardexType.BarchasbBook || typeCardex == EnCardexType.Exists || typeCardex == EnCardexType.SalesReturn)
                 {
                     FieldTedad = "(case when factor.code_kf>0  then (case when dbo.IsVorod(" + clsMath.val_intEnum(EnVOKHType.All) + ",factor.vo_kh,factor.amat)=1 then N'از ' else N'به ' end)  + " +
-                        "(CASE WHEN factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.KhEnteghal) + " AND dbo.factor.taraff>0 " +
+                        "(CASE WHEN factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.HarakatInternal) + " AND dbo.factor.taraff>0 " +
                         "      THEN (SELECT TOP 1 onvan FROM dbo.hesab WHERE code=dbo.factor.taraff) " +
                         " else(case when factor.code_kf=" + objDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اشخاص_متفرقه) + " then factor.mem2 else codekfhesab.onvan end) " +
                         "      end) " +
                         "   else N' '   end) ";
                 }
-                else if (typeCardex == EnCardexType.AshkhasSang || typeCardex == EnCardexType.Ashkhas)
+                else if (typeCardex == EnCardexType.Sales || typeCardex == EnCardexType.Purchases)
                 {
                     FieldTedad = "dbo.allt((case when factor.code_cala > 1 then anbar.name else factor.mem3 end)+ ' ' +dbo.allt(factor.mem4))";
                 }
@@ -131,17 +131,17 @@ namespace DataBaseControlers
                     FieldTedad = "(case when " + Code_Hesab + ">0 AND " + Code_GorouhKala + ">1 then title.Name else " +
                     "(case when " + Code_GorouhKala + "<2 then (case when factor.code_cala>1 then anbar.[name] else factor.mem3 end) else '' end) end)";
                 }
-                if (typeCardex == EnCardexType.Extended || typeCardex == EnCardexType.IronGroup)
+                if (typeCardex == EnCardexType.BarchasbBook || typeCardex == EnCardexType.InventoryBook)
                 {
-                    WhereAmat = "N_factor=N'" + EN_Factor.fact_bas.ToString() + "'";
+                    WhereAmat = "N_factor=N'" + EN_Factor.Barchasb.ToString() + "'";
                 }
-                else if (typeCardex == EnCardexType.AshkhasSang || typeCardex == EnCardexType.Iron)
+                else if (typeCardex == EnCardexType.Sales || typeCardex == EnCardexType.SalesReturn)
                 {
-                    WhereAmat = "N_factor=N'" + EN_Factor.factorr.ToString() + "'";
+                    WhereAmat = "N_factor=N'" + EN_Factor.Forosh.ToString() + "'";
                 }
-                if (typeCardex == EnCardexType.KalaSang || typeCardex == EnCardexType.Ashkhas || typeCardex == EnCardexType.Amanati)
+                if (typeCardex == EnCardexType.Exists || typeCardex == EnCardexType.Purchases || typeCardex == EnCardexType.Amanati)
                 {
-                    WhereAmat = "N_factor<>N'" + EN_Factor.factorr.ToString() + "'";
+                    WhereAmat = "N_factor<>N'" + EN_Factor.Forosh.ToString() + "'";
                 }
                 List<decimal> lstSubCodeGorouh = new List<decimal>();
                 if (new clsUtAnbar().IsGroupCala(CodeGorouhKala))
@@ -325,7 +325,7 @@ DBCommon.GetExplistPricePatternType("pricepattern", lstPricePatternType) + " " +
                         tmpViewCardex.Mandeh = MandehVorod;
                         if (tmpViewCardex.Vo_kh <= 4)
                         {
-                            if (typeCardex == EnCardexType.IronGroup)
+                            if (typeCardex == EnCardexType.InventoryBook)
                                 if ((cala != 0 && cala != (decimal)tmpViewCardex.Code_cala) ||
                                     (Code_Kala2_ != 0 && Code_Kala2_ != clsMath.val_int(tmpViewCardex.Code_kkk)) ||
                                     seri != tmpViewCardex.Seri)
@@ -345,15 +345,15 @@ DBCommon.GetExplistPricePatternType("pricepattern", lstPricePatternType) + " " +
                                 tmpViewCardex.Mandeh = MandehVorod;
                             }
                         }
-                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.KhEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.Khoroj))
+                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.KhEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreConversionP))
                         {
                             tmpViewCardex.Input = 0;
                         }
-                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.VEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.Vorod))
+                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.VEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreConversionPSh))
                         {
                             tmpViewCardex.Output_ = 0;
                         }
-                        if (typeCardex == EnCardexType.IronGroup)
+                        if (typeCardex == EnCardexType.InventoryBook)
                         {
                             cala = clsMath.val_int(tmpViewCardex.Code_cala);
                             seri = tmpViewCardex.Seri;

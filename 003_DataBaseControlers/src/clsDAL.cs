@@ -827,7 +827,7 @@ namespace DataBaseControlers
                         {
                             // Here hasError stays false, so the method returns false with the
                             // replaced message and does not rethrow.
-                            if (status == SQLInstanceStatus.Deny)
+                            if (status == SQLInstanceStatus.Installed_StateUnknown)
                             {
                                 exp = new Exception("SQL Server نصب نشده است");
                                 err = exp.Message;
@@ -1107,12 +1107,12 @@ namespace DataBaseControlers
                                     // this cycle across calls. Error 18456 gives UserPassError,
                                     // then FirstUserPassError, then OtherError, so callers must
                                     // pass the last result back.
-                                    if (ETypeConect == EnTypeConect.SetupPass)
-                                        ETypeConect = EnTypeConect.DemoPass;
-                                    else if (ETypeConect == EnTypeConect.DemoPass)
+                                    if (ETypeConect == EnTypeConect.UserPassError)
+                                        ETypeConect = EnTypeConect.FirstUserPassError;
+                                    else if (ETypeConect == EnTypeConect.FirstUserPassError)
                                         ETypeConect = EnTypeConect.unsuccess;
                                     else
-                                        ETypeConect = EnTypeConect.SetupPass;
+                                        ETypeConect = EnTypeConect.UserPassError;
                                 }
                                 else
                                 {

@@ -70,7 +70,7 @@ namespace DataBaseControlers
             List<Tuple<decimal, int>> ResultInBuffer = new List<Tuple<decimal, int>>();
             List<Tuple<decimal, int>> ResultInDb = new List<Tuple<decimal, int>>();
             clsUTChekAmaliatHesab charts = new clsUTChekAmaliatHesab();
-            var ChekAmaliatList2 = charts.GetTypeRadif(EnGetTypeRadif.All);
+            var ChekAmaliatList2 = charts.GetTypeRadif(EnGetTypeRadif.kol_LogicalTreeSormayeAmaliChekEbtedayeGroupNull_Recursive);
 
 
 

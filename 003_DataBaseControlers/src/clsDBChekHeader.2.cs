@@ -57,7 +57,7 @@ namespace DataBaseControlers
             var DTNumber = new List<Tuple<decimal, int>>();
             var DTNumberNSP = new List<Tuple<decimal, int>>();
             var ClsUTChekAmaliatHesab = new Utilities.clsUTChekAmaliatHesab();
-            List<byte> lstTypeRadif = ClsUTChekAmaliatHesab.GetTypeRadif(Utilities.EnGetTypeRadif.DarPar);
+            List<byte> lstTypeRadif = ClsUTChekAmaliatHesab.GetTypeRadif(Utilities.EnGetTypeRadif.Chek);
             //---مورد مصرفی جدول چک ها
             if (DstBodySanad != null)
             {

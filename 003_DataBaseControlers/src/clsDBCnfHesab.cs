@@ -89,5 +89,13 @@ namespace DataBaseControlers
                     orderby c.Hesab_Code
                     select c.Hesab_Code).Distinct().ToList();
         }
+
+        /// <summary>
+        /// زیرپرسش کدهای حساب داده شده به نقش، برای شرط "in" / "not in" در متن SQL
+        /// </summary>
+        public string GetCondition(EnTypeCnfHesab ETypeCnfHesab)
+        {
+            return "(select Hesab_Code from cnfhesab where Type = " + clsMath.val_byteEnum(ETypeCnfHesab) + ")";
+        }
     }
 }

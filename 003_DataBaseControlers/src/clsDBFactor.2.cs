@@ -143,7 +143,7 @@ namespace DataBaseControlers
                         dr.CodeMojodi = p1.CodeMojodi;
                         // A return invoice of the consumption type uses the return account code.
                         // Every other case uses the regular one.
-                        dr.CodeBaha = (N_factor == EN_Factor.factorr.ToString() && Ttoll == clsMath.val_intEnum(EnTolidMasraf.Masraf)) ? dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.بهای_تمام_شده_کوپ_مصرفی, null) : dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.قیمت_تمام_شده_کالا, null);
+                        dr.CodeBaha = (N_factor == EN_Factor.Bargashti.ToString() && Ttoll == clsMath.val_intEnum(EnTolidMasraf.Masraf)) ? dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.CodeBargashtBaMasrafCalaExistInFactorTolid, null) : dbCnf.GetCodeCnfHesab(EnTypeCnfHesab.قیمت_تمام_شده_کالا, null);
                     }
                 }
                 

@@ -45,7 +45,7 @@ namespace DataBaseControlers
                 Ds_Factor, Title, Title,
                 FormState.Show, CurrentUsers,
                 ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).sh_ttl,
-                ENSetDefaultMode.هیچکدام, true);
+                ENSetDefaultMode.AddClear, true);
 
             FillMultiCodePrice(CurrentUsers, Ds_Factor, Order.HasPos);
             // The image detail row is created only when there is an image. It is keyed by the
@@ -118,7 +118,7 @@ namespace DataBaseControlers
                 SetLevelCodeKF(Ds_Factor, Title, true);
                 ClsDBSelectsLevel DBSelectLevel = new ClsDBSelectsLevel();
                 Utilities.clsUTLevelAfloat ULevelAfloat = new Utilities.clsUTLevelAfloat();
-                List<int> Mode_levelItem = new List<int>() { clsMath.val_intEnum(EnlevelItem.level1) };
+                List<int> Mode_levelItem = new List<int>() { clsMath.val_intEnum(EnlevelItem.Level) };
                 List<byte> Mode_TypeAfloat = new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Visitor)};
                 List<ViewLevelAfloatHesabTitle> lstLevelAfloatHesabTitle = DBSelectLevel.slectViewLevelAfloatHesabTitle(Convert.ToDecimal(((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).code_kf)
                     , Title_Code, EnLevel.non, EnlevelItem.non, 0, null, EnSelModeLevel.non, EnSelModeLevel.non
@@ -211,7 +211,7 @@ namespace DataBaseControlers
                                  parent_kh_for = Title.Code;
                                  parent_factor = ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).factor;
                                  parent_redif = rad.First();
-                                 TypeRadif = clsMath.val_byteEnum(EnTypeRadif.ردیف_معمولی);
+                                 TypeRadif = clsMath.val_byteEnum(EnTypeRadif.InFactor);
                             }
                             else
                                 continue;

@@ -41,7 +41,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
     // HFactor[0].sh_ttl and index 0 must already exist.
     DstFactor.HFactorRow RHFactor = DtSt_Faktor.HFactor.NewHFactorRow();
     DtSt_Faktor.HFactor.Rows.Add(RHFactor);
-    SetDefaultValue(CalendarType, DtSt_Faktor, T_Inf, T_Inf, Utilities.FormState.New, CurrentUsers, DtSt_Faktor.HFactor[0].sh_ttl, ENSetDefaultMode.هیچکدام, true);
+    SetDefaultValue(CalendarType, DtSt_Faktor, T_Inf, T_Inf, Utilities.FormState.New, CurrentUsers, DtSt_Faktor.HFactor[0].sh_ttl, ENSetDefaultMode.Kh, true);
     FillMultiCodePrice(CurrentUsers, DtSt_Faktor, Order.HasPos, false);
     // The image row is created only for an order with an image. It is keyed by title code and
     // invoice number, so it is filled after the defaults have set the number.
@@ -61,7 +61,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
     // The result decides whether any of the invoice is built. On false the method goes straight to
     // the invalid account message and returns false.
     ContinueSave = dt_sls.SelectViewHesab(out LstViewHesab, out lstErr, new System.Collections.Generic.List<decimal>() { ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).code_kf }
-                , " 1=1 ", EnPresentStateSelectHesab.LastLevel, true, true, CurrentUsers, EnCallSelectHesab.non, EnTypeThrongHesab.non, tmpLstSetrVahed: null);
+                , " 1=1 ", EnPresentStateSelectHesab.NotAsset, true, true, CurrentUsers, EnCallSelectHesab.non, EnTypeThrongHesab.non, tmpLstSetrVahed: null);
 
 
     #region Selecting Customer Information
@@ -134,7 +134,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                                                                                                                                 EnLevel.non, EnlevelItem.non, 0,
                                                                                                                                 tmpLstRadif: null,
                                                                                                                                 depmenra: EnSelModeLevel.non, kalara_01: EnSelModeLevel.non, prsnra: EnSelModeLevel.non,
-                                                                                                                                listtypeafloat: new System.Collections.Generic.List<byte>() { clsMath.val_byteEnum(Utilities.EnTypeAfloat.Visitor) }, listlevelitem: new System.Collections.Generic.List<int>() { clsMath.val_intEnum(Utilities.EnlevelItem.level1) });
+                                                                                                                                listtypeafloat: new System.Collections.Generic.List<byte>() { clsMath.val_byteEnum(Utilities.EnTypeAfloat.Visitor) }, listlevelitem: new System.Collections.Generic.List<int>() { clsMath.val_intEnum(Utilities.EnlevelItem.Level) });
         if (DT_slectLevel.Count > 0)
         {
             ViewLevelAfloatHesabTitle VLAFH = null;
@@ -203,7 +203,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             // is approved or Estelagi while CheckTypeApproved is on, or in any state when ESetrr
             // is Factor.
             foreach (clsOrdersItem OrderItem in Order.LstOrdersItem.Where(p => (p.Selected ||
-                                                                                ((!CheckSelected) && (p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.معلق)) && CheckTypeApproved) ||
+                                                                                ((!CheckSelected) && (p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.Estelagi)) && CheckTypeApproved) ||
                                                                                 ((!CheckSelected) && ESetrr == EnSetrr.Factor)
                                                                                 )))
             {
@@ -227,7 +227,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                         parent_kh_for = T_Inf.Code;
                         parent_factor = ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).factor;
                         parent_radif = lst.First();
-                        TypeRadif = clsMath.val_byteEnum(EnTypeRadif.ردیف_معمولی);
+                        TypeRadif = clsMath.val_byteEnum(EnTypeRadif.InFactor);
                     }
                     else
                     {
@@ -332,7 +332,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
         string eavamel = string.Empty;
             ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).MablagAvamel = clsMath.val_long(SetDefaultAvamel(ref lstAvamels, TypeLoadAvamel.LoadDefault, T_Inf.Code, T_Inf.Name,
                                         T_Inf.N_factor, T_Inf.Ssett.IndexOf("mm") > -1 ? 1 : 0, T_Inf.TypeGotr, T_Inf.Ssett.IndexOf('a') > -1, ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]), DtSt_Faktor.BFactor,
-                                        HelpMe, ref eavamel, ref khonsa, null, Order.SelectViewOrderCost(clsUTOrdersCost.EnCostType.هزینه_پیک), Avamel_ID));
+                                        HelpMe, ref eavamel, ref khonsa, null, Order.SelectViewOrderCost(clsUTOrdersCost.EnCostType.Avamel), Avamel_ID));
 
         ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).MablagAvamelKhonsa = clsMath.val_long(khonsa);
 
@@ -456,8 +456,8 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                 // The order becomes Ordered only when every item is approved or Estelagi and
                 // selected, or was approved or Estelagi before. The distinct count is compared
                 // with the full list count.
-                int num_ordered = Order.LstOrdersItem.Where(p => ((p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.معلق)) && p.Selected) ||
-                                                                 p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.معلق))
+                int num_ordered = Order.LstOrdersItem.Where(p => ((p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApproved == clsMath.val_byteEnum(ENTypeApproved.Estelagi)) && p.Selected) ||
+                                                                 p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.تائید_شده) || p.TypeApprovedOld == clsMath.val_byteEnum(ENTypeApproved.Estelagi))
                                                      .Select(p => p.RecordID).Distinct().Count();
                 if (num_ordered == Order.LstOrdersItem.Count)
                 {
@@ -467,7 +467,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                 clsDBOrdersPay dt_OrdersPay = new clsDBOrdersPay();
                 // Only the first payment record gets the voucher number.
                 if (Order.ListPay.Any())
-                    dt_OrdersPay.Update(Order.ListPay.First().PayID, null, EnTypeOrdersPay.دریافتی, null, null, null, num_san_fac, null, db.orderspays);
+                    dt_OrdersPay.Update(Order.ListPay.First().PayID, null, EnTypeOrdersPay.Visitor, null, null, null, num_san_fac, null, db.orderspays);
 
                 foreach (clsViewCheque Cheque in Order.ListCheque)
                 {

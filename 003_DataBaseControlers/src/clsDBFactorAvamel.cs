@@ -319,8 +319,8 @@ namespace DataBaseControlers
                                       _Title.Code,
                                       fa.Value,
                                       fa.Mablag,
-                                      fa.AvType != Utilities.clsMath.val_intEnum(TypeAvamel.Kahandeh) ? fa.AmelCode : fa.BedehCode,
-                                      fa.AvType != Utilities.clsMath.val_intEnum(TypeAvamel.Kahandeh) ? 0 : fa.BestanCode,
+                                      fa.AvType != Utilities.clsMath.val_intEnum(TypeAvamel.Bedehkar) ? fa.AmelCode : fa.BedehCode,
+                                      fa.AvType != Utilities.clsMath.val_intEnum(TypeAvamel.Bedehkar) ? 0 : fa.BestanCode,
                                       fa.Type,
                                       fa.DefaultValue,
                                       clsStaticFunction.ToStringNull(fa.Sharh, true),
@@ -382,7 +382,7 @@ namespace DataBaseControlers
                                         newRow.factor_radif = dstFactor.BFactor.Rows.IndexOf(BFactor) + 1;
                                         newRow.ID = irradifi++;
                                         double mb = 0;
-                                        if (fa.Type == Utilities.clsMath.val_intEnum(Utilities.PriceType.Mablagh))
+                                        if (fa.Type == Utilities.clsMath.val_intEnum(Utilities.PriceType.MablagVahed))
                                         {
                                             mb = TedadVahed * fa.Value;
                                         }
@@ -436,7 +436,7 @@ namespace DataBaseControlers
                                     newRow.factor_radif = dstFactor.BFactor.Rows.IndexOf(BFactor) + 1;
                                     newRow.ID = irradifi++;
                                     double mb = 0;
-                                    if (fa.Type == Utilities.clsMath.val_intEnum(Utilities.PriceType.Mablagh))
+                                    if (fa.Type == Utilities.clsMath.val_intEnum(Utilities.PriceType.MablagVahed))
                                     {
                                         // A fixed-price charge is quantity × unit value, so the
                                         // line amounts can add up to a different total than

@@ -199,7 +199,7 @@ namespace DataBaseControlers
             {
 
                 bool bol_Check = false;
-                if (Vo_kh == EnVo_Kh.CancelPishForosh || Vo_kh == EnVo_Kh.CancelPishKharid)
+                if (Vo_kh == EnVo_Kh.فاکتور_فروش_پس_گرفته_از_خریدار || Vo_kh == EnVo_Kh.فاکتور_خرید_پس_فرستاده_به_عرضه_کننده)
                 {
                     bol_Check = true;
                 }

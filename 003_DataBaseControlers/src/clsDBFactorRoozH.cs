@@ -330,8 +330,8 @@ namespace DataBaseControlers
 
                 // These two return kinds also get a second link with a negated Title_Code. The
                 // sign of kh_for tells the two links apart.
-                if (Vo_kh == Utilities.EnVo_Kh.CancelPishKharid ||
-                    Vo_kh == Utilities.EnVo_Kh.CancelPishForosh)
+                if (Vo_kh == Utilities.EnVo_Kh.فاکتور_خرید_پس_فرستاده_به_عرضه_کننده ||
+                    Vo_kh == Utilities.EnVo_Kh.فاکتور_فروش_پس_گرفته_از_خریدار)
                 {
                     IsVosul = true;
                 }

@@ -55,7 +55,7 @@ namespace DataBaseControlers
 
             var q = from f in DB.factors
                     join fm in DB.factors on f.sh_ttl equals fm.sh_ttl
-                    where fm.ttoll == (decimal)EnTolidMasraf.Masraf && f.ttoll == (decimal)EnTolidMasraf.Masraf
+                    where fm.ttoll == (decimal)EnTolidMasraf.Maadan && f.ttoll == (decimal)EnTolidMasraf.Maadan
                     && f.kh_for == kh_for && f.factor1 == factor
                     select fm;
             return q.ToList();

@@ -24,7 +24,7 @@ namespace DataBaseControlers
             // the voucher must have a user entry of type systemi.
             var rz = from p in db.roozs
                      join t in db.traking_roozs on p.RecordID equals t.RecordID
-                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.قابل_مشاهده_نباشد)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.Gatei)).Select(ru => ru.San_no).Contains(p.San_no) && p.code == CodeHesab && t.TrakingNumber > TrakingNumber
+                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.ramzdari_nashode)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.systemi)).Select(ru => ru.San_no).Contains(p.San_no) && p.code == CodeHesab && t.TrakingNumber > TrakingNumber
                      orderby t.TrakingNumber
                      select new ClsViewTempReportSanadBI()
                      {

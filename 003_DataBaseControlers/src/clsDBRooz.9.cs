@@ -101,9 +101,9 @@ namespace DataBaseControlers
                 if (EDarParVam == EnDarParVam.پرداخت_وام || EDarParVam == EnDarParVam.Par_All)
                 {
                     if (RangSelectInDT.First().bedeh > 0)
-                        EDarParVamRound = EnDarParVamRound.بالا;
+                        EDarParVamRound = EnDarParVamRound.Nagudi;
                     else
-                        EDarParVamRound = EnDarParVamRound.پایین;
+                        EDarParVamRound = EnDarParVamRound.Makos;
                     // Exactly one side is expected to be non-zero, so the sum is that amount. For
                     // example, bedeh 0 and bestan 1200 give 1200. The cast to long drops any
                     // fraction.
@@ -112,9 +112,9 @@ namespace DataBaseControlers
                 else
                 {
                     if (RangSelectInDT.First().bestan > 0)
-                        EDarParVamRound = EnDarParVamRound.بالا;
+                        EDarParVamRound = EnDarParVamRound.Nagudi;
                     else
-                        EDarParVamRound = EnDarParVamRound.پایین;
+                        EDarParVamRound = EnDarParVamRound.Makos;
                     MablagRound = (long)(RangSelectInDT.First().bedeh + RangSelectInDT.First().bestan);
                 }
             }

@@ -49,7 +49,7 @@ namespace DataBaseControlers
 
             clsDBCommon clsDBCommon = new clsDBCommon();
             clsDBTblChkTemplate clsDBTblChkTemplate = new clsDBTblChkTemplate();
-            List<tblchktemplate> ListTblChkTemplate = clsDBTblChkTemplate.Select(TemplateType.Baygani
+            List<tblchktemplate> ListTblChkTemplate = clsDBTblChkTemplate.Select(TemplateType.BasicInformation
                , (int)EnTemplateType.هیچکدام, null
                , EnTemplateType.هیچکدام, -1);
             // When no BasicInformation template exists, no query runs and dt keeps whatever it

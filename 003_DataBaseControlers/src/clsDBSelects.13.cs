@@ -27,7 +27,7 @@ namespace DataBaseControlers
                     join rh in db.roozheaders.Where(new FilterSearch<roozheader>().GetExpSubStation(IDSubStaion))
                             on p.San_no equals rh.San_no
                     where p.typeCodeHesab == (int)EnTypeCodeHesab.Hesab
-                     && (rh.TypeSanad) == clsMath.val_intEnum(EnSanadType.سند_حسابداری) && (azTarikh.Length != 0 ? rh.date.CompareTo(azTarikh) >= 0 : true)
+                     && (rh.TypeSanad) == clsMath.val_intEnum(EnSanadType.سند_واریز_به_بانک) && (azTarikh.Length != 0 ? rh.date.CompareTo(azTarikh) >= 0 : true)
                     && (taTarikh.Length != 0 ? rh.date.CompareTo(taTarikh) <= 0 : true) && (   AzSanad > 0 ?  p.San_no >= AzSanad :true) && (  TaSanad > 0 ? p.San_no <= TaSanad : true)
                     select new ClsViewReportVarizBeBank()
                     {

@@ -357,7 +357,7 @@ namespace DataBaseControlers
 
                     List<clsChangeSaveKala> tmpListKala = new List<clsChangeSaveKala>();//حذف کالا اضافه معاملاتی
                     List<int> drwsetting_MojuidiParent = new List<int>();
-                    var kindTitleCalaChange = Title.titlechilds.Where(p => p.TypeTitleChild == Utilities.clsMath.val_byteEnum(EnTypeTitleChild.بازشدن_فاکتور));//نام سند تغییر واحد
+                    var kindTitleCalaChange = Title.titlechilds.Where(p => p.TypeTitleChild == Utilities.clsMath.val_byteEnum(EnTypeTitleChild.تغییرواحد_سند));//نام سند تغییر واحد
 
                     // The check for repeated stock applies only when it is not switched off and
                     // the title has a unit-change child document.
@@ -377,7 +377,7 @@ namespace DataBaseControlers
                             IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.kh_forColumn.ColumnName, DataRowVersion.Original]) : 0,
                             IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.factorColumn.ColumnName, DataRowVersion.Original]) : 0,
                             (int)drwFactor[0].vo_kh,
-                            IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.vo_khColumn.ColumnName, DataRowVersion.Original]) : 0, Title.N_factor == clsFenvoTia.GetNameESetrr(EN_Factor.fac_kup) ? EnTypeCalc.طولی : EnTypeCalc.هیچکدام, Database);
+                            IsModified_SH_TTL ? Utilities.clsMath.val_int(dstFactor.factor.Rows[0][dstFactor.factor.vo_khColumn.ColumnName, DataRowVersion.Original]) : 0, Title.N_factor == clsFenvoTia.GetNameESetrr(EN_Factor.سند_تولید) ? EnTypeCalc.سایر : EnTypeCalc.هیچکدام, Database);
                         if (objUTTimeSpan != null)
                             TSpan = objUTTimeSpan.createTimeList("CheckMojudiTahvil", TSpan);
                         if (!flag)
@@ -458,7 +458,7 @@ namespace DataBaseControlers
                 {
                     bool flag1 = objDBSelects.GetMandeEtebar(out mode, out sum,
                          EnSetrr.قطعی, CalendarType, drwFactor[0].code_kf, drwFactorHeaderChenge[0].date,
-                         EnEtebarType.بدون_محدودیت,
+                         EnEtebarType.حسابهای_فرعی,
                          dstFactor.HFactor.Rows.Count > 0 ? (decimal?)((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).etebar : null,
                          drwFactorHeaderChenge[0].date,
                          new List<long>(), new List<long>(), new List<long>(),
@@ -2456,7 +2456,7 @@ namespace DataBaseControlers
                     // One task is made for each workflow, from its first step, and is sent to that
                     // step's receiver, or to the current user when none is set.
                     crmtodo ToDo = new clsDBCRMTodo().Insert(Event_ID, SND_customerID,
-                        Utilities.clsMath.val_byteEnum(EnCRMTodoType.سایر),
+                        Utilities.clsMath.val_byteEnum(EnCRMTodoType.Task),
                         Utilities.clsMath.val_byteEnum(EnCRMTodoStatus.انجام_نشده), lstTasks.First().Name, User_ID, (byte)1,
                         Utilities.clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate()),
                         clsDBDateTime.GetServerTime());

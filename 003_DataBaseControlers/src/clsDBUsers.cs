@@ -855,7 +855,7 @@ namespace DataBaseControlers
                     var str = string.Format("امکان {0} برای کاربر {1} وجود ندارد", ENCHNType, CurrentUsers.UserName);
                     ListMessages.Add(str);
                     str = string.Format("این کاربر فقط اجازه {0} اطلاعات را دارد ", string.Join("/", new clsUtUsers().GetStrPermission(CurrentUsers.TypePer, new List<EnUserTypePer>() {
-                         EnUserTypePer.عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته, EnUserTypePer.عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته, EnUserTypePer.عدم_حذف_فاکتور_و_سند_به_تاریخ_گذشته
+                         EnUserTypePer.عدم_حذف_فاکتور_و_سند_به_تاریخ_گذشته, EnUserTypePer.عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته, EnUserTypePer.عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته
                          })));
 
                     ListMessages.Add(str);
@@ -867,9 +867,9 @@ namespace DataBaseControlers
                         string currentDate = clsDBDateTime.pjts(CalendarType);
                         if (string.Compare(DateAmaliat.ToStringNull(), currentDate) < 0)
                         {
-                            if (!((ENCHNType != EnCheckNamayeshi.ثبت || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0) &&
-                        (ENCHNType != EnCheckNamayeshi.اصلاح || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_حذف_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0) &&
-                        (ENCHNType != EnCheckNamayeshi.حذف || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0)))
+                            if (!((ENCHNType != EnCheckNamayeshi.ثبت || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0) &&
+                        (ENCHNType != EnCheckNamayeshi.اصلاح || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0) &&
+                        (ENCHNType != EnCheckNamayeshi.حذف || (CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.عدم_حذف_فاکتور_و_سند_به_تاریخ_گذشته)) <= 0)))
                             {
                                 Ret = false;
                                 ListMessages.Add(

@@ -27,7 +27,7 @@ namespace DataBaseControlers
                 // TypeCode goes; a CodeHesab of 0 likewise drops the account filter and deletes
                 // all accounts of the loan.
                 string sql = "DELETE FROM [VamDarParHesab] WHERE TypeCode = " + ETypeCodeDarParHesab + " And IDVam = " + IDVam +
-               (TypeVam != (byte)Utilities.EnTypeCodeDarParHesab.non ? " And TypeVam = " + TypeVam : "") +
+               (TypeVam != (byte)Utilities.EnTypeCodeDarParHesab.esterdadi ? " And TypeVam = " + TypeVam : "") +
                (CodeHesab != 0 ? " And CodeHesab = " + CodeHesab : "");
 
                 DataBaseControlers.clsDAL._DoCommand(sql);

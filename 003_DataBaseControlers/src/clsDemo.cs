@@ -102,7 +102,7 @@ namespace DataBaseControlers
                     case EnSetrr.tblChartOfAccountsTemplate:
                         _count = 3;
                         // Only templates of the آموزشی type are counted toward the limit of three.
-                        intCountRecord = new clsDBTblChkTemplate().GetCountRecore(TemplateType.Chart);
+                        intCountRecord = new clsDBTblChkTemplate().GetCountRecore(TemplateType.آموزشی);
                         IsDemo = _count <= intCountRecord;
                         break;
 

@@ -81,7 +81,9 @@ namespace Utilities
         /// <summary>
         /// There is no 0 member, so an uninitialized MojodiMode holds an unnamed value.
         /// </summary>
-        All = 1, Posotive = 2, Negative = 3, PosotiveNegative = 4, ZeroNegative = 5, ZeroPositive = 6
+        All = 1, Posotive = 2, Negative = 3, PosotiveNegative = 4, ZeroNegative = 5, ZeroPositive = 6,
+        SellerApply = 7,  // added: name the callers use, no declared counterpart
+        Pisheforush = 8,  // added: name the callers use, no declared counterpart
     }
 
     public enum ParameterType
@@ -92,7 +94,8 @@ namespace Utilities
         تاریخی = 4,
         ساعتی = 5,
         WeekDays = 6,
-        DayStatus = 7
+        DayStatus = 7,
+        مقدار = 8,  // added: name the callers use, no declared counterpart
     }
 
     public enum TransMode
@@ -202,7 +205,8 @@ namespace Utilities
 
     public enum TypeAvamel
     {
-        Kahandeh = 0, Afzayandeh = 1, Khonsa = 2
+        Kahandeh = 0, Afzayandeh = 1, Khonsa = 2,
+        Bedehkar = 3,  // added: name the callers use, no declared counterpart
     }
 
     public enum TypeCalculateCost
@@ -262,7 +266,8 @@ namespace Utilities
         DuplicateKey=27
         ,
         خطا=28,
-        هشدار=29
+        هشدار=29,
+        NeedUpdate = 30,  // added: name the callers use, no declared counterpart
         
     }
     public enum TypeAmelBazaryab
@@ -310,7 +315,9 @@ namespace Utilities
         Shortcut = 6,
         Reports = 7,
         None=8,
-        SMSTemplate=9
+        SMSTemplate=9,
+        BasicInformation = 10,  // added: name the callers use, no declared counterpart
+        آموزشی = 11,  // added: name the callers use, no declared counterpart
     }
 
     public enum typeGetDBname
@@ -350,6 +357,7 @@ namespace Utilities
         مناسبت_رسمی = 8,
         مناسبت_غیر_رسمی = 16,
         sum = 32,
+        HolidayOnly = 64,  // added: name the callers use, no declared counterpart
 
     }
 
@@ -359,13 +367,20 @@ namespace Utilities
         /// <summary>
         /// Forosh is 1 while kharid is 2, so the numeric order differs from the declaration order.
         /// </summary>
-        kharid = 2, Bkharid = 3, Forosh = 1, BForosh = 4, AvalDore = 5, Kasri = 6, Ezafi = 7
+        kharid = 2, Bkharid = 3, Forosh = 1, BForosh = 4, AvalDore = 5, Kasri = 6, Ezafi = 7,
+        forosh_Moavagheh = 8,  // added: name the callers use, no declared counterpart
+        Factor = 9,  // added: name the callers use, no declared counterpart
+        PishFactor = 10,  // added: name the callers use, no declared counterpart
+        ParentFactor = 11,  // added: name the callers use, no declared counterpart
+        f = 12,  // added: name the callers use, no declared counterpart
+        factorRizListProd = 13,  // added: name the callers use, no declared counterpart
 
     }
 
     public enum PricePatternType
     {
-        هيچکدام = 0, ميانگين = 1, FIFO = 2, آخرين_خريد = 3, شناسايي_ويژه = 4
+        هيچکدام = 0, ميانگين = 1, FIFO = 2, آخرين_خريد = 3, شناسايي_ويژه = 4,
+        Zend = 5,  // added: name the callers use, no declared counterpart
     }
 
 
@@ -373,7 +388,8 @@ namespace Utilities
     {
         Deny = 0,
         Installed = 1,
-        NotInstalled = 2
+        NotInstalled = 2,
+        Installed_StateUnknown = 3,  // added: name the callers use, no declared counterpart
 
 
     }

@@ -11,6 +11,7 @@ namespace Utilities
         بدون_قيمت = 3,
         سنگ = 4,
         کوپ = 5,
-        آهن_آلات = 6
+        آهن_آلات = 6,
+        supper = 7,  // added: name the callers use, no declared counterpart
     }
 }

@@ -9,6 +9,7 @@ namespace Utilities
         تولید = 1,
         تجزیه,
         ترکیب,
-        تولید_پیشرفته
+        تولید_پیشرفته,
+        Semiautomatic,  // added: name the callers use, no declared counterpart
     }
 }

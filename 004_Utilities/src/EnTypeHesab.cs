@@ -20,6 +20,8 @@ namespace Utilities
         /// <summary>
         /// تفصیل
         /// </summary>
-        تفصیل
+        تفصیل,
+        Odinary,  // added: name the callers use, no declared counterpart
+        General,  // added: name the callers use, no declared counterpart
     }
 }

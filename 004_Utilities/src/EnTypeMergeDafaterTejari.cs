@@ -8,6 +8,7 @@ namespace Utilities
         , بدون_تجمیع_بدون_شرح_سند
         , تجمیع_در_یک_سند
         , تجمیع_روزانه
-        , تجمیع_ماهانه
+        , تجمیع_ماهانه,
+        حساب,  // added: name the callers use, no declared counterpart
     }
 }

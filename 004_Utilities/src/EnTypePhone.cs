@@ -7,5 +7,6 @@ namespace Utilities
         /// </summary>
         non,Phone, fax, oldPhone, oldFax,
         موبایل = 5,
+        کار = 6,  // added: name the callers use, no declared counterpart
     }
 }

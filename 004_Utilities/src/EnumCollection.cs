@@ -167,7 +167,9 @@ namespace Utilities
         None = -1,
         KharidPrice = 0,
         UserAvalDore,
-        SsytemAvalDore
+        SsytemAvalDore,
+        Nagdi = 6,  // added: name the callers use, no declared counterpart
+        Pishfaktor = 7,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>

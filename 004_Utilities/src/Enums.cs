@@ -8,6 +8,8 @@ namespace Utilities
         level1,
         level2,
         level3,
+        Level,  // added: name the callers use, no declared counterpart
+        AfloatHesab,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -34,7 +36,8 @@ namespace Utilities
     public enum ErrorTypes
     {
         NoError = 1, 
-        Exception 
+        Exception,
+        Error,  // added: name the callers use, no declared counterpart 
     }
 
     public enum EventStatus
@@ -350,6 +353,8 @@ namespace Utilities
         گزارش_برگه_خروجی_کالا = 277,
         تبدیل_حساب_به_حساب,
         اصلاح_قیمت_نقد_براساس_قیمت_ارزی_کالا,
-        ادغام_کردن_اسناد_حقوق
+        ادغام_کردن_اسناد_حقوق,
+        CreateGroundForCalculatingCompositionCola,  // added: name the callers use, no declared counterpart
+        Delete,  // added: name the callers use, no declared counterpart
     }
 }

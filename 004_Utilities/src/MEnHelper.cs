@@ -11,7 +11,8 @@ namespace Utilities
     {
         All = 0, LastLevel = 1, kol = 2, moin = 3, tafzil = 4, AsnadDar = 5
       ,AsnadPar = 6, LastLevelAsnadDar = 7, LastLevelAsnadPar = 8, LastLevelBank = 9
-      ,ChekEnetDar = 10, ChekEnetPar = 11, LastLevelNaghd = 12, LastLevelPos = 13, LastLevelCost = 14
+      ,ChekEnetDar = 10, ChekEnetPar = 11, LastLevelNaghd = 12, LastLevelPos = 13, LastLevelCost = 14,
+      NotAsset = 15,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region EnAfloatTT
@@ -27,6 +28,7 @@ namespace Utilities
     {
         غیر_قابل_تغییر = 1,
         قابل_تغییر = 2,
+        خاتمه = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region CheckOperation
@@ -138,6 +140,8 @@ namespace Utilities
         الگو = 2,
         آخرین_تولید = 3,
         آخرین_خرید_یا_تولید = 4,
+        Avg = 5,  // added: name the callers use, no declared counterpart
+        TopLimit = 6,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region PatternType
@@ -154,7 +158,8 @@ namespace Utilities
         اعتبار_باشگاه_مشتریان,
         فرایند_کاری,
         تبریک_باشگاه_مشتریان,
-        فاکتور_راننده
+        فاکتور_راننده,
+        DateSarResidFactor,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -305,6 +310,8 @@ namespace Utilities
         سند_دریافت_نقدي = 26,
         ImportKala = 27,
         MasrafArzesheAfzodeh = 28,
+        سیستمی = 29,  // added: name the callers use, no declared counterpart
+        تماما_دستی = 30,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnSanadISGhanone
@@ -334,6 +341,7 @@ namespace Utilities
         هیچکدام = 0,
         اختیاری = 1,
         اجباری = 2,
+        يك_سطح_آخر = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region TgHesabTafsil
@@ -342,6 +350,7 @@ namespace Utilities
         non = 0,
         چک_دریافتی_تکراری_نباشد = 1,
         چک_دریافتی_تکراری_باشد = 2,
+        سراسری = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region EnKalaTT
@@ -862,7 +871,9 @@ namespace Utilities
         از_موقعیت_یاب = 5,
         از_فروشگاه_اینترنتی = 6,
         از_دستیار_فروش_افلاین = 7,
-        non = 255
+        non = 255,
+        OrderSale = 8,  // added: name the callers use, no declared counterpart
+        Request = 9,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -1069,7 +1080,8 @@ namespace Utilities
 
         AssistantBackupDirectory,
         Fennotro8AssistantTaxDirectory,
-        Fennotro8AssistantTaxExe
+        Fennotro8AssistantTaxExe,
+        WCFData,  // added: name the callers use, no declared counterpart
     }
     #endregion
 }

@@ -30,6 +30,13 @@ namespace Utilities
         فقط_جداول_سفارشات,
         جداول_سفارشات_و_فاکتور,
         فقط_فاکتور = 4,
+        Orders = 5,  // added: name the callers use, no declared counterpart
+        Tasvieh = 6,  // added: name the callers use, no declared counterpart
+        مرجوعه = 7,  // added: name the callers use, no declared counterpart
+        EnVisitorFactor = 8,  // added: name the callers use, no declared counterpart
+        EnRestaurantAssistantFactor = 9,  // added: name the callers use, no declared counterpart
+        PoshtiT_Khoruji = 10,  // added: name the callers use, no declared counterpart
+        Khoruji = 11,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnTypeSaveOrderAllOnlyTasvieh
@@ -37,6 +44,7 @@ namespace Utilities
         هیچکدام,
         همه_سفارشات,
         فقط_سفارشات_تسویه_شده,
+        خريد,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -179,6 +187,8 @@ namespace Utilities
         هیچکدام,
         بازشدن_فاکتور,
         بازشدن_لیست_کالاها,
+        تغییرواحد_سند,  // added: name the callers use, no declared counterpart
+        Read,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnTypeType
@@ -203,6 +213,7 @@ namespace Utilities
 		توازن = 4,
 		فاکتور_Touch = 8,
 		فاکتور_سریع_و_فاکتور_Touch = 16,
+		eTUNFactor1 = 32,  // added: name the callers use, no declared counterpart
 
 	}
 
@@ -296,6 +307,7 @@ namespace Utilities
         Barrse = 2,
         Taeed = 3, // تائید
         Gatei = 4, // قطعی
+        systemi = 5,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnVAxis_MandeHesab
@@ -348,6 +360,18 @@ namespace Utilities
         PishKharid,
         CancelPishForosh,
         CancelPishKharid,
+        FaktorKharid,  // added: name the callers use, no declared counterpart
+        FaktorForoosh,  // added: name the callers use, no declared counterpart
+        MovajodiAval,  // added: name the callers use, no declared counterpart
+        Freezed,  // added: name the callers use, no declared counterpart
+        HarakatInternal,  // added: name the callers use, no declared counterpart
+        StoreConversionP,  // added: name the callers use, no declared counterpart
+        StoreConversionPSh,  // added: name the callers use, no declared counterpart
+        فاکتور_فروش_پس_گرفته_از_خریدار,  // added: name the callers use, no declared counterpart
+        فاکتور_خرید_پس_فرستاده_به_عرضه_کننده,  // added: name the callers use, no declared counterpart
+        Anbardari,  // added: name the callers use, no declared counterpart
+        Samanedahi,  // added: name the callers use, no declared counterpart
+        Havale,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnWaterStatus
@@ -391,6 +415,7 @@ namespace Utilities
         قابل_مشاهده_نباشد,
         گردش_حساب_قابل_مشاهده_باشد,
         کاردکس_اشخاص_قابل_مشاهده_باشد = 4,
+        ramzdari_nashode = 8,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>

@@ -15,6 +15,7 @@ namespace Utilities
         None = 0,
         SpeedFactor = 1,
         Eshop = 2,
+        NToG = 3,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnShowTypeWooCommerce
@@ -59,6 +60,7 @@ namespace Utilities
         مشتری = 2,
         خدمات = 4,
         تامین_کننده = 8,
+        ایجاد_شده = 16,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnStockHolderTypeBlock
@@ -66,6 +68,7 @@ namespace Utilities
         non = 0,
         فعال = 1,
         مسدود = 2,
+        Groups = 3,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnStoreType
@@ -110,6 +113,9 @@ namespace Utilities
         non = 0,
         WithDetails = 1,
         WithOutDetails = 2,
+        TfClienteleClubCustomer = 3,  // added: name the callers use, no declared counterpart
+        HaveVat = 4,  // added: name the callers use, no declared counterpart
+        AsAdderAccTel = 5,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnTakhHMenhaTakhR

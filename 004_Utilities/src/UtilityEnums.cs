@@ -134,6 +134,8 @@ namespace Utilities
         sanEft = 9,
         DarParEf = 10,
         TarafDarPar = 11,
+        Chek = 12,  // added: name the callers use, no declared counterpart
+        kol_LogicalTreeSormayeAmaliChekEbtedayeGroupNull_Recursive = 13,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnCheckSetrr
@@ -172,6 +174,7 @@ namespace Utilities
         بدون_محدودیت = 0,
         تا_سقف = 1,
         بدون_اعتبار = 2,
+        حسابهای_فرعی = 3,  // added: name the callers use, no declared counterpart
     }
 
 
@@ -190,6 +193,7 @@ namespace Utilities
         non = 0,
         بدون_چک = 1,
         با_چک = 2,
+        salmali = 3,  // added: name the callers use, no declared counterpart
     }
     /// <summary>
     /// Only تائید_شده and رد_شده follow a powers-of-two pattern, and 3 is unused. Combining values
@@ -262,6 +266,7 @@ namespace Utilities
         هیچکدام = 0,
         ارسال_به_فروشگاه = 1,
         ارسال_نشود_به_فروشگاه = 2,
+        کالا_به_انتخاب_همسان = 3,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -297,11 +302,15 @@ namespace Utilities
         هیچ_کدام = 0,
         مستقیم = 1,
         غیر_مستقیم = 2,
+        _با_درجزءکاردرآمدان = 3,  // added: name the callers use, no declared counterpart
+        ByNormasRasteGashtNorm = 4,  // added: name the callers use, no declared counterpart
+        Export = 5,  // added: name the callers use, no declared counterpart
     }
     public enum EnDateModat
     {
         بدون_تاریخ_مدت = 0,
         با_تاریخ_مدت = 1,
+        Shamsi = 2,  // added: name the callers use, no declared counterpart
     }
     public enum EnUseInSMSService
     {
@@ -458,6 +467,13 @@ namespace Utilities
         fac_kup = 4,
         fac_mali = 5,
         fac_iron = 6,
+        Forosh = 7,  // added: name the callers use, no declared counterpart
+        Bargashti = 8,  // added: name the callers use, no declared counterpart
+        Moshtarian = 9,  // added: name the callers use, no declared counterpart
+        Barchasb = 10,  // added: name the callers use, no declared counterpart
+        Anbar = 11,  // added: name the callers use, no declared counterpart
+        Kala = 12,  // added: name the callers use, no declared counterpart
+        سند_تولید = 13,  // added: name the callers use, no declared counterpart
     }
     public enum EN_FactorMode
     {
@@ -474,6 +490,10 @@ namespace Utilities
     {
         هیچکدام = 0,
         فاکتور_سریع = 1,
+        Tolid = 2,  // added: name the callers use, no declared counterpart
+        AddClear = 3,  // added: name the callers use, no declared counterpart
+        Kh = 4,  // added: name the callers use, no declared counterpart
+        HFactor = 5,  // added: name the callers use, no declared counterpart
     }
 
     public enum ENAutoOpenFactor
@@ -486,6 +506,7 @@ namespace Utilities
     {
         غیرفعال = 0,
         فعال = 1,
+        ax = 2,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -554,6 +575,8 @@ namespace Utilities
         Sended = 32,
         SendedPortion = 64,
         Edited = 128,
+        Estelagi = 3,  // added: name the callers use, no declared counterpart
+        GoodEnter = 5,  // added: name the callers use, no declared counterpart
     }
 
     public enum ENOnlyThisKala
@@ -598,12 +621,14 @@ namespace Utilities
         هیچکدام = 0,
         با_جزئیات = 1,
         بدون_جزئیات = 2,
+        تسويه_حساب_با_بارکد = 3,  // added: name the callers use, no declared counterpart
     }
     public enum ENDefineType
     {
         هیچکدام = 0,
         تعریف_اتوماتیک = 1,
         تعریف_توسط_کاربر = 2,
+        برداشت = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
 

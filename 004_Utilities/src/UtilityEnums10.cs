@@ -33,6 +33,8 @@ namespace Utilities
         ForDebit = 3,
         ForCredit = 4,
         ForProfit = 5,
+        Nagudi = 6,  // added: name the callers use, no declared counterpart
+        Makos = 7,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnDataGridViewColumnType
@@ -93,6 +95,7 @@ namespace Utilities
         تخفيف_رديفي_و_شماره_فني = 5,
         تخفيف_رديفي_و_سطح_شناور_کالا = 6,
         تخفيف_رديفي_و_قيمت_مصرف_کننده = 7,
+        withPreFactor = 8,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>

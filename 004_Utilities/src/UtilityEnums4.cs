@@ -7,6 +7,8 @@ namespace Utilities
         هیچکدام = 0,
         تاریخ_دستیار_ویزیتور = 1,
         تاریخ_دستیار_فروش = 2,
+        POS = 3,  // added: name the callers use, no declared counterpart
+        Asnad = 4,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -59,6 +61,7 @@ namespace Utilities
     {
         جدول = 1,
         شما = 2,
+        AllOther = 3,  // added: name the callers use, no declared counterpart
     }
     public enum EnBarcodeAlarm
     {
@@ -71,6 +74,8 @@ namespace Utilities
         خرید = 0,
         تولید_خرید = 1,
         تولید = 2,
+        AveragePrice = 3,  // added: name the callers use, no declared counterpart
+        MaxPrice = 4,  // added: name the callers use, no declared counterpart
     }
 
 
@@ -154,14 +159,14 @@ namespace Utilities
     /// Iron is set to 5, so 4 is unused. Extended is 6, and KalaSang, AshkhasSang and IronGroup
     /// continue at 7, 8 and 9.
     /// </summary>
-    public enum EnCardexType { None, Kala, Ashkhas, Amanati, Iron = 5, Extended = 6, KalaSang, AshkhasSang, IronGroup }
+    public enum EnCardexType { None, Kala, Ashkhas, Amanati, Iron = 5, Extended = 6, KalaSang, AshkhasSang, IronGroup, Purchases, Sales, InventoryBook, AllInventoryBook, BarchasbBook, Exists, SalesReturn /* added: names the callers use, no declared counterpart */ }
 
     public enum EnShowForce { non, show_noForce, show_Force }
 
     /// <summary>
     /// Members are implicit from non = 0 to E = 7.
     /// </summary>
-    public enum EnD_P { non, D, P, G, A, B, C, E }
+    public enum EnD_P { non, D, P, G, A, B, C, E, DarPar, Debtor /* added: names the callers use, no declared counterpart */ }
 
     public enum ENShowMessageSabtClub
     {

@@ -10,7 +10,9 @@ namespace Utilities
         هیچکدام = 0,
         ایستگاه_اول = 1,
         ایستگاه_میانی = 2,
-        ایستگاه_آخر = 3
+        ایستگاه_آخر = 3,
+        Masrafi = 4,  // added: name the callers use, no declared counterpart
+        Tolidi = 5,  // added: name the callers use, no declared counterpart
     }
     public enum EnServiceStartTime
     {
@@ -23,6 +25,8 @@ namespace Utilities
         هیچکدام = 0,
         بررسی_تنظیمات = 1,
         سند_نخورد = 2,
+        Account = 3,  // added: name the callers use, no declared counterpart
+        TaminKhareji = 4,  // added: name the callers use, no declared counterpart
     }
     /// <summary>
     /// درخت is 3 and 2 is unused.

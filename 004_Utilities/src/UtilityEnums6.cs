@@ -67,6 +67,8 @@ namespace Utilities
 
         [Comment("IN_PROGRESS")]
         IN_PROGRESS = 5,
+        Received = 6,  // added: name the callers use, no declared counterpart
+        PaymentSettlement = 7,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>

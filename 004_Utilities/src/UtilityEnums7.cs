@@ -20,6 +20,8 @@ namespace Utilities
         هیچکدام = 0,
         یکی = 1,
         تعداد = 2,
+        Order = 3,  // added: name the callers use, no declared counterpart
+        Factor = 4,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -86,5 +88,6 @@ namespace Utilities
         پیگیری_بازاریابی = 4,
         پیگیری_فروش = 5,
         پیگیری_مالی = 6,
+        Task = 7,  // added: name the callers use, no declared counterpart
     }
 }

@@ -49,6 +49,9 @@ namespace Utilities
         سربار = 1,
         مواد_مصرفی = 2,
         اداری_و_فروش = 3,
+        _هزینه_های_استهلاک_ماشین_آلات_مجازی = 4,  // added: name the callers use, no declared counterpart
+        Domain = 5,  // added: name the callers use, no declared counterpart
+        Hazineh = 6,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnCostRelationHesabTypeHesab
@@ -56,5 +59,8 @@ namespace Utilities
         کنترل = 0,
         واقعی = 1,
         ذخائر = 2,
+        Hesab1 = 3,  // added: name the callers use, no declared counterpart
+        _CostDomain = 4,  // added: name the callers use, no declared counterpart
+        Tavabee = 5,  // added: name the callers use, no declared counterpart
     }
 }

@@ -10,6 +10,7 @@ namespace Utilities
         Bedeh = 2,
         Bestan = 4,
         Zamen = 8,
+        esterdadi = 16,  // added: name the callers use, no declared counterpart
     }
     //-----
     public enum EnShowMojudiKolAsamiKala
@@ -141,7 +142,13 @@ namespace Utilities
         تنظیمات_مصرف_غیرمستقیم_مواد_در_بهای_تمام_شده = 44,
         فروش_سامانه_مودیان = 45,
         برگشت_از_فروش_سامانه_مودیان = 46,
-        ابطال_سامانه_مودیان = 47 
+        ابطال_سامانه_مودیان = 47,
+        TederadTolid = 48,  // added: name the callers use, no declared counterpart
+        WorkStations = 49,  // added: name the callers use, no declared counterpart
+        TedadMasrafMeterBarayeTolidMahsoolMaghtarNaGand = 50,  // added: name the callers use, no declared counterpart
+        MasarefFaree = 51,  // added: name the callers use, no declared counterpart
+        Factor = 52,  // added: name the callers use, no declared counterpart
+        پرداختی_مصالح_قبل_از_سند_سنگ = 53,  // added: name the callers use, no declared counterpart 
     }
 
 
@@ -170,6 +177,8 @@ namespace Utilities
         non = 0,
         حساب_سهام = 1,
         حساب_خرید = 2,
+        Code_Hesab_Cost_share = 3,  // added: name the callers use, no declared counterpart
+        CodeEghtesad = 4,  // added: name the callers use, no declared counterpart
     }
 
     //-----
@@ -372,7 +381,8 @@ namespace Utilities
     {
         هیچکدام = 0,
         طولی = 0x0001,
-        تعدادی = 0x0002
+        تعدادی = 0x0002,
+        سایر = 3,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnActiveSabtJoz
@@ -678,7 +688,8 @@ namespace Utilities
         None = 0,
         Tolid = 0x0001,
         Masraf = 0x0002,
-        AutoTolid = 0x0004
+        AutoTolid = 0x0004,
+        Maadan = 8,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnTableInDStBSanad
@@ -840,6 +851,11 @@ namespace Utilities
         KargozariVamDebit = 103,
         KargozariVamCredit = 104,
         KargozariVamProfit = 105,
+        BNMojoodiKhadamat = 106,  // added: name the callers use, no declared counterpart
+        HBankSanad = 107,  // added: name the callers use, no declared counterpart
+        SNBPardakhetSanad = 108,  // added: name the callers use, no declared counterpart
+        BNMojoodiSanadDaryaftKartBank = 109,  // added: name the callers use, no declared counterpart
+        CodeBargashtBaMasrafCalaExistInFactorTolid = 110,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnTypeAmanati
@@ -905,6 +921,7 @@ namespace Utilities
         افزایش_سهام=2,
         کاهش_سهام=3,
         بستن_سهام=4,
+        OnlyValue = 5,  // added: name the callers use, no declared counterpart
     }
 
     //-----

@@ -10,7 +10,8 @@ namespace Utilities.FUT_Orders
         {
             استفاده_از_امتیاز_باشگاه = -1,
             non = 0,
-            هزینه_پیک = 1
+            هزینه_پیک = 1,
+            Avamel = 2,  // added: name the callers use, no declared counterpart
         };
                 
     }

@@ -415,9 +415,9 @@ namespace DataBaseControlers.Class.F_Chart
                                                       select new clsView1SeriesChart
                                                       {
                                                           Argument = e.onvanHesabReal,
-                                                          douValue1 =  he == null ? 0 : he.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.اداری_و_فروش) ? he.Mablag : 0,
+                                                          douValue1 =  he == null ? 0 : he.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Hazineh) ? he.Mablag : 0,
                                                           douValue2 = he == null ? 0 : he.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی) ? he.Mablag : 0,
-                                                          douValue3 = p == null ? 0 : p.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.اداری_و_فروش) ? p.Mablag : 0,
+                                                          douValue3 = p == null ? 0 : p.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.Hazineh) ? p.Mablag : 0,
                                                           douValue4 = p == null ? 0 : p.TypeHazineh == clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی) ? p.Mablag : 0
                                                       }).ToList();
             FillEmpty(ListViewChar, 10);

@@ -117,7 +117,7 @@ namespace DataBaseControlers.Class.F_Cost
                           ,
                           DirectType = h.p.directType != null
                                            ? (EnDirectType)h.p.directType
-                                           : EnDirectType.غیر_مستقیم
+                                           : EnDirectType.ByNormasRasteGashtNorm
                       }).ToList();
             return result;
         }
@@ -278,7 +278,7 @@ namespace DataBaseControlers.Class.F_Cost
             var db = clsDAL.SetLinqTransaction();
             IQueryable<decimal> lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(db,
                                                                                    EnTitleOperationType.بهای_تمام_شده,
-                                                                                   EnTitleType.تنظیمات_مصرف_مستقیم_مواد_در_بهای_تمام_شده, WorkStationID);
+                                                                                   EnTitleType.Factor, WorkStationID);
 
             // Time price per work station; when ListCostDomainID is non-empty, only products that
             // appear on factor lines in those cost domains are counted, and only where

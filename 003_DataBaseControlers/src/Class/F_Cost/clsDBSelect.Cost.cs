@@ -58,7 +58,7 @@ namespace DataBaseControlers.Class.F_Cost
                                     CodeHesab = grp.Key.CodeHesabControl,
                                     onvanHesab = grp.Key.onvan,
                                     Mablag = grp.Sum(z=>z.DailyPrice),
-                                    typeHesab = Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.مواد_مصرفی)
+                                    typeHesab = Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.Domain)
                                 })).ToList(); 
 
 
@@ -66,7 +66,7 @@ namespace DataBaseControlers.Class.F_Cost
             foreach (var item in qResultSarbarDaily)
             {
                 double Mablag = 0;
-                if (item.typeHesab == Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.مواد_مصرفی))
+                if (item.typeHesab == Utilities.clsMath.val_intEnum(Utilities.EnCostRelationHesabTypeHazineh.Domain))
                     Mablag = Utilities.clsMath.val_double(item.Mablag);
                 else 
                     Mablag = Utilities.clsMath.val_double(item.Mablag);

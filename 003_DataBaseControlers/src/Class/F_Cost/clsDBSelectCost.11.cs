@@ -14,7 +14,7 @@ namespace DataBaseControlers.Class.F_Cost
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction(null, null, "");
 
             var listView = (from ch in DB.costrelationhesabs
-                            where ch.TypeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHesab.کنترل)
+                            where ch.TypeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHesab._CostDomain)
                             && ch.TypeHazineh != clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی)
                             select new clsViewComparCostBetweenDomain
                             {
@@ -30,14 +30,14 @@ namespace DataBaseControlers.Class.F_Cost
             for (int i = 1; i <= ListViewCost.Count; i++)
             {
                 clsViewCostDomain domain = ListViewCost[i - 1];
-                var domainCost = selectSumPriceFactor(new List<long?>() { domain.ID }, "", "", EnTitleType.تنظیمات_مصرف_غیرمستقیم_مواد_در_بهای_تمام_شده, WorkStationID);
+                var domainCost = selectSumPriceFactor(new List<long?>() { domain.ID }, "", "", EnTitleType.پرداختی_مصالح_قبل_از_سند_سنگ, WorkStationID);
                 // DomainDayCount must be set here, before the three calls below use it.
                 domain.DomainDayCount = selectSumFactorDayCount("", "", WorkStationID, domain.ID);
                 var ListViewCostKalaMasrafi = SelectViewCostKalaMasrafi("", "", domain.DomainDayCount, new List<long?>() { domain.ID }, WorkStationID, EnTitleType.تنظیمات_مصرف_مستقیم_مواد_در_بهای_تمام_شده, DB);
                 List<long?> ID_List = new List<long?>();
                 ID_List.Add(domain.ID);
                 var ListViewCostRealMozdSarbar = selectViewCostRealMozdSarbar(ID_List,
-                WorkStationID, domain.DomainDayCount, "", "", EnCostRelationHesabTypeHesab.کنترل, EnCostRelationHesabTypeHazineh.دستمزد, new List<byte>() { clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.سربار), clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.دستمزد) }, EnDirectType.مستقیم, 0);//16/06/95 ورود پارامتر جدید
+                WorkStationID, domain.DomainDayCount, "", "", EnCostRelationHesabTypeHesab._CostDomain, EnCostRelationHesabTypeHazineh.دستمزد, new List<byte>() { clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.سربار), clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.دستمزد) }, EnDirectType._با_درجزءکاردرآمدان, 0);//16/06/95 ورود پارامتر جدید
                 // The query above excludes the consumed-material type, so this Find can only match
                 // the row inserted at the top. Domain cost is divided by the day count to give a
                 // per-day figure.
@@ -48,7 +48,7 @@ namespace DataBaseControlers.Class.F_Cost
 
                     Code = p.CalaCode,
                     onvan = p.CalaName,
-                    TypeHazineh = (int)EnCostRelationHesabTypeHazineh.سربار,
+                    TypeHazineh = (int)EnCostRelationHesabTypeHazineh._هزینه_های_استهلاک_ماشین_آلات_مجازی,
 
                 }));
 

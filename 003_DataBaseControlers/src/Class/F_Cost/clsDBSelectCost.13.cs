@@ -35,7 +35,7 @@ namespace DataBaseControlers.Class.F_Cost
                     lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(
                             db,
                             EnTitleOperationType.بهای_تمام_شده,
-                            EnTitleType.تنظیمات_مصرف_مستقیم_مواد_در_بهای_تمام_شده,
+                            EnTitleType.Factor,
                             parentWorkStationID
                             ) };
 

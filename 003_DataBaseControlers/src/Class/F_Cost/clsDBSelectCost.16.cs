@@ -33,7 +33,7 @@ namespace DataBaseControlers.Class.F_Cost
 
             //محاسبه ظرفیت روزانه (میانگین ظرفیت ها بر حسب مهر)
             //***********
-            decimal dailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(WorkStationID, Utilities.EnDirectType.هیچ_کدام);
+            decimal dailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(WorkStationID, Utilities.EnDirectType.Export);
 
             //کلید خروجی هایی که بر حسب مهر تولید شده و در لیست کد های خروجی دخیل هستند
             //******
