@@ -163,5 +163,26 @@ namespace Tests
             Assert.Equal(110203m, ctl.selectEn(null, EnStockHolderTypeHesab.حساب_خرید, list, 12).CodeHesab);
             Assert.Equal(0, ctl.selectEn(null, EnStockHolderTypeHesab.حساب_خرید, list, 13).ID_StockHolder);
         }
+
+        // D10: the production formula of an invoice row is queued on the context; kept in the
+        // invoice's DataSet instead, it is found there by its key, moved and deleted.
+        [Fact]
+        public void InvoiceRowFormulaIsQueuedOrKeptInTheDataSet()
+        {
+            var db = NewContext();
+            var ctl = new clsDBFactorManufactoringformula();
+
+            ctl.Insert(2, 325, 1, 7001, null, db.factormanufactoringformulas);
+            Assert.Equal(7001, db.GetChangeSet().Inserts.OfType<factormanufactoringformula>().Single().CodeFormul);
+
+            var dt = new DstFactor().FactorManufactoringformula;
+            ctl.Insert(2, 0, 1, 7001, dt);
+            ctl.Insert(2, 0, 2, 7003, dt);
+            ctl.Update(2, 0, 1, 7001, 2, 325, 1, 7002, dt);
+            Assert.Equal(325, dt.Rows.Cast<DstFactor.FactorManufactoringformulaRow>().Single(r => r.radif == 1).factor);
+            Assert.Equal(7002, dt.Rows.Cast<DstFactor.FactorManufactoringformulaRow>().Single(r => r.radif == 1).CodeFormul);
+            ctl.Delete(2, 0, 2, 7003, dt);
+            Assert.Single(dt.Rows.Cast<System.Data.DataRow>(), r => r.RowState != System.Data.DataRowState.Deleted && r.RowState != System.Data.DataRowState.Detached);
+        }
     }
 }

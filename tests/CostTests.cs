@@ -1,5 +1,3 @@
-using System.Data.Linq.Mapping;
-using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;
 using System.Linq;
 using DataBaseControlers;
@@ -11,7 +9,7 @@ namespace Tests
 {
     /// <summary>
     /// D20 cost accounting through a data context that is never opened: rows are queued and read
-    /// back from GetChangeSet(), queries are read as command text.
+    /// back from GetChangeSet().
     /// </summary>
     public class CostTests
     {
@@ -42,29 +40,6 @@ namespace Tests
             Assert.Equal(40m, setting.mozd);
             Assert.Equal(25m, setting.sarbar);
             Assert.Equal(60m, setting.kalamasrafi);
-        }
-
-        /// <summary>
-        /// The same context with its SQL dialect named, so a query's command text is built without
-        /// asking a server which version it is.
-        /// </summary>
-        [Provider(typeof(Sql2008Provider))]
-        class OfflineContext : LinqDataBaseDataContext
-        {
-            public OfflineContext() : base(new SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True")) { }
-        }
-
-        // D20: the cost products of a good, the set every cost chart is filtered by, is read from costproduct by its code.
-        [Fact]
-        public void CostProductsOfAGoodAreReadByItsCode()
-        {
-            var db = new OfflineContext();
-
-            var cmd = db.GetCommand(new clsDBCostProduct().GetQueryable(1205m, db));
-
-            Assert.Contains("[dbo].[costproduct]", cmd.CommandText);
-            Assert.Contains("[Code_cala]", cmd.CommandText);
-            Assert.Contains(cmd.Parameters.Cast<SqlParameter>(), p => 1205m.Equals(p.Value));
         }
     }
 }

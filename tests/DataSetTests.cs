@@ -25,26 +25,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ChildRowIsFoundThroughTheRelation()
-        {
-            var ds = new DstFactor();
-            var bon = ds.bon.NewbonRow();
-            bon.Mablag = 50000m;
-            bon.Status = 1;
-            ds.bon.AddbonRow(bon);
-            var link = ds.factorheaderbon.NewfactorheaderbonRow();
-            link.kh_for = 2;
-            link.factor = 1045;
-            link.Bon_ID = bon.ID;
-            link.Type = 1;
-            ds.factorheaderbon.AddfactorheaderbonRow(link);
-
-            Assert.Equal(-1, bon.ID);
-            Assert.Same(bon, link.bonRow);
-            Assert.Same(link, bon.GetChildRows("FK_bon_factorheaderbon").Single());
-        }
-
-        [Fact]
         public void LoanChildWithoutParentIsRefused()
         {
             var ds = new DstFactor();

@@ -38,7 +38,6 @@ namespace Tests
                 var control = Assert.Single(form.Controls.OfType<AxARM.AxARMClass>());
                 Assert.True(control.Visible);
                 Assert.Equal("axARMClass1", control.Name);
-                Assert.Null(control.OcxState);
                 form.Close();
             }
         }

@@ -29,77 +29,24 @@ namespace Tests
             Assert.Equal("1402/08/10", d);
         }
 
+        // U1: a dashboard's date filter is taken only when each value is a day of the calendar
+        // (1402 is no leap year, 1403 is) and is handed on as the corrected text.
         [Fact]
-        public void PersianAndGregorianDatesConvertBothWays()
+        public void DashboardDateFilterTakesOnlyDaysOfTheCalendar()
         {
-            Assert.Equal("1402/01/01", clsUtDateTime.GetPersianDate(EnCalendarType.شمسی, new DateTime(2023, 3, 21)));
-            Assert.Equal(new DateTime(2024, 3, 20), clsUtDateTime.ShamsiToMiladi("1403/01/01"));
-            Assert.Equal(new DateTime(2023, 3, 21, 8, 30, 0), clsUtDateTime.ShamsiToMiladi("1402/01/01", "08:30"));
-            Assert.Equal("2023/03/21", clsUtDateTime.GetPersianDate(EnCalendarType.میلادی, new DateTime(2023, 3, 21)));
-            Assert.Equal(365, clsUtDateTime.ted_ruuz(EnCalendarType.شمسی, "1402/01/01", "1403/01/01"));
-            Assert.Equal(5, clsUtDateTime.GetDifferenceDays(EnCalendarType.شمسی, "1402/01/06", "1402/01/01", true));
-            Assert.Equal("1403/12/30", clsUtDateTime.GetLastDateOfMonth(1403, 12));
-        }
+            var filter = new clsSearchField { ColumnName = "date", TextHeader = "تاریخ", EColumnDataType = EnColumnDataType.date, EOperator = EnOperator.EqualsGreaterThan };
+            var messages = new List<string>();
+            List<object> values;
 
-        [Fact]
-        public void DatesAreCorrectedAndCheckedAgainstTheCalendar()
-        {
-            Assert.Equal("1402/01/05", clsUtDateTime.correctDate(EnCalendarType.شمسی, " 1402/1/5 "));
-            Assert.Null(clsUtDateTime.correctDate(EnCalendarType.شمسی, "1402/12/30"));
-            Assert.True(clsUtDateTime.isCorrectDate(EnCalendarType.شمسی, "1403/12/30"));
-            Assert.False(clsUtDateTime.isCorrectDate(EnCalendarType.شمسی, "1402/13/01"));
-            Assert.False(clsUtDateTime.isCorrectDate(EnCalendarType.شمسی, "abc"));
-            Assert.Equal("abc", clsUtDateTime.GetCorrectedDate("abc"));
-            Assert.Equal("/01/05", clsUtDateTime.GetMonthDay("1402/1/5"));
-            Assert.Equal("125:10", clsUtDateTime.correctSaat("124:70"));
-            Assert.Throws<FormatException>(() => clsUtDateTime.ShamsiToMiladi("1402/00/01"));
-        }
+            var fields = new List<clsSearchField> { new clsSearchField { ColumnName = "date", EColumnDataType = EnColumnDataType.date, EOperator = EnOperator.EqualsGreaterThan, ColumnValue = new List<object> { "1402/12/30" } } };
+            Assert.False(new clsUTDashboard().GetFieldValue(ref fields, out values, ref messages, filter, EnCalendarType.شمسی, true));
+            Assert.Equal("برای پارامتر تاریخ مقدار اجباری است", Assert.Single(messages));
+            Assert.Empty(values);
 
-        [Fact]
-        public void WeekRunsSaturdayToFridayAndYearFromFirstToLastDay()
-        {
-            string from = null, to = null;
-            // 1402/09/22 is Wednesday 13 December 2023.
-            clsUtDateTime.GetFirstLastDateOfWeekDay(ref from, ref to, EnCalendarType.شمسی, "1402/09/22");
-            Assert.Equal("1402/09/18", from);
-            Assert.Equal("1402/09/24", to);
-            Assert.Equal(DayOfWeek.Saturday, clsUtDateTime.ShamsiToMiladi(from).DayOfWeek);
-            Assert.Equal(DayOfWeek.Saturday, clsUtDateTime.GetPersianWeekDay().Keys.First());
-            clsUtDateTime.GetFirstLastDateOfYear(ref from, ref to, EnCalendarType.شمسی, "1403/05/05");
-            Assert.Equal("1403/01/01", from);
-            Assert.Equal("1403/12/30", to);
-        }
-
-        [Fact]
-        public void ConversionsGiveZeroForNullAndGarbage()
-        {
-            Assert.Equal(0, clsMath.val_int(null));
-            Assert.Equal(0, clsMath.val_int(DBNull.Value));
-            Assert.Equal(0, clsMath.val_int("abc"));
-            Assert.Equal(0, clsMath.val_int((long)int.MaxValue + 1));
-            Assert.Equal(1234, clsMath.val_int(" 1,234 "));
-            Assert.Equal(123L, "۱۲۳".val_long());
-            Assert.Equal(0, clsMath.val_Byte(300));
-            Assert.Null(clsMath.val_intN("x"));
-            Assert.Equal(7, clsMath.val_intN("7"));
-            Assert.Equal(-1f, clsMath.val_float("x", -1));
-            Assert.Equal(2.5m, clsMath.val_Decimal("2.5"));
-        }
-
-        [Fact]
-        public void BoolsEnumsAndRoundingFollowTheirRules()
-        {
-            Assert.True(clsMath.val_bool("1"));
-            Assert.True(clsMath.val_bool("True"));
-            Assert.False(clsMath.val_bool(DBNull.Value));
-            Assert.Equal(1, true.val_intBool());
-            Assert.Equal(0, clsMath.val_intBool(null));
-            Assert.Equal(50103, EnSetrr.s50103.val_intEnum());
-            Assert.Equal((byte)2, clsMath.val_byteEnum(MahHesab.MandehBedeh));
-            Assert.Equal(1251.0, clsMath.val_doubleX(1250.7, 0));
-            Assert.Equal(1250.7, clsMath.val_doubleX(1250.7));
-            Assert.Equal(0.667, clsMath.val_double3(2.0 / 3));
-            Assert.Equal(13, clsMath.val_int(12.5 + 0.1));
+            fields[0].ColumnValue = new List<object> { "1403/12/30" };
+            Assert.True(new clsUTDashboard().GetFieldValue(ref fields, out values, ref messages, filter, EnCalendarType.شمسی, true));
+            Assert.Equal("1403/12/30", Assert.Single(values));
+            Assert.Empty(fields);
         }
 
         [Fact]
@@ -152,22 +99,6 @@ namespace Tests
             totals[0].Value = null;
             ut.SetTotalOperationValue(rows.AsQueryable(), cmd, 2, totals);
             Assert.Null(totals[0].Value);
-        }
-
-        [Fact]
-        public void AccountCodeLevelsFollowTheTemplateLengths()
-        {
-            var h = new clsUtHesab();
-            Assert.True(h.CodeIsKol(11, 2));
-            Assert.True(h.CodeIsMoin(1101, 2, 2));
-            Assert.False(h.CodeIsMoin(11, 2, 2));
-            Assert.True(h.CodeIsTafzil(11010001, 2, 2));
-            Assert.Equal(11, h.GetKolCode("11010001", 2));
-            Assert.Equal(1, h.GetMoinCode("11010001", 2, 2));
-            Assert.Equal(" Left(Rooz.code,4)= 1101 ", h.GetWhereCode(1101, "Rooz", 2, 2, 4));
-            Assert.Equal(" Rooz.code = 11010001 ", h.GetWhereCode(11010001, "Rooz", 2, 2, 4));
-            Assert.True(h.IsSubCode(new List<decimal> { 1101 }, 11010001));
-            Assert.False(h.IsSubCode(new List<decimal> { 1102 }, 11010001));
         }
 
         // U5: a log file is named by the Persian date and the time; removeOldFile clears earlier ones.

@@ -150,12 +150,10 @@ namespace DataBaseControlers
         /// <summary>
         /// gozaresh kholase forosh ba ribz gorouh
         /// </summary>
-        /// <returns>CodeCala,CalaName,Vahed,GorouhCala,SumTedad,SumMablagh,TedadReshte,SumZarib</returns>
+        /// <returns>Code_cala,Name,vahed,tedat (sum sold),priceFac (average sale price)</returns>
         public List<viewKholaseForoushBRizCala> SelectKholaseForoushBRizCala(decimal CodeKharidar, string azTarikh
                                                     , string taTarikh, decimal cTitle)
         {
-            var objUTCommon = new clsUTCommon();
-
             var l = clsDAL.SetLinqTransaction();
 
             // AsEnumerable makes the joins, filters and grouping run in memory over whole tables.
@@ -164,33 +162,24 @@ namespace DataBaseControlers
                 join t in l.titles.AsEnumerable() on factor.kh_for equals t.Code
                 join anbar in l.anbars.AsEnumerable() on factor.code_cala equals anbar.code_cala
                 
-                where t.TypeHesab == ((byte)EnHesab.Persons)
+                where t.Bargg == (decimal)bargg.Forosh
                     && (CodeKharidar == 0 || (CodeKharidar != 0 && CodeKharidar == factor.kh_for))
-                    && (azTarikh.Trim() == "" || (azTarikh.Trim() != "0001/01/01 00:00:00" && factor.date.CompareTo(azTarikh) >= 0))
-                    && (taTarikh.Trim() == "" || (taTarikh.Trim() != "0001/01/01 00:00:00" && factor.date.CompareTo(taTarikh) <= 0))
+                    && (azTarikh.Trim() == "" || (azTarikh.Trim() != "0001/01/01 00:00:00" && factor.factorheader.date.CompareTo(azTarikh) >= 0))
+                    && (taTarikh.Trim() == "" || (taTarikh.Trim() != "0001/01/01 00:00:00" && factor.factorheader.date.CompareTo(taTarikh) <= 0))
                     && (cTitle == 0 || (cTitle != 0 && factor.kh_for == cTitle))
                 group factor by new
                 {
-                    // The title fields are part of the key, so one item sold under different
-                    // titles yields separate rows.
                     factor.code_cala,
                     anbar.name,
                     anbar.vahed,
-                    t.Ssett,
-                    t.N_factor,
-                    t.TypeGotr,                      
                 } into g
                 select new viewKholaseForoushBRizCala
                 {
-                    CodeCala = g.Key.code_cala,
-                    CalaName = g.Key.name,
-                    Vahed = g.Key.vahed,
-                    GorouhCala = g.Key.Ssett + " " + g.Key.N_factor,
-                    GorouhKhadamat = g.Key.TypeGotr,
-
-                    TedadReshte = g.Count(),
-                    SumTedad = g.Sum(a => objUTCommon.GetTedadZarib(typeof(factor).Name, a.title, 1) * a.number / 1000),
-                    SumMablagh = g.Sum(a => ((decimal?)factor.Mablagh(a.title, a.price, a.Nerkhfaktor, a.afzayesh, a.kosoorat) * a.number) ?? 0),
+                    Code_cala = g.Key.code_cala,
+                    Name = g.Key.name,
+                    vahed = g.Key.vahed,
+                    tedat = g.Sum(a => (decimal)a.tedad),
+                    priceFac = g.Sum(a => (decimal)a.tedad) == 0 ? 0 : g.Sum(a => (decimal)(a.tedad * a.price)) / g.Sum(a => (decimal)a.tedad),
                 })
                 .ToList();
 

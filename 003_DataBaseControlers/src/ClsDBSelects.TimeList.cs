@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Utilities;
 
 namespace DataBaseControlers
@@ -17,10 +16,6 @@ namespace DataBaseControlers
         private void ClearTimeMessage()
         {
             objUTTimeSpan.GetTimeMessage().Clear();
-        }
-        public List<string> GetTimeMessage()
-        {
-            return objUTTimeSpan.GetTimeMessage();
         }
         public TimeSpan createTimeList(string Mseage, TimeSpan beforeTimeSpan)
         {

@@ -14436,6 +14436,22 @@ namespace DataBaseControlers {
                     this[this.tablechekrooz.TypeRadifColumn] = value;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public long Event_ID {
+                get {
+                    try {
+                        return ((long)(this[this.tablechekrooz.Event_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Event_ID\' in table \'chekrooz\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablechekrooz.Event_IDColumn] = value;
+                }
+            }
         }
 
         /// <summary>

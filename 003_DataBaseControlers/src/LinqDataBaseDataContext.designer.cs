@@ -58,14 +58,6 @@ namespace DataBaseControlers
 		}
 
 		
-		public System.Data.Linq.Table<_dskm> _dskms
-		{
-			get
-			{
-				return this.GetTable<_dskm>();
-			}
-		}
-		
 		public System.Data.Linq.Table<_group> _groups
 		{
 			get
@@ -143,14 +135,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<_setting>();
-			}
-		}
-		
-		public System.Data.Linq.Table<_settingdailyfunction> _settingdailyfunctions
-		{
-			get
-			{
-				return this.GetTable<_settingdailyfunction>();
 			}
 		}
 		
@@ -239,22 +223,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<avamel>();
-			}
-		}
-		
-		public System.Data.Linq.Table<balancefactor> balancefactors
-		{
-			get
-			{
-				return this.GetTable<balancefactor>();
-			}
-		}
-		
-		public System.Data.Linq.Table<balancefactoritem> balancefactoritems
-		{
-			get
-			{
-				return this.GetTable<balancefactoritem>();
 			}
 		}
 		
@@ -386,14 +354,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<bookmatch> bookmatches
-		{
-			get
-			{
-				return this.GetTable<bookmatch>();
-			}
-		}
-		
 		public System.Data.Linq.Table<calafilter> calafilters
 		{
 			get
@@ -431,14 +391,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<calendardetail>();
-			}
-		}
-		
-		public System.Data.Linq.Table<chek> cheks
-		{
-			get
-			{
-				return this.GetTable<chek>();
 			}
 		}
 		
@@ -519,14 +471,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<chekrooz>();
-			}
-		}
-		
-		public System.Data.Linq.Table<citytownship> citytownships
-		{
-			get
-			{
-				return this.GetTable<citytownship>();
 			}
 		}
 		
@@ -874,14 +818,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<crmfilter> crmfilters
-		{
-			get
-			{
-				return this.GetTable<crmfilter>();
-			}
-		}
-		
 		public System.Data.Linq.Table<crmfiltertemplate> crmfiltertemplates
 		{
 			get
@@ -919,14 +855,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<crmnoticeboarduser>();
-			}
-		}
-		
-		public System.Data.Linq.Table<crmrelation> crmrelations
-		{
-			get
-			{
-				return this.GetTable<crmrelation>();
 			}
 		}
 		
@@ -1050,14 +978,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<factorchecked> factorcheckeds
-		{
-			get
-			{
-				return this.GetTable<factorchecked>();
-			}
-		}
-		
 		public System.Data.Linq.Table<factorheader> factorheaders
 		{
 			get
@@ -1167,14 +1087,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<feedingstructuremedicine>();
-			}
-		}
-		
-		public System.Data.Linq.Table<feedingstructuresdaterange> feedingstructuresdateranges
-		{
-			get
-			{
-				return this.GetTable<feedingstructuresdaterange>();
 			}
 		}
 		
@@ -1423,14 +1335,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<nfactorsetting>();
-			}
-		}
-		
-		public System.Data.Linq.Table<notte> nottes
-		{
-			get
-			{
-				return this.GetTable<notte>();
 			}
 		}
 		
@@ -1698,14 +1602,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<PriceFormul> PriceFormuls
-		{
-			get
-			{
-				return this.GetTable<PriceFormul>();
-			}
-		}
-		
 		public System.Data.Linq.Table<pricekala2> pricekala2s
 		{
 			get
@@ -1751,14 +1647,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<priceroozaneh>();
-			}
-		}
-		
-		public System.Data.Linq.Table<priceroozaneholgo> priceroozaneholgos
-		{
-			get
-			{
-				return this.GetTable<priceroozaneholgo>();
 			}
 		}
 		
@@ -1922,30 +1810,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<sanadtheme> sanadthemes
-		{
-			get
-			{
-				return this.GetTable<sanadtheme>();
-			}
-		}
-		
-		public System.Data.Linq.Table<SequenceList> SequenceLists
-		{
-			get
-			{
-				return this.GetTable<SequenceList>();
-			}
-		}
-		
-		public System.Data.Linq.Table<serialimage> serialimages
-		{
-			get
-			{
-				return this.GetTable<serialimage>();
-			}
-		}
-		
 		public System.Data.Linq.Table<smspattern> smspatterns
 		{
 			get
@@ -2087,14 +1951,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<tblcalaaddress>();
-			}
-		}
-		
-		public System.Data.Linq.Table<tblchart> tblcharts
-		{
-			get
-			{
-				return this.GetTable<tblchart>();
 			}
 		}
 		
@@ -2314,22 +2170,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_accountdetail> traking_accountdetails
-		{
-			get
-			{
-				return this.GetTable<traking_accountdetail>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_anbar> traking_anbars
-		{
-			get
-			{
-				return this.GetTable<traking_anbar>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_anbarrang> traking_anbarrangs
 		{
 			get
@@ -2343,22 +2183,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<traking_barcode>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_calaimage> traking_calaimages
-		{
-			get
-			{
-				return this.GetTable<traking_calaimage>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_chekamaliat> traking_chekamaliats
-		{
-			get
-			{
-				return this.GetTable<traking_chekamaliat>();
 			}
 		}
 		
@@ -2378,14 +2202,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_chekheader> traking_chekheaders
-		{
-			get
-			{
-				return this.GetTable<traking_chekheader>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_cheklevel> traking_cheklevels
 		{
 			get
@@ -2394,51 +2210,11 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_chekrooz> traking_chekroozs
-		{
-			get
-			{
-				return this.GetTable<traking_chekrooz>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_citytownship> traking_citytownships
-		{
-			get
-			{
-				return this.GetTable<traking_citytownship>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_clienteleclubgroup> traking_clienteleclubgroups
 		{
 			get
 			{
 				return this.GetTable<traking_clienteleclubgroup>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_clienteleclubgrouppattern> traking_clienteleclubgrouppatterns
-		{
-			get
-			{
-				return this.GetTable<traking_clienteleclubgrouppattern>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_clienteleclubgrouppricelist> traking_clienteleclubgrouppricelists
-		{
-			get
-			{
-				return this.GetTable<traking_clienteleclubgrouppricelist>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_clienteleclubprestigepattern> traking_clienteleclubprestigepatterns
-		{
-			get
-			{
-				return this.GetTable<traking_clienteleclubprestigepattern>();
 			}
 		}
 		
@@ -2458,30 +2234,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_factor> traking_factors
-		{
-			get
-			{
-				return this.GetTable<traking_factor>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_factorheader> traking_factorheaders
-		{
-			get
-			{
-				return this.GetTable<traking_factorheader>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_factorroozh> traking_factorroozhs
-		{
-			get
-			{
-				return this.GetTable<traking_factorroozh>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_goodsattribute> traking_goodsattributes
 		{
 			get
@@ -2495,14 +2247,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<traking_goodsattributedetail>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_goodsattributevalue> traking_goodsattributevalues
-		{
-			get
-			{
-				return this.GetTable<traking_goodsattributevalue>();
 			}
 		}
 		
@@ -2522,14 +2266,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_hidencalalevelafloat> traking_hidencalalevelafloats
-		{
-			get
-			{
-				return this.GetTable<traking_hidencalalevelafloat>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_hidenlocksanad> traking_hidenlocksanads
 		{
 			get
@@ -2538,83 +2274,11 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_itemstore> traking_itemstores
-		{
-			get
-			{
-				return this.GetTable<traking_itemstore>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_levelafloat> traking_levelafloats
-		{
-			get
-			{
-				return this.GetTable<traking_levelafloat>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_levelafloathesabtitle> traking_levelafloathesabtitles
-		{
-			get
-			{
-				return this.GetTable<traking_levelafloathesabtitle>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_levelafloatrelation> traking_levelafloatrelations
-		{
-			get
-			{
-				return this.GetTable<traking_levelafloatrelation>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_order> traking_orders
 		{
 			get
 			{
 				return this.GetTable<traking_order>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_orderscheque> traking_orderscheques
-		{
-			get
-			{
-				return this.GetTable<traking_orderscheque>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_ordersitem> traking_ordersitems
-		{
-			get
-			{
-				return this.GetTable<traking_ordersitem>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_ordersitemlevel> traking_ordersitemlevels
-		{
-			get
-			{
-				return this.GetTable<traking_ordersitemlevel>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_ordersitemserial> traking_ordersitemserials
-		{
-			get
-			{
-				return this.GetTable<traking_ordersitemserial>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_orderspay> traking_orderspays
-		{
-			get
-			{
-				return this.GetTable<traking_orderspay>();
 			}
 		}
 		
@@ -2666,14 +2330,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_roozheader> traking_roozheaders
-		{
-			get
-			{
-				return this.GetTable<traking_roozheader>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_sanad> traking_sanads
 		{
 			get
@@ -2698,43 +2354,11 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_telphone> traking_telphones
-		{
-			get
-			{
-				return this.GetTable<traking_telphone>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_tempclienteleclubhesabremain> traking_tempclienteleclubhesabremains
 		{
 			get
 			{
 				return this.GetTable<traking_tempclienteleclubhesabremain>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_tempclienteleclubremain> traking_tempclienteleclubremains
-		{
-			get
-			{
-				return this.GetTable<traking_tempclienteleclubremain>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_title> traking_titles
-		{
-			get
-			{
-				return this.GetTable<traking_title>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_type> traking_types
-		{
-			get
-			{
-				return this.GetTable<traking_type>();
 			}
 		}
 		
@@ -2847,46 +2471,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<viewhesab>();
-			}
-		}
-		
-		public System.Data.Linq.Table<ViewHesabRemain> ViewHesabRemains
-		{
-			get
-			{
-				return this.GetTable<ViewHesabRemain>();
-			}
-		}
-		
-		public System.Data.Linq.Table<ViewInvoice> ViewInvoices
-		{
-			get
-			{
-				return this.GetTable<ViewInvoice>();
-			}
-		}
-		
-		public System.Data.Linq.Table<ViewKala> ViewKalas
-		{
-			get
-			{
-				return this.GetTable<ViewKala>();
-			}
-		}
-		
-		public System.Data.Linq.Table<ViewSupply> ViewSupplies
-		{
-			get
-			{
-				return this.GetTable<ViewSupply>();
-			}
-		}
-		
-		public System.Data.Linq.Table<ViewVoucher> ViewVouchers
-		{
-			get
-			{
-				return this.GetTable<ViewVoucher>();
 			}
 		}
 		

@@ -136,7 +136,7 @@ namespace DataBaseControlers
                 dr.BahaType = p.BahaType;
                 if(clsCnf.___isDaemi)
                 {
-                    var temp = from ListCalaPattern c in listPattern where c.CodeAnbar == codeAnbar select c;
+                    var temp = from ListCalaPattern c in listPattern where c.Code_Anbar == codeAnbar select c;
                     if(temp.Any())
                     {
                         ListCalaPattern p1 = temp.First();

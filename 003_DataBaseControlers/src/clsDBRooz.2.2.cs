@@ -44,7 +44,7 @@ namespace DataBaseControlers
                     var maliat = clsMath.val_long(itm.SumMaliat);
                     // A _Title.Bargg value outside the four debit and credit kinds matches neither
                     // branch, and that detail is silently skipped.
-                    if (_Title.Bargg == (int)EnBargg.Bedehkar || _Title.Bargg == (int)EnBargg.BedehkarComptery)
+                    if (_Title.Bargg == (int)bargg.Forosh || _Title.Bargg == (int)bargg.Bkharid)
                     {
                         // In summary mode the invoice-side line is not written here. Only the
                         // tax-account line is posted, so the matching invoice-side amount must be
@@ -75,7 +75,7 @@ namespace DataBaseControlers
                                 , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                                 , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                                 , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                                , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBedMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBedMaliat : EnTypeCodeHesab.non
+                                , _Title.Bargg == (int)bargg.Forosh ? EnTypeCodeHesab.AdvFBedMaliat : _Title.Bargg == (int)bargg.Bkharid ? EnTypeCodeHesab.AdvBKBedMaliat : EnTypeCodeHesab.non
                                 , sanEvent_ID, sanEvent_Row++
                                 , lstlevelafloathesabtitle
                                 , d_____BedehkarNegh);
@@ -102,13 +102,13 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           ,  _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBesMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBesMaliat : EnTypeCodeHesab.non
+                           ,  _Title.Bargg == (int)bargg.Forosh ? EnTypeCodeHesab.AdvFBesMaliat : _Title.Bargg == (int)bargg.Bkharid ? EnTypeCodeHesab.AdvBKBesMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _______BestankarNegh);
                         }
                     }
-                    else if (_Title.Bargg == (int)EnBargg.Bestankar || _Title.Bargg == (int)EnBargg.BestankarComptery)
+                    else if (_Title.Bargg == (int)bargg.kharid || _Title.Bargg == (int)bargg.BForosh)
                     {
                         /////////بستانکار
                         //--------------------------------|part1|-------------------------
@@ -129,7 +129,7 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           ,  _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBedMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBedMaliat : EnTypeCodeHesab.non
+                           ,  _Title.Bargg == (int)bargg.kharid ? EnTypeCodeHesab.AdvKBedMaliat : _Title.Bargg == (int)bargg.BForosh ? EnTypeCodeHesab.AdvBFBedMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _______BestankarwTaciin);
@@ -155,7 +155,7 @@ namespace DataBaseControlers
                                 , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                                 , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                                 , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                                , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBesMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBesMaliat : EnTypeCodeHesab.non
+                                , _Title.Bargg == (int)bargg.kharid ? EnTypeCodeHesab.AdvKBesMaliat : _Title.Bargg == (int)bargg.BForosh ? EnTypeCodeHesab.AdvBFBesMaliat : EnTypeCodeHesab.non
                                 , sanEvent_ID, sanEvent_Row++
                                 , lstlevelafloathesabtitle
                                 , BedehkarNegh);
@@ -173,7 +173,7 @@ namespace DataBaseControlers
                 {
                     var itm__ = itm.ListGroupLevelAfloat;
                     var maliat = clsMath.val_long(itm__.SumMaliat);
-                    if (_Title.Bargg == (int)EnBargg.Bedehkar || _Title.Bargg == (int)EnBargg.BedehkarComptery)
+                    if (_Title.Bargg == (int)bargg.Forosh || _Title.Bargg == (int)bargg.Bkharid)
                     {
 
                         // The invoice account code is read straight from _Factor.code_kf in this
@@ -195,7 +195,7 @@ namespace DataBaseControlers
                             , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                             , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                             , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                            , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBedMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBedMaliat : EnTypeCodeHesab.non
+                            , _Title.Bargg == (int)bargg.Forosh ? EnTypeCodeHesab.AdvFBedMaliat : _Title.Bargg == (int)bargg.Bkharid ? EnTypeCodeHesab.AdvBKBedMaliat : EnTypeCodeHesab.non
                             , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                             , ________BedehkarNegh);
@@ -219,13 +219,13 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           , _Title.Bargg == (int)EnBargg.Bedehkar ? EnTypeCodeHesab.AdvFBesMaliat : _Title.Bargg == (int)EnBargg.BedehkarComptery ? EnTypeCodeHesab.AdvBKBesMaliat : EnTypeCodeHesab.non
+                           , _Title.Bargg == (int)bargg.Forosh ? EnTypeCodeHesab.AdvFBesMaliat : _Title.Bargg == (int)bargg.Bkharid ? EnTypeCodeHesab.AdvBKBesMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , _____BestankarNegh);
                         }
                     }
-                    else if (_Title.Bargg == (int)EnBargg.Bestankar || _Title.Bargg == (int)EnBargg.BestankarComptery)
+                    else if (_Title.Bargg == (int)bargg.kharid || _Title.Bargg == (int)bargg.BForosh)
                     {
                         //-------------------PART1--------------
                         if (_Title.C_maliat == 0) lstCodeHesabZero.Add(UtilitiesMessage.حساب_مالیات + " _ " + UtilitiesMessage.مالیات_فاکتور);
@@ -244,7 +244,7 @@ namespace DataBaseControlers
                            , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                            , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                            , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                           , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBedMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBedMaliat : EnTypeCodeHesab.non
+                           , _Title.Bargg == (int)bargg.kharid ? EnTypeCodeHesab.AdvKBedMaliat : _Title.Bargg == (int)bargg.BForosh ? EnTypeCodeHesab.AdvBFBedMaliat : EnTypeCodeHesab.non
                            , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                            , ______BestankarNegh);
@@ -268,7 +268,7 @@ namespace DataBaseControlers
                             , (int)_Title.TypeShowLevel1 == 0 ? _Title.SelModeLevel1 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l1 ? itm__.TypeLevel : _Factor.TypeLevel1 : _Factor.TypeLevel1
                             , (int)_Title.TypeShowLevel2 == 0 ? _Title.SelModeLevel2 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l2 ? itm__.TypeLevel : _Factor.TypeLevel2 : _Factor.TypeLevel2
                             , (int)_Title.TypeShowLevel3 == 0 ? _Title.SelModeLevel3 == EnSelModeLevel.غیر_فعال ? 0 : (int)_Title.RadifiLevel == (int)EnLevel.l3 ? itm__.TypeLevel : _Factor.TypeLevel3 : _Factor.TypeLevel3
-                            , _Title.Bargg == (int)EnBargg.Bestankar ? EnTypeCodeHesab.AdvKBesMaliat : _Title.Bargg == (int)EnBargg.BestankarComptery ? EnTypeCodeHesab.AdvBFBesMaliat : EnTypeCodeHesab.non
+                            , _Title.Bargg == (int)bargg.kharid ? EnTypeCodeHesab.AdvKBesMaliat : _Title.Bargg == (int)bargg.BForosh ? EnTypeCodeHesab.AdvBFBesMaliat : EnTypeCodeHesab.non
                             , sanEvent_ID, sanEvent_Row++
                             , lstlevelafloathesabtitle
                             , _______BedehkarNegh);

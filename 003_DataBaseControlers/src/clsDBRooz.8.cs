@@ -185,14 +185,14 @@ namespace DataBaseControlers
             };
             // A zero or null argument disables its filter. minRadif alone gives an open upper
             // bound, and maxRadif is ignored unless minRadif is set. A non-empty ListRowchekRooz
-            // keeps only rows whose Event_ID appears as some rooz_event. The result is ordered by
+            // keeps only rows whose Event_ID appears as some cheque row's Event_ID. The result is ordered by
             // san_no, then radif, so each voucher's rows are consecutive; sortRadifInDT relies on
             // this.
             res = roozDataTable.Where
                     (p =>
                         (vars.san_no == 0 ? 1 == 1 : p.san_no == vars.san_no) &&
                         (vars.radif == 0 ? 1 == 1 : p.radif == vars.radif) &&
-                        (vars.ListRowchekRooz == null || vars.ListRowchekRooz.Count == 0 ? 1 == 1 : vars.ListRowchekRooz.Where(pCheck => pCheck.rooz_event == p.Event_ID).Any() == true) &&
+                        (vars.ListRowchekRooz == null || vars.ListRowchekRooz.Count == 0 ? 1 == 1 : vars.ListRowchekRooz.Where(pCheck => pCheck.Event_ID == p.Event_ID).Any() == true) &&
                         (vars.minRadif == 0 ? 1 == 1 :
                             vars.maxRadif == 0 ? p.radif >= vars.minRadif :
                                                  (p.radif >= vars.minRadif && p.radif <= vars.maxRadif)

@@ -394,6 +394,43 @@ namespace Utilities
         پرداخت_نقدي_تسویه_فاکتور_مبلغ_کارمزد_بستانکار=1071,
         پرداخت_نقدي_مبلغ_کارمزد_بدهکار=1072,
         پرداخت_نقدي_مبلغ_کارمزد_بستانکار=1073,
+        ABazargasyAmadeforosh = 1074,  // added: name the callers use, no declared counterpart
+        Aforush = 1075,  // added: name the callers use, no declared counterpart
+        Beneficiary = 1076,  // added: name the callers use, no declared counterpart
+        C_Factor_mono_photo_ricont_Grd = 1077,  // added: name the callers use, no declared counterpart
+        C_Factor_mono_photo_ricont_grd1 = 1078,  // added: name the callers use, no declared counterpart
+        D_Factor_mono_photo_ricont_Grd = 1079,  // added: name the callers use, no declared counterpart
+        D_Factor_mono_photo_ricont_grd1 = 1080,  // added: name the callers use, no declared counterpart
+        FrAsnsGhesti = 1081,  // added: name the callers use, no declared counterpart
+        FrAsnsNaghd = 1082,  // added: name the callers use, no declared counterpart
+        FrPersh = 1083,  // added: name the callers use, no declared counterpart
+        FrPershGhesti = 1084,  // added: name the callers use, no declared counterpart
+        FrkhrAsnsGhest = 1085,  // added: name the callers use, no declared counterpart
+        FrkhrAsnsNaghd = 1086,  // added: name the callers use, no declared counterpart
+        FrkhrPershsGhest = 1087,  // added: name the callers use, no declared counterpart
+        FrkhrPershsNaghd = 1088,  // added: name the callers use, no declared counterpart
+        Hesab = 1089,  // added: name the callers use, no declared counterpart
+        Owner = 1090,  // added: name the callers use, no declared counterpart
+        بن_فاکتور_فروش_بدهکار = 1091,  // added: name the callers use, no declared counterpart
+        بن_فاکتور_فروش_بستانکار = 1092,  // added: name the callers use, no declared counterpart
+        بهایتمامشدهقلم_صورتحساب_خروجی = 1093,  // added: name the callers use, no declared counterpart
+        حساب_مشتریان_جزء = 1094,  // added: name the callers use, no declared counterpart
+        حساب_مشتریان_عمده = 1095,  // added: name the callers use, no declared counterpart
+        حسابطرفحلساب_فاکتور_خروج = 1096,  // added: name the callers use, no declared counterpart
+        حسابطرفحلساب_فاکتور_خرید = 1097,  // added: name the callers use, no declared counterpart
+        حسابطرفحلساب_فاکتور_خرید__بستانکار = 1098,  // added: name the callers use, no declared counterpart
+        حسابطرفحلساب_فاکتور_فروش = 1099,  // added: name the callers use, no declared counterpart
+        حسابطرفحلساب_فاکتور_فروش__بستانکار = 1100,  // added: name the callers use, no declared counterpart
+        موجودی__بهای_تمام_شده = 1101,  // added: name the callers use, no declared counterpart
+        موجودی_بهای_تمام_شده__استفاده = 1102,  // added: name the callers use, no declared counterpart
+        موجودی_سرفصلهایفاکتوربصورتمجزا = 1103,  // added: name the callers use, no declared counterpart
+        موجودیدرپیشفاکتورخرید = 1104,  // added: name the callers use, no declared counterpart
+        موجودیدرپیشفاکتورفروش = 1105,  // added: name the callers use, no declared counterpart
+        هر_قلم_فاکتور = 1106,  // added: name the callers use, no declared counterpart
+        هر_قلم_فاکتور__بستانکار = 1107,  // added: name the callers use, no declared counterpart
+        هزینهازمحاسباتسرفصلهایفاکتوربصورتمجزا = 1108,  // added: name the callers use, no declared counterpart
+        هزینههایفاکتورخروجیبهدلیلخرابکردن = 1109,  // added: name the callers use, no declared counterpart
+        کد_حسابطرف_فاکتور__طرفحساب = 1110,  // added: name the callers use, no declared counterpart
     }
     
 }

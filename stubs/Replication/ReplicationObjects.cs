@@ -191,14 +191,12 @@ namespace Microsoft.SqlServer.Replication
         public DistributionPublication(string name, string distributionDBName, string publisherName, string publicationDBName, ServerConnection connectionContext)
         {
             Name = name;
-            DistributionDBName = distributionDBName;
             PublisherName = publisherName;
             PublicationDBName = publicationDBName;
             ConnectionContext = connectionContext;
         }
 
         public string Name { get; private set; }
-        public string DistributionDBName { get; private set; }
         public string PublisherName { get; private set; }
         public string PublicationDBName { get; private set; }
 
@@ -212,7 +210,6 @@ namespace Microsoft.SqlServer.Replication
     {
         public DistributionSubscription(string distributionDBName, string publisherName, string publicationDBName, string publicationName, string subscriberName, string subscriptionDBName, ServerConnection connectionContext)
         {
-            DistributionDBName = distributionDBName;
             PublisherName = publisherName;
             PublicationDBName = publicationDBName;
             PublicationName = publicationName;
@@ -221,7 +218,6 @@ namespace Microsoft.SqlServer.Replication
             ConnectionContext = connectionContext;
         }
 
-        public string DistributionDBName { get; private set; }
         public string PublisherName { get; private set; }
         public string PublicationDBName { get; private set; }
         public string PublicationName { get; private set; }
@@ -406,14 +402,12 @@ namespace Microsoft.SqlServer.Replication
         public PublicationMonitor(string name, string distributionDBName, string publisherName, string publicationDBName, ServerConnection connectionContext)
         {
             Name = name;
-            DistributionDBName = distributionDBName;
             PublisherName = publisherName;
             PublicationDBName = publicationDBName;
             ConnectionContext = connectionContext;
         }
 
         public string Name { get; private set; }
-        public string DistributionDBName { get; private set; }
         public string PublisherName { get; private set; }
         public string PublicationDBName { get; private set; }
 

@@ -21,9 +21,8 @@ namespace DataBaseControlers.Class.F_Cost
             }
             clsUtDateTime.GetFirstLastDateOfWeekDay(ref fromDate, ref ToDate, clsCnf.___ECalendarType, date);
             List<clsViewComparisonProdactCapacityAndProdactInDay> list = new List<clsViewComparisonProdactCapacityAndProdactInDay>();
-            // The daily capacity is the sum of the three daily estimates (wage, overhead, materials);
-            // each cost table needs at least one row, otherwise Sum gives null and .Value throws.
-            decimal dailyCapacity = Math.Round(((from z in DB.costestimatemozds
+            // Each cost table needs at least one row; otherwise Sum gives null and .Value throws.
+            decimal dailyCapacity = Math.Round(new clsUTCostDomain().CalculateCapacityMount((from z in DB.costestimatemozds
                                                                                              select z.DailyPrice).Sum().Value + (from z in DB.costestimatesarbars
                                                                                                                                  select z.DailyPrice).Sum().Value + (from z in DB.costestimatekalamasrafis
                                                                                                                                                                      select z.DailyPrice).Sum().Value));
