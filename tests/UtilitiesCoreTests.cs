@@ -30,7 +30,7 @@ namespace Tests
         }
 
         // U1: a dashboard's date filter is taken only when each value is a day of the calendar
-        // (1402 is no leap year, 1403 is) and is handed on as the corrected text.
+        // (1402 is no leap year, 1403 is); a bad date rejects the filter with a message.
         [Fact]
         public void DashboardDateFilterTakesOnlyDaysOfTheCalendar()
         {

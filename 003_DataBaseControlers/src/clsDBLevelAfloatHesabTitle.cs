@@ -278,10 +278,10 @@ namespace DataBaseControlers
                 }
             }
             string strTypeHesab;
-            // A General account's sub-accounts include both the ordinary and the detail kinds, so
+            // A کل account's sub-accounts include both the معین and the تفصیل kinds, so
             // the message names both.
             EnTypeHesab eHestType = objUtHesab.GetTypeHesab(codeHesab, false);
-            if (eHestType == EnTypeHesab.General) strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.Odinary) + " و " + Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.تفصیل);
+            if (eHestType == EnTypeHesab.کل) strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.معین) + " و " + Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.تفصیل);
             else strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.تفصیل);
 
             ListMessage.Add(String.Format("ارتباط شناور حساب [{0}] در [{1}] کد حساب [{2}] اصلاح شد", (OnvanTypeLevel), ichange, strTypeHesab));

@@ -38,6 +38,18 @@ namespace Utilities
         }
 
         /// <summary>
+        /// The level of an account code by its length: کل, معین or تفصیل; non for 0. A code longer
+        /// than a tafzil code counts as تفصیل unless checkLength is set, then it gives non.
+        /// </summary>
+        public EnTypeHesab GetTypeHesab(decimal code, bool checkLength)
+        {
+            if (CodeIsKol(code)) return EnTypeHesab.کل;
+            if (CodeIsMoin(code)) return EnTypeHesab.معین;
+            if (CodeIsTafzil(code) && (!checkLength || Len(code) <= Kol(0) + Moin(0) + Tafzil(0))) return EnTypeHesab.تفصیل;
+            return EnTypeHesab.non;
+        }
+
+        /// <summary>
         /// The kol part of a code (its first tpl1 digits); 0 for a shorter code.
         /// </summary>
         public int GetKolCode(string code, decimal kol = 0)
