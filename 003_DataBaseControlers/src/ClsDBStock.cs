@@ -13,7 +13,7 @@ namespace DataBaseControlers
             // All and OnlyValue keep every row; any other value keeps only rows whose TypeBuy
             // equals the enum's integer value.
             var ListViewSynopsisShares_ = (from p in ListViewSynopsisShares
-                                           where ESynopsisShares == EnSynopsisShares.non || ESynopsisShares == EnSynopsisShares.non || clsMath.val_intEnum(ESynopsisShares) == p.TypeBuy
+                                           where ESynopsisShares == EnSynopsisShares.non || ESynopsisShares == EnSynopsisShares.OnlyValue || clsMath.val_intEnum(ESynopsisShares) == p.TypeBuy
                                            group p by new { p.ID, p.fullname, p.DateMembership, p.CostShare, p.CodePersonal, p.Authenticity } into grp
                                            select new ViewSynopsisShares()
                                            {
@@ -32,7 +32,7 @@ namespace DataBaseControlers
                                                CodePersonal = grp.Key.CodePersonal,
                                                Authenticity = grp.Key.Authenticity
                                            }).ToList();
-            if (ESynopsisShares == EnSynopsisShares.non)
+            if (ESynopsisShares == EnSynopsisShares.OnlyValue)
                 ListViewSynopsisShares_ = (from p in ListViewSynopsisShares_ where p.ManCountShare == 0 select p).ToList();
             else if (ESynopsisShares == EnSynopsisShares.بستن_سهام)
                 ListViewSynopsisShares_ = (from p in ListViewSynopsisShares_
@@ -45,7 +45,7 @@ namespace DataBaseControlers
             clsDBstockholderHesab cdhesab = new clsDBstockholderHesab();
             clsDBstockholderHesab DBstockholderHesab = new clsDBstockholderHesab();
             // The account links are loaded once and then matched to each holder in memory.
-            List<stockholderhesab> Lst = cdhesab.select(0, EnStockHolderTypeHesab.حساب_خرید, DB);
+            List<stockholderhesab> Lst = cdhesab.select(0, EnStockHolderTypeHesab.Code_Hesab_Cost_share, DB);
             ClsDBStock cdStock = new ClsDBStock();
             clsDBHesab cdhesb = new clsDBHesab();
             List<ViewSynopsisShares> _ViewSynopsisShares = cdStock.selectSynopsisShares(cdStock.selectSynopsisShares("", ""), EnSynopsisShares.non);
@@ -57,7 +57,7 @@ namespace DataBaseControlers
                 // is overwritten with zero.
                 EnEtebarType EnEtebarType = EnEtebarType.Bestankar;
                 decimal Etebar = 0;
-                stockholderhesab stockholderhesab = DBstockholderHesab.selectEn(null, EnStockHolderTypeHesab.حساب_خرید, Lst, _ViewSynopsisShare.ID);
+                stockholderhesab stockholderhesab = DBstockholderHesab.selectEn(null, EnStockHolderTypeHesab.Code_Hesab_Cost_share, Lst, _ViewSynopsisShare.ID);
                 if (stockholderhesab.ID_StockHolder > 0) CodeHesab = stockholderhesab.CodeHesab;
                 if (_ViewSynopsisShare.ManCostShare > 0)
                 {

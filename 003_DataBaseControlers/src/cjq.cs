@@ -268,7 +268,7 @@ public partial class ClsDBSelects
         /// factorRizListProd. A cTitle or CodeKharidar of 0 turns its test off, and so does an
         /// empty azTarikh or taTarikh. Date bounds are inclusive string comparisons.
         /// </summary>
-        public bool zqg(ckl<ke<factor, title>, anbar> row) => (row.zpz().t.C_bbb != 0 && row.zpz().t.C_sss != 0) && (row.zpz().t.Bargg == Utilities.clsMath.val_intEnum(bargg.Forosh) || row.zpz().t.Bargg == Utilities.clsMath.val_intEnum(bargg.BForosh)) && (this.cTitle == 0 || row.zpz().t.Code == this.cTitle) && (this.azTarikh == "" || row.zpz().f.factorheader.date.CompareTo(this.azTarikh) >= 0) && (this.taTarikh == "" || row.zpz().f.factorheader.date.CompareTo(this.taTarikh) <= 0) && (this.CodeKharidar == 0 || row.zpz().f.code_kf == this.CodeKharidar);
+        public bool zqg(ckl<ke<factor, title>, anbar> row) => (row.zpz().t.C_bbb != 0 && row.zpz().t.C_sss != 0) && (row.zpz().t.Bargg == Utilities.clsMath.val_intEnum(bargg.f) || row.zpz().t.Bargg == Utilities.clsMath.val_intEnum(bargg.factorRizListProd)) && (this.cTitle == 0 || row.zpz().t.Code == this.cTitle) && (this.azTarikh == "" || row.zpz().f.factorheader.date.CompareTo(this.azTarikh) >= 0) && (this.taTarikh == "" || row.zpz().f.factorheader.date.CompareTo(this.taTarikh) <= 0) && (this.CodeKharidar == 0 || row.zpz().f.code_kf == this.CodeKharidar);
         /// <summary>
         /// Builds one summary row per product group, summing price and quantity over the group's
         /// factor lines.

@@ -42,7 +42,7 @@ namespace DataBaseControlers
                 DBName = new clsUTDataBase().correctDBName(DBName);
 
             // An invoice is built only in the All and Orders modes.
-            bool SaveFactor = ((ETypeSaveOrder == EnTypeSaveOrder.جداول_سفارشات_و_فاکتور) || (ETypeSaveOrder == EnTypeSaveOrder.فقط_فاکتور));
+            bool SaveFactor = ((ETypeSaveOrder == EnTypeSaveOrder.جداول_سفارشات_و_فاکتور) || (ETypeSaveOrder == EnTypeSaveOrder.Orders));
             // In OnlyPay mode the invoice is skipped when there are no payments.
             if (SaveFactor) 
                 if (ETypeSaveOrderAllOnlyTasvieh == EnTypeSaveOrderAllOnlyTasvieh.فقط_سفارشات_تسویه_شده)
@@ -85,9 +85,9 @@ namespace DataBaseControlers
 
             #endregion
 
-            bool IsOrderRequest = ERegistrationBy == EnOrderSendAs.از_دستیار_ویزیتور;
+            bool IsOrderRequest = ERegistrationBy == EnOrderSendAs.Request;
             bool IsBasket = ERegistrationBy == EnOrderSendAs.از_فروشگاه_اینترنتی;
-            bool IsOrderSale = ERegistrationBy == EnOrderSendAs.از_دستیار_فروش;
+            bool IsOrderSale = ERegistrationBy == EnOrderSendAs.OrderSale;
 
             List<string> ListErr = new List<string>();
 
@@ -234,7 +234,7 @@ namespace DataBaseControlers
                     else
                     {
                         clsDBFactor.SetDefaultValue(ECalendarType, DstFactor, tTitle, tTitle, FormState.New, TUser,
-                             ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).sh_ttl, ENSetDefaultMode.هیچکدام);
+                             ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).sh_ttl, ENSetDefaultMode.HFactor);
                     }
                     ((DstFactor.HFactorRow) DstFactor.HFactor.Rows[0]).mem = SaveOrders.Description;
 
@@ -263,7 +263,7 @@ namespace DataBaseControlers
                     var ListLevels = dbsellevel.slectViewLevelAfloatHesabTitle(
                             codekf: ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).code_kf,
                             operationcode: SaveOrders.OperationCode,
-                            listlevelitem: new List<int> { clsMath.val_intEnum(EnlevelItem.code) },
+                            listlevelitem: new List<int> { clsMath.val_intEnum(EnlevelItem.AfloatHesab) },
                             
                             listtypeafloat: new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Visitor) },
                             DataBase: DataBase);
@@ -359,7 +359,7 @@ namespace DataBaseControlers
                     bool ResetSequnceFirstMonth = false;
                     // Editing logs a Delete event and a new order logs a New event. LastIDRecord
                     // stays -1 when no event could be taken.
-                    clsDAL.GetLastEvent(SaveOrders.IsEdit ? EventTypes.اصلاح_فاکتور : EventTypes.ثبت_فاکتور_دستیار, ref LastIDRecord, SaveOrders.IDUserr, true, AutomaticResetSequence, ResetSequnceFirstMonth);
+                    clsDAL.GetLastEvent(SaveOrders.IsEdit ? EventTypes.Delete : EventTypes.ثبت_فاکتور_دستیار, ref LastIDRecord, SaveOrders.IDUserr, true, AutomaticResetSequence, ResetSequnceFirstMonth);
 
 
                     // The event id is stamped on invoice body rows and tozih rows.
@@ -369,7 +369,7 @@ namespace DataBaseControlers
 
                         var row = new order();
 
-                        if (ETypeSaveOrder != EnTypeSaveOrder.فقط_جداول_سفارشات)
+                        if (ETypeSaveOrder != EnTypeSaveOrder.Tasvieh)
                         {
                             // Without items no order row is written, and row remains an unattached
                             // new order.
@@ -425,7 +425,7 @@ namespace DataBaseControlers
                                 }
 
                                 // Sale orders also record their operation code and user.
-                                if (ERegistrationBy == EnOrderSendAs.از_دستیار_فروش)
+                                if (ERegistrationBy == EnOrderSendAs.OrderSale)
                                 {
                                     new clsDBOrdersTitle().Insert(Guid.NewGuid(), row.RecordID, SaveOrders.OperationCode, DataBase.orderstitles);
                                     new clsDBOrdersUsers().Insert(Guid.NewGuid(), row.RecordID, SaveOrders.IDUserr, DataBase.ordersusers);
@@ -434,7 +434,7 @@ namespace DataBaseControlers
                                 // A detail row is written for request or sale orders with a
                                 // non-empty image, or for request orders with an address whose
                                 // OrderID is set.
-                                if ((((ERegistrationBy == EnOrderSendAs.از_دستیار_ویزیتور) || (ERegistrationBy == EnOrderSendAs.از_دستیار_فروش))
+                                if ((((ERegistrationBy == EnOrderSendAs.Request) || (ERegistrationBy == EnOrderSendAs.OrderSale))
                                     && (SaveOrders.OrderImage != null) && (SaveOrders.OrderImage.LongLength > 0))
                                      ||
                                     ((IsOrderRequest)
@@ -544,7 +544,7 @@ namespace DataBaseControlers
                                 // before the incoming items are written.
                                 var ListOrdersItemV = ListOrdersItem.Where(SO => 
                                         (
-                                            SO.typeapproved > clsMath.val_ENTypeApprovedEnum(ENTypeApproved.سفارش_جدید) 
+                                            SO.typeapproved > clsMath.val_ENTypeApprovedEnum(ENTypeApproved.GoodEnter) 
                                             &&
                                             SO.typeapproved != clsMath.val_ENTypeApprovedEnum(ENTypeApproved.Edited))
                                             &&
@@ -761,7 +761,7 @@ namespace DataBaseControlers
                                     // The filter runs on the list read before the loop, so the
                                     // matching at 662 can still return rows that were just deleted
                                     // here.
-                                    foreach (var item in ViewOrdersPay.Where(p => p.payItemType != clsMath.val_byteEnum(EnTypeOrdersPay.پوز_یا_واریز_به_بانک))
+                                    foreach (var item in ViewOrdersPay.Where(p => p.payItemType != clsMath.val_byteEnum(EnTypeOrdersPay.Tasvieh))
                                                                        .ToList())
                                         ClsDBOrdersPay.Delete(Id: item.RecordID, Table: DataBase.orderspays);
 
@@ -905,7 +905,7 @@ namespace DataBaseControlers
                                 }
 
                                 // Documents are stored only for sale orders, each with its items.
-                                if ((ERegistrationBy == EnOrderSendAs.از_دستیار_فروش) && (
+                                if ((ERegistrationBy == EnOrderSendAs.OrderSale) && (
                                             (SaveOrders.ListOrdersDoc != null)
                                             && (SaveOrders.ListOrdersDoc.Any())))
                                 {
@@ -1137,7 +1137,7 @@ namespace DataBaseControlers
                                     radif = ObjChangeSave.ObjChangeFactor != null
                                                  ? ObjChangeSave.ObjChangeSanad.NewSanad
                                                  : ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).san_no;
-                                    if (ETypeSaveOrder != EnTypeSaveOrder.فقط_جداول_سفارشات)
+                                    if (ETypeSaveOrder != EnTypeSaveOrder.Tasvieh)
                                     {
                                         #region Insert Orders Factor
 

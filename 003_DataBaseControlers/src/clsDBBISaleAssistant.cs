@@ -75,21 +75,21 @@ public class clsDBBISaleAssistant
            }
            else
            {
-               EnTypeSaveOrder enTypeSaveOrder= EnTypeSaveOrder.جداول_سفارشات_و_فاکتور;
+               EnTypeSaveOrder enTypeSaveOrder= EnTypeSaveOrder.PoshtiT_Khoruji;
                EnOrderSendAs enOrderSendAs= EnOrderSendAs.از_دستیار_فروش ;
                // With AccessSaleAssitstant kept, the order is saved as Khoruji under
                // SaleAssistant. Otherwise, which is the device-limited case, it is saved as
                // PoshtiT_Khoruji under SaleAssitstant.
                if (!objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant))
                {
-                   enTypeSaveOrder = EnTypeSaveOrder.فقط_فاکتور;
+                   enTypeSaveOrder = EnTypeSaveOrder.Khoruji;
                    enOrderSendAs = EnOrderSendAs.از_دستیار_فروش;
                }
                // The out parameter overwrites the message list, so only messages from
                // SaveServiceFactor are returned.
                objclsOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage,
                    enTypeSaveOrder, false,
-                   EnCheckedSand.بررسی_تنظیمات, enOrderSendAs, EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات);
+                   EnCheckedSand.Account, enOrderSendAs, EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات);
            }
             return objclsOrderSave.ObjOrderOut;
         }
@@ -120,7 +120,7 @@ public class clsDBBISaleAssistant
                 // Looks up the given serials of this item that are Freezed or Sold; the remaining
                 // filters are left unset.
                 List<tozih> objlsttozih = objclsDBTozih.SelectTozih(code_cala, lstSerials, new List<int>() {
-                  clsMath.val_intEnum(EnVo_Kh.PishForosh),
+                  clsMath.val_intEnum(EnVo_Kh.Freezed),
                   clsMath.val_intEnum(EnVo_Kh.Khoroj)
                 }, default(int?), default(int?), default(int?), default(int?), null, null, null,
                     default(int?)

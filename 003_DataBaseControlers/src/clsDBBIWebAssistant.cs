@@ -407,7 +407,7 @@ namespace DataBaseControlers
                 // The order result is replaced entirely by the service save, including its Saved
                 // flag and messages. The save-type settings come from the current configuration.
                 objClsOrderSave = objClsDBBI.SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage
-                    ,clsCnf.___ETypeSaveOrder,false,EnCheckedSand.سند_نخورد, EnOrderSendAs.از_فروشگاه_اینترنتی, clsCnf.___ETypeSaveOrderAllOnlyTasvieh);
+                    ,clsCnf.___ETypeSaveOrder,false,EnCheckedSand.TaminKhareji, EnOrderSendAs.از_فروشگاه_اینترنتی, clsCnf.___ETypeSaveOrderAllOnlyTasvieh);
 
                 return objClsOrderSave.ObjOrderOut;
             }

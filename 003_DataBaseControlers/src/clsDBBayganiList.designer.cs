@@ -23,7 +23,7 @@ namespace DataBaseControlers
         /// <param name="StatusType"></param>
         /// <param name="dtbl">اگر دی تی تیبل باشد رکوردها در دی بی ثبت نمیشود همچنین تراکنش را هزدل میکند</param>
         /// <returns></returns>
-        public int InsertToBayganiList(int ID, int ChkTemplate_ID, string Title, string Date, string Type, long User_ID, Utilities.EnStatusType StatusType = Utilities.EnStatusType.هیچکدام, long? telId = null, TaldeTor.bayganilistDataTable dtbl = null)
+        public int InsertToBayganiList(int ID, int ChkTemplate_ID, string Title, string Date, string Type, long User_ID, Utilities.EnStatusType StatusType = Utilities.EnStatusType.ایجاد_شده, long? telId = null, TaldeTor.bayganilistDataTable dtbl = null)
         {
             new clsDemo().IsDemo(Utilities.EnSetrr.درخواست_عدم_نمایش_اخطار_سوساله_کالا_قابل_فروش, true);
             if (dtbl != null)

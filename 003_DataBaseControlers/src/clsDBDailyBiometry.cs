@@ -111,7 +111,7 @@ namespace DataBaseControlers
                         FormState.New,
                         user,
                         newSh_TTL,
-                        ENSetDefaultMode.هیچکدام);
+                        ENSetDefaultMode.Tolid);
                     objFactor.SetDefaultValue(
                           CalendarType,
                           dstFactorMasraf,
@@ -120,7 +120,7 @@ namespace DataBaseControlers
                           FormState.New,
                           user,
                           newSh_TTL,
-                          ENSetDefaultMode.هیچکدام);
+                          ENSetDefaultMode.Tolid);
 
                     (dstFactorTolid.HFactor.Rows[0] as DstFactor.HFactorRow).ID_Level2 = (int)Period_ID;
                     (dstFactorMasraf.HFactor.Rows[0] as DstFactor.HFactorRow).ID_Level2 = (int)Period_ID;
@@ -643,12 +643,12 @@ namespace DataBaseControlers
                 {
                     var dsf = (from tblFactor in factors
                                join tblCnftitles in cnftitles on tblFactor.kh_for equals tblCnftitles.TitleCode
-                               select new { tblFactor, tblCnftitles }).Where(a => a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.انتقال)).Select(a => new { kh_for = a.tblFactor.kh_for, factor = a.tblFactor.factor1 });
+                               select new { tblFactor, tblCnftitles }).Where(a => a.tblCnftitles.Type == clsMath.val_byteEnum(EnTitleType.بیومتری_مصرف)).Select(a => new { kh_for = a.tblFactor.kh_for, factor = a.tblFactor.factor1 });
                     if (dsf.Any())
                     {
                         ClsDBSelects objSelect = new ClsDBSelects();
 
-                        objSelect.SelectSand(ref dstFactorMasraf, 0, false, 0, 0, EnD_P.D, 0,
+                        objSelect.SelectSand(ref dstFactorMasraf, 0, false, 0, 0, EnD_P.Debtor, 0,
                             (int)dsf.First().kh_for,
                             (int)dsf.First().factor,
                             false, null, 0, EnDarParVam.پرداخت_وام, EnAmaliatChek.هیچکدام);
@@ -663,7 +663,7 @@ namespace DataBaseControlers
 
                         if (factors.Any())
                         {
-                            objSelect.SelectSand(ref dstFactorTolid, 0, false, 0, 0, EnD_P.D, 0,
+                            objSelect.SelectSand(ref dstFactorTolid, 0, false, 0, 0, EnD_P.Debtor, 0,
                                (int)factors.First().kh_for,
                                (int)factors.First().factor1,
                                false, null, 0, EnDarParVam.پرداخت_وام, EnAmaliatChek.هیچکدام);
@@ -783,7 +783,7 @@ namespace DataBaseControlers
                 }
 
                 clsDBAnbar objAnbar = new clsDBAnbar();
-                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.بدون_الگو, 0, false, true, false, false);
+                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.NotNasherVaraghArzeshAfzoode, 0, false, true, false, false);
                 if (viewKalas.Any(a => a.code_cala == this._sourceDestinationBFactorRow.codeKalaFactor))
                     this._fish_Name = viewKalas.First(f => f.code_cala == this._sourceDestinationBFactorRow.codeKalaFactor).name;
 
@@ -1082,7 +1082,7 @@ namespace DataBaseControlers
             public DailyBiometryFoodsPropertiesSet()
             {
                 clsDBAnbar objAnbar = new clsDBAnbar();
-                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.بدون_الگو, 0, false, true, false, false);
+                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.NotNasherVaraghArzeshAfzoode, 0, false, true, false, false);
                 anbarNames = new Dictionary<decimal, string>();
                 foreach (ViewKala item in viewKalas)
                 {
@@ -1217,7 +1217,7 @@ namespace DataBaseControlers
             public DailyBiometryMedicinesPropertiesSet()
             {
                 clsDBAnbar objAnbar = new clsDBAnbar();
-                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.بدون_الگو, 0, false, true, false, false);
+                List<ViewKala> viewKalas = objAnbar.GetCala(0, "", 0, 0, 0, null, "", EnFilterCala.NotNasherVaraghArzeshAfzoode, 0, false, true, false, false);
                 anbarNames = new Dictionary<decimal, string>();
                 foreach (ViewKala item in viewKalas)
                 {

@@ -81,7 +81,7 @@ namespace DataBaseControlers
                         case relationDetail.غیر_تعطیل:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => a.IsHoliday)).ToList();//has Holiday Day
                             break;
-                        case relationDetail.مناسبت_غیر_رسمی:
+                        case relationDetail.HolidayOnly:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => ((a.DayStatus & 1) > 0))).ToList();//has Holiday Day
                             break;
                         case relationDetail.مناسبت_رسمی:
@@ -278,7 +278,7 @@ namespace DataBaseControlers
                         case relationDetail.غیر_تعطیل:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => (bool)a.IsHoliday == true)).ToList();//has Holiday Day
                             break;
-                        case relationDetail.مناسبت_غیر_رسمی:
+                        case relationDetail.HolidayOnly:
                             tmp = tmpDaysList.Where(w => w.Details.Any(a => ((a.DayStatus & 1) > 0))).ToList();//has Holiday Day
                             break;
                         case relationDetail.مناسبت_رسمی:
@@ -310,7 +310,7 @@ namespace DataBaseControlers
                         case relationDetail.جمعه:
                             res = fridays;
                             break;
-                        case relationDetail.مناسبت_غیر_رسمی:
+                        case relationDetail.HolidayOnly:
                         case relationDetail.مناسبت_رسمی:
                             res = tmp.Count;
                             break;
@@ -548,7 +548,7 @@ namespace DataBaseControlers
 
                 List<int> tmpDaysFriday = GetDaysInMounth(relationDetail.جمعه, year, month);
                 List<int> tmpDaysHoliday = GetDaysInMounth(relationDetail.تعطیل, year, month);
-                List<int> tmpDaysHolidayDay = GetDaysInMounth(relationDetail.مناسبت_غیر_رسمی, year, month);
+                List<int> tmpDaysHolidayDay = GetDaysInMounth(relationDetail.HolidayOnly, year, month);
                 List<int> tmpDaysOfficialEvent = GetDaysInMounth(relationDetail.مناسبت_رسمی, year, month);
 
                 foreach (DataRow row in parameters.Rows)
@@ -579,7 +579,7 @@ namespace DataBaseControlers
                                 if (!tmpDaysFriday.Contains(rooz))
                                     continue;
                                 break;
-                            case relationDetail.مناسبت_غیر_رسمی:
+                            case relationDetail.HolidayOnly:
                                 if (!tmpDaysHolidayDay.Contains(rooz))
                                     continue;
                                 break;

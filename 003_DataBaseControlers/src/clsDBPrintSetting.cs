@@ -39,9 +39,9 @@ namespace DataBaseControlers
               new XElement("items"),
               (byte)EnTypeSize.f,
               0,
-              (byte)ENTypePrint.فعال,
-              (byte)ENTypePrint.فعال,
-              ETypeFactorInPrint== EnTypeFactorInPrint.بسته?(byte)EnExtraInPrint.تخفيف_رديفي:(byte)EnExtraInPrint.بدون_اضافات,
+              (byte)ENTypePrint.ax,
+              (byte)ENTypePrint.ax,
+              ETypeFactorInPrint== EnTypeFactorInPrint.supper?(byte)EnExtraInPrint.withPreFactor:(byte)EnExtraInPrint.بدون_اضافات,
               (byte)EnSizePageInPrint.A4,
               true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, false, true,
               null, pset.printsettingdetails);

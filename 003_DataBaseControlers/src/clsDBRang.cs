@@ -122,8 +122,8 @@ namespace DataBaseControlers
                 r = new rang();
                 // _error stays Error on success and is set to WinError only while submitting, so a
                 // failure leaves WinError on the event.
-                ErrorTypes _error = ErrorTypes.NoError;
-                long Event_ID = clsDAL.GetEvent(EventTypes.ثبت_شناور_کالا, User__ID, true);
+                ErrorTypes _error = ErrorTypes.Error;
+                long Event_ID = clsDAL.GetEvent(EventTypes.CreateGroundForCalculatingCompositionCola, User__ID, true);
                 if (Event_ID != -1)
                 {
                     // The new grade's name embeds the weight as text.
@@ -149,7 +149,7 @@ namespace DataBaseControlers
                         _error = ErrorTypes.Exception;
                         db.SubmitChanges();
                         clsDAL._CommitTransaction();
-                        _error = ErrorTypes.NoError;
+                        _error = ErrorTypes.Error;
                     }
                     catch (Exception)
                     {

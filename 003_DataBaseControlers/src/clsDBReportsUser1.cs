@@ -114,7 +114,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["TypeRadif"] = "HF";
             // The null second argument is passed on unchanged. What a code lookup returns when no
             // account is configured is decided inside the lookup, not here.
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.نقد, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.موجودی_کالا, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "";
@@ -129,7 +129,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "2";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.بانک, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BNMojoodiKhadamat, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "";
@@ -144,7 +144,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "3";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.POS, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.بانک, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "";
@@ -179,7 +179,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "5";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اسناد_دریافتنی, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.HBankSanad, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "MBes";
@@ -194,7 +194,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "6";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.جاری_اشخاص, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.SNBPardakhetSanad, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "MBes";
@@ -211,7 +211,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "7";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اسناد_پرداختنی, null); ;
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.BNMojoodiSanadDaryaftKartBank, null); ;
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "";
             rwDataReportsUser2["B"] = "MBes";

@@ -67,7 +67,7 @@ namespace DataBaseControlers
 
                     break;
                 //سوابق فاکتور
-                case EnSMSPatternType.فاکتور_راننده:
+                case EnSMSPatternType.DateSarResidFactor:
 
                     SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("شماره فاکتور", "325", EnSMSPatternItemType.factorNumber, 100, EnTypeSerach.Numeric));
                     SelectSMSPatternItem.ListItem.Add(new clsViewSMSPatternItemProperties("تاریخ فاکتور", clsPublicUtilityVariable.cur_date, EnSMSPatternItemType.DateFactor, 101, EnTypeSerach.String));

@@ -20,7 +20,7 @@ namespace DataBaseControlers
             // passing one lets this read run in the caller's context.
             if (DB == null) DB = clsDAL.SetLinqTransaction();
             // Inner join on code, so a member with no matching hesabs row is left out of the list.
-            var ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.WithDetails), Utilities.clsMath.val_byteEnum(EnTypeTel.ClienteleClub))
+            var ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.TfClienteleClubCustomer), Utilities.clsMath.val_byteEnum(EnTypeTel.ClienteleClub))
                                     join h in DB.hesabs
                                     on p.code equals h.code
                                     select new ClsViewClubCustomer
@@ -48,7 +48,7 @@ namespace DataBaseControlers
             if (DB == null) DB = clsDAL.SetLinqTransaction();
             // Inner join on the group table, so members without a group never appear; the where
             // clause also drops the members of ExceptGroupID.
-            ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.WithDetails), Utilities.clsMath.val_byteEnum(EnTypeTel.ClienteleClub))
+            ListvSelectHesab = (from p in DB.TFClienteleClubCustomer(0, Utilities.clsMath.val_byteEnum(EnTFTelDetails.TfClienteleClubCustomer), Utilities.clsMath.val_byteEnum(EnTypeTel.ClienteleClub))
                                 join cg in DB.clienteleclubgroups
                                     on p.ClienteleClubGroupID equals cg.ID
                                 where p.ClienteleClubGroupID != null && p.ClienteleClubGroupID != ExceptGroupID

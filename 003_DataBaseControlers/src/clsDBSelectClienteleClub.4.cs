@@ -249,7 +249,7 @@ namespace DataBaseControlers
             List<TFClienteleClubCustomerResult> lstResult = new List<TFClienteleClubCustomerResult>();
             // The filter is applied to the table function's result, so it is part of the query
             // sent to the database.
-            IQueryable<TFClienteleClubCustomerResult> lstReportData = db.TFClienteleClubCustomer(0, (byte)EnTFTelDetails.WithDetails, (byte)EnTypeTel.phoneBook)
+            IQueryable<TFClienteleClubCustomerResult> lstReportData = db.TFClienteleClubCustomer(0, (byte)EnTFTelDetails.HaveVat, (byte)EnTypeTel.phoneBook)
                                                                             .Where(whereExpression).Select(p => p);
             lstResult = lstReportData.ToList();
             // RowNumber is set on the loaded objects after the query, so it reflects the position

@@ -298,7 +298,7 @@ namespace DataBaseControlers
         /// but does not take part in the filter.
         /// </summary>
         public List<TFClienteleClubCustomerResult> selectTFTelDetails(Int64 telid = 0, decimal? codeHesab = null, LinqDataBaseDataContext db = null, Int64 UserID = 0, bool WithoutHidHesab = false,
-            EnTFTelDetails ETFTelDetails = EnTFTelDetails.WithOutDetails, EnTypeTel ETypeTel = EnTypeTel.phoneBook,
+            EnTFTelDetails ETFTelDetails = EnTFTelDetails.AsAdderAccTel, EnTypeTel ETypeTel = EnTypeTel.phoneBook,
             string FromBirthDate = null,string TOBirthDate = null,string FromSpouseBirthDate=null,string TOSpouseBirthDate=null, decimal? LeftCodeHesab = null, int ClienteleClubGroupID=0, string Mobile=null)
         {
             // When no context is passed, a new one is obtained from clsDAL.
@@ -375,7 +375,7 @@ namespace DataBaseControlers
 
             // Always called with telid 0 and the same detail and type settings, so only the group
             // filter varies.
-            var query1 = DB.TFClienteleClubCustomer(0, clsMath.val_byteEnum(EnTFTelDetails.WithOutDetails),
+            var query1 = DB.TFClienteleClubCustomer(0, clsMath.val_byteEnum(EnTFTelDetails.AsAdderAccTel),
                         clsMath.val_byteEnum(EnTypeTel.phoneBook))
                         .Where(p => (HavGroupIDOrNull==false && ClienteleClubGroupID > 0 ? p.ClienteleClubGroupID == ClienteleClubGroupID : true)
                                                 && (HavGroupIDOrNull ? p.ClienteleClubGroupID == ClienteleClubGroupID || p.ClienteleClubGroupID.HasValue == false : true));

@@ -127,7 +127,7 @@ namespace DataBaseControlers
                         (from sh in DB.stockholderhesabs
                          join h in DB.viewhesabs
                               on sh.CodeHesab equals h.code
-                         where sh.TypeHesab == clsMath.val_intEnum(EnStockHolderTypeHesab.حساب_سهام)
+                         where sh.TypeHesab == clsMath.val_intEnum(EnStockHolderTypeHesab.CodeEghtesad)
                          select new { h.codeAgh, sh.ID_StockHolder }).ToList();
 
             // This is an inner join: shareholders without a CodeEghtesad account row are dropped.

@@ -45,7 +45,7 @@ namespace DataBaseControlers
             else if (oldIDPhone != 0 && Phone != string.Empty)
             {
                 IDPhone = oldIDPhone;
-                if (oldETypePhone == Utilities.EnTypePhone.موبایل || oldETypePhone == Utilities.EnTypePhone.oldPhone)
+                if (oldETypePhone == Utilities.EnTypePhone.موبایل || oldETypePhone == Utilities.EnTypePhone.کار)
                 {
                     // For these two types the row is deleted and then inserted again under the
                     // same ID. Delete must come first so the key is free before the insert.
@@ -356,7 +356,7 @@ set ID =New_ID
 from [dbo].[telphone] join(SELECT [tel_Id]
 	 ,[ID]
 	 ,[Type]
-	 ,(row_number()over(PARTITION by tel_id ,(case when Type in(" + Utilities.clsMath.val_intEnum(EnTypePhone.موبایل) + "," + Utilities.clsMath.val_intEnum(EnTypePhone.oldPhone) + @") then 1 else 2 end) order by tel_ID,(case when Type in(" + Utilities.clsMath.val_intEnum(EnTypePhone.oldPhone) + @") then 1 else (case when Type in(" + Utilities.clsMath.val_intEnum(EnTypePhone.موبایل) + @") then 2 else 3 end) end),ID))[New_ID]
+	 ,(row_number()over(PARTITION by tel_id ,(case when Type in(" + Utilities.clsMath.val_intEnum(EnTypePhone.موبایل) + "," + Utilities.clsMath.val_intEnum(EnTypePhone.کار) + @") then 1 else 2 end) order by tel_ID,(case when Type in(" + Utilities.clsMath.val_intEnum(EnTypePhone.کار) + @") then 1 else (case when Type in(" + Utilities.clsMath.val_intEnum(EnTypePhone.موبایل) + @") then 2 else 3 end) end),ID))[New_ID]
 	FROM [dbo].[telphone]
 ) as selTel
 on selTel.tel_id=[telphone].tel_Id And selTel.id=[telphone].id And selTel.Type=[telphone].Type

@@ -148,7 +148,7 @@ namespace DataBaseControlers
                     // change set shares one code list. Each code is kept once.
                     lstChanged.Add(lstDeletesItem, new List<string>());
                     lst_parameter = lDB_Parameter.Select_parameter(lstDeletesItem.Year.ToString(), lstDeletesItem.Month.ToString()
-                        , clsDB_parameter.ParameterCode.C, null, null, ((Utilities.ParameterType)Utilities.ParameterType.عددی).ToString());
+                        , clsDB_parameter.ParameterCode.C, null, null, ((Utilities.ParameterType)Utilities.ParameterType.مقدار).ToString());
                     foreach (_parameter lst_parameterItem in lst_parameter)
                     {
                         r_PersinDate = new Utilities.PersianDate(lstDeletesItem.Year, lstDeletesItem.Month, lstDeletesItem.Day);
@@ -167,7 +167,7 @@ namespace DataBaseControlers
                 {
                     if (!lstChanged.Keys.Contains(lstInsertsItem)) lstChanged.Add(lstInsertsItem, new List<string>());
                     lst_parameter = lDB_Parameter.Select_parameter(lstInsertsItem.Year.ToString(), lstInsertsItem.Month.ToString()
-                        , clsDB_parameter.ParameterCode.C, null, null, ((Utilities.ParameterType)Utilities.ParameterType.عددی).ToString());
+                        , clsDB_parameter.ParameterCode.C, null, null, ((Utilities.ParameterType)Utilities.ParameterType.مقدار).ToString());
                     foreach (_parameter lst_parameterItem in lst_parameter)
                     {
                         // The day's status is the bitwise OR of its comments' statuses. For
@@ -196,7 +196,7 @@ namespace DataBaseControlers
                 {
                     if (!lstChanged.Keys.Contains(lstUpdatesItem)) lstChanged.Add(lstUpdatesItem, new List<string>());
                     lst_parameter = lDB_Parameter.Select_parameter(lstUpdatesItem.Year.ToString(), lstUpdatesItem.Month.ToString()
-                      , clsDB_parameter.ParameterCode.C, null, null, ((Utilities.ParameterType)Utilities.ParameterType.عددی).ToString());
+                      , clsDB_parameter.ParameterCode.C, null, null, ((Utilities.ParameterType)Utilities.ParameterType.مقدار).ToString());
                     foreach (_parameter lst_parameterItem in lst_parameter)
                     {
                         Utilities.DayStatus newDayStatus = (Utilities.DayStatus)0;

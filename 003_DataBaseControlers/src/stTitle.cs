@@ -280,10 +280,10 @@ namespace DataBaseControlers
         public Utilities.EnLevel m_RadifiLevel = 0;
         /// <summary>
         /// A new instance starts with the byte that val_byteEnum gives for
-        /// EnTypeUseNFactor.هیچکدام, not with byte 0, so an unset TypeUse already reports that
+        /// EnTypeUseNFactor.eTUNFactor1, not with byte 0, so an unset TypeUse already reports that
         /// use type.
         /// </summary>
-        private byte m_TypeUse = Utilities.clsMath.val_byteEnum(Utilities.EnTypeUseNFactor.هیچکدام);
+        private byte m_TypeUse = Utilities.clsMath.val_byteEnum(Utilities.EnTypeUseNFactor.eTUNFactor1);
         private int m_MizCount = 0;
         public int m_AnbarMasraf = 0;
         private int m_AutoTolidOrTarkib = 0;

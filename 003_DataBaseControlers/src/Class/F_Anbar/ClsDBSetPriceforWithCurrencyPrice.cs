@@ -42,19 +42,19 @@ namespace DataBaseControlers.Class.F_Anbar
             // The three stock queries differ only in the flag after ___EMADNM and the matching
             // title flag: the configured ___EPKH, then true, then false. They feed mojode,
             // mojodePKH and mojodeOutPKH in that order.
-            DBSelect.SelectMojodi(Utilities.MojodiMode.Posotive, ref dtIncrease, false, false, false, Utilities.clsCnf.___EMADNM, Utilities.clsCnf.___EPKH
+            DBSelect.SelectMojodi(Utilities.MojodiMode.Pisheforush, ref dtIncrease, false, false, false, Utilities.clsCnf.___EMADNM, Utilities.clsCnf.___EPKH
                     , Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, 0, 0, 0, "", Level, Level2, Level3
                     , clsDBTitle.GetDefaultMojudiTitle(Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, Utilities.clsCnf.___EMADNM, Utilities.clsCnf.___EPKH, null)
                     , CurrentUsersID: CurrentUsersID, CurrentIDSubstation: CurrentIDSubstation);
 
             DataTable dtIncreasePKH = new DataTable();
-            DBSelect.SelectMojodi(Utilities.MojodiMode.Posotive, ref dtIncreasePKH, false, false, false, Utilities.clsCnf.___EMADNM, true
+            DBSelect.SelectMojodi(Utilities.MojodiMode.Pisheforush, ref dtIncreasePKH, false, false, false, Utilities.clsCnf.___EMADNM, true
                     , Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, 0, 0, 0, "", Level, Level2, Level3
                     , clsDBTitle.GetDefaultMojudiTitle(Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, Utilities.clsCnf.___EMADNM, true, null)
                     , CurrentUsersID: CurrentUsersID, CurrentIDSubstation: CurrentIDSubstation);
 
             DataTable dtIncreaseOutPKH = new DataTable();
-            DBSelect.SelectMojodi(Utilities.MojodiMode.Posotive, ref dtIncreaseOutPKH, false, false, false, Utilities.clsCnf.___EMADNM, false
+            DBSelect.SelectMojodi(Utilities.MojodiMode.Pisheforush, ref dtIncreaseOutPKH, false, false, false, Utilities.clsCnf.___EMADNM, false
                     , Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, 0, 0, 0, "", Level, Level2, Level3
                     , clsDBTitle.GetDefaultMojudiTitle(Utilities.clsCnf.___KMAMND, Utilities.clsCnf.___KPF, Utilities.clsCnf.___EMADNM, false, null)
                     , CurrentUsersID: CurrentUsersID, CurrentIDSubstation: CurrentIDSubstation);

@@ -480,9 +480,9 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             string TaxBillParentID_ = string.Empty;
          
       // All status comparisons ignore case. A null status throws here.
-      if (TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.PENDING.ToString().ToLower())
+      if (TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.Received.ToString().ToLower())
       ||TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.FAILED.ToString().ToLower())
-      || TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.IN_PROGRESS.ToString().ToLower())
+      || TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.PaymentSettlement.ToString().ToLower())
       )
                 TaxBillParentID_ = TaxBillParentID;
             else  if (TaxBillStatus.ToLower().Equals(Utilities.EnGovTaxTaxBillStatus.SUCCESS.ToString().ToLower()))

@@ -17,7 +17,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
             // Bill-of-materials costing runs only for production lines under a non-semiautomatic
             // formula and a nonzero quantity; the final division by Tedad relies on that nonzero
             // check. Every other line gets its price from GetPriceVahed.
-            if (ETypeFormul != EnTypeFormul.ترکیب && Ttoll == EnTolidMasraf.Tolid && Tedad != 0)
+            if (ETypeFormul != EnTypeFormul.Semiautomatic && Ttoll == EnTolidMasraf.Tolid && Tedad != 0)
             {
                 List<ListSubKala> lstSubKala = null;
                 clsDBAnbar2 dbAnbar = new clsDBAnbar2();
@@ -62,7 +62,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                         MjTemp = GetPriceVahed(MasrafSsett.IndexOf('R') > -1, MasrafPricc, MasrafBargg,
                             ((DstFactor.HFactorRow) dstFactor.HFactor.Rows[0]).date, code_kfMasraf, 0,
                             clsMath.val_int(item.code_cala), 0, item.BahaType, "", cod_AnbarMasraf, lstNotInFactors,
-                            item.BahaType == clsMath.val_intEnum(PricePatternType.FIFO) ? Tedad*item.ttedd : item.ttedd,
+                            item.BahaType == clsMath.val_intEnum(PricePatternType.Zend) ? Tedad*item.ttedd : item.ttedd,
                             vLevelAfloat1Masraf, vLevelAfloat2Masraf, vLevelAfloat3Masraf, RowIndex, clienteleclubprice,
                             clienteleClubGroupID, gotrFactor, CostDomainID, verStone, TaTarikh: TaTarikh);
                     }
@@ -71,7 +71,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                     // already the full cost. Other components were priced per unit and are scaled
                     // here by quantity times per-unit usage. Components with ttedd <= 0 skip the
                     // lookup but still add the MjTemp left from the previous component.
-                    Mjmoz += item.BahaType == clsMath.val_intEnum(PricePatternType.FIFO) ? MjTemp : Tedad*clsMath.val_double(item.ttedd)*MjTemp;
+                    Mjmoz += item.BahaType == clsMath.val_intEnum(PricePatternType.Zend) ? MjTemp : Tedad*clsMath.val_double(item.ttedd)*MjTemp;
                 }
                 // Labour (mozd) and overhead (sarbar) are per unit, so this is the unit cost.
                 // Example: Mjmoz 300, mozd 5, sarbar 2, Tedad 10 gives (300 + 50 + 20) / 10 = 37.
@@ -96,7 +96,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                 // A Zend pattern price covers the whole quantity and is divided back to a unit
                 // price. The Tedad != 0 check prevents division by zero; with Tedad 0 the total is
                 // returned unchanged.
-                if (Tedad != 0 && drBody.BahaType == clsMath.val_intEnum(PricePatternType.FIFO) && Pricc == EnTypePrice.الگوی_تعیین_بها)
+                if (Tedad != 0 && drBody.BahaType == clsMath.val_intEnum(PricePatternType.Zend) && Pricc == EnTypePrice.الگوی_تعیین_بها)
                 {
                     resultValue = resultValue/Tedad;
                 }
