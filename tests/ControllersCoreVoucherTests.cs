@@ -32,5 +32,23 @@ namespace Tests
             Assert.Equal(410101m, rows[1].code);
             Assert.All(rows, r => Assert.Equal(-1, r.Event_Row));
         }
+
+        // D5: given cheque links, only the voucher rows of the linked cheques' events are selected.
+        [Fact]
+        public void RowsAreSelectedByLinkedChequeEvents()
+        {
+            var ds = new DstFactor();
+            new clsDBRoozHeader().insert(120, "1402/01/15", 1, Guid.NewGuid(), roozheader: ds.roozheader);
+            new clsDBRooz().insert(120, 1, 110201, 300000, 0, "چک", 901, 1, Guid.NewGuid(), dtRooz: ds.rooz);
+            new clsDBRooz().insert(120, 2, 110101, 200000, 0, "صندوق", 902, 1, Guid.NewGuid(), dtRooz: ds.rooz);
+            new clsDBChekHeader().Insert(5, "D", 1, "", 100, 0, "1402/02/01", 300000, "", "", false, "", 0, ds.chekheader, -1);
+            new clsDBChekAmaliat().Insert(5, "D", 1, 1, 1, 0, "", "", 0, 0, null, "", "", 0, ds.chekamaliat, -1);
+            new clsDBChekAmaliatType().Insert(5, "D", 1, 1, 1, 1, 0, ds.chekamaliatType);
+            new clsDBChekRooz().Insert(5, "D", 1, 1, 1, 1, 120, 1, 0, ds.chekrooz, 901);
+
+            var rows = new clsDBRooz().SelectInDT(ds.rooz, ListRowchekRooz: ds.chekrooz.ToList());
+            Assert.Equal(new[] { 110201m }, rows.Select(r => r.code).ToArray());
+            Assert.Equal(2, new clsDBRooz().SelectInDT(ds.rooz, 120).Count);
+        }
     }
 }

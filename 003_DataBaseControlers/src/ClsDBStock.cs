@@ -53,9 +53,9 @@ namespace DataBaseControlers
             foreach (ViewSynopsisShares _ViewSynopsisShare in _ViewSynopsisShares)
             {
                 decimal CodeHesab = 0;
-                // A holder with no share value keeps Bestankar with credit 0, so an earlier credit
-                // is overwritten with zero.
-                EnEtebarType EnEtebarType = EnEtebarType.Bestankar;
+                // A holder with no share value keeps no credit (بدون_اعتبار) with credit 0, so an
+                // earlier credit is overwritten with zero.
+                EnEtebarType EnEtebarType = EnEtebarType.بدون_اعتبار;
                 decimal Etebar = 0;
                 stockholderhesab stockholderhesab = DBstockholderHesab.selectEn(null, EnStockHolderTypeHesab.Code_Hesab_Cost_share, Lst, _ViewSynopsisShare.ID);
                 if (stockholderhesab.ID_StockHolder > 0) CodeHesab = stockholderhesab.CodeHesab;
@@ -65,7 +65,7 @@ namespace DataBaseControlers
                     // A zero per-holder factor falls back to the default from the stock settings.
                     // For example, value 6000 with factor 1.5 gives credit 9000.
                     if (coeffAuthenticity == 0) coeffAuthenticity = coefficientAuthenticity;
-                    EnEtebarType = EnEtebarType.Bedehkar;
+                    EnEtebarType = EnEtebarType.تا_سقف;
                     Etebar = clsMath.val_Decimal(Convert.ToDouble(_ViewSynopsisShare.ManCostShare) * coeffAuthenticity);
                 }
                 // Holders without a linked account are skipped.

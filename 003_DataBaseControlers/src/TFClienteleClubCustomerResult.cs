@@ -19,9 +19,11 @@ namespace DataBaseControlers
 		
 		private string _name;
 		
-		private int _ClienteleClubGroupID;
+		private System.Nullable<int> _ClienteleClubGroupID;
 		
 		private string _GroupName;
+		
+		private string _GuildName;
 		
 		private string _Mobile1;
 		
@@ -115,8 +117,8 @@ namespace DataBaseControlers
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int NOT NULL")]
-		public int ClienteleClubGroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int")]
+		public System.Nullable<int> ClienteleClubGroupID
 		{
 			get
 			{
@@ -143,6 +145,22 @@ namespace DataBaseControlers
 				if ((this._GroupName != value))
 				{
 					this._GroupName = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GuildName", DbType="NVarChar(30)")]
+		public string GuildName
+		{
+			get
+			{
+				return this._GuildName;
+			}
+			set
+			{
+				if ((this._GuildName != value))
+				{
+					this._GuildName = value;
 				}
 			}
 		}

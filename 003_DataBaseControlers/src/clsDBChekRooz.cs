@@ -46,6 +46,7 @@ namespace DataBaseControlers
                 dr.Amaliat = Amaliat;
                 dr.RadifAmaliat = RadifAmaliat;
                 dr.TypeRadif = TypeRadif;
+                dr.Event_ID = Event_ID;
                 DTchekRooz.Rows.Add(dr);
             }
             else

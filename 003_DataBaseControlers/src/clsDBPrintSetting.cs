@@ -37,7 +37,7 @@ namespace DataBaseControlers
               0,
               clsMath.val_byteEnum(ETypeFactorInPrint),
               new XElement("items"),
-              (byte)EnTypeSize.f,
+              (byte)EnRoundPriceFactorInPrint._1,
               0,
               (byte)ENTypePrint.ax,
               (byte)ENTypePrint.ax,

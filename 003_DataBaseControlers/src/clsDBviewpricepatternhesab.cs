@@ -46,7 +46,7 @@ namespace DataBaseControlers
                         };
             // Rows count as duplicates when ID, CodeAnbar and CodeHesab all match; the names and
             // type are not compared.
-            return ls.Distinct(new LambdaComparer<ViewPricePatternHesab>((x, y) =>
+            return ls.Distinct(new KeyEqualityComparer<ViewPricePatternHesab>((x, y) =>
                 x.ID == y.ID &&
                 x.CodeAnbar == y.CodeAnbar &&
                 x.CodeHesab == y.CodeHesab

@@ -18,6 +18,12 @@ namespace DataBaseControlers
 		
 		private decimal _Radif;
 		
+		private int _Avamel_ID;
+		
+		private int _factor_kh_for;
+		
+		private int _factor_factor;
+		
 		private EntityRef<rooz> _rooz;
 		
     #region Extensibility Method Definitions
@@ -72,6 +78,60 @@ namespace DataBaseControlers
 					this.SendPropertyChanging();
 					this._Radif = value;
 					this.SendPropertyChanged("Radif");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Avamel_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int Avamel_ID
+		{
+			get
+			{
+				return this._Avamel_ID;
+			}
+			set
+			{
+				if ((this._Avamel_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._Avamel_ID = value;
+					this.SendPropertyChanged("Avamel_ID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_kh_for", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int factor_kh_for
+		{
+			get
+			{
+				return this._factor_kh_for;
+			}
+			set
+			{
+				if ((this._factor_kh_for != value))
+				{
+					this.SendPropertyChanging();
+					this._factor_kh_for = value;
+					this.SendPropertyChanged("factor_kh_for");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_factor", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int factor_factor
+		{
+			get
+			{
+				return this._factor_factor;
+			}
+			set
+			{
+				if ((this._factor_factor != value))
+				{
+					this.SendPropertyChanging();
+					this._factor_factor = value;
+					this.SendPropertyChanged("factor_factor");
 				}
 			}
 		}

@@ -132,6 +132,8 @@ namespace DataBaseControlers
 		
 		private double _SumPardakhty;
 		
+		private string _codeAgh;
+		
 		public viewhesab()
 		{
 		}
@@ -1096,5 +1098,20 @@ namespace DataBaseControlers
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeAgh", DbType="NVarChar(12)")]
+		public string codeAgh
+		{
+			get
+			{
+				return this._codeAgh;
+			}
+			set
+			{
+				if ((this._codeAgh != value))
+				{
+					this._codeAgh = value;
+				}
+			}
+		}
 	}
 }
