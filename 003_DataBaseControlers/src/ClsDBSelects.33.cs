@@ -101,27 +101,24 @@ namespace DataBaseControlers
             result.factorDarPar = factorDarPar ?? 0;
             result.san_noDarPar = san_noDarPar ?? 0m;
             result.recindex_DarPar = DarPar == null ? 0L : DarPar.recIndex;
-            // A present DarPar must carry all three level IDs, RecIndexL and Tafloat values,
-            // because .Value throws InvalidOperationException on a null. The same rule holds for
-            // AllAmaliat, AmaliatBed and AmaliatBes.
-            result.IDLevelAfloat_L1_DarPar = DarPar == null ? 0L : DarPar.ID_level1.Value;
+            result.IDLevelAfloat_L1_DarPar = DarPar == null ? 0L : DarPar.ID_level1;
             result.nameTypeLevelAfloat_L1_DarPar = DarPar == null ? string.Empty : DarPar.nameTypeLevelAfloat_L1;
             result.codeConcat_L1_DarPar = DarPar == null ? string.Empty : DarPar.codeConcat_L1;
             result.nameLevelAfloat_L1_DarPar = DarPar == null ? string.Empty : DarPar.nameLevelAfloat_l1;
-            result.recindex_L1_DarPar = DarPar == null ? 0L : DarPar.RecIndexL1.Value;
-            result.Tafloat_L1_DarPar = DarPar == null ? 0 : DarPar.Tafloat_L1.Value;
-            result.IDLevelAfloat_L2_DarPar = DarPar == null ? 0L : DarPar.ID_level2.Value;
+            result.recindex_L1_DarPar = DarPar == null ? 0L : DarPar.RecIndexL1;
+            result.Tafloat_L1_DarPar = DarPar == null ? 0 : DarPar.Tafloat_L1;
+            result.IDLevelAfloat_L2_DarPar = DarPar == null ? 0L : DarPar.ID_level2;
             result.nameTypeLevelAfloat_L2_DarPar = DarPar == null ? string.Empty : DarPar.nameTypeLevelAfloat_L2;
             result.codeConcat_L2_DarPar = DarPar == null ? string.Empty : DarPar.codeConcat_L2;
             result.nameLevelAfloat_L2_DarPar = DarPar == null ? string.Empty : DarPar.nameLevelAfloat_l2;
-            result.recindex_L2_DarPar = DarPar == null ? 0L : DarPar.RecIndexL2.Value;
-            result.Tafloat_L2_DarPar = DarPar == null ? 0 : DarPar.Tafloat_L2.Value;
-            result.IDLevelAfloat_L3_DarPar = DarPar == null ? 0L : DarPar.ID_level3.Value;
+            result.recindex_L2_DarPar = DarPar == null ? 0L : DarPar.RecIndexL2;
+            result.Tafloat_L2_DarPar = DarPar == null ? 0 : DarPar.Tafloat_L2;
+            result.IDLevelAfloat_L3_DarPar = DarPar == null ? 0L : DarPar.ID_level3;
             result.nameTypeLevelAfloat_L3_DarPar = DarPar == null ? string.Empty : DarPar.nameTypeLevelAfloat_L3;
             result.codeConcat_L3_DarPar = DarPar == null ? string.Empty : DarPar.codeConcat_L3;
             result.nameLevelAfloat_L3_DarPar = DarPar == null ? string.Empty : DarPar.nameLevelAfloat_l3;
-            result.recindex_L3_DarPar = DarPar == null ? 0L : DarPar.RecIndexL3.Value;
-            result.Tafloat_L3_DarPar = DarPar == null ? 0 : DarPar.Tafloat_L3.Value;
+            result.recindex_L3_DarPar = DarPar == null ? 0L : DarPar.RecIndexL3;
+            result.Tafloat_L3_DarPar = DarPar == null ? 0 : DarPar.Tafloat_L3;
 
             // AllAmaliat fills the unsuffixed account fields. san_noAll is passed separately, like
             // the DarPar numbers.
@@ -130,70 +127,70 @@ namespace DataBaseControlers
             result.san_noAmaliat = san_noAll ?? 0m;
             result.recIndexAll = AllAmaliat == null ? 0L : AllAmaliat.recIndex;
             result.TypeRadif = AllAmaliat == null ? (byte)0 : AllAmaliat.TypeRadif;
-            result.ID_level1 = AllAmaliat == null ? 0L : AllAmaliat.ID_level1.Value;
+            result.ID_level1 = AllAmaliat == null ? 0L : AllAmaliat.ID_level1;
             result.nameTypeLevelAfloat_L1 = AllAmaliat == null ? string.Empty : AllAmaliat.nameTypeLevelAfloat_L1;
             result.codeConcat_L1 = AllAmaliat == null ? string.Empty : AllAmaliat.codeConcat_L1;
             result.nameLevelAfloat_l1 = AllAmaliat == null ? string.Empty : AllAmaliat.nameLevelAfloat_l1;
-            result.recIndex_L1 = AllAmaliat == null ? 0L : AllAmaliat.RecIndexL1.Value;
-            result.Tafloat_L1 = AllAmaliat == null ? 0 : AllAmaliat.Tafloat_L1.Value;
-            result.ID_level2 = AllAmaliat == null ? 0L : AllAmaliat.ID_level2.Value;
+            result.recIndex_L1 = AllAmaliat == null ? 0L : AllAmaliat.RecIndexL1;
+            result.Tafloat_L1 = AllAmaliat == null ? 0 : AllAmaliat.Tafloat_L1;
+            result.ID_level2 = AllAmaliat == null ? 0L : AllAmaliat.ID_level2;
             result.nameTypeLevelAfloat_L2 = AllAmaliat == null ? string.Empty : AllAmaliat.nameTypeLevelAfloat_L2;
             result.codeConcat_L2 = AllAmaliat == null ? string.Empty : AllAmaliat.codeConcat_L2;
             result.nameLevelAfloat_l2 = AllAmaliat == null ? string.Empty : AllAmaliat.nameLevelAfloat_l2;
-            result.recIndex_L2 = AllAmaliat == null ? 0L : AllAmaliat.RecIndexL2.Value;
-            result.Tafloat_L2 = AllAmaliat == null ? 0 : AllAmaliat.Tafloat_L2.Value;
-            result.ID_level3 = AllAmaliat == null ? 0L : AllAmaliat.ID_level3.Value;
+            result.recIndex_L2 = AllAmaliat == null ? 0L : AllAmaliat.RecIndexL2;
+            result.Tafloat_L2 = AllAmaliat == null ? 0 : AllAmaliat.Tafloat_L2;
+            result.ID_level3 = AllAmaliat == null ? 0L : AllAmaliat.ID_level3;
             result.nameTypeLevelAfloat_L3 = AllAmaliat == null ? string.Empty : AllAmaliat.nameTypeLevelAfloat_L3;
             result.codeConcat_L3 = AllAmaliat == null ? string.Empty : AllAmaliat.codeConcat_L3;
             result.nameLevelAfloat_l3 = AllAmaliat == null ? string.Empty : AllAmaliat.nameLevelAfloat_l3;
-            result.recIndex_L3 = AllAmaliat == null ? 0L : AllAmaliat.RecIndexL3.Value;
-            result.Tafloat_L3 = AllAmaliat == null ? 0 : AllAmaliat.Tafloat_L3.Value;
+            result.recIndex_L3 = AllAmaliat == null ? 0L : AllAmaliat.RecIndexL3;
+            result.Tafloat_L3 = AllAmaliat == null ? 0 : AllAmaliat.Tafloat_L3;
 
             // The debit and credit blocks follow the DarPar pattern but use codeConcatlevel_ and
             // TypeAfloat_ field names on the result.
             result.codehesab_Bed = AmaliatBed == null ? 0m : AmaliatBed.CodeHesab;
             result.onvan_Bed = AmaliatBed == null ? string.Empty : AmaliatBed.onvan;
             result.recindex_Bed = AmaliatBed == null ? 0L : AmaliatBed.recIndex;
-            result.IDLevelAfloat_Bed_L1 = AmaliatBed == null ? 0L : AmaliatBed.ID_level1.Value;
+            result.IDLevelAfloat_Bed_L1 = AmaliatBed == null ? 0L : AmaliatBed.ID_level1;
             result.nameTypeLevelAfloat_Bed_L1 = AmaliatBed == null ? string.Empty : AmaliatBed.nameTypeLevelAfloat_L1;
             result.codeConcatlevel_Bed_L1 = AmaliatBed == null ? string.Empty : AmaliatBed.codeConcat_L1;
             result.nameLevelAfloat_Bed_L1 = AmaliatBed == null ? string.Empty : AmaliatBed.nameLevelAfloat_l1;
-            result.RecIndex_Bed_L1 = AmaliatBed == null ? 0L : AmaliatBed.RecIndexL1.Value;
-            result.TypeAfloat_Bed_L1 = AmaliatBed == null ? 0 : AmaliatBed.Tafloat_L1.Value;
-            result.IDLevelAfloat_Bed_L2 = AmaliatBed == null ? 0L : AmaliatBed.ID_level2.Value;
+            result.RecIndex_Bed_L1 = AmaliatBed == null ? 0L : AmaliatBed.RecIndexL1;
+            result.TypeAfloat_Bed_L1 = AmaliatBed == null ? 0 : AmaliatBed.Tafloat_L1;
+            result.IDLevelAfloat_Bed_L2 = AmaliatBed == null ? 0L : AmaliatBed.ID_level2;
             result.nameTypeLevelAfloat_Bed_L2 = AmaliatBed == null ? string.Empty : AmaliatBed.nameTypeLevelAfloat_L2;
             result.codeConcatlevel_Bed_L2 = AmaliatBed == null ? string.Empty : AmaliatBed.codeConcat_L2;
             result.nameLevelAfloat_Bed_L2 = AmaliatBed == null ? string.Empty : AmaliatBed.nameLevelAfloat_l2;
-            result.RecIndex_Bed_L2 = AmaliatBed == null ? 0L : AmaliatBed.RecIndexL2.Value;
-            result.TypeAfloat_Bed_L2 = AmaliatBed == null ? 0 : AmaliatBed.Tafloat_L2.Value;
-            result.IDLevelAfloat_Bed_L3 = AmaliatBed == null ? 0L : AmaliatBed.ID_level3.Value;
+            result.RecIndex_Bed_L2 = AmaliatBed == null ? 0L : AmaliatBed.RecIndexL2;
+            result.TypeAfloat_Bed_L2 = AmaliatBed == null ? 0 : AmaliatBed.Tafloat_L2;
+            result.IDLevelAfloat_Bed_L3 = AmaliatBed == null ? 0L : AmaliatBed.ID_level3;
             result.nameTypeLevelAfloat_Bed_L3 = AmaliatBed == null ? string.Empty : AmaliatBed.nameTypeLevelAfloat_L3;
             result.codeConcatlevel_Bed_L3 = AmaliatBed == null ? string.Empty : AmaliatBed.codeConcat_L3;
             result.nameLevelAfloat_Bed_L3 = AmaliatBed == null ? string.Empty : AmaliatBed.nameLevelAfloat_l3;
-            result.RecIndex_Bed_L3 = AmaliatBed == null ? 0L : AmaliatBed.RecIndexL3.Value;
-            result.TypeAfloat_Bed_L3 = AmaliatBed == null ? 0 : AmaliatBed.Tafloat_L3.Value;
+            result.RecIndex_Bed_L3 = AmaliatBed == null ? 0L : AmaliatBed.RecIndexL3;
+            result.TypeAfloat_Bed_L3 = AmaliatBed == null ? 0 : AmaliatBed.Tafloat_L3;
 
             result.codehesab_Bes = AmaliatBes == null ? 0m : AmaliatBes.CodeHesab;
             result.onvan_Bes = AmaliatBes == null ? string.Empty : AmaliatBes.onvan;
             result.recindex_Bes = AmaliatBes == null ? 0L : AmaliatBes.recIndex;
-            result.IDLevelAfloat_Bes_L1 = AmaliatBes == null ? 0L : AmaliatBes.ID_level1.Value;
+            result.IDLevelAfloat_Bes_L1 = AmaliatBes == null ? 0L : AmaliatBes.ID_level1;
             result.nameTypeLevelAfloat_Bes_L1 = AmaliatBes == null ? string.Empty : AmaliatBes.nameTypeLevelAfloat_L1;
             result.codeConcatlevel_Bes_L1 = AmaliatBes == null ? string.Empty : AmaliatBes.codeConcat_L1;
             result.nameLevelAfloat_Bes_L1 = AmaliatBes == null ? string.Empty : AmaliatBes.nameLevelAfloat_l1;
-            result.RecIndex_Bes_L1 = AmaliatBes == null ? 0L : AmaliatBes.RecIndexL1.Value;
-            result.TypeAfloat_Bes_L1 = AmaliatBes == null ? 0 : AmaliatBes.Tafloat_L1.Value;
-            result.IDLevelAfloat_Bes_L2 = AmaliatBes == null ? 0L : AmaliatBes.ID_level2.Value;
+            result.RecIndex_Bes_L1 = AmaliatBes == null ? 0L : AmaliatBes.RecIndexL1;
+            result.TypeAfloat_Bes_L1 = AmaliatBes == null ? 0 : AmaliatBes.Tafloat_L1;
+            result.IDLevelAfloat_Bes_L2 = AmaliatBes == null ? 0L : AmaliatBes.ID_level2;
             result.nameTypeLevelAfloat_Bes_L2 = AmaliatBes == null ? string.Empty : AmaliatBes.nameTypeLevelAfloat_L2;
             result.codeConcatlevel_Bes_L2 = AmaliatBes == null ? string.Empty : AmaliatBes.codeConcat_L2;
             result.nameLevelAfloat_Bes_L2 = AmaliatBes == null ? string.Empty : AmaliatBes.nameLevelAfloat_l2;
-            result.RecIndex_Bes_L2 = AmaliatBes == null ? 0L : AmaliatBes.RecIndexL2.Value;
-            result.TypeAfloat_Bes_L2 = AmaliatBes == null ? 0 : AmaliatBes.Tafloat_L2.Value;
-            result.IDLevelAfloat_Bes_L3 = AmaliatBes == null ? 0L : AmaliatBes.ID_level3.Value;
+            result.RecIndex_Bes_L2 = AmaliatBes == null ? 0L : AmaliatBes.RecIndexL2;
+            result.TypeAfloat_Bes_L2 = AmaliatBes == null ? 0 : AmaliatBes.Tafloat_L2;
+            result.IDLevelAfloat_Bes_L3 = AmaliatBes == null ? 0L : AmaliatBes.ID_level3;
             result.nameTypeLevelAfloat_Bes_L3 = AmaliatBes == null ? string.Empty : AmaliatBes.nameTypeLevelAfloat_L3;
             result.codeConcatlevel_Bes_L3 = AmaliatBes == null ? string.Empty : AmaliatBes.codeConcat_L3;
             result.nameLevelAfloat_Bes_L3 = AmaliatBes == null ? string.Empty : AmaliatBes.nameLevelAfloat_l3;
-            result.RecIndex_Bes_L3 = AmaliatBes == null ? 0L : AmaliatBes.RecIndexL3.Value;
-            result.TypeAfloat_Bes_L3 = AmaliatBes == null ? 0 : AmaliatBes.Tafloat_L3.Value;
+            result.RecIndex_Bes_L3 = AmaliatBes == null ? 0L : AmaliatBes.RecIndexL3;
+            result.TypeAfloat_Bes_L3 = AmaliatBes == null ? 0 : AmaliatBes.Tafloat_L3;
 
             // Both calls use the same code as NameAmaliat, so the name and the active flag always
             // describe the same operation.
