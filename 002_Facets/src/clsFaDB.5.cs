@@ -135,7 +135,7 @@ namespace Facets
                     foreach (DataRow drCode in dt.Rows)
                     {
                         dbtc.Insert(clsMath.val_int(drCode["AutoTolidCode"]), clsMath.val_int(drCode["Code"]), 1,
-                            clsMath.val_byteEnum(EnTypeTitleChild.بازشدن_لیست_کالاها));
+                            clsMath.val_byteEnum(EnTypeTitleChild.Read));
                     }
                 }
             }
@@ -374,7 +374,7 @@ namespace Facets
                 foreach (EN_Factor en in Enum.GetValues(typeof(EN_Factor)))
                 {
                     if (en != EN_Factor.non)
-                        dbns.Insert(en.ToString(), (en == EN_Factor.fac_kup || en == EN_Factor.fac_iron) ? clsMath.val_intEnum(ENTypeSerialCount.یکی) : clsMath.val_intEnum(ENTypeSerialCount.تعداد));
+                        dbns.Insert(en.ToString(), (en == EN_Factor.Anbar || en == EN_Factor.Kala) ? clsMath.val_intEnum(ENTypeSerialCount.Order) : clsMath.val_intEnum(ENTypeSerialCount.Factor));
                 }
             }
         }

@@ -112,7 +112,7 @@ namespace Facets
                 {
                       clsUTCommon objUTCommon = new clsUTCommon();
 
-                      string AppPath = objUTCommon.GetPath(EnPath.BF_SoftWarePath);
+                      string AppPath = objUTCommon.GetPath(EnPath.WCFData);
 
                       DataTable dt2 = new DataTable("tblChkTxtBox");
                       // The schema is read before the data so the columns get the types the XML

@@ -169,7 +169,7 @@ namespace Facets
                 // Recomputes hassanadtype only when the update log flags that field as needing an
                 // update. This keeps the step from overwriting values on a database that already
                 // has the column filled.
-                bool B = ListLogMessage.Any(z => z.Type == clsMath.val_intEnum(UpdateMessageType.هشدار) && z.TblName.ToLower() == "title".ToLower() && z.FieldName.ToLower() == "hassanadtype".ToLower());
+                bool B = ListLogMessage.Any(z => z.Type == clsMath.val_intEnum(UpdateMessageType.NeedUpdate) && z.TblName.ToLower() == "title".ToLower() && z.FieldName.ToLower() == "hassanadtype".ToLower());
                 if (B)
                 {
                     // A title is statistical when either counterparty code is 0 and Bargg is
@@ -181,7 +181,7 @@ namespace Facets
                 UStruct.Message = "تصحیح بدهکار بستانکار ";
                 UStruct.TableName = "title";
                 UStruct.FieldName = "firstSecend";
-                B = ListLogMessage.Where(p => p.Type == clsMath.val_intEnum(UpdateMessageType.هشدار) && p.TblName.ToLower() == "title".ToLower() && p.FieldName.ToLower() == "firstSecend".ToLower()).Any();
+                B = ListLogMessage.Where(p => p.Type == clsMath.val_intEnum(UpdateMessageType.NeedUpdate) && p.TblName.ToLower() == "title".ToLower() && p.FieldName.ToLower() == "firstSecend".ToLower()).Any();
                 if (B)
                 {
                     // firstSecend comes from the old codes. C_bbb=1 or C_sss=2 means first, and
@@ -414,7 +414,7 @@ namespace Facets
             try
             {
                 // Marks the user with ID 1 as a system-registered user.
-                string Query = "update users set TypeSabt = " + clsMath.val_intEnum(EnUserTypeSabt.Gatei) + " Where ID = " + 1;
+                string Query = "update users set TypeSabt = " + clsMath.val_intEnum(EnUserTypeSabt.systemi) + " Where ID = " + 1;
                 clsDAL._DoCommand(Query);
             }
 
@@ -491,7 +491,7 @@ namespace Facets
                 clsDAL._BeginTransaction();
                 // A system-type voucher header that has a factorroozh row is switched to the fully
                 // manual type.
-                string com = "update roozheader set TypeSanad= " + clsMath.val_intEnum(EnSanadType.سند_فاکتور) + " Where san_no in(select roozheader.san_no from roozheader join factorroozh on roozheader.san_no =factorroozh.san_no Where TypeSanad=" + clsMath.val_intEnum(EnSanadType.سند_حسابداری) + ")";
+                string com = "update roozheader set TypeSanad= " + clsMath.val_intEnum(EnSanadType.تماما_دستی) + " Where san_no in(select roozheader.san_no from roozheader join factorroozh on roozheader.san_no =factorroozh.san_no Where TypeSanad=" + clsMath.val_intEnum(EnSanadType.سیستمی) + ")";
                 clsDAL._DoCommand(com);
                 clsDAL._CommitTransaction();
             }
