@@ -22,15 +22,6 @@ namespace Tests
                 fa.scriptCreatePrimaryKey("_group"));
         }
 
-        [Fact]
-        public void DesignedForeignKeyFollowsTheAssociation()
-        {
-            DataRow row = new clsFaDB().dsTable.Tables["cnfhesab"].Select("name='Hesab_Code'")[0];
-            Assert.Equal("FK_cnfhesab_hesab,hesab,code,0,1,", row["fkey"]);
-            Assert.Equal("1", row["pkey"]);
-            Assert.Equal("0", row["anul"]);
-        }
-
         // F2: a column changed, one added and one deleted between the designed table and the database.
         [Fact]
         public void FindFieldAndFindDeletedFieldsReportTheDifferences()

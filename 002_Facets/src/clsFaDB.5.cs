@@ -527,7 +527,7 @@ namespace Facets
             {
                 UStruct.Message = "خطا در " + UStruct.Message;
                 UStruct.Exp = e;
-                // Unlike the other fill steps, a failure here is reported with the Completion
+                // Unlike the other fill steps, a failure here is reported with the FillTableError
                 // type.
                 UStruct.type = UpdateMessageType.FillTableError;
                 UStruct.TableName = "hotkey";

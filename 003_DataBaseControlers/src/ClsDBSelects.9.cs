@@ -150,10 +150,12 @@ namespace DataBaseControlers
         /// <summary>
         /// gozaresh kholase forosh ba ribz gorouh
         /// </summary>
-        /// <returns>Code_cala,Name,vahed,tedat (sum sold),priceFac (average sale price)</returns>
+        /// <returns>Code_cala,Name,vahed,tedat,priceFac</returns>
         public List<viewKholaseForoushBRizCala> SelectKholaseForoushBRizCala(decimal CodeKharidar, string azTarikh
                                                     , string taTarikh, decimal cTitle)
         {
+            var objUTCommon = new clsUTCommon();
+
             var l = clsDAL.SetLinqTransaction();
 
             // AsEnumerable makes the joins, filters and grouping run in memory over whole tables.
@@ -169,17 +171,23 @@ namespace DataBaseControlers
                     && (cTitle == 0 || (cTitle != 0 && factor.kh_for == cTitle))
                 group factor by new
                 {
+                    // The title fields are part of the key, so one item sold under different
+                    // titles yields separate rows.
                     factor.code_cala,
                     anbar.name,
                     anbar.vahed,
+                    t.Ssett,
+                    t.N_factor,
+                    t.TypeGotr,                      
                 } into g
                 select new viewKholaseForoushBRizCala
                 {
                     Code_cala = g.Key.code_cala,
                     Name = g.Key.name,
                     vahed = g.Key.vahed,
-                    tedat = g.Sum(a => (decimal)a.tedad),
-                    priceFac = g.Sum(a => (decimal)a.tedad) == 0 ? 0 : g.Sum(a => (decimal)(a.tedad * a.price)) / g.Sum(a => (decimal)a.tedad),
+
+                    tedat = g.Sum(a => objUTCommon.GetTedad(a.tedad, a.tull, a.arzz, a.mass, g.Key.Ssett.IndexOf("mm") > -1 ? 1 : 0, "factor", "title", g.Key.N_factor, a.gotr, a.ZaribGotr, g.Key.TypeGotr).val_Decimal()),
+                    priceFac = g.Sum(a => Math.Floor((decimal)a.price * objUTCommon.GetTedad(a.tedad, a.tull, a.arzz, a.mass, g.Key.Ssett.IndexOf("mm") > -1 ? 1 : 0, "factor", "title", g.Key.N_factor, a.gotr, a.ZaribGotr, g.Key.TypeGotr).val_Decimal())),
                 })
                 .ToList();
 
