@@ -124,5 +124,28 @@ namespace Tests
             Assert.Equal("groupName", fa.ListTableColumnSetting(all, "groupName").ColumnName);
             Assert.Null(fa.ListTableColumnSetting(all, "nothere").ColumnName);
         }
+
+        // F6 with the lock filter: a column is listed only where the user's group has a view right.
+        [Fact]
+        public void ListTableColumnSettingWithLockKeepsOnlyViewableColumns()
+        {
+            var fa = new clsFaDB();
+            var rights = new clsFennotroLock().formAuths.ListAdLockForms;
+            string point = clsPublicUtilityVariable.point;
+            try
+            {
+                clsPublicUtilityVariable.point = "7";
+                Assert.Empty(fa.ListTableColumnSetting("_group", WihtChekLock: true));
+                rights.Add(new clsFennotroLock.AdLockForm { TableName = "sal", UserGpID = 7, Isview = true });
+                rights.Add(new clsFennotroLock.AdLockForm { TableName = "code", UserGpID = 8, Isview = true });
+                rights.Add(new clsFennotroLock.AdLockForm { TableName = "mah", UserGpID = 7, Isview = false });
+                Assert.Equal(new[] { "Sal" }, fa.ListTableColumnSetting("_group", WihtChekLock: true).Select(p => p.ColumnName));
+            }
+            finally
+            {
+                rights.Clear();
+                clsPublicUtilityVariable.point = point;
+            }
+        }
     }
 }

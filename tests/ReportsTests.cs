@@ -107,5 +107,97 @@ namespace Tests
             Assert.StartsWith("UPDATE [dbo].[tblChart] SET  [ID] = 9,[Chart] = 'Sales'", sql);
             Assert.EndsWith("[Enable3D]=0 WHERE [ID]=4", sql);
         }
-    }
+    
+        static ViewFIFOSud Move(decimal kala, Utilities.bargg barg, double vcount, double kcount, double price, string kala2 = "")
+        {
+            return new ViewFIFOSud { Code_Cala = kala, CodeKala2 = kala2, Serial = "", bargg = (int)barg, Vcount = vcount, Kcount = kcount, BPrice = price, VPrice = vcount > 0 ? price : 0 };
+        }
+
+        // D11: a sale of 15 after buying 10 at 100 and 10 at 120 costs 1600 by FIFO and 1650 at
+        // the weighted average; the profit table takes the sale line with its profit over cost.
+        [Fact]
+        public void SaleIsCostedByFifoAndByWeightedAverage()
+        {
+            Func<List<ViewFIFOSud>> rows = () => new List<ViewFIFOSud>
+            {
+                Move(5, Utilities.bargg.kharid, 10, 0, 100), Move(5, Utilities.bargg.kharid, 10, 0, 120), Move(5, Utilities.bargg.Forosh, 0, 15, 200),
+            };
+            var fifo = rows();
+            ClsDBSelects.CalcSud(fifo, Utilities.PricePatternType.FIFO);
+            Assert.Equal(1600, fifo[2].KAllPrice, 6);
+            Assert.Equal(3000, fifo[2].forosh, 6);
+            Assert.Equal(1400, fifo[2].Sud, 6);
+            Assert.Equal(5, fifo[2].Mcount, 6);
+            Assert.Equal(600, fifo[2].MAllPrice, 6);
+
+            var moadel = rows();
+            ClsDBSelects.CalcSud(moadel, Utilities.PricePatternType.ميانگين);
+            Assert.Equal(110, moadel[1].MPrice, 6);
+            Assert.Equal(1650, moadel[2].KAllPrice, 6);
+            Assert.Equal(1350, moadel[2].Sud, 6);
+            Assert.Equal(550, moadel[2].MAllPrice, 6);
+
+            var dt = ClsDBSelects.GetDtSud(moadel);
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal(110d, (double)dt.Rows[0]["price"], 6);
+            Assert.Equal(100 * 1350 / 1650d, (double)dt.Rows[0]["darsad"], 6);
+        }
+
+        // D11: a sale return comes back at the cost of the last sale and takes its profit off;
+        // selling beyond the stock costs the shortage at the last input price and the next buy
+        // makes it up; stock sold to zero is worth 0; items are valued apart; withSud off books
+        // no sales.
+        [Fact]
+        public void ValuationHandlesReturnsShortageZeroStockAndSeparateItems()
+        {
+            var back = new List<ViewFIFOSud> { Move(1, Utilities.bargg.kharid, 10, 0, 100), Move(1, Utilities.bargg.kharid, 10, 0, 120),
+                Move(1, Utilities.bargg.Forosh, 0, 10, 200), Move(1, Utilities.bargg.BForosh, 2, 0, 200) };
+            ClsDBSelects.CalcSud(back, Utilities.PricePatternType.FIFO);
+            Assert.Equal(100, back[3].VPrice, 6);
+            Assert.Equal(-400, back[3].forosh, 6);
+            Assert.Equal(-200, back[3].Sud, 6);
+            Assert.Equal(12, back[3].Mcount, 6);
+            Assert.Equal(1400, back[3].MAllPrice, 6);
+
+            var over = new List<ViewFIFOSud> { Move(2, Utilities.bargg.kharid, 5, 0, 100), Move(2, Utilities.bargg.Forosh, 0, 8, 150),
+                Move(2, Utilities.bargg.kharid, 4, 0, 110) };
+            ClsDBSelects.CalcSud(over, Utilities.PricePatternType.FIFO);
+            Assert.Equal(800, over[1].KAllPrice, 6);
+            Assert.Equal(-3, over[1].Mcount, 6);
+            Assert.Equal(3, over[1].MandehKhoroj, 6);
+            Assert.Equal(1, over[2].Mcount, 6);
+            Assert.Equal(110, over[2].MAllPrice, 6);
+            Assert.Equal(0, over[2].MandehKhoroj, 6);
+
+            var zero = new List<ViewFIFOSud> { Move(3, Utilities.bargg.kharid, 5, 0, 100), Move(3, Utilities.bargg.Forosh, 0, 5, 130) };
+            ClsDBSelects.CalcSud(zero, Utilities.PricePatternType.ميانگين);
+            Assert.Equal(0, zero[1].Mcount, 6);
+            Assert.Equal(0, zero[1].MAllPrice, 6);
+            Assert.Equal(0, zero[1].MPrice, 6);
+
+            var two = new List<ViewFIFOSud> { Move(4, Utilities.bargg.kharid, 1, 0, 50), Move(6, Utilities.bargg.kharid, 1, 0, 70),
+                Move(4, Utilities.bargg.Forosh, 0, 1, 90, ""), Move(6, Utilities.bargg.Forosh, 0, 1, 90) };
+            ClsDBSelects.CalcSud(two, Utilities.PricePatternType.FIFO, false);
+            Assert.Equal(50, two[2].KAllPrice, 6);
+            Assert.Equal(70, two[3].KAllPrice, 6);
+            Assert.Equal(0, two[3].Sud, 6);
+            Assert.Equal(0, two[3].forosh, 6);
+        }
+
+        // D11: the pre-sale balance runs over the rows of one party and item and starts again at
+        // the next.
+        [Fact]
+        public void PreSaleBalanceRunsPerPartyAndItem()
+        {
+            var select = new ClsDBSelects();
+            double mandeh = 0, baste = 0;
+            select.GetMandeh(ref mandeh, ref baste, 10, 0, 0, 2, 0, 0, 1101, 5, 0, 0, 0, 0);
+            select.GetMandeh(ref mandeh, ref baste, 0, 4, 1, 0, 1, 0, 1101, 5, 0, 0, 0, 0);
+            Assert.Equal(5, mandeh);
+            Assert.Equal(1, baste);
+            select.GetMandeh(ref mandeh, ref baste, 3, 0, 0, 0, 0, 0, 1102, 5, 0, 0, 0, 0);
+            Assert.Equal(3, mandeh);
+            Assert.Equal(0, baste);
+        }
+}
 }

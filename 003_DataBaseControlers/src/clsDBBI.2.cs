@@ -126,7 +126,7 @@ namespace DataBaseControlers
                 // The LINQ context is bound to the transaction opened above. Every row added
                 // through it stays pending until SubmitChanges near the end, and is kept or
                 // discarded with the invoice DataSet writes.
-                LinqDataBaseDataContext DataBase = clsDAL.SetLinqTransaction(dbname: DBName);
+                LinqDataBaseDataContext DataBase = clsDAL.SetLinqTransaction(DBName: DBName);
 
                 //get Code Campos
                 ClsDBCnFHesab.LoadeCnfHesab(DataBase);
@@ -219,8 +219,8 @@ namespace DataBaseControlers
                         clsDBFactor.LoadFactors((int)SaveOrders.OperationCode, SaveOrders.Factor_No, DstFactor);
                         ObjClsOrderSave.DtFactorSabtShodeh = DstFactor.BFactor.Copy();
 
-                        new ClsDBSelects().SelectSand(ref DstFactor, operationCode: (int)SaveOrders.OperationCode,
-                                                      sanadNo: SaveOrders.Factor_No);
+                        new ClsDBSelects().SelectSand(ref DstFactor, kh_for: (int)SaveOrders.OperationCode,
+                                                      factor: SaveOrders.Factor_No);
 
                         DTotlawal = ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).sh_ttl;
                         OperationCode = (int)SaveOrders.OperationCode;
@@ -339,7 +339,7 @@ namespace DataBaseControlers
                 // When isDramaticVersion reports true, nothing is saved and its messages are
                 // returned. Otherwise the permission check runs only when an invoice is built,
                 // against the order date.
-                if (clsFennotroLock.isDramaticVersion(ref ListErr, ECheckNamayeshi))
+                if (clsFennotroLock.isDramaticVersion(out ListErr, ECheckNamayeshi))
                 {
                     IsNormal = false;
                     ListDashboardMessage.AddRange(ListErr.Select(item => new ViewDashboardMessage{Message = item, ExpMessage = ""}));
@@ -465,7 +465,7 @@ namespace DataBaseControlers
                                 // The hesab and level blocks below follow the same rule with
                                 // CustomerCode and MarketerCode.
                                 var clsdbclienteleclub = new clsDBOrdersClienteleClub();
-                                var ViewClientLisstClubOrder = clsdbclienteleclub.Select(orderid: SaveOrders.RecordID, DataBase: DataBase);
+                                var ViewClientLisstClubOrder = clsdbclienteleclub.Select(OrderID: SaveOrders.RecordID, db: DataBase);
                                 if (SaveOrders.customerID > 0)
                                 {
                                     if (ViewClientLisstClubOrder.Any())
@@ -483,7 +483,7 @@ namespace DataBaseControlers
 
 
                                 var orderhesab = new clsDBOrdersHesab();
-                                var viewhesab = orderhesab.Select(orderid: SaveOrders.RecordID, DataBase: DataBase);
+                                var viewhesab = orderhesab.Select(OrderID: SaveOrders.RecordID, db: DataBase);
                                 if (SaveOrders.CustomerCode > 0)
                                 {
                                     if (viewhesab.Any())
@@ -498,7 +498,7 @@ namespace DataBaseControlers
 
 
                                 var orderlevel = new clsDBOrdersLevel();
-                                var viewlevel = orderlevel.Select(orderid: SaveOrders.RecordID, DataBase: DataBase);
+                                var viewlevel = orderlevel.Select(OrderID: SaveOrders.RecordID, db: DataBase);
                                 if (SaveOrders.MarketerCode > 0)
                                 {
                                     if (viewlevel.Any())
@@ -517,7 +517,7 @@ namespace DataBaseControlers
                                 // A null list deletes all cost rows of the order. An empty but
                                 // non-null list leaves them unchanged.
                                 var clsdbcost = new clsDBOrdersCost();
-                                var viewcost = clsdbcost.Select(orderid: SaveOrders.RecordID, DataBase: DataBase);
+                                var viewcost = clsdbcost.Select(OrderID: SaveOrders.RecordID, db: DataBase);
                                 if (SaveOrders.ListOrderCost != null)
                                 {
                                     foreach (var item in SaveOrders.ListOrderCost)
@@ -530,13 +530,13 @@ namespace DataBaseControlers
                                 }
                                 else
                                     if (viewcost.Any())
-                                        clsdbcost.Delete(OrdersID: SaveOrders.RecordID, table: row.orderscosts);
+                                        clsdbcost.Delete(OrderID: SaveOrders.RecordID, entitySet: row.orderscosts);
 
 
 
                                 List<ordersitem> ListOrdersItem;
                                 var ListOF = new clsDBOrdersItemFactor();
-                                ListOrdersItem = ClsDBOrdersItem.Select(OrderId: SaveOrders.RecordID, DataBase: DataBase);
+                                ListOrdersItem = ClsDBOrdersItem.Select(SaveOrders.RecordID, DataBase);
                                 // Picks stored items whose approval state is beyond GoodEnter but
                                 // is not Edited. For Basket orders only items with a null
                                 // ParentIDStar and a RecordID different from their Parent_RecordID
@@ -544,15 +544,15 @@ namespace DataBaseControlers
                                 // before the incoming items are written.
                                 var ListOrdersItemV = ListOrdersItem.Where(SO => 
                                         (
-                                            SO.typeapproved > clsMath.val_ENTypeApprovedEnum(ENTypeApproved.GoodEnter) 
+                                            SO.TypeApproved > clsMath.val_ENTypeApprovedEnum(ENTypeApproved.GoodEnter) 
                                             &&
-                                            SO.typeapproved != clsMath.val_ENTypeApprovedEnum(ENTypeApproved.Edited))
+                                            SO.TypeApproved != clsMath.val_ENTypeApprovedEnum(ENTypeApproved.Edited))
                                             &&
                                             (
                                                 (ERegistrationBy != EnOrderSendAs.از_فروشگاه_اینترنتی)
                                                 || 
                                                 (
-                                                    SO.ParentIDStar == null
+                                                    SO.Parent_RecordID == null
                                                     &&
                                                     (
                                                        SO.RecordID != SO.Parent_RecordID
@@ -562,8 +562,8 @@ namespace DataBaseControlers
 
                                 foreach (var itYt in ListOrdersItemV)
                                 {
-                                    ClsDBOrdersItem.Delete(OrdersID: itYt.RecordID);
-                                    ListOF.Delete(OrderItemOriginalID: itYt.RecordID, TableOrdersItemFactor: DataBase.ordersitemfactors);
+                                    ClsDBOrdersItem.Delete(itYt.RecordID, DataBase.ordersitems);
+                                    ListOF.Delete(OrdersItemRecordID: itYt.RecordID, tb: DataBase.ordersitemfactors);
                                 }
 
 
@@ -585,10 +585,10 @@ namespace DataBaseControlers
                                         // row of that level and the incoming id is positive;
                                         // otherwise a new row is inserted, including when the id
                                         // is zero.
-                                        var ListLev = ClsDBOrdersItemLevel.Select(OrderItemId: OrderItem.RecordID, DataBase: DataBase);
+                                        var ListLev = ClsDBOrdersItemLevel.Select(OrderItemID: OrderItem.RecordID, db: DataBase);
                                         foreach (var itL in ListLev.Where(p => p.Level == clsMath.val_intEnum(EnLevel.l2)).ToList())
                                         {
-                                            ClsDBOrdersItemLevel.Delete(DataBase: DataBase, Id: itL.RecordID);
+                                            ClsDBOrdersItemLevel.Delete(RecordID: itL.RecordID, db: DataBase);
                                         }
                                         insert = OIT.First();
                                         ClsDBOrdersItem.Update(OIT.First().RecordID, SaveOrders.RecordID, OrderItem.RecordID,
@@ -604,31 +604,25 @@ namespace DataBaseControlers
                                                               row.ordersitems);
                                         if ((OrderItem.IDLevel1 > 0)
                                             && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.l1))))
-                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l1)).RecordID,
-                                                                         ORDERITEMID: OrderItem.RecordID, IDLevel: OrderItem.IDLevel1,
-                                                                         levelnum: EnLevel.l1, table: insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.Update(ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l1)).RecordID,
+                                                                         OrderItemID: OrderItem.RecordID, ID_Level: OrderItem.IDLevel1,
+                                                                         ELevel: EnLevel.l1, entitySet: insert.ordersitemlevels);
                                         else
-                                            ClsDBOrdersItemLevel.insert(RecordId: Guid.NewGuid(), ORDERITEMID: OrderItem.RecordID
-                                                        , IDLevel: OrderItem.IDLevel1, levelnum: EnLevel.l1, table: insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), OrderItem.RecordID, OrderItem.IDLevel1, EnLevel.l1, insert.ordersitemlevels);
                                         if ((OrderItem.IDLevel2 > 0)
                                             && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.l2))))
-                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l2)).RecordID,
-                                                                         ORDERITEMID: OrderItem.RecordID, IDLevel: OrderItem.IDLevel2,
-                                                                         levelnum: EnLevel.l2, table: insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.Update(ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l2)).RecordID,
+                                                                         OrderItemID: OrderItem.RecordID, ID_Level: OrderItem.IDLevel2,
+                                                                         ELevel: EnLevel.l2, entitySet: insert.ordersitemlevels);
                                         else
-                                            ClsDBOrdersItemLevel.insert(RecordId: Guid.NewGuid(), ORDERITEMID: OrderItem.RecordID
-                                                        , IDLevel: OrderItem.IDLevel2, levelnum: EnLevel.l2, table: insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), OrderItem.RecordID, OrderItem.IDLevel2, EnLevel.l2, insert.ordersitemlevels);
                                         if ((OrderItem.IDLevel3 > 0)
                                             && (ListLev.Any(z => z.Level == clsMath.val_intEnum(EnLevel.l3))))
-                                            ClsDBOrdersItemLevel.Update(DataBase: DataBase, RecordId: ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l3)).RecordID,
-                                                                         ORDERITEMID: OrderItem.RecordID, IDLevel: OrderItem.IDLevel3,
-                                                                         levelnum: EnLevel.l3, table: insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.Update(ListLev.First(z => z.Level == clsMath.val_intEnum(EnLevel.l3)).RecordID,
+                                                                         OrderItemID: OrderItem.RecordID, ID_Level: OrderItem.IDLevel3,
+                                                                         ELevel: EnLevel.l3, entitySet: insert.ordersitemlevels);
                                         else
-                                            ClsDBOrdersItemLevel.insert(RecordId: Guid.NewGuid(),
-                                                                        ORDERITEMID: OrderItem.RecordID
-                                                                        , IDLevel: OrderItem.IDLevel3,
-                                                                        levelnum: EnLevel.l3,
-                                                                        table: insert.ordersitemlevels);
+                                            ClsDBOrdersItemLevel.insert(Guid.NewGuid(), OrderItem.RecordID, OrderItem.IDLevel3, EnLevel.l3, insert.ordersitemlevels);
                                         #endregion
                                     }
                                     else
@@ -665,11 +659,11 @@ namespace DataBaseControlers
                                     // rows goes through Update; every other incoming serial is
                                     // inserted.
                                     var Listserial = new clsDBordersitemserial()
-                                        .Select(OrdersItemId: OrderItem.RecordID, DataBase: DataBase)
-                                        .Where(p => p.OrderItemID == OrderItem.RecordID).ToList();
+                                        .Select(OrdersItemRecordID: OrderItem.RecordID, db: DataBase)
+                                        .Where(p => p.OrdersItemRecordID == OrderItem.RecordID).ToList();
                                     foreach (var item in Listserial)
                                     {
-                                        new clsDBordersitemserial().Delete(Id: item.RecordID, Table: DataBase.ordersitemserials);
+                                        new clsDBordersitemserial().Delete(item.RecordID, tb: DataBase.ordersitemserials);
                                     }
                                     if (OrderItem.LstSerial != null)
                                     {
@@ -679,12 +673,12 @@ namespace DataBaseControlers
                                             if (dommyItserial.Any())
                                             {
                                                 new clsDBordersitemserial()
-                                                    .Update(Id: dommyItserial.First().RecordID, SerialORDITEMID: dommyItserial.First().RecordID,
-                                                            Serial: itemSerial.Serial, table: insert.ordersitemserials);
+                                                    .Update(OldRecordID: dommyItserial.First().RecordID, RecordID: dommyItserial.First().RecordID,
+                                                            Serial: itemSerial.Serial, tb: DataBase.ordersitemserials);
                                             }
                                             else
                                             {
-                                                new clsDBordersitemserial().Insert(id: itemSerial.RecordID, Serial: itemSerial.Serial, table: insert.ordersitemserials);
+                                                new clsDBordersitemserial().Insert(itemSerial.RecordID, itemSerial.Serial, es: insert.ordersitemserials);
                                             }
                                         }
                                     }
@@ -697,8 +691,8 @@ namespace DataBaseControlers
                                 if (IsOrderRequest)
                                 {
                                     var ClsViewOrdersPoint = new clsDBOrdersPoint();
-                                    var ViewOrdersPoint = ClsViewOrdersPoint.Select(OrdersID: SaveOrders.RecordID,
-                                                                                    DataBase: DataBase);
+                                    var ViewOrdersPoint = ClsViewOrdersPoint.Select(SaveOrders.RecordID,
+                                                                                    db: DataBase);
 
                                     if (SaveOrders.ListViewOrdersPoint != null)
                                     {
@@ -717,14 +711,14 @@ namespace DataBaseControlers
                                                                        itemPoint.EPointType, itemPoint.Lat, itemPoint.Lan,
                                                                        itemPoint.DatePint, itemPoint.TimePint,
                                                                        itemPoint.Provider, itemPoint.Accuracy, itemPoint.Distance, itemPoint.Speed,
-                                                                       OrdersPoint: row.orderspoints);
+                                                                       row.orderspoints, null);
                                             }
                                         }
                                     }
                                     else if (ViewOrdersPoint.Any())
                                     {
                                         //Delete
-                                        var delitem = ViewOrdersPoint.Where(p => p.ordersID == SaveOrders.RecordID).ToList();
+                                        var delitem = ViewOrdersPoint.Where(p => p.OrderID == SaveOrders.RecordID).ToList();
 
                                         foreach (var item in delitem)
                                         {
@@ -756,20 +750,20 @@ namespace DataBaseControlers
 
                                     }
 
-                                    var ViewOrdersPay = ClsDBOrdersPay.Select(OrdersID: SaveOrders.RecordID, DataBase: DataBase);
+                                    var ViewOrdersPay = ClsDBOrdersPay.Select(OrderID: SaveOrders.RecordID, db: DataBase);
 
                                     // The filter runs on the list read before the loop, so the
                                     // matching at 662 can still return rows that were just deleted
                                     // here.
-                                    foreach (var item in ViewOrdersPay.Where(p => p.payItemType != clsMath.val_byteEnum(EnTypeOrdersPay.Tasvieh))
+                                    foreach (var item in ViewOrdersPay.Where(p => p.PayType != clsMath.val_byteEnum(EnTypeOrdersPay.Tasvieh))
                                                                        .ToList())
-                                        ClsDBOrdersPay.Delete(Id: item.RecordID, Table: DataBase.orderspays);
+                                        ClsDBOrdersPay.Delete(item.RecordID, tb: DataBase.orderspays);
 
                                     
                                     foreach (var PayItem in SaveOrders.ListPay)
                                     {
                                         orderspay orderspay = null;
-                                        var ViewPayItem = ViewOrdersPay.Where(p => p.payItemType == PayItem.PayType && p.payItemId == PayItem.PayID).ToList();
+                                        var ViewPayItem = ViewOrdersPay.Where(p => p.PayType == PayItem.PayType && p.RecordID == PayItem.PayID).ToList();
                                         if (ViewPayItem.Any())
                                         {
                                             orderspay = ViewPayItem.First();
@@ -800,29 +794,29 @@ namespace DataBaseControlers
                                         // place.
                                         if (PayItem.CustomerCode > 0)
                                         {
-                                            var item = clsdbOrdersPayHesab.Select(orderspayid: orderspay.RecordID, DataBase: DataBase);
+                                            var item = clsdbOrdersPayHesab.Select(PayID: orderspay.RecordID, db: DataBase);
                                             if (item.Any())
                                                 clsdbOrdersPayHesab.Update(item.First().RecordID, orderspay.RecordID,
                                                     PayItem.CustomerCode, table: orderspay.orderspayhesabs);
                                             else
                                                 clsdbOrdersPayHesab.insert(Guid.NewGuid(), orderspay.RecordID,
-                                                    PayItem.CustomerCode, orderspay.orderspayhesabs);
+                                                    PayItem.CustomerCode, orderspay.orderspayhesabs, null);
                                         }
 
                                         if (PayItem.CodeNaghd > 0)
                                         {
-                                            var item = DBOrdersPayTarafHesab.Select(orderspayid: orderspay.RecordID, DataBase: DataBase);
+                                            var item = DBOrdersPayTarafHesab.Select(PayID: orderspay.RecordID, db: DataBase);
                                             if (item.Any())
                                                 DBOrdersPayTarafHesab.Update(item.First().RecordID, orderspay.RecordID,
                                                     PayItem.CodeNaghd, table: orderspay.orderspaytarafhesabs);
                                             else
                                                 DBOrdersPayTarafHesab.insert(Guid.NewGuid(), orderspay.RecordID,
-                                                    PayItem.CodeNaghd, orderspay.orderspaytarafhesabs);
+                                                    PayItem.CodeNaghd, orderspay.orderspaytarafhesabs, null);
                                         }
 
                                         if (PayItem.MarketerCode > 0)
                                         {
-                                            var item = clsdbOrdersPayLevel.Select(orderspayid: orderspay.RecordID, DataBase: DataBase);
+                                            var item = clsdbOrdersPayLevel.Select(PayID: orderspay.RecordID, db: DataBase);
                                             if (item.Any())
                                                 clsdbOrdersPayLevel.Update(item.First().RecordID, orderspay.RecordID,
                                                     PayItem.MarketerCode, table: orderspay.orderspaylevels);
@@ -839,20 +833,20 @@ namespace DataBaseControlers
                                     var clsdbOrdersChequeHesab = new clsDBOrdersChequeHesab();
                                     var clsdbOrdersChequeLevel = new clsDBOrdersChequeLevel();
 
-                                    var ViewOrdersCheque = ClsDBOrdersCheque.Select(OrdersID: SaveOrders.RecordID, DataBase: DataBase).ToList();
+                                    var ViewOrdersCheque = ClsDBOrdersCheque.Select(OrderID: SaveOrders.RecordID, db: DataBase).ToList();
 
                                     // Only cheque rows with a null ChequeID are deleted. Incoming
                                     // cheques are then matched to stored rows by ChequeID and
                                     // updated, or inserted when no row matches.
-                                    foreach (var item in ViewOrdersCheque.Where(p => p.ChequeID == null).ToList())
-                                        ClsDBOrdersCheque.Delete(Id: item.RecordID, Table: DataBase.orderscheques, TableOrdersChequeHesab: null);
+                                    foreach (var item in ViewOrdersCheque.Where(p => p.RecordID == Guid.Empty).ToList())
+                                        ClsDBOrdersCheque.Delete(item.RecordID, DataBase.orderscheques);
 
                                     
 
                                     foreach (var ChequeItem in SaveOrders.ListCheque)
                                     {
                                         orderscheque orderscheque = null;
-                                        var ViewChequeItem = ViewOrdersCheque.Where(p => p.ChequeID == ChequeItem.ChequeID)
+                                        var ViewChequeItem = ViewOrdersCheque.Where(p => p.RecordID == ChequeItem.ChequeID)
                                                                              .ToList();
                                         if (ViewChequeItem.Any())
                                         {
@@ -879,18 +873,18 @@ namespace DataBaseControlers
                                         }
                                         if (ChequeItem.CustomerCode > 0)
                                         {
-                                            var item = clsdbOrdersChequeHesab.Select(orderschequeid: orderscheque.RecordID, DataBase: DataBase);
+                                            var item = clsdbOrdersChequeHesab.Select(ChequeID: orderscheque.RecordID, db: DataBase);
                                             if (item.Any())
                                                 clsdbOrdersChequeHesab.Update(item.First().RecordID, orderscheque.RecordID,
                                                     ChequeItem.CustomerCode, table: orderscheque.orderschequehesabs);
                                             else
                                                 clsdbOrdersChequeHesab.insert(Guid.NewGuid(), orderscheque.RecordID,
-                                                    ChequeItem.CustomerCode, orderscheque.orderschequehesabs);
+                                                    ChequeItem.CustomerCode, orderscheque.orderschequehesabs, null);
                                         }
 
                                         if (ChequeItem.MarketerCode > 0)
                                         {
-                                            var item = clsdbOrdersChequeLevel.Select(orderschequeid: orderscheque.RecordID, DataBase: DataBase);
+                                            var item = clsdbOrdersChequeLevel.Select(ChequeID: orderscheque.RecordID, db: DataBase);
                                             // The level row is updated by the ChequeID of the
                                             // stored level row, not by its RecordID.
                                             if (item.Any())
@@ -914,7 +908,7 @@ namespace DataBaseControlers
                                     {
                                         // Each document id is the current maximum plus one, read
                                         // again for every document in the list.
-                                        long id = ClsOrdersDoc.GetMaxID(dataBase: DataBase) + 1;
+                                        long id = ClsOrdersDoc.GetMaxID(DataBase) + 1;
                                         var ot = ClsOrdersDoc.Insert(id, vw.docNo,
                                             clsUtDateTime.GetCorrectedDate(vw.date), null, ERegistrationBy);
                                         var ClsOrdersDocItem = new clsDBOrdersDocItem();
@@ -1143,7 +1137,7 @@ namespace DataBaseControlers
 
                                         // The existing link is looked up with the order's previous
                                         // Factor_No and then updated to the new invoice number.
-                                        var ListOrdersFactor = ClsDBOrdersFactor.Select(DataBase: DataBase, OrdersID: SaveOrders.RecordID, InventoryOperationCode: SaveOrders.OperationCode, FactorNo: SaveOrders.Factor_No);
+                                        var ListOrdersFactor = ClsDBOrdersFactor.Select(DataBase, OrderRecordID: SaveOrders.RecordID, kh_for: SaveOrders.OperationCode, factor: SaveOrders.Factor_No);
 
                                         ordersfactor item2 = null;
                                         if (ListOrdersFactor.Any())
@@ -1160,34 +1154,34 @@ namespace DataBaseControlers
 
                                         #region Insert Orders Item Factor
 
-                                        var ListOrdersItemFactor = ClsDBOrdersItemFactor.Select(DataBase: DataBase, OrderFactorID: item2.RecordID);
+                                        var ListOrdersItemFactor = ClsDBOrdersItemFactor.Select(DataBase, OrdersFactorRecordID: item2.RecordID);
 
                                         foreach (var OrderItem in SaveOrders.LstOrdersItem)
                                         {
-                                            var item = ListOrdersItemFactor.Where(p => p.OrderItemID == OrderItem.RecordID).ToList();
+                                            var item = ListOrdersItemFactor.Where(p => p.OrdersItemRecordID == OrderItem.RecordID).ToList();
                                             if (item.Any())
                                                 ClsDBOrdersItemFactor.Update(item.First().RecordID, item2.RecordID, OrderItem.RecordID, DataBase.ordersitemfactors);
                                             else
                                                 ClsDBOrdersItemFactor.Insert(item2.RecordID, OrderItem.RecordID, DataBase.ordersitemfactors);
 
-                                            ClsDBOrdersItem.Update(OrdersID: OrderItem.RecordID, TypeApproved: (ENTypeApproved)OrderItem.TypeApproved, ETypeReval: OrderItem.ETypePrice, ParentIDStar: OrderItem.Parent_RecordID, table: DataBase.ordersitems);
+                                            ClsDBOrdersItem.Update(OrdersID: OrderItem.RecordID, TypeApproved: (ENTypeApproved)OrderItem.TypeApproved, ETypeReval: OrderItem.ETypePrice, Parent_RecordID: OrderItem.Parent_RecordID, table: DataBase.ordersitems);
                                         }
 
                                         #endregion
 
                                         // Marks the order as approved once the invoice exists.
-                                        ClsDBOrders.Update(SaveOrders.RecordID, TypeApproved: (EnStatusApproved)1, table: DataBase.orders);
+                                        ClsDBOrders.Update(SaveOrders.RecordID, StatusApproved: (EnStatusApproved)1, tb: DataBase.orders);
                                         #region Insert Chek
                                         var ClsDBOrdersPay = new clsDBOrdersPay();
                                         if ((SaveOrders.ListPay != null) && SaveOrders.ListPay.Any())
                                         {
                                             // Only the first payment receives the document number
-                                            // as RefDocNo.
+                                            // (San_no).
                                             ClsDBOrdersPay.Update(SaveOrders.ListPay.First().PayID,
                                                                   null,
                                                                   (EnTypeOrdersPay)0,
-                                                                  RefDocNo: radif,
-                                                                  Table: DataBase.orderspays, SendAS: EnOrderSendAs.هیچکدام, SendASCash: EnOrderSendAs.هیچکدام
+                                                                  San_no: radif,
+                                                                  torderspay: DataBase.orderspays
                                                 );
 
                                         }
@@ -1199,7 +1193,7 @@ namespace DataBaseControlers
                                             // The cheque header is looked up in DstFactor by
                                             // ChequeID. First throws when the cheque is not there,
                                             // which rolls back the whole save.
-                                            var ListPhq = new clsDBChekHeader().SelectInDT(DstFactor: DstFactor, id: ChequeItem.ChequeID);
+                                            var ListPhq = new clsDBChekHeader().SelectInDT(DstFactor, ChequeID: ChequeItem.ChequeID);
                                             ClsDBOrdersCheque.Update(ChequeItem.ChequeID,
                                                 null,
                                                 EnTypeOrdersCheque.non,
@@ -1207,8 +1201,7 @@ namespace DataBaseControlers
                                                 null, null, null, null, null,
                                                 ListPhq.First().d_p, ListPhq.First().doreh,
                                                 ListPhq.First().radif_ch,
-                                                null, DataBase.orderscheques, SendAS: EnOrderSendAs.هیچکدام,
-                                                SendASCash: EnOrderSendAs.هیچکدام);
+                                                null, DataBase.orderscheques);
                                         }
                                         #endregion
                                     }

@@ -10,7 +10,7 @@ namespace DataBaseControlers
     /// <summary>
     /// عملیات چک (جدول chekamaliat): هر عملیات یک چک (radif_ch, d_p, doreh) با نوع Amaliat و ردیف RadifAmaliat
     /// </summary>
-    public class clsDBChekAmaliat
+    public partial class clsDBChekAmaliat
     {
         /// <summary>
         /// افزودن عملیات چک: با tb موجودیتی در صف ثبت، با DTchekAmaliat ردیفی به دیتاست (AcceptChanges آن را ثبت شده می کند)، وگرنه INSERT فوری.

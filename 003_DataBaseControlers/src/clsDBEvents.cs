@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace DataBaseControlers
 {
-    public class clsDBEvents
+    public partial class clsDBEvents
     {
         public void Insert(long Event_ID, int Event_Type, string EventDate, string EventTime, int ErrType, long User_ID, byte EventStatus, string Login_Name, string Host_Name, SqlConnection pcn = null, SqlTransaction ptn = null, string DataBaseName = "")
         {

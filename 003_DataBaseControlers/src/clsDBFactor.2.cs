@@ -212,7 +212,7 @@ namespace DataBaseControlers
             }
         }
 
-        public void AddCala(int code_cala, DstFactor dstFactor, string N_factor, int Ttoll, bool HasMaliat, DstFactor.BFactorRow dr, long code_kf, int anbar1, Utilities.EnTypePrice Price, DataTable anbarDT)
+        public void AddCala(int code_cala, DstFactor dstFactor, string N_factor, int Ttoll, bool HasMaliat, DstFactor.BFactorRow dr, long code_kf, int anbar1, Utilities.EnTypePrice Price, DataTable anbarDT = null)
         {
             if (anbarDT == null)
             {

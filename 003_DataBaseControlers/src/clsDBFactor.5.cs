@@ -371,7 +371,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
             lstChangeSave.Add(mess);
 
         // The cast to long drops any fractional part of the order cost.
-        long CostOrder = (long)Order.SumOrderCost(clsUTOrdersCost.EnCostType.non);
+        long CostOrder = (long)Order.SumOrderCost();
 
         var viewCalculate = new List<clsViewCalculateEtbarClub>();
         var dossierPerestige = new List<clsViewClienteleClubDossierPrestige>();
@@ -475,7 +475,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                     clsDBChekHeader dt_chekHeader = new clsDBChekHeader();
                     // First() throws if no cheque row in the dataset matches this ChequeID. The
                     // row supplies the d_p, doreh and radif_ch given during the save.
-                    var chekRow = dt_chekHeader.SelectInDT(DtSt_Faktor, chequeID: Cheque.ChequeID);
+                    var chekRow = dt_chekHeader.SelectInDT(DtSt_Faktor, ChequeID: Cheque.ChequeID);
 
                     dt_ordersCheque.Update(Cheque.ChequeID, null, EnTypeOrdersCheque.non, null, null, null, null, null,
                                             null, null,

@@ -8,7 +8,7 @@ namespace DataBaseControlers
     /// <summary>
     /// سرفاکتور (جدول factorheader)
     /// </summary>
-    public class clsDBFactorHeader
+    public partial class clsDBFactorHeader
     {
         /// <summary>
         /// شرط سرفاکتور: recIndex مثبت، عنوان kh_for و شماره factor؛ صفر یا null یعنی بدون آن شرط

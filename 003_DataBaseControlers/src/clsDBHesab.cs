@@ -7,7 +7,7 @@ namespace DataBaseControlers
     /// <summary>
     /// حسابها (جدول hesab): قفل حساب برای کاربر، زیرحسابهای کل/معین، اعتبار و سطوح شناور حساب
     /// </summary>
-    public class clsDBHesab
+    public partial class clsDBHesab
     {
         /// <summary>
         /// true اگر حساب CodeHesab برای کاربر IDUser قفل شده باشد (ردیف قفل در hidenlockhesab)؛ کد خالی یا نادرست قفل نیست

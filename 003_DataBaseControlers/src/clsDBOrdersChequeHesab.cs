@@ -6,7 +6,7 @@ namespace DataBaseControlers
     using System.Linq;
     using System.Linq.Expressions;
 
-    public class clsDBOrdersChequeHesab
+    public partial class clsDBOrdersChequeHesab
     {
         public Func<orderschequehesab, bool> GetExpression(Guid? RecordID = new Guid?(), Guid? ChequeID = new Guid?())
         {

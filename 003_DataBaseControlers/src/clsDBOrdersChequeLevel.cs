@@ -15,7 +15,7 @@ namespace DataBaseControlers
     /// <summary>
     /// Helpers for the marketer levels of a cheque.
     /// </summary>
-    class clsDBOrdersChequeLevel
+    partial class clsDBOrdersChequeLevel
     {
 
 

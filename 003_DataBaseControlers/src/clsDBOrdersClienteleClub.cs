@@ -16,7 +16,7 @@ namespace DataBaseControlers
     /// Helpers for the customer-club links of an order, on a data context table or an order's
     /// entity set.
     /// </summary>
-    class clsDBOrdersClienteleClub
+    partial class clsDBOrdersClienteleClub
     {
 
 

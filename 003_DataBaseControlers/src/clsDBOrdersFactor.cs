@@ -6,7 +6,7 @@ using Utilities;
 
 namespace DataBaseControlers
 {
-    public class clsDBOrdersFactor
+    public partial class clsDBOrdersFactor
     {
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace DataBaseControlers
     using System.Linq;
     using System.Data.Linq;
     using System.Data;
-    public class clsDBOrdersHesab
+    public partial class clsDBOrdersHesab
     {
 
         /// <summary>

@@ -5,7 +5,7 @@ using Utilities;
 
 namespace DataBaseControlers
 {
-    class clsDBOrdersLevel
+    partial class clsDBOrdersLevel
     {
         /// <summary>
         /// A null argument turns its filter off, so no arguments match every level row.

@@ -14,7 +14,7 @@ using Utilities;
 
 namespace DataBaseControlers
 {
-    public  class clsDBOrdersPayHesab
+    public  partial class clsDBOrdersPayHesab
     {
         /// <summary>
         /// Builds an in-memory filter; each null argument drops its condition, so calling with no

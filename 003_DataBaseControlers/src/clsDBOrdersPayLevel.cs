@@ -6,7 +6,7 @@ using System.Data.Linq;
 
 namespace DataBaseControlers
 {
-    public class clsDBOrdersPayLevel
+    public partial class clsDBOrdersPayLevel
     {
         public Func<orderspaylevel, bool> GetExpression(Guid? RecordID = null,
                 Guid? PayID = null

@@ -27,7 +27,7 @@ namespace DataBaseControlers
             if (ArrclsOrderby == null) ArrclsOrderby = new List<clsOrderby>();
             if (ListSearchField == null) ListSearchField = new List<clsSearchField>();
             if (lstColumnTotalOperation == null) lstColumnTotalOperation = new List<clsColumnTotalOperation>();
-            List<ViewTempClienteleClubHesabRemain> ListvSelectHesab;
+            List<ClsViewTempClienteleClubHesabRemainBI> ListvSelectHesab;
 
             // Only page 1 rebuilds the working table. Later pages, and calls with no PageIndex,
             // read the table as the last page-1 call left it.
@@ -43,7 +43,7 @@ namespace DataBaseControlers
                     // Codes are read before any change, so each upsert is decided against the
                     // table's earlier contents.
                     List<decimal> listCodeHesab = objHesab.GetListCodeHesab(DB);
-                    foreach (ViewTempClienteleClubHesabRemain item in ListvSelectHesab)
+                    foreach (ClsViewTempClienteleClubHesabRemainBI item in ListvSelectHesab)
                     {
                         // A code already in the table is updated in place. RecordID is passed only
                         // on insert, not here.

@@ -15,7 +15,7 @@ namespace DataBaseControlers
         /// and purchases using the percentages in the stock settings. Rows with nothing to show are
         /// dropped, and the rest are numbered from 1.
         /// </summary>
-        public List<ViewProfitStockHolder> SelectViewProfitStockHolder(EnCalendarType CalendarType, int ID_StockHolder, string date, long CurrentUsersID, decimal ProfitCorporation , EnSetrr ESetrr = EnSetrr._, string DateStockHolderBuy = "")
+        public List<ViewProfitStockHolder> SelectViewProfitStockHolder(EnCalendarType CalendarType, int ID_StockHolder, string date, long CurrentUsersID, decimal ProfitCorporation , EnSetrr ESetrr = EnSetrr.non, string DateStockHolderBuy = "")
         {
             List<string> TimeRes = new List<string>();
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();

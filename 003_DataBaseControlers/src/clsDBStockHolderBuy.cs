@@ -9,7 +9,7 @@ using System.Data;
 
 namespace DataBaseControlers
 {
-    public class clsDBStockHolderBuy
+    public partial class clsDBStockHolderBuy
     {
         public stockholder_buy insert(int ID_StockHolder, EnStockHolderBuy EStockHolderBuy, string DateBuy,
             decimal Propagandist, string Receipt, int CountStock, decimal CostShare, decimal? sanNo, Table<stockholder_buy> tb,
@@ -320,7 +320,7 @@ namespace DataBaseControlers
                 // stays null only when the condition is false and AddRange is not reached.
                 if (!(Esetrr == EnSetrr.بلوکه_منفی || Esetrr == EnSetrr.برداشت || Esetrr == EnSetrr.حذف ||
                     Esetrr == EnSetrr.بلوکه || Esetrr == EnSetrr.اصلاح || !dbSelect.GetMandeEtebar(out lstMandeMessage, out mandeEtebar,
-                    EnSetrr.جدید, CalendarType, codehesab, clsDBDateTime.pjts(CalendarType), ETEbarType, EtebarGenral, ID_Deriavtion: 0, BaseBank: null)))
+                    EnSetrr.جدید, CalendarType, codehesab, clsDBDateTime.pjts(CalendarType), ETEbarType, EtebarGenral, clsDBDateTime.pjts(CalendarType), new List<long>(), new List<long>(), new List<long>(), 0, 0, null, false)))
                 {
                     Liststring.AddRange(lstMandeMessage);
                     Liststring.Add("مانده اعتبار  حساب " + codehesab.ToString() + " کافی نیست");

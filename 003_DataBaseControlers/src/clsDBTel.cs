@@ -9,7 +9,7 @@ namespace DataBaseControlers
     /// <summary>
     /// دفتر تلفن (جدول tel و تابع TFTel): اشخاص با حساب (code) و تلفنهای آنها
     /// </summary>
-    public class clsDBTel
+    public partial class clsDBTel
     {
         /// <summary>
         /// ردیفهای دفتر تلفن؛ telID صفر یا null یعنی همه. شرط خالی (null، صفر یا رشته خالی) اعمال نمی شود

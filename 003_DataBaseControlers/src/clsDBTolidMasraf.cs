@@ -3,7 +3,7 @@ namespace DataBaseControlers
    /// <summary>
    /// This class has no members yet.
    /// </summary>
-   public class clsDBTolidMasraf
+   public partial class clsDBTolidMasraf
     {
     }
 }

@@ -7,7 +7,7 @@ namespace DataBaseControlers
     /// <summary>
     /// سریالهای ردیف فاکتور (جدول tozih): هر ردیف یک سریال (seri) از ردیف radif فاکتور factor با عنوان kh_for
     /// </summary>
-    public class clsDBTozih
+    public partial class clsDBTozih
     {
         /// <summary>
         /// افزودن سریال: با dstFactorTozih ردیفی به دیتاست، با tb موجودیتی در صف ثبت، وگرنه INSERT فوری.

@@ -1178,7 +1178,7 @@ namespace DataBaseControlers
                             try
                             {
                                 if (isLastChaneFactor)
-                                    objDBFactorChene.Insert(max_SH_TTL, Ex: db == null ? null : db.factorchanes);
+                                    objDBFactorChene.Insert(max_SH_TTL, tb: db == null ? null : db.factorchanes);
                             }
                             catch (SqlException ERO)
                             {
@@ -1450,7 +1450,7 @@ namespace DataBaseControlers
                     catch (System.Data.SqlClient.SqlException ERO)
                     {
                         if (ERO.Number == 2627)//for PrimaryKey
-                            San_No_InsExForUpd = Utilities.clsMath.val_int(objDBRoozHeader.GetMaxSan_no(null, false, db: db)) + 1;
+                            San_No_InsExForUpd = Utilities.clsMath.val_int(objDBRoozHeader.GetMaxSan_no(null, false, DB: db)) + 1;
                         else
                         {
                             throw;
@@ -1773,7 +1773,7 @@ namespace DataBaseControlers
                     //
                     long ID = objDBChekAmaliatHesab.Insert(row.radif_ch, row.d_p, row.doreh, row.Amaliat,
                         row.RadifAmaliat, row.TypeRadif, (long)row.CodeHesab, "", 0, 0, AftIndexAH1, null, Event_ID,
-                        Ex: db == null ? null : db.chekamaliathesabs);
+                        tb: db == null ? null : db.chekamaliathesabs);
                     // Maps this row's recIndex to its new ID so later rows can point to it; rows
                     // referring to a later row find no entry.
                     dicIndexAH_Chek.Add(row.recIndex, ID);
@@ -2026,7 +2026,7 @@ namespace DataBaseControlers
             {
                 if (item.RowState == DataRowState.Added)
                 {
-                    objDBVamDarParChek.Insert(item.IDVam, item.TypeVam, item.radif_ch, item.d_p, item.doreh, Ex: db == null ? null : db.vamdarparcheks);
+                    objDBVamDarParChek.Insert(item.IDVam, item.TypeVam, item.radif_ch, item.d_p, item.doreh, tb: db == null ? null : db.vamdarparcheks);
                 }
                 else if (item.RowState == DataRowState.Modified)
                 {
@@ -2459,14 +2459,14 @@ namespace DataBaseControlers
                         Utilities.clsMath.val_byteEnum(EnCRMTodoType.Task),
                         Utilities.clsMath.val_byteEnum(EnCRMTodoStatus.انجام_نشده), lstTasks.First().Name, User_ID, (byte)1,
                         Utilities.clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate()),
-                        clsDBDateTime.GetServerTime());
+                        clsDBDateTime.GetServerTime(), string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty);
                     new clsDBCRMTodoWorkflow().Insert(ToDo.ID, lstTasks.First().ID,
                         clientelcode, NewFactor_InsExForUpd, new clsDBCRMTodoWorkflow().GetMaxFlow_ID(), null);
                     new clsDBCRMCartable().Insert(Event_ID, ToDo.ID,
                         (lstTasks.First().ReceiverUser_ID == null) ? User_ID : lstTasks.First().ReceiverUser_ID,
                         Utilities.clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate()),
                         clsDBDateTime.GetServerTime(),
-                        0, 0, 0);
+                        0, 0, 0, string.Empty, string.Empty, string.Empty);
 
                     ChangeSave.CrmTodo_ID.Add(ToDo.ID);
                 }

@@ -8,7 +8,7 @@ namespace Utilities
     /// Maps voucher sides, account-code types and voucher-type lists for journal entries. All
     /// members are stateless, so one instance can be shared.
     /// </summary>
-    public class clsUTRooz
+    public partial class clsUTRooz
     {
         #region const
         /// <summary>

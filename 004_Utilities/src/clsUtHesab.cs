@@ -10,7 +10,7 @@ namespace Utilities
     /// digits, a moin code more than that and at most tpl1 + tpl2, a tafzil code more. The
     /// lengths can be passed in; a length of 0 or less takes the one of clsCnf.
     /// </summary>
-    public class clsUtHesab
+    public partial class clsUtHesab
     {
         private static int Kol(decimal kol) { return kol > 0 ? (int)kol : clsCnf.tpl1; }
         private static int Moin(decimal moin) { return moin > 0 ? (int)moin : clsCnf.tpl2; }

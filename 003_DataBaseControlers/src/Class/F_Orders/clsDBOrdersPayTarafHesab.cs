@@ -8,7 +8,7 @@ using System.Linq.Expressions;
 
 namespace DataBaseControlers.Class.F_Orders
 {
-    public class clsDBOrdersPayTarafHesab
+    public partial class clsDBOrdersPayTarafHesab
     {
         /// <summary>
         /// Each null argument drops its condition. With all three null, every row matches.

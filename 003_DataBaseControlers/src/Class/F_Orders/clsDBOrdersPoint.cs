@@ -7,7 +7,7 @@ using Utilities.FUT_Orders;
 
 namespace DataBaseControlers.Class.F_Orders
 {
-    public class clsDBOrdersPoint
+    public partial class clsDBOrdersPoint
     {
         /// <summary>
         /// A null id is replaced by the row's own value, so that condition always holds.

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Utilities;
+
+namespace DataBaseControlers
+{
+    internal partial class clsDBBI
+    {
+        /// <summary>
+        /// The report dispatcher of the BI assistants. reportCode is the licence item of the report
+        /// (an EnSetrr value); the item's name is the select that builds it. The reports with a
+        /// complex key (an account code and the last tracking number the assistant holds, both read
+        /// from ListSearchField) are the only ones open when isOnlyComplexReport is set; the two
+        /// reports the licence names (account vouchers and invoice items after a tracking number)
+        /// both have such a key, so the flag narrows nothing among them. ESumData
+        /// chooses the rows (Data), the column totals (Sum) or both (SumData). Returns false, with
+        /// one message, for an unknown report, a missing key or an error in the select.
+        /// </summary>
+        public bool GetReport(out DataTable dtResult, out List<ViewDashboardMessage> ListDashboardMessage, ref List<clsColumnTotalOperation> lstColumnTotalOperation,
+            string DBName, string reportCode, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, int pageSize, int pageIndex,
+            EnSumData ESumData, EnOrderSendAs ERegistrationBy, bool isOnlyComplexReport)
+        {
+            bool result = false;
+            dtResult = new DataTable();
+            ListDashboardMessage = new List<ViewDashboardMessage>();
+            if (ListSearchField == null) ListSearchField = new List<clsSearchField>();
+            if (ArrclsOrderby == null) ArrclsOrderby = new List<clsOrderby>();
+            if (lstColumnTotalOperation == null) lstColumnTotalOperation = new List<clsColumnTotalOperation>();
+
+            EnSetrr ESetrr = (EnSetrr)clsMath.val_long(reportCode);
+            bool isComplexReport = ESetrr == EnSetrr.selectViewTempReportSanadBI || ESetrr == EnSetrr.selectViewFactorItemsForWebAssistant;
+            if (!isComplexReport)
+            {
+                ListDashboardMessage.Add(new ViewDashboardMessage()
+                {
+                    Message = String.Format(@"گزارش [{0}] تعریف نشده است", clsStaticFunction.ToStringNull(reportCode)),
+                    ExpMessage = String.Empty
+                });
+                return result;
+            }
+
+            // The key of a complex report: the account (mandatory) and the last tracking number
+            // the assistant holds (none given reads from the start).
+            List<string> ListMessage = new List<string>();
+            List<object> ListCodeHesab;
+            new clsUTDashboard().GetFieldValue(ref ListSearchField, out ListCodeHesab, ref ListMessage,
+                new clsSearchField { ColumnName = "CodeHesab", TextHeader = "کد حساب", EColumnDataType = EnColumnDataType.@int, EOperator = EnOperator.Equals },
+                clsCnf.___ECalendarType, true);
+            if (ListMessage.Any())
+            {
+                ListDashboardMessage.AddRange(ListMessage.Select(p => new ViewDashboardMessage { Message = p, ExpMessage = String.Empty }));
+                return result;
+            }
+            decimal CodeHesab = clsMath.val_Decimal(ListCodeHesab.First());
+            long TrakingNumber = ListSearchField.Where(p => p.ColumnName == "TrakingNumber" && p.ColumnValue != null && p.ColumnValue.Any())
+                                                .Select(p => clsMath.val_long(p.ColumnValue.First())).FirstOrDefault();
+
+            try
+            {
+                DBName = new clsUTDataBase().correctDBName(DBName);
+                if (ESetrr == EnSetrr.selectViewTempReportSanadBI)
+                    dtResult = ToReport(new clsDBRooz().selectViewTempReportSanadBI(CodeHesab, TrakingNumber, DBName), ref lstColumnTotalOperation, pageSize, pageIndex, ESumData);
+                else
+                    dtResult = ToReport(new clsDBFactor().selectViewFactorItemsForWebAssistant(CodeHesab, TrakingNumber, DBName), ref lstColumnTotalOperation, pageSize, pageIndex, ESumData);
+                result = true;
+            }
+            catch (Exception ex)
+            {
+                ListDashboardMessage.Add(new ViewDashboardMessage()
+                {
+                    Message = @"خطا در اجرای گزارش",
+                    ExpMessage = ex.Message
+                });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The rows of one page (all rows when pageSize or pageIndex is not positive) as a table,
+        /// and the column totals over every row on the first page. Sum gives the totals with an
+        /// empty table, Data the rows without totals.
+        /// </summary>
+        private DataTable ToReport<T>(List<T> ListRow, ref List<clsColumnTotalOperation> lstColumnTotalOperation, int pageSize, int pageIndex, EnSumData ESumData)
+        {
+            if (ESumData != EnSumData.Data)
+            {
+                clsUTCommon objUTCommon = new clsUTCommon();
+                string cmdTotal = objUTCommon.SetTotalOperation<T>(lstColumnTotalOperation, false);
+                objUTCommon.SetTotalOperationValue(ListRow.AsQueryable(), cmdTotal, pageIndex, lstColumnTotalOperation);
+            }
+            if (ESumData == EnSumData.Sum)
+                return new List<T>().ToDataTable();
+            if (pageSize > 0 && pageIndex > 0)
+                ListRow = ListRow.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
+            return ListRow.ToDataTable();
+        }
+    }
+}
