@@ -184,6 +184,27 @@ namespace Tests
             Assert.Equal(0, two[3].forosh, 6);
         }
 
+        // D11: the stock query sums what came in less what went out per item up to the date, in
+        // the given warehouse, and keeps only the items with stock in Posotive mode.
+        [Fact]
+        public void StockQueryKeepsPositiveStockOfTheWarehouse()
+        {
+            string sql;
+            RunUnconnected(() =>
+            {
+                var dt = new System.Data.DataTable();
+                return new ClsDBSelects().SelectMojodi(Utilities.MojodiMode.Posotive, ref dt, false, false, false, true, false, true, false, 0, 0, 3, "1402/06/31",
+                    new ViewLevelAfloat(), new ViewLevelAfloat(), new ViewLevelAfloat(), new List<int> { 1, 2 }, new List<string>());
+            }, out sql);
+
+            Assert.StartsWith("with selmojodi as( select row_number() over (order by f.code_cala) as radif", sql);
+            Assert.Contains("factor.anbar=3", sql);
+            Assert.Contains("factorheader.date <=N'1402/06/31'", sql);
+            Assert.Contains("title.code in(1,2)", sql);
+            Assert.Contains("having (( sum(Input))-( sum(output)))>0", sql);
+            Assert.EndsWith("order by radif ", sql);
+        }
+
         // D11: the pre-sale balance runs over the rows of one party and item and starts again at
         // the next.
         [Fact]
@@ -199,5 +220,5 @@ namespace Tests
             Assert.Equal(3, mandeh);
             Assert.Equal(0, baste);
         }
-}
+    }
 }

@@ -69,7 +69,7 @@ namespace DataBaseControlers
             string dateStart = dateCheck == "" ? "" :
                 clsUtDateTime.GetPersianDate(CalendarType, clsUtDateTime.ShamsiToMiladi(dateCheck).AddDays(-Convert.ToInt32(clsCnf.___sagf_ch_v)));
             var cheques = db.TFViewAmaliatChek(true, clsMath.val_intEnum(EnISOldChek.فقط_چک_های_همین_دوره))
-                .Where(c => c.d_p.CompareTo('D') == 0 && c.codehesabDarPar == code
+                .Where(c => c.d_p == "D" && c.codehesabDarPar == code
                     && (c.Active == 1
                         || ((int)c.Amaliat == clsMath.val_intEnum(EnAmaliatChek.واگذاری_اسناد_دریافتی) && String.Compare(c.date_ch, dateStart) >= 0)))
                 .Select(c => new { c.Active, c.mablag }).ToList();

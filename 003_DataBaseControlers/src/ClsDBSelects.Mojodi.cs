@@ -18,9 +18,10 @@ namespace DataBaseControlers
         /// of the stock and tedadkhales the rest. mojType keeps the rows whose stock is positive,
         /// negative, not zero, and so on. The SQL is returned as text because SelectMojodi runs it
         /// inside its own statement; strings go through the clsUTCommon helpers that double
-        /// quotes. ShowType and the flags for screen columns that are not in viewMojodi
-        /// (ShowInBaste, ShowRecindex, ShowMaliat, ShowAvarez, withID, workStationID) do not change
-        /// the text.
+        /// quotes. Rows are numbered in item order (ArrclsOrderby names screen columns and is not
+        /// applied here). EShowType, ShowTypeOnly and the flags for screen columns that are not in
+        /// viewMojodi (ShowInBaste, ShowRecindex, ShowMaliat, ShowAvarez, withID, workStationID,
+        /// WithOutHiddenKala with UserID) do not change the text.
         /// </summary>
         public string SelectMojodiSub(MojodiMode mojType, bool WithSerial, bool WithKala2,
          bool WithAddress, bool EMADNM, bool EPKH, bool KMAMND, bool KPF,

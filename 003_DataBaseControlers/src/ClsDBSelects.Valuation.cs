@@ -38,8 +38,12 @@ namespace DataBaseControlers
         /// left after it (Mcount, MPrice, MAllPrice). With withSud, a sale (bargg Forosh or
         /// forosh_Moavagheh) gets its net sale amount in forosh and forosh less its cost in Sud; a
         /// sale return (BForosh) comes back in at the cost of the last output and takes its amount
-        /// off forosh and its profit off Sud. Units sold beyond the stock are costed at the last
-        /// input price (MandehKhoroj keeps how many); later inputs make them up first.
+        /// off forosh and its profit off Sud. FIFO takes outputs from the oldest inputs left;
+        /// آخرين_خريد costs them at the last purchase (FactorPriceMode خرید; the other modes take
+        /// the last input of any kind); any other BahaType at the moving weighted average, which
+        /// for شناسايي_ويژه, with the serial in the key, is each serial's own cost. Units sold
+        /// beyond the stock are costed at the last input price (FIFO) or the current unit cost
+        /// (MandehKhoroj keeps how many); later inputs make them up first.
         /// </summary>
         public static void CalcSud(List<ViewFIFOSud> rows, PricePatternType BahaType, bool withSud = true, EnBuyFactorPriceMode FactorPriceMode = EnBuyFactorPriceMode.خرید)
         {
@@ -115,11 +119,7 @@ namespace DataBaseControlers
                         }
                     }
                     else
-                    {
-                        if (s.Mcount - r.Kcount < 0)
-                            s.Kasri += Math.Min(r.Kcount, r.Kcount - s.Mcount);
                         cost = r.Kcount * s.MPrice;
-                    }
                     s.Mcount -= r.Kcount;
                     r.KAllPrice = cost;
                     r.KPrice = cost / r.Kcount;
@@ -131,8 +131,8 @@ namespace DataBaseControlers
                         r.sudVahed = r.Sud / r.Kcount;
                     }
                 }
-                if (BahaType != PricePatternType.FIFO && s.Mcount >= 0)
-                    s.Kasri = 0;
+                if (BahaType != PricePatternType.FIFO)
+                    s.Kasri = Math.Max(0, -s.Mcount);
                 if (Math.Abs(s.Mcount) < 1e-9)
                 {
                     s.Mcount = 0;

@@ -939,7 +939,7 @@ namespace DataBaseControlers
                                     if (OrderItem.RecIndex == 0)
                                     {
                                         drBody = clsDBFactor.AddClearRow(DstFactor.BFactor);
-                                        clsDBFactor.AddCala(OrderItem.ItemCode, DstFactor, tTitle.N_factor, tTitle.Ttoll, true, drBody, ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).code_kf, ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).anbar1, tTitle.Pricc);
+                                        clsDBFactor.AddCala(OrderItem.ItemCode, DstFactor, tTitle.N_factor, tTitle.Ttoll, true, drBody, ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).code_kf, ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).anbar1, (EnTypePrice)tTitle.Pricc);
 
                                     }
                                     else

@@ -14,9 +14,11 @@ namespace DataBaseControlers
         /// complex key (an account code and the last tracking number the assistant holds, both read
         /// from ListSearchField) are the only ones open when isOnlyComplexReport is set; the two
         /// reports the licence names (account vouchers and invoice items after a tracking number)
-        /// both have such a key, so the flag narrows nothing among them. ESumData
-        /// chooses the rows (Data), the column totals (Sum) or both (SumData). Returns false, with
-        /// one message, for an unknown report, a missing key or an error in the select.
+        /// both have such a key, so the flag narrows nothing among them; they read alike for every
+        /// assistant (ERegistrationBy). The other search fields filter the rows, ArrclsOrderby
+        /// orders them, and ESumData chooses the rows (Data), the column totals (Sum) or both
+        /// (SumData). Returns false, with one message, for an unknown report, a missing key or an
+        /// error in the select.
         /// </summary>
         public bool GetReport(out DataTable dtResult, out List<ViewDashboardMessage> ListDashboardMessage, ref List<clsColumnTotalOperation> lstColumnTotalOperation,
             string DBName, string reportCode, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, int pageSize, int pageIndex,
@@ -56,14 +58,16 @@ namespace DataBaseControlers
             decimal CodeHesab = clsMath.val_Decimal(ListCodeHesab.First());
             long TrakingNumber = ListSearchField.Where(p => p.ColumnName == "TrakingNumber" && p.ColumnValue != null && p.ColumnValue.Any())
                                                 .Select(p => clsMath.val_long(p.ColumnValue.First())).FirstOrDefault();
+            // The other fields filter the report's rows.
+            ListSearchField = ListSearchField.Where(p => p.ColumnName != "TrakingNumber").ToList();
 
             try
             {
                 DBName = new clsUTDataBase().correctDBName(DBName);
                 if (ESetrr == EnSetrr.selectViewTempReportSanadBI)
-                    dtResult = ToReport(new clsDBRooz().selectViewTempReportSanadBI(CodeHesab, TrakingNumber, DBName), ref lstColumnTotalOperation, pageSize, pageIndex, ESumData);
+                    dtResult = ToReport(new clsDBRooz().selectViewTempReportSanadBI(CodeHesab, TrakingNumber, DBName), ListSearchField, ArrclsOrderby, ref lstColumnTotalOperation, pageSize, pageIndex, ESumData);
                 else
-                    dtResult = ToReport(new clsDBFactor().selectViewFactorItemsForWebAssistant(CodeHesab, TrakingNumber, DBName), ref lstColumnTotalOperation, pageSize, pageIndex, ESumData);
+                    dtResult = ToReport(new clsDBFactor().selectViewFactorItemsForWebAssistant(CodeHesab, TrakingNumber, DBName), ListSearchField, ArrclsOrderby, ref lstColumnTotalOperation, pageSize, pageIndex, ESumData);
                 result = true;
             }
             catch (Exception ex)
@@ -78,12 +82,14 @@ namespace DataBaseControlers
         }
 
         /// <summary>
-        /// The rows of one page (all rows when pageSize or pageIndex is not positive) as a table,
-        /// and the column totals over every row on the first page. Sum gives the totals with an
-        /// empty table, Data the rows without totals.
+        /// The rows left by the search fields, in the order asked, one page of them (all rows when
+        /// pageSize or pageIndex is not positive) as a table, and the column totals over every such
+        /// row on the first page. Sum gives the totals with an empty table, Data the rows without
+        /// totals.
         /// </summary>
-        private DataTable ToReport<T>(List<T> ListRow, ref List<clsColumnTotalOperation> lstColumnTotalOperation, int pageSize, int pageIndex, EnSumData ESumData)
+        private DataTable ToReport<T>(List<T> ListRow, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, ref List<clsColumnTotalOperation> lstColumnTotalOperation, int pageSize, int pageIndex, EnSumData ESumData)
         {
+            ListRow = ListRow.AsQueryable().Where(new FilterSearch<T>().GetWherePredicate(ListSearchField)).OrderByDynamic(ArrclsOrderby).ToList();
             if (ESumData != EnSumData.Data)
             {
                 clsUTCommon objUTCommon = new clsUTCommon();

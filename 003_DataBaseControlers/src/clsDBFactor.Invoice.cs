@@ -124,7 +124,7 @@ namespace DataBaseControlers
             foreach (clsViewPay pay in ListPay)
             {
                 if (pay.PayType == pos)
-                    h.MablagPOS += clsMath.val_long(pay.Price);
+                    h["MablagPOS"] = clsMath.val_long(h["MablagPOS"]) + clsMath.val_long(pay.Price);
                 else
                 {
                     h.MablagNagd += clsMath.val_long(pay.Price);
@@ -167,6 +167,14 @@ namespace DataBaseControlers
             if (string.CompareOrdinal(dateTasvieh, clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate())) < 0)
                 return "تاریخ تسویه فاکتور (" + dateTasvieh + ") گذشته است";
             return "";
+        }
+            /// <summary>
+        /// True when the lines of the invoice go to more than one warehouse, so no single
+        /// warehouse stands for the whole invoice.
+        /// </summary>
+        public bool HasAnbarRadifi(DstFactor.factorDataTable dtFactor)
+        {
+            return dtFactor.Where(p => p.RowState != DataRowState.Deleted && p.kh_for > 0).Select(p => p.anbar).Distinct().Count() > 1;
         }
     }
 }

@@ -120,7 +120,7 @@ namespace DataBaseControlers
                 r.RialValue = (decimal)RialValue;
                 r.NetWeight = (decimal)NetWeight;
                 r.IDHag = S(IDHag);
-                dtFactor.AddfactorRow(r);
+                dtFactor.Rows.Add(r);
                 return;
             }
             bool own = Ex == null;

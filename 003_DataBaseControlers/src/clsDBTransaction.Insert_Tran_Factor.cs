@@ -462,7 +462,7 @@ namespace DataBaseControlers
                          dstFactor.HFactor.Rows.Count > 0 ? (decimal?)((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).etebar : null,
                          drwFactorHeaderChenge[0].date,
                          new List<long>(), new List<long>(), new List<long>(),
-                         drwroozheader.Any() ? drwroozheader[0].san_no : 0, z.First().mande, dstFactor, IsModified_SH_TTL, Database: db);
+                         drwroozheader.Any() ? drwroozheader[0].san_no : 0, z.First().mande, dstFactor, IsModified_SH_TTL, db: db);
                     if (objUTTimeSpan != null)
                         TSpan = objUTTimeSpan.createTimeList("GetMandeEtebar", TSpan);
                     //اگر مانده خالی بود فعلا اعتبار دارد

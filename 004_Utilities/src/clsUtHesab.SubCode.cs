@@ -5,15 +5,24 @@ namespace Utilities
     public partial class clsUtHesab
     {
         /// <summary>
-        /// Adds to list the code a report filters on for an account code taken from the settings:
-        /// its kol code (its first tpl1 digits) when asKol is set, for lists matched against the
-        /// kol column; else the code itself. A code already in the list is not added twice.
+        /// Adds an account code taken from the settings to the list a report filters on, and with
+        /// withParts also the codes it is made of: its kol code (first tpl1 digits) and, for a
+        /// tafzil code, its moin code (first tpl1 + tpl2 digits), so the list matches the kol and
+        /// moin columns of the accounts too. A code already in the list is not added twice.
         /// </summary>
-        public void AddSubCode(List<decimal> list, decimal code, bool asKol)
+        public void AddSubCode(List<decimal> list, decimal code, bool withParts)
         {
-            decimal sub = asKol ? GetKolCode(decimal.Truncate(code).ToString()) : code;
-            if (sub > 0 && !list.Contains(sub))
-                list.Add(sub);
+            var codes = new List<decimal> { code };
+            if (withParts)
+            {
+                string s = decimal.Truncate(code).ToString();
+                codes.Add(GetKolCode(s));
+                if (CodeIsTafzil(code))
+                    codes.Add(GetMoin(s));
+            }
+            foreach (decimal c in codes)
+                if (c > 0 && !list.Contains(c))
+                    list.Add(c);
         }
 
         /// <summary>

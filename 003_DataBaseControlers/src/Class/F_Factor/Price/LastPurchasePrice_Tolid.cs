@@ -16,7 +16,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
         {
             DataTable dt = new DataTable();
             var titles = new clsDBTitle().GetDefaultMojudiTitle(clsCnf.___KMAMND, clsCnf.___KPF, clsCnf.___EMADNM, clsCnf.___EPKH, null);
-            new ClsDBSelects().GetDtLastPrice(ref dt, (int)CodeKala, 0, 0, "", false, titles, null, null, null, false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید);
+            new ClsDBSelects().GetDtLastPrice(ref dt, (int)CodeKala, 0, 0, "", false, titles, new ViewLevelAfloat(), new ViewLevelAfloat(), new ViewLevelAfloat(), false, true, "", null, false, EnBuyFactorPriceMode.تولید_خرید);
             // The first row with a price wins; zero prices are skipped.
             foreach (DataRow row in dt.Rows)
                 if (clsMath.val_double(row["price"]) != 0)

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using DataBaseControlers;
+using Utilities;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Issue 9, D15 and D18: the BI assistants' report dispatch (clsDBBI.GetReport) as the
+    /// dashboard calls it, and the SMS gateway of a sender line.
+    /// </summary>
+    public class AssistantTests
+    {
+        static List<clsSearchField> Field(string name, object value)
+        {
+            return new List<clsSearchField> { new clsSearchField { ColumnName = name, EColumnDataType = EnColumnDataType.@int, EOperator = EnOperator.Equals, ColumnValue = new List<object> { value } } };
+        }
+
+        static bool Report(string reportCode, List<clsSearchField> fields, out DataTable dt, out List<ViewDashboardMessage> messages)
+        {
+            var totals = new List<clsColumnTotalOperation>();
+            return new clsDBBIDashboard().GetDashboardReport(out dt, out messages, ref totals, "1402", reportCode, fields, new List<clsOrderby>(), 10, 1, EnSumData.SumData);
+        }
+
+        // D15: a dashboard report with its account key goes through GetReport to the voucher select,
+        // which opens its data context; without a server that fails and comes back as the message.
+        [Fact]
+        public void DashboardReportIsDispatchedToItsSelectAsFarAsTheServer()
+        {
+            bool check = clsDAL.DALchekConnect;
+            SqlConnection con = clsDAL.con;
+            try
+            {
+                clsDAL.DALchekConnect = false;
+                clsDAL.con = new SqlConnection();
+                DataTable dt;
+                List<ViewDashboardMessage> messages;
+                bool ok = Report(((int)EnSetrr.selectViewTempReportSanadBI).ToString(), Field("CodeHesab", 1101), out dt, out messages);
+
+                Assert.False(ok);
+                Assert.Equal("خطا در اجرای گزارش", Assert.Single(messages).Message);
+                Assert.NotEmpty(messages[0].ExpMessage);
+            }
+            finally
+            {
+                clsDAL.DALchekConnect = check;
+                clsDAL.con = con;
+            }
+        }
+
+        // D15: a report code the licence does not name, and a complex report without its account,
+        // are refused before any database work.
+        [Fact]
+        public void UnknownReportAndMissingAccountAreRefused()
+        {
+            DataTable dt;
+            List<ViewDashboardMessage> messages;
+
+            Assert.False(Report("1", new List<clsSearchField>(), out dt, out messages));
+            Assert.Equal("گزارش [1] تعریف نشده است", Assert.Single(messages).Message);
+
+            Assert.False(Report(((int)EnSetrr.selectViewFactorItemsForWebAssistant).ToString(), Field("TrakingNumber", 7), out dt, out messages));
+            Assert.Equal("پارامتر کد حساب اجباری است", Assert.Single(messages).Message);
+            Assert.Equal(0, dt.Rows.Count);
+        }
+
+        // D15: an order item rewritten by the assistant save changes only the values it is given.
+        [Fact]
+        public void OrderItemUpdateWritesOnlyTheGivenValues()
+        {
+            var order = new order { RecordID = Guid.NewGuid() };
+            var items = new clsDBOrdersItem();
+            Guid id = Guid.NewGuid(), parent = Guid.NewGuid();
+            ordersitem row = items.Insert(id, 12, "کالا", 5, 1, 100, 9, 3, ENTypeApproved.سفارش_جدید, 1, EnTypeReval.هیچکدام,
+                0, 0, 0, 0, 0, 0, 4, null, null, order.ordersitems);
+
+            items.Update(id, TypeApproved: ENTypeApproved.تائید_شده, Parent_RecordID: parent, es: order.ordersitems);
+
+            Assert.Same(order, row.order);
+            Assert.Equal((byte)ENTypeApproved.تائید_شده, row.TypeApproved);
+            Assert.Equal(parent, row.Parent_RecordID);
+            Assert.Equal("کالا", row.Description);
+            Assert.Equal(100, row.Price);
+            Assert.Equal("4", row.code_rang);
+        }
+
+        // D18: the gateway of a sender line is its four-digit prefix, after the country code.
+        [Fact]
+        public void SmsGatewayIsTheLinePrefix()
+        {
+            var sms = new clsUTSMS();
+            Assert.Equal("3000", sms.GetDargah("30001234567"));
+            Assert.Equal("1000", sms.GetDargah(" +9810004455 "));
+            Assert.Equal("5000", sms.GetDargah("00985000125"));
+            Assert.Equal("021", sms.GetDargah("021"));
+            Assert.Equal("", sms.GetDargah(null));
+        }
+    }
+}
