@@ -1153,6 +1153,12 @@ namespace DataBaseControlers
             }
         }
 
+        /// <summary>
+        /// The invoice title a pattern row is bound to (read by clsDBRooz.2). No column of the price
+        /// pattern tables holds it, so GetListCalaPattern leaves it null.
+        /// </summary>
+        public System.Nullable<int> code_hesabmoadi { get; set; }
+
     }
 
     public class ListAnbar

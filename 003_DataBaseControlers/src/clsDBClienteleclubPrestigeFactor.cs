@@ -7,7 +7,7 @@ namespace DataBaseControlers
     using System.Linq;
     using Utilities;
 
-    public class clsDBClienteleclubPrestigeFactor
+    public partial class clsDBClienteleclubPrestigeFactor
     {
         public clienteleclubprestigefactor Insert(long ID, long CCP_ID, decimal kh_for, decimal factor, decimal radif, double UsePrice, DstFactor.clienteleclubprestigefactorDataTable dtClienteleclubprestigefactor = null, Table<clienteleclubprestigefactor> tb = null)
         {

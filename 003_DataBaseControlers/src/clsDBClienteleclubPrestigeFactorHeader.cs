@@ -12,7 +12,7 @@ using System.ServiceProcess;
 
 namespace DataBaseControlers
 {
-    public class clsDBClienteleclubPrestigeFactorHeader
+    public partial class clsDBClienteleclubPrestigeFactorHeader
     {
         public void Insert(long ID, long CCP_ID, decimal kh_for, decimal factor,double UsePrice
                              , DstFactor.ClienteleclubPrestigeFactorHeaderDataTable dtClienteleclubprestigefactor = null

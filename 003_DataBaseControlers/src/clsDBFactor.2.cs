@@ -20,7 +20,10 @@ namespace DataBaseControlers
 
             list = new List<viewFactorCodeKfDate>();
 
+            // The type of the voucher numbered as the header's factorRooz; none (هیچکدام) when there is no such voucher.
+            int noSanad = clsMath.val_intEnum(EnSanadType.هیچکدام);
             var q = (from p in db.factors
+                                   let typeSanad = db.roozheaders.Where(r => r.San_no == p.factorheader.factorRooz).Select(r => (int?)r.TypeSanad).FirstOrDefault()
 
                                    where ListBargg.Contains(p.bargg)
                                    && (TaTarikh.Length > 0 ? p.factorheader.date.CompareTo(TaTarikh) <= 0 : true)
@@ -30,15 +33,17 @@ namespace DataBaseControlers
 
                                    group p by new
                                    {
-                                       // One entry per code_kf, carrying the latest header date
-                                       // among the rows that passed the filters.
-                                       p.code_kf
+                                       // One entry per code_kf and voucher type, carrying the
+                                       // latest header date among the rows that passed the filters.
+                                       p.code_kf,
+                                       EStatus = typeSanad ?? noSanad
                                    }
                                        into grp
 
                                        select new viewFactorCodeKfDate
                                        {
                                            Code_KF = grp.Key.code_kf,
+                                           EStatus = grp.Key.EStatus,
                                            Date = grp.Max(z => z.factorheader.date)
                                        }).ToList();
 

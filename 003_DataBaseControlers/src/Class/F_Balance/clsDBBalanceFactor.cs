@@ -4,7 +4,7 @@ using System.Linq.Expressions;
 
 namespace DataBaseControlers.Class.F_Balance
 {
-    public class clsDBBalanceFactor
+    public partial class clsDBBalanceFactor
     {
         /// <summary>
         /// Each default (ID 0, null elsewhere) skips its test, so with no arguments every row
