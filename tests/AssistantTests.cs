@@ -87,6 +87,38 @@ namespace Tests
             Assert.Equal("4", row.code_rang);
         }
 
+        // D15: the invoice step of an assistant's order save (SaveServiceFactor, whose shared
+        // transaction needs the server, hands its invoice to SaveSpeedFactor on the transaction's
+        // context): an edited quick invoice keeps the number it was loaded under and goes as far as
+        // the server (the title's charges); the failure comes back in e and as false.
+        [Fact]
+        public void AssistantInvoiceSaveGoesAsFarAsTheServerAndReportsItsFailure()
+        {
+            var f = new clsDBFactor();
+            var dst = new DstFactor();
+            var u = new user { ID = 1, UserName = "u" };
+            f.FillStart(dst, u, false, false);
+            DstFactor.BFactorRow line = f.AddClearRow(dst.BFactor);
+            line.codeKalaFactor = 12;
+            line.tedadFactor = 2;
+            line.priceVahedFactor = 500;
+            var order = new clsOrders { IsEdit = true, OperationCode = 3, Factor_No = 41 };
+            var title = new stTitle { m_Code = 3 };
+            Exception e = new Exception();
+            int chain = 7;
+
+            bool saved = f.SaveSpeedFactor(EnCalendarType.میلادی, order, EnCheckedSand.بررسی_تنظیمات, true, 3, dst, u, new clsChangeSave(),
+                ref e, ref chain, 3, 41, 99, tTitle: title, activeuser: u,
+                DataBase: new LinqDataBaseDataContext(new SqlConnection("Data Source=127.0.0.1,1;Initial Catalog=AccTest;Integrated Security=True;Connect Timeout=1")));
+
+            Assert.False(saved);
+            Assert.IsNotType<Exception>(e);
+            Assert.Equal(41, dst.HFactor[0].factor);
+            Assert.Equal(3, dst.HFactor[0]["kh_for"]);
+            Assert.Equal(7, chain);
+            Assert.Empty(dst.factor);
+        }
+
         // D18: the gateway of a sender line is its four-digit prefix, after the country code.
         [Fact]
         public void SmsGatewayIsTheLinePrefix()
