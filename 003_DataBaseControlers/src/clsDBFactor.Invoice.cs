@@ -124,7 +124,21 @@ namespace DataBaseControlers
             foreach (clsViewPay pay in ListPay)
             {
                 if (pay.PayType == pos)
+                {
                     h["MablagPOS"] = clsMath.val_long(h["MablagPOS"]) + clsMath.val_long(pay.Price);
+                    // The voucher posts the terminal lines (Type 1): the payment goes on the first
+                    // one; with none, on a line without account, which the posting reports.
+                    DstFactor.DtMultiCodePriceRow line = dstFactor.DtMultiCodePrice.FirstOrDefault(p => p.RowState != DataRowState.Deleted && p.Type == 1);
+                    if (line == null)
+                    {
+                        line = (DstFactor.DtMultiCodePriceRow)dstFactor.DtMultiCodePrice.NewRow();
+                        line.Type = 1;
+                        line.Code_Hesab = 0;
+                        line.Mablagh = 0;
+                        dstFactor.DtMultiCodePrice.Rows.Add(line);
+                    }
+                    line.Mablagh += clsMath.val_long(pay.Price);
+                }
                 else
                 {
                     h.MablagNagd += clsMath.val_long(pay.Price);
