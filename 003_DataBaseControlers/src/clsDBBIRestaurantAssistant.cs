@@ -104,7 +104,7 @@ namespace DataBaseControlers
             {
                 // Saved with false and EnNotChecked, unlike the visitor save, which passes true
                 // and EnChecked.
-                objOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage, EnTypeSaveOrder.EnRestaurantAssistantFactor, false,
+                objOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage, EnTypeSaveOrder.جداول_سفارشات_و_فاکتور, false,
                                                             EnCheckedSand.هیچکدام, EnOrderSendAs.از_دستیار_رستوران, EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات);
 
             }

@@ -75,14 +75,13 @@ public class clsDBBISaleAssistant
            }
            else
            {
-               EnTypeSaveOrder enTypeSaveOrder= EnTypeSaveOrder.PoshtiT_Khoruji;
+               EnTypeSaveOrder enTypeSaveOrder= EnTypeSaveOrder.جداول_سفارشات_و_فاکتور;
                EnOrderSendAs enOrderSendAs= EnOrderSendAs.از_دستیار_فروش ;
-               // With AccessSaleAssitstant kept, the order is saved as Khoruji under
-               // SaleAssistant. Otherwise, which is the device-limited case, it is saved as
-               // PoshtiT_Khoruji under SaleAssitstant.
+               // The order and its invoice are saved from the sale assistant whether
+               // AccessSaleAssitstant is kept or not (the device-limited case).
                if (!objclsFennotroLock.ISRemoveItem(EnSetrr.AccessSaleAssitstant))
                {
-                   enTypeSaveOrder = EnTypeSaveOrder.Khoruji;
+                   enTypeSaveOrder = EnTypeSaveOrder.جداول_سفارشات_و_فاکتور;
                    enOrderSendAs = EnOrderSendAs.از_دستیار_فروش;
                }
                // The out parameter overwrites the message list, so only messages from

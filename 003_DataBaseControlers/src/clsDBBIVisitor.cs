@@ -67,7 +67,7 @@ namespace DataBaseControlers
                 // Saved as a visitor factor with the flag true and EnChecked. The
                 // restaurant-assistant save passes false and EnNotChecked instead.
                 objOrderSave = new clsDBBI().SaveServiceFactor(SaveOrders, DBName, out ListDashboardMessage, 
-                                                            EnTypeSaveOrder.EnVisitorFactor, true, EnCheckedSand.بررسی_تنظیمات,
+                                                            EnTypeSaveOrder.جداول_سفارشات_و_فاکتور, true, EnCheckedSand.بررسی_تنظیمات,
                                                             EnOrderSendAs.از_دستیار_ویزیتور, EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات);
 
             }

@@ -33,10 +33,6 @@ namespace Utilities
         Orders = 5,  // added: name the callers use, no declared counterpart
         Tasvieh = 6,  // added: name the callers use, no declared counterpart
         مرجوعه = 7,  // added: name the callers use, no declared counterpart
-        EnVisitorFactor = 8,  // added: name the callers use, no declared counterpart
-        EnRestaurantAssistantFactor = 9,  // added: name the callers use, no declared counterpart
-        PoshtiT_Khoruji = 10,  // added: name the callers use, no declared counterpart
-        Khoruji = 11,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnTypeSaveOrderAllOnlyTasvieh
