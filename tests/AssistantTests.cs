@@ -119,6 +119,72 @@ namespace Tests
             Assert.Empty(dst.factor);
         }
 
+        static List<accountdetail> WebCustomers(params string[] mobiles)
+        {
+            var list = new List<accountdetail>();
+            foreach (string mobile in mobiles)
+                list.Add(new accountdetail { RecordID = Guid.NewGuid(), CustomerName = "مشترک " + mobile, Mobile = mobile });
+            return list;
+        }
+
+        // D15: the web assistant's club customers (saveAccountDetail): a customer with a good mobile
+        // goes, in its own transaction, as far as the server (its event number); the failure comes
+        // back as that customer's message with the exception text, and as false.
+        [Fact]
+        public void WebAssistantCustomerGoesAsFarAsTheServer()
+        {
+            bool check = clsDAL.DALchekConnect, restore = clsPublicUtilityVariable.isRestore;
+            SqlConnection con = clsDAL.con;
+            int group = clsCnf.ClienteleClubGroupID;
+            try
+            {
+                clsDAL.DALchekConnect = false;
+                clsDAL.con = new SqlConnection();
+                clsPublicUtilityVariable.isRestore = true;
+                clsCnf.ClienteleClubGroupID = 3;
+                List<ViewDashboardMessage> messages;
+
+                Assert.False(new clsDBBIWebAssistant().saveAccountDetail(WebCustomers("09121234567"), "1402", out messages));
+                Assert.Equal("خطا در ثبت اطلاعات", Assert.Single(messages).Message);
+                Assert.NotEmpty(messages[0].ExpMessage);
+            }
+            finally
+            {
+                clsDAL.DALchekConnect = check;
+                clsDAL.con = con;
+                clsPublicUtilityVariable.isRestore = restore;
+                clsCnf.ClienteleClubGroupID = group;
+            }
+        }
+
+        // D15: without a club group nothing is tried and no message is given; a bad mobile is
+        // reported and skipped before any database work.
+        [Fact]
+        public void WebAssistantNeedsAClubGroupAndSkipsABadMobile()
+        {
+            bool restore = clsPublicUtilityVariable.isRestore;
+            int group = clsCnf.ClienteleClubGroupID;
+            try
+            {
+                clsPublicUtilityVariable.isRestore = true;
+                List<ViewDashboardMessage> messages;
+                var web = new clsDBBIWebAssistant();
+
+                clsCnf.ClienteleClubGroupID = 0;
+                Assert.False(web.saveAccountDetail(WebCustomers("09121234567"), "1402", out messages));
+                Assert.Empty(messages);
+
+                clsCnf.ClienteleClubGroupID = 3;
+                Assert.False(web.saveAccountDetail(WebCustomers("0912"), "1402", out messages));
+                Assert.Equal("خطا در ثبت مشترک" + Environment.NewLine + "شماره همراه صحیح نمی باشد", Assert.Single(messages).Message);
+            }
+            finally
+            {
+                clsPublicUtilityVariable.isRestore = restore;
+                clsCnf.ClienteleClubGroupID = group;
+            }
+        }
+
         // D18: the gateway of a sender line is its four-digit prefix, after the country code.
         [Fact]
         public void SmsGatewayIsTheLinePrefix()

@@ -125,7 +125,7 @@ namespace Tests
             Assert.Null(fa.ListTableColumnSetting(all, "nothere").ColumnName);
         }
 
-        // F6 with the lock filter: a column is listed only where the user's group has a view right.
+        // With the lock filter a column is listed only where the user's group has a view right.
         [Fact]
         public void ListTableColumnSettingWithLockKeepsOnlyViewableColumns()
         {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6, D8: the settlement period an order's invoice gets before it is saved
+    /// The settlement period an order's invoice gets before it is saved
     /// (clsDBFactor.SaveOrders: CalculateModatTasvieh after the discount is spread).
     /// </summary>
     public class InvoiceDefaultsTests

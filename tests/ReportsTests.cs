@@ -113,7 +113,7 @@ namespace Tests
             return new ViewFIFOSud { Code_Cala = kala, CodeKala2 = kala2, Serial = "", bargg = (int)barg, Vcount = vcount, Kcount = kcount, BPrice = price, VPrice = vcount > 0 ? price : 0 };
         }
 
-        // D11: a sale of 15 after buying 10 at 100 and 10 at 120 costs 1600 by FIFO and 1650 at
+        // A sale of 15 after buying 10 at 100 and 10 at 120 costs 1600 by FIFO and 1650 at
         // the weighted average; the profit table takes the sale line with its profit over cost.
         [Fact]
         public void SaleIsCostedByFifoAndByWeightedAverage()
@@ -143,7 +143,7 @@ namespace Tests
             Assert.Equal(100 * 1350 / 1650d, (double)dt.Rows[0]["darsad"], 6);
         }
 
-        // D11: a sale return comes back at the cost of the last sale and takes its profit off;
+        // A sale return comes back at the cost of the last sale and takes its profit off;
         // selling beyond the stock costs the shortage at the last input price and the next buy
         // makes it up; stock sold to zero is worth 0; items are valued apart; withSud off books
         // no sales.
@@ -184,7 +184,7 @@ namespace Tests
             Assert.Equal(0, two[3].forosh, 6);
         }
 
-        // D11: the stock query sums what came in less what went out per item up to the date, in
+        // The stock query sums what came in less what went out per item up to the date, in
         // the given warehouse, and keeps only the items with stock in Posotive mode.
         [Fact]
         public void StockQueryKeepsPositiveStockOfTheWarehouse()
@@ -205,7 +205,7 @@ namespace Tests
             Assert.EndsWith("order by radif ", sql);
         }
 
-        // D11: the pre-sale balance runs over the rows of one party and item and starts again at
+        // The pre-sale balance runs over the rows of one party and item and starts again at
         // the next.
         [Fact]
         public void PreSaleBalanceRunsPerPartyAndItem()

@@ -215,9 +215,11 @@ namespace DataBaseControlers
             dbLevel.GetExp(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ref l3, EnLevel.l3, ref expLevel3, "factor", true, true);
             foreach (var e in new[] { expLevel1, expLevel2, expLevel3 }.Where(e => e != ""))
                 where.Add(withLevelVorodFilter ? "(" + khoroj + " or " + e + ")" : e);
-            if (lstNotInFactors != null)
-                foreach (var f in lstNotInFactors)
-                    where.Add("not(factor.kh_for=" + f.kh_for + " and factor.factor=" + f.factor + ")");
+            for (int i = 0; lstNotInFactors != null && i < lstNotInFactors.Count; i++)
+            {
+                where.Add("not(factor.kh_for=@nkh" + i + " and factor.factor=@nf" + i + ")");
+                prms.Add(new SqlParameter("@nkh" + i, lstNotInFactors[i].kh_for)); prms.Add(new SqlParameter("@nf" + i, lstNotInFactors[i].factor));
+            }
             if ((exp ?? "").Trim() != "")
                 where.Add("(" + exp + ")");
 

@@ -118,7 +118,7 @@ namespace DataBaseControlers
                             // back only that customer and keeps the ones already committed.
                             // Leaving the scope with continue, or through the catch, disposes it
                             // without Complete, so that customer's writes are rolled back.
-                            long TTMPCode = clsDBEvent.GetEvent(EventTypes.ثبت_حساب_از_ثبت_مشترکين_وب_سايت, 1, true);
+                            long TTMPCode = clsDAL.GetEvent(EventTypes.ثبت_حساب_از_ثبت_مشترکين_وب_سايت, 1, true);
                             // If no event code can be taken, the customer is skipped with no
                             // dashboard message and nothing written.
                             if (TTMPCode == -1)
@@ -143,7 +143,7 @@ namespace DataBaseControlers
                             }
                             else
                             {
-                                telphone _telphone = null;
+                                tel _telphone = null;
                                 teldetail _teldetail = null;
                                 List<telmobile> _listIntmobile = new List<telmobile>();
 
@@ -204,18 +204,18 @@ namespace DataBaseControlers
                                     !string.IsNullOrEmpty(objaccountdetail.Bairn6BirthDate))
                                 {
                                     _teldetail = _clsDBTelDetails.
-                                        AddTelDetails(pTTMPCode: TTMPCode
-                                        , pTelID: _telphone.telId
-                                        , pBirthDate: clsStaticFunction.ToStringNull(objaccountdetail.BirthDate)
-                                        , pMarriageDate: clsStaticFunction.ToStringNull(objaccountdetail.MarriageDate)
-                                        , pSpouseBirthDate: clsStaticFunction.ToStringNull(objaccountdetail.SpouseBirthDate)
-                                        , pBairn1BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn1BirthDate)
-                                        , pBairn2BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn2BirthDate)
-                                        , pBairn3BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn3BirthDate)
-                                        , pBairn4BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn4BirthDate)
-                                        , pBairn5BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn5BirthDate)
-                                        , pBairn6BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn6BirthDate)
-                                        , pDescription: string.Empty);
+                                        AddTelDetails(Event_ID: TTMPCode
+                                        , telDetailsId: _telphone.telId
+                                        , BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.BirthDate)
+                                        , MarriageDate: clsStaticFunction.ToStringNull(objaccountdetail.MarriageDate)
+                                        , SpouseBirthDate: clsStaticFunction.ToStringNull(objaccountdetail.SpouseBirthDate)
+                                        , Bairn1BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn1BirthDate)
+                                        , Bairn2BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn2BirthDate)
+                                        , Bairn3BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn3BirthDate)
+                                        , Bairn4BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn4BirthDate)
+                                        , Bairn5BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn5BirthDate)
+                                        , Bairn6BirthDate: clsStaticFunction.ToStringNull(objaccountdetail.Bairn6BirthDate)
+                                        , cardNumber: string.Empty);
                                 }
                                 #endregion
 

@@ -73,8 +73,8 @@ namespace DataBaseControlers
                     PrestigeRemain = remain
                 });
 
-            if (PageSize > 0)
-                result = result.Skip(Math.Max(PageIndex, 0) * PageSize).Take(PageSize).ToList();
+            if (PageSize > 0 && PageIndex > 0)
+                result = result.Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
             return result;
         }
     }

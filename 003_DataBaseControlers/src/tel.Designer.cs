@@ -50,6 +50,16 @@ namespace DataBaseControlers
 		
 		private System.Nullable<long> _ID_WC;
 		
+		private string _Address;
+		
+		private byte _Block;
+		
+		private string _OfficeNo;
+		
+		private decimal _Debit;
+		
+		private System.Nullable<long> _WC_UpdaterID;
+		
 		private System.Data.Linq.Binary _row_version;
 		
 		private long _recIndex;
@@ -138,6 +148,16 @@ namespace DataBaseControlers
 		partial void OnClienteleClubGroupIDChanged();
 		partial void OnID_WCChanging(System.Nullable<long> value);
 		partial void OnID_WCChanged();
+		partial void OnAddressChanging(string value);
+		partial void OnAddressChanged();
+		partial void OnBlockChanging(byte value);
+		partial void OnBlockChanged();
+		partial void OnOfficeNoChanging(string value);
+		partial void OnOfficeNoChanged();
+		partial void OnDebitChanging(decimal value);
+		partial void OnDebitChanged();
+		partial void OnWC_UpdaterIDChanging(System.Nullable<long> value);
+		partial void OnWC_UpdaterIDChanged();
 		partial void Onrow_versionChanging(System.Data.Linq.Binary value);
 		partial void Onrow_versionChanged();
 		partial void OnrecIndexChanging(long value);
@@ -546,6 +566,106 @@ namespace DataBaseControlers
 					this._ID_WC = value;
 					this.SendPropertyChanged("ID_WC");
 					this.OnID_WCChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Address", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		public string Address
+		{
+			get
+			{
+				return this._Address;
+			}
+			set
+			{
+				if ((this._Address != value))
+				{
+					this.OnAddressChanging(value);
+					this.SendPropertyChanging();
+					this._Address = value;
+					this.SendPropertyChanged("Address");
+					this.OnAddressChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Block", DbType="TinyInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public byte Block
+		{
+			get
+			{
+				return this._Block;
+			}
+			set
+			{
+				if ((this._Block != value))
+				{
+					this.OnBlockChanging(value);
+					this.SendPropertyChanging();
+					this._Block = value;
+					this.SendPropertyChanged("Block");
+					this.OnBlockChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OfficeNo", DbType="NVarChar(50) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		public string OfficeNo
+		{
+			get
+			{
+				return this._OfficeNo;
+			}
+			set
+			{
+				if ((this._OfficeNo != value))
+				{
+					this.OnOfficeNoChanging(value);
+					this.SendPropertyChanging();
+					this._OfficeNo = value;
+					this.SendPropertyChanged("OfficeNo");
+					this.OnOfficeNoChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Debit", DbType="Decimal(15,0) NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public decimal Debit
+		{
+			get
+			{
+				return this._Debit;
+			}
+			set
+			{
+				if ((this._Debit != value))
+				{
+					this.OnDebitChanging(value);
+					this.SendPropertyChanging();
+					this._Debit = value;
+					this.SendPropertyChanged("Debit");
+					this.OnDebitChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WC_UpdaterID", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<long> WC_UpdaterID
+		{
+			get
+			{
+				return this._WC_UpdaterID;
+			}
+			set
+			{
+				if ((this._WC_UpdaterID != value))
+				{
+					this.OnWC_UpdaterIDChanging(value);
+					this.SendPropertyChanging();
+					this._WC_UpdaterID = value;
+					this.SendPropertyChanged("WC_UpdaterID");
+					this.OnWC_UpdaterIDChanged();
 				}
 			}
 		}

@@ -15,7 +15,6 @@ namespace DataBaseControlers.Class.F_Factor.Price
     {
         private readonly int BahaType;
         private readonly decimal CodeKala;
-        private readonly long CostDomainID;
         private readonly int anbar;
         private readonly string serial;
         private readonly string codeKala2;
@@ -26,8 +25,6 @@ namespace DataBaseControlers.Class.F_Factor.Price
         private readonly ViewLevelAfloat level3;
         private readonly double tedad;
         private readonly long? Rowindex;
-        private readonly long code_kfFactor;
-        private readonly bargg Bargg;
 
         public double GetPrice()
         {
@@ -56,7 +53,6 @@ namespace DataBaseControlers.Class.F_Factor.Price
         {
             this.BahaType = BahaType;
             this.CodeKala = CodeKala;
-            this.CostDomainID = CostDomainID;
             this.anbar = anbar;
             this.serial = serial;
             this.codeKala2 = codeKala2;
@@ -67,8 +63,6 @@ namespace DataBaseControlers.Class.F_Factor.Price
             this.level3 = level3;
             this.tedad = tedad;
             this.Rowindex = Rowindex;
-            this.code_kfFactor = code_kfFactor;
-            this.Bargg = Bargg;
         }
     }
 }
