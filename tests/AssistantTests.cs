@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Issue 9, D15 and D18: the BI assistants' report dispatch (clsDBBI.GetReport) as the
-    /// dashboard calls it, and the SMS gateway of a sender line.
+    /// dashboard calls it, the web assistant's club customers, and the SMS gateway of a sender line.
     /// </summary>
     public class AssistantTests
     {

@@ -9,19 +9,12 @@ namespace DataBaseControlers
     public partial class ClsDBSelects
     {
         /// <summary>
-        /// The body of SelectMojodi's "selmojodi" CTE: stock on hand per item up to TaTarikh, one
-        /// row per item and, as the With flags ask, per serial, second code, warehouse, level,
-        /// party and measure, numbered by radif. The quantities come from clsUTCommon's
-        /// CaseTedad/TedadInput/TedadOuput (CaseBaste and CaseGatee for boxes and gatee): what came
-        /// in less what went out, deposits and open orders counted as EMADNM/EPKH/KMAMND/KPF say;
-        /// MojodiWithKasrSefaresh also takes the open sale orders off. tedadpert is pert percent
-        /// of the stock and tedadkhales the rest. mojType keeps the rows whose stock is positive,
-        /// negative, not zero, and so on. The SQL is returned as text because SelectMojodi runs it
-        /// inside its own statement; strings go through the clsUTCommon helpers that double
-        /// quotes. Rows are numbered in item order (ArrclsOrderby names screen columns and is not
-        /// applied here). EShowType, ShowTypeOnly and the flags for screen columns that are not in
-        /// viewMojodi (ShowInBaste, ShowRecindex, ShowMaliat, ShowAvarez, withID, workStationID,
-        /// WithOutHiddenKala with UserID) do not change the text.
+        /// The body of SelectMojodi's "selmojodi" CTE: stock on hand per item up to TaTarikh (what came
+        /// in less what went out, as clsUTCommon's CaseTedad/TedadInput/TedadOuput count it), one row
+        /// per item and, as the With flags ask, per serial, second code, warehouse, level, party and
+        /// measure, numbered by radif and kept by mojType. Returned as text because SelectMojodi runs it
+        /// inside its own statement. The screen-only arguments (ArrclsOrderby, EShowType, ShowInBaste,
+        /// ShowRecindex, ...) do not change the text.
         /// </summary>
         public string SelectMojodiSub(MojodiMode mojType, bool WithSerial, bool WithKala2,
          bool WithAddress, bool EMADNM, bool EPKH, bool KMAMND, bool KPF,

@@ -835,8 +835,8 @@ namespace DataBaseControlers
 
                                     var ViewOrdersCheque = ClsDBOrdersCheque.Select(OrderID: SaveOrders.RecordID, db: DataBase).ToList();
 
-                                    // Only cheque rows with a null ChequeID are deleted. Incoming
-                                    // cheques are then matched to stored rows by ChequeID and
+                                    // Only cheque rows without an id (RecordID, which insert takes from the
+                                    // ChequeID) are deleted. Incoming cheques are then matched to stored rows by it and
                                     // updated, or inserted when no row matches.
                                     foreach (var item in ViewOrdersCheque.Where(p => p.RecordID == Guid.Empty).ToList())
                                         ClsDBOrdersCheque.Delete(item.RecordID, DataBase.orderscheques);

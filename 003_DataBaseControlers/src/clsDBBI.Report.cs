@@ -9,16 +9,11 @@ namespace DataBaseControlers
     internal partial class clsDBBI
     {
         /// <summary>
-        /// The report dispatcher of the BI assistants. reportCode is the licence item of the report
-        /// (an EnSetrr value); the item's name is the select that builds it. The reports with a
-        /// complex key (an account code and the last tracking number the assistant holds, both read
-        /// from ListSearchField) are the only ones open when isOnlyComplexReport is set; the two
-        /// reports the licence names (account vouchers and invoice items after a tracking number)
-        /// both have such a key, so the flag narrows nothing among them; they read alike for every
-        /// assistant (ERegistrationBy). The other search fields filter the rows, ArrclsOrderby
-        /// orders them, and ESumData chooses the rows (Data), the column totals (Sum) or both
-        /// (SumData). Returns false, with one message, for an unknown report, a missing key or an
-        /// error in the select.
+        /// The report dispatcher of the BI assistants: reportCode is the EnSetrr item whose name is the
+        /// select that builds the report (the account vouchers or the invoice items of an account after
+        /// the last tracking number, both keyed by CodeHesab and TrakingNumber in ListSearchField). The
+        /// other search fields filter the rows, ArrclsOrderby orders them and ESumData picks rows,
+        /// totals or both. False, with one message, for an unknown report, a missing account or an error.
         /// </summary>
         public bool GetReport(out DataTable dtResult, out List<ViewDashboardMessage> ListDashboardMessage, ref List<clsColumnTotalOperation> lstColumnTotalOperation,
             string DBName, string reportCode, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, int pageSize, int pageIndex,
