@@ -153,8 +153,8 @@ namespace DataBaseControlers
                 long ID_Level2 = _Title.RadifiLevel == EnLevel.l2 && b.IDLevelAfloat > 0 ? b.IDLevelAfloat : hf.ID_Level2;
                 long ID_Level3 = _Title.RadifiLevel == EnLevel.l3 && b.IDLevelAfloat > 0 ? b.IDLevelAfloat : hf.ID_Level3;
                 Insert(_Title.Code, b.codeKalaFactor, hf.factor, hf.sh_san_f, hf.code_kf, b.tedadFactor,
-                    b.priceVahedFactor, clsStaticFunction.ToStringNull(hf["mem5"], true), b.sharhStarFactor ?? "", hf.mem2, hf.mem, clsMath.val_long(hf["taraff"]), hf.sharhh, hf.sharhh2, hf.anbar1, _Title.Vo_kh,
-                    hf.CodeKFOnvan, _Title.Bargg, _Title.Code_ser, clsMath.val_int(hf["other"]), _Title.Ttoll, hf.sh_ttl, b.basteFactor, hf.modat,
+                    b.priceVahedFactor, clsStaticFunction.ToStringNull(hf["mem5"], true), hf.mem, hf.mem2, clsStaticFunction.ToStringNull(b["nameKalaFactor"], true), clsMath.val_long(hf["taraff"]), hf.sharhh, hf.sharhh2, hf.anbar1, _Title.Vo_kh,
+                    b.sharhStarFactor ?? "", _Title.Bargg, _Title.Code_ser, clsMath.val_int(hf["other"]), _Title.Ttoll, hf.sh_ttl, b.basteFactor, hf.modat,
                     clsMath.val_long(b._takkh), b._reval, 0, b.codeKala2Factor ?? "", clsMath.val_long(hf["code_other"]), b.gotrFactor,
                     b.tullFactor, b.arzzFactor, b.masahatFactor, clsMath.val_int(hf["barname"]), hf.baskul, clsStaticFunction.ToStringNull(hf["kamun"], true), clsStaticFunction.ToStringNull(hf["rann"], true), clsMath.val_int(hf["madan"]), b.gateFactor,
                     clsMath.val_double(hf["fi_ker"]), clsMath.val_double(b._ann), hf.cod_rann, _Title.Amat, hf.kod_for, hf.dars_bas,

@@ -63,8 +63,8 @@ namespace DataBaseControlers
             {
                 hf.sh_san_f = clsStaticFunction.ToStringNull(first.sh_san_f);
                 hf.code_kf = clsMath.val_long(first.code_kf);
-                hf.CodeKFOnvan = clsStaticFunction.ToStringNull(first.mem4);
-                hf.mem = clsStaticFunction.ToStringNull(first.mem3);
+                hf.CodeKFOnvan = clsStaticFunction.ToStringNull(first.mem2);
+                hf.mem = clsStaticFunction.ToStringNull(first.mem);
                 hf.mem2 = clsStaticFunction.ToStringNull(first.mem2);
                 hf["mem5"] = clsStaticFunction.ToStringNull(first.mem5);
                 hf["mem6"] = clsStaticFunction.ToStringNull(first.mem6);
@@ -99,7 +99,8 @@ namespace DataBaseControlers
                 dr.recIndex = line.recIndex;
                 dr.radif = clsMath.val_int(line.radif);
                 dr.codeKalaFactor = clsMath.val_int(line.code_cala);
-                dr.sharhStarFactor = clsStaticFunction.ToStringNull(line.mem);
+                dr.nameKalaFactor = clsStaticFunction.ToStringNull(line.mem3);
+                dr.sharhStarFactor = clsStaticFunction.ToStringNull(line.mem4);
                 dr.tedadFactor = line.tedad;
                 dr.priceVahedFactor = line.price;
                 dr.basteFactor = clsMath.val_int(line.baste);
