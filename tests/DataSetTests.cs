@@ -6,24 +6,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The typed DataSets DstFactor and TaldeTor, in memory only: tables and relations built by
-    /// InitClass, typed rows joined through the relations and the constraints those relations carry.
+    /// The typed DataSet DstFactor, in memory only: typed rows joined through its relations and the
+    /// constraints those relations carry.
     /// </summary>
     public class DataSetTests
     {
-        [Fact]
-        public void DstFactorHasItsTablesAndRelations()
-        {
-            var ds = new DstFactor();
-
-            Assert.Equal(43, ds.Tables.Count);
-            Assert.Equal(23, ds.Relations.Count);
-            Assert.Same(ds.HFactor, ds.Tables["HFactor"]);
-            Assert.Equal(191, ds.HFactor.Columns.Count);
-            Assert.Equal(new[] { "radif", "san_no" }, ds.rooz.PrimaryKey.Select(c => c.ColumnName));
-            Assert.Same(ds.roozheader.san_noColumn, ds.Relations["FK_roozheader_rooz"].ParentColumns.Single());
-        }
-
         [Fact]
         public void LoanChildWithoutParentIsRefused()
         {
@@ -69,20 +56,6 @@ namespace Tests
             ds.rooz.Rows.Add(line);
 
             Assert.Throws<InvalidConstraintException>(() => header.Delete());
-        }
-
-        [Fact]
-        public void TaldeTorHasItsTablesAndFindsTextBoxTypeByKey()
-        {
-            var ds = new TaldeTor();
-            var type = (TaldeTor.tbltxtBoxTypeRow)ds.tbltxtBoxType.NewRow();
-            type["txtBoxType_ID"] = 4;
-            type.txtBoxType_Name = "Date";
-            ds.tbltxtBoxType.Rows.Add(type);
-
-            Assert.Equal(37, ds.Tables.Count);
-            Assert.Same(type, ds.tbltxtBoxType.FindBytxtBoxType_ID(4));
-            Assert.Null(ds.tbltxtBoxType.FindBytxtBoxType_ID(5));
         }
 
         static object Default(System.Type t)

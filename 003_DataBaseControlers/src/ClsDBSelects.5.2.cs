@@ -40,7 +40,7 @@ namespace DataBaseControlers
                 }
                 else
                 {
-                    ListFac = DBFactorRooz.Select(kh_for, factor, (kh_for > 0) ? EnSanadType.سند_فاکتور : EnSanadType.هیچکدام, san_no);
+                    ListFac = DBFactorRooz.Select(kh_for, factor, (kh_for > 0) ? EnSanadType.سند_حسابداری : EnSanadType.هیچکدام, san_no);
                     if (ListFac.Any())
                     {
                         san_no = Convert.ToInt32(ListFac[0].san_no);

@@ -25,8 +25,6 @@ namespace DataBaseControlers
         public bool ChekMahHesab(out List<ListCode> ListMogMahHesab, List<rooz> ListRooz, int San_No, bool IsDelete, LinqDataBaseDataContext db = null)
         {
             ListMogMahHesab = new List<ListCode>();
-            if (ListRooz == null || ListRooz.Count == 0)
-                return true;
             if (db == null) db = clsDAL.SetLinqTransaction();
             clsDBRooz objDBRooz = new clsDBRooz();
             foreach (var grp in ListRooz.GroupBy(p => p.code))

@@ -12,10 +12,9 @@ namespace DataBaseControlers
         /// increase records count their shares in, decrease records out; profit-sharing records
         /// move no shares.
         /// </summary>
-        public List<ViewSynopsisShares> selectSynopsisShares(string AzTarikh, string TaTarikh, LinqDataBaseDataContext db = null)
+        public List<ViewSynopsisShares> selectSynopsisShares(string AzTarikh, string TaTarikh)
         {
-            if (db == null)
-                db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             byte aval = clsMath.val_byteEnum(EnStockHolderBuy.اول_دوره);
             byte afzayesh = clsMath.val_byteEnum(EnStockHolderBuy.افزایش_سهام);
             byte kahesh = clsMath.val_byteEnum(EnStockHolderBuy.کاهش_سهام);

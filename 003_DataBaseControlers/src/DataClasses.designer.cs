@@ -343,18 +343,6 @@ namespace DataBaseControlers
 		
 		private System.DateTime _LastDateTimeSync;
 		
-		private int _EnSyncRowVersion;
-		
-		private long _NewRowVersion;
-		
-		private int _MaxSelect;
-		
-		private string _CompInf;
-		
-		private string _AccessCode;
-		
-		private int _AccountYear;
-		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -365,18 +353,6 @@ namespace DataBaseControlers
     partial void OnLastRowVersionChanged();
     partial void OnLastDateTimeSyncChanging(System.DateTime value);
     partial void OnLastDateTimeSyncChanged();
-    partial void OnEnSyncRowVersionChanging(int value);
-    partial void OnEnSyncRowVersionChanged();
-    partial void OnNewRowVersionChanging(long value);
-    partial void OnNewRowVersionChanged();
-    partial void OnMaxSelectChanging(int value);
-    partial void OnMaxSelectChanged();
-    partial void OnCompInfChanging(string value);
-    partial void OnCompInfChanged();
-    partial void OnAccessCodeChanging(string value);
-    partial void OnAccessCodeChanged();
-    partial void OnAccountYearChanging(int value);
-    partial void OnAccountYearChanged();
     #endregion
 		
 		public tbllastsyncrowversion()
@@ -440,126 +416,6 @@ namespace DataBaseControlers
 					this._LastDateTimeSync = value;
 					this.SendPropertyChanged("LastDateTimeSync");
 					this.OnLastDateTimeSyncChanged();
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnSyncRowVersion", DbType="Int NOT NULL")]
-		public int EnSyncRowVersion
-		{
-			get
-			{
-				return this._EnSyncRowVersion;
-			}
-			set
-			{
-				if ((this._EnSyncRowVersion != value))
-				{
-					this.OnEnSyncRowVersionChanging(value);
-					this.SendPropertyChanging();
-					this._EnSyncRowVersion = value;
-					this.SendPropertyChanged("EnSyncRowVersion");
-					this.OnEnSyncRowVersionChanged();
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NewRowVersion", DbType="BigInt NOT NULL")]
-		public long NewRowVersion
-		{
-			get
-			{
-				return this._NewRowVersion;
-			}
-			set
-			{
-				if ((this._NewRowVersion != value))
-				{
-					this.OnNewRowVersionChanging(value);
-					this.SendPropertyChanging();
-					this._NewRowVersion = value;
-					this.SendPropertyChanged("NewRowVersion");
-					this.OnNewRowVersionChanged();
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaxSelect", DbType="Int NOT NULL")]
-		public int MaxSelect
-		{
-			get
-			{
-				return this._MaxSelect;
-			}
-			set
-			{
-				if ((this._MaxSelect != value))
-				{
-					this.OnMaxSelectChanging(value);
-					this.SendPropertyChanging();
-					this._MaxSelect = value;
-					this.SendPropertyChanged("MaxSelect");
-					this.OnMaxSelectChanged();
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompInf", DbType="NVarChar(MAX)")]
-		public string CompInf
-		{
-			get
-			{
-				return this._CompInf;
-			}
-			set
-			{
-				if ((this._CompInf != value))
-				{
-					this.OnCompInfChanging(value);
-					this.SendPropertyChanging();
-					this._CompInf = value;
-					this.SendPropertyChanged("CompInf");
-					this.OnCompInfChanged();
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AccessCode", DbType="NVarChar(MAX)")]
-		public string AccessCode
-		{
-			get
-			{
-				return this._AccessCode;
-			}
-			set
-			{
-				if ((this._AccessCode != value))
-				{
-					this.OnAccessCodeChanging(value);
-					this.SendPropertyChanging();
-					this._AccessCode = value;
-					this.SendPropertyChanged("AccessCode");
-					this.OnAccessCodeChanged();
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AccountYear", DbType="Int NOT NULL")]
-		public int AccountYear
-		{
-			get
-			{
-				return this._AccountYear;
-			}
-			set
-			{
-				if ((this._AccountYear != value))
-				{
-					this.OnAccountYearChanging(value);
-					this.SendPropertyChanging();
-					this._AccountYear = value;
-					this.SendPropertyChanged("AccountYear");
-					this.OnAccountYearChanged();
 				}
 			}
 		}

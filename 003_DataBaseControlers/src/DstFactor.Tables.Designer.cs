@@ -1769,10 +1769,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnseri;
 
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
-
             private global::System.Data.DataColumn columncodeRahgiri;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1871,8 +1867,6 @@ namespace DataBaseControlers {
                 this.columnfactor = base.Columns["factor"];
                 this.columnradif = base.Columns["radif"];
                 this.columnseri = base.Columns["seri"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
                 this.columncodeRahgiri = base.Columns["codeRahgiri"];
             }
 
@@ -1889,10 +1883,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnradif);
                 this.columnseri = new global::System.Data.DataColumn("seri", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnseri);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
                 this.columncodeRahgiri = new global::System.Data.DataColumn("codeRahgiri", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncodeRahgiri);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -2035,10 +2025,6 @@ namespace DataBaseControlers {
             private global::System.Data.DataColumn columnSharh;
 
             private global::System.Data.DataColumn columncode_cala;
-
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -2188,8 +2174,6 @@ namespace DataBaseControlers {
                 this.columnDefaultValue = base.Columns["DefaultValue"];
                 this.columnSharh = base.Columns["Sharh"];
                 this.columncode_cala = base.Columns["code_cala"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2217,10 +2201,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnSharh);
                 this.columncode_cala = new global::System.Data.DataColumn("code_cala", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncode_cala);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2450,10 +2430,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnmablagh;
 
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public factoravamelradifiDataTable() {
@@ -2551,8 +2527,6 @@ namespace DataBaseControlers {
                 this.columnfactor_factor = base.Columns["factor_factor"];
                 this.columnfactor_radif = base.Columns["factor_radif"];
                 this.columnmablagh = base.Columns["mablagh"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2570,10 +2544,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnfactor_radif);
                 this.columnmablagh = new global::System.Data.DataColumn("mablagh", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmablagh);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4872,42 +4842,6 @@ namespace DataBaseControlers {
             protected override global::System.Type GetRowType() {
                 return typeof(GridSettingRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.GridSettingRowChanged != null)) {
-                    this.GridSettingRowChanged(this, new GridSettingRowChangeEvent(((GridSettingRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.GridSettingRowChanging != null)) {
-                    this.GridSettingRowChanging(this, new GridSettingRowChangeEvent(((GridSettingRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.GridSettingRowDeleted != null)) {
-                    this.GridSettingRowDeleted(this, new GridSettingRowChangeEvent(((GridSettingRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.GridSettingRowDeleting != null)) {
-                    this.GridSettingRowDeleting(this, new GridSettingRowChangeEvent(((GridSettingRow)(e.Row)), e.Action));
-                }
-            }
         }
 
         /// <summary>
@@ -4930,33 +4864,6 @@ namespace DataBaseControlers {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public class GridSettingRowChangeEvent : global::System.EventArgs {
-            
-            private GridSettingRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public GridSettingRowChangeEvent(GridSettingRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public GridSettingRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
@@ -4968,19 +4875,9 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnfactor;
 
-            private global::System.Data.DataColumn columnBusyUser;
-
-            private global::System.Data.DataColumn columnEvent_ID;
-
             private global::System.Data.DataColumn columnsh_ttl;
 
             private global::System.Data.DataColumn columndate;
-
-            private global::System.Data.DataColumn columnrecIndex;
-
-            private global::System.Data.DataColumn columnfactorRooz;
-
-            private global::System.Data.DataColumn columnEvent_Row;
 
             private global::System.Data.DataColumn columnTypeFactor;
 
@@ -5011,10 +4908,6 @@ namespace DataBaseControlers {
             private global::System.Data.DataColumn columnCostWorkStation_ID;
 
             private global::System.Data.DataColumn columnTypeTasvieh;
-
-            private global::System.Data.DataColumn columnDataTimeCreate;
-
-            private global::System.Data.DataColumn columnDataTimeEdit;
 
             private global::System.Data.DataColumn columnMablagBedBes;
 
@@ -5303,13 +5196,8 @@ namespace DataBaseControlers {
             internal void InitVars() {
                 this.columnkh_for = base.Columns["kh_for"];
                 this.columnfactor = base.Columns["factor"];
-                this.columnBusyUser = base.Columns["BusyUser"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
                 this.columnsh_ttl = base.Columns["sh_ttl"];
                 this.columndate = base.Columns["date"];
-                this.columnrecIndex = base.Columns["recIndex"];
-                this.columnfactorRooz = base.Columns["factorRooz"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
                 this.columnTypeFactor = base.Columns["TypeFactor"];
                 this.columnRowIndex = base.Columns["RowIndex"];
                 this.columnIDSubstation = base.Columns["IDSubstation"];
@@ -5325,8 +5213,6 @@ namespace DataBaseControlers {
                 this.columnMiz = base.Columns["Miz"];
                 this.columnCostWorkStation_ID = base.Columns["CostWorkStation_ID"];
                 this.columnTypeTasvieh = base.Columns["TypeTasvieh"];
-                this.columnDataTimeCreate = base.Columns["DataTimeCreate"];
-                this.columnDataTimeEdit = base.Columns["DataTimeEdit"];
                 this.columnMablagBedBes = base.Columns["MablagBedBes"];
                 this.columnMablagNaghd = base.Columns["MablagNaghd"];
                 this.columnMablagPishPardakht = base.Columns["MablagPishPardakht"];
@@ -5345,20 +5231,10 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnkh_for);
                 this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfactor);
-                this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBusyUser);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
                 this.columnsh_ttl = new global::System.Data.DataColumn("sh_ttl", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsh_ttl);
                 this.columndate = new global::System.Data.DataColumn("date", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndate);
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
-                this.columnfactorRooz = new global::System.Data.DataColumn("factorRooz", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfactorRooz);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
                 this.columnTypeFactor = new global::System.Data.DataColumn("TypeFactor", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeFactor);
                 this.columnRowIndex = new global::System.Data.DataColumn("RowIndex", typeof(long), null, global::System.Data.MappingType.Element);
@@ -5389,10 +5265,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnCostWorkStation_ID);
                 this.columnTypeTasvieh = new global::System.Data.DataColumn("TypeTasvieh", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeTasvieh);
-                this.columnDataTimeCreate = new global::System.Data.DataColumn("DataTimeCreate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDataTimeCreate);
-                this.columnDataTimeEdit = new global::System.Data.DataColumn("DataTimeEdit", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDataTimeEdit);
                 this.columnMablagBedBes = new global::System.Data.DataColumn("MablagBedBes", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMablagBedBes);
                 this.columnMablagNaghd = new global::System.Data.DataColumn("MablagNaghd", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -5416,10 +5288,6 @@ namespace DataBaseControlers {
                                 this.columnfactor}, true));
                 this.columnkh_for.AllowDBNull = false;
                 this.columnfactor.AllowDBNull = false;
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8084,10 +7952,6 @@ namespace DataBaseControlers {
         ///</summary>
         public partial class RoozDeleteDataTable : global::System.Data.TypedTableBase<RoozDeleteRow> {
 
-            private global::System.Data.DataColumn columnsan_no;
-
-            private global::System.Data.DataColumn columnradif;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public RoozDeleteDataTable() {
@@ -8131,17 +7995,11 @@ namespace DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnsan_no = base.Columns["san_no"];
-                this.columnradif = base.Columns["radif"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnsan_no = new global::System.Data.DataColumn("san_no", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnsan_no);
-                this.columnradif = new global::System.Data.DataColumn("radif", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnradif);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8179,23 +8037,7 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnrecIndex;
 
-            private global::System.Data.DataColumn columnSal;
-
-            private global::System.Data.DataColumn columnMah;
-
-            private global::System.Data.DataColumn columnCodeKar;
-
             private global::System.Data.DataColumn columnsan_no;
-
-            private global::System.Data.DataColumn columnmarkaz;
-
-            private global::System.Data.DataColumn columnmarkaz2;
-
-            private global::System.Data.DataColumn columnmarkaz3;
-
-            private global::System.Data.DataColumn columnmarkaz4;
-
-            private global::System.Data.DataColumn columnmarkaz5;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -8249,15 +8091,7 @@ namespace DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnrecIndex = base.Columns["recIndex"];
-                this.columnSal = base.Columns["Sal"];
-                this.columnMah = base.Columns["Mah"];
-                this.columnCodeKar = base.Columns["CodeKar"];
                 this.columnsan_no = base.Columns["san_no"];
-                this.columnmarkaz = base.Columns["markaz"];
-                this.columnmarkaz2 = base.Columns["markaz2"];
-                this.columnmarkaz3 = base.Columns["markaz3"];
-                this.columnmarkaz4 = base.Columns["markaz4"];
-                this.columnmarkaz5 = base.Columns["markaz5"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8265,24 +8099,8 @@ namespace DataBaseControlers {
             private void InitClass() {
                 this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrecIndex);
-                this.columnSal = new global::System.Data.DataColumn("Sal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSal);
-                this.columnMah = new global::System.Data.DataColumn("Mah", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMah);
-                this.columnCodeKar = new global::System.Data.DataColumn("CodeKar", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCodeKar);
                 this.columnsan_no = new global::System.Data.DataColumn("san_no", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsan_no);
-                this.columnmarkaz = new global::System.Data.DataColumn("markaz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmarkaz);
-                this.columnmarkaz2 = new global::System.Data.DataColumn("markaz2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmarkaz2);
-                this.columnmarkaz3 = new global::System.Data.DataColumn("markaz3", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmarkaz3);
-                this.columnmarkaz4 = new global::System.Data.DataColumn("markaz4", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmarkaz4);
-                this.columnmarkaz5 = new global::System.Data.DataColumn("markaz5", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmarkaz5);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnrecIndex}, true));
                 this.columnrecIndex.AutoIncrement = true;
@@ -8340,8 +8158,6 @@ namespace DataBaseControlers {
             private global::System.Data.DataColumn columnTedadRuz;
 
             private global::System.Data.DataColumn columnsharhVam;
-
-            private global::System.Data.DataColumn columnBusyUser;
 
             private global::System.Data.DataColumn columnisOldDebt;
 
@@ -8487,7 +8303,6 @@ namespace DataBaseControlers {
                 this.columnTedadGest = base.Columns["TedadGest"];
                 this.columnTedadRuz = base.Columns["TedadRuz"];
                 this.columnsharhVam = base.Columns["sharhVam"];
-                this.columnBusyUser = base.Columns["BusyUser"];
                 this.columnisOldDebt = base.Columns["isOldDebt"];
                 this.columnprofitType = base.Columns["profitType"];
             }
@@ -8511,8 +8326,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnTedadRuz);
                 this.columnsharhVam = new global::System.Data.DataColumn("sharhVam", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsharhVam);
-                this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBusyUser);
                 this.columnisOldDebt = new global::System.Data.DataColumn("isOldDebt", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnisOldDebt);
                 this.columnprofitType = new global::System.Data.DataColumn("profitType", typeof(byte), null, global::System.Data.MappingType.Element);
@@ -8723,8 +8536,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnMablagGest;
 
-            private global::System.Data.DataColumn columnBusyUser;
-
             private global::System.Data.DataColumn columnMablagDarPar;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8823,7 +8634,6 @@ namespace DataBaseControlers {
                 this.columnRadifVam = base.Columns["RadifVam"];
                 this.columndateGhest = base.Columns["dateGhest"];
                 this.columnMablagGest = base.Columns["MablagGest"];
-                this.columnBusyUser = base.Columns["BusyUser"];
                 this.columnMablagDarPar = base.Columns["MablagDarPar"];
             }
 
@@ -8840,8 +8650,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columndateGhest);
                 this.columnMablagGest = new global::System.Data.DataColumn("MablagGest", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMablagGest);
-                this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBusyUser);
                 this.columnMablagDarPar = new global::System.Data.DataColumn("MablagDarPar", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMablagDarPar);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -8985,8 +8793,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnRadif;
 
-            private global::System.Data.DataColumn columnBusyUser;
-
             private global::System.Data.DataColumn columnisOldPayment;
 
             private global::System.Data.DataColumn columnID;
@@ -9104,7 +8910,6 @@ namespace DataBaseControlers {
                 this.columndateVOsPar = base.Columns["dateVOsPar"];
                 this.columnsan_no = base.Columns["san_no"];
                 this.columnRadif = base.Columns["Radif"];
-                this.columnBusyUser = base.Columns["BusyUser"];
                 this.columnisOldPayment = base.Columns["isOldPayment"];
                 this.columnID = base.Columns["ID"];
             }
@@ -9124,8 +8929,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnsan_no);
                 this.columnRadif = new global::System.Data.DataColumn("Radif", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadif);
-                this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBusyUser);
                 this.columnisOldPayment = new global::System.Data.DataColumn("isOldPayment", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnisOldPayment);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
@@ -11145,8 +10948,6 @@ namespace DataBaseControlers {
         ///</summary>
         public partial class roozuserDataTable : global::System.Data.TypedTableBase<roozuserRow> {
 
-            private global::System.Data.DataColumn columnrecIndex;
-
             private global::System.Data.DataColumn columnsan_no;
 
             private global::System.Data.DataColumn columnuserID;
@@ -11254,7 +11055,6 @@ namespace DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnrecIndex = base.Columns["recIndex"];
                 this.columnsan_no = base.Columns["san_no"];
                 this.columnuserID = base.Columns["userID"];
                 this.columnDate = base.Columns["Date"];
@@ -11268,8 +11068,6 @@ namespace DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
                 this.columnsan_no = new global::System.Data.DataColumn("san_no", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsan_no);
                 this.columnuserID = new global::System.Data.DataColumn("userID", typeof(long), null, global::System.Data.MappingType.Element);
@@ -11289,10 +11087,6 @@ namespace DataBaseControlers {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnsan_no,
                                 this.columnTypeSabt}, true));
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
                 this.columnsan_no.AllowDBNull = false;
                 this.columnTypeSabt.AllowDBNull = false;
             }
@@ -11505,8 +11299,6 @@ namespace DataBaseControlers {
         ///</summary>
         public partial class roozheaderDataTable : global::System.Data.TypedTableBase<roozheaderRow> {
 
-            private global::System.Data.DataColumn columnrecIndex;
-
             private global::System.Data.DataColumn columnsan_no;
 
             private global::System.Data.DataColumn columndate;
@@ -11675,7 +11467,6 @@ namespace DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnrecIndex = base.Columns["recIndex"];
                 this.columnsan_no = base.Columns["san_no"];
                 this.columndate = base.Columns["date"];
                 this.columnsharhSanad = base.Columns["sharhSanad"];
@@ -11692,8 +11483,6 @@ namespace DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
                 this.columnsan_no = new global::System.Data.DataColumn("san_no", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsan_no);
                 this.columndate = new global::System.Data.DataColumn("date", typeof(string), null, global::System.Data.MappingType.Element);
@@ -11718,10 +11507,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnCostDomain_ID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnsan_no}, true));
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
                 this.columnsan_no.AllowDBNull = false;
                 this.columnsan_no.Unique = true;
             }
@@ -11972,8 +11757,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnEvent_Row;
 
-            private global::System.Data.DataColumn columnRecordID;
-
             private global::System.Data.DataColumn columnElectronicCheck;
 
             private global::System.Data.DataColumn columnChequeID;
@@ -12192,7 +11975,6 @@ namespace DataBaseControlers {
                 this.columnBusyUser = base.Columns["BusyUser"];
                 this.columnEvent_ID = base.Columns["Event_ID"];
                 this.columnEvent_Row = base.Columns["Event_Row"];
-                this.columnRecordID = base.Columns["RecordID"];
                 this.columnElectronicCheck = base.Columns["ElectronicCheck"];
                 this.columnChequeID = base.Columns["ChequeID"];
                 this.columnsharhSanadOverplus = base.Columns["sharhSanadOverplus"];
@@ -12232,8 +12014,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnEvent_ID);
                 this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
                 this.columnElectronicCheck = new global::System.Data.DataColumn("ElectronicCheck", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnElectronicCheck);
                 this.columnChequeID = new global::System.Data.DataColumn("ChequeID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -12604,15 +12384,9 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnBusyUser;
 
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
-
             private global::System.Data.DataColumn columnISOldChek;
 
             private global::System.Data.DataColumn columnIDSubstation;
-
-            private global::System.Data.DataColumn columnRecordID;
 
             private global::System.Data.DataColumn columnSayadCode;
 
@@ -12810,11 +12584,8 @@ namespace DataBaseControlers {
                 this.columnbarat = base.Columns["barat"];
                 this.columnSayadName = base.Columns["SayadName"];
                 this.columnBusyUser = base.Columns["BusyUser"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
                 this.columnISOldChek = base.Columns["ISOldChek"];
                 this.columnIDSubstation = base.Columns["IDSubstation"];
-                this.columnRecordID = base.Columns["RecordID"];
                 this.columnSayadCode = base.Columns["SayadCode"];
                 this.columnUserName = base.Columns["UserName"];
             }
@@ -12848,16 +12619,10 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnSayadName);
                 this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBusyUser);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
                 this.columnISOldChek = new global::System.Data.DataColumn("ISOldChek", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnISOldChek);
                 this.columnIDSubstation = new global::System.Data.DataColumn("IDSubstation", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDSubstation);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
                 this.columnSayadCode = new global::System.Data.DataColumn("SayadCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSayadCode);
                 this.columnUserName = new global::System.Data.DataColumn("UserName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -13182,8 +12947,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnEvent_Row;
 
-            private global::System.Data.DataColumn columnRecordID;
-
             private global::System.Data.DataColumn columnMahHesab;
 
             private global::System.Data.DataColumn columnonvan;
@@ -13346,7 +13109,6 @@ namespace DataBaseControlers {
                 this.columnAftIndexAH = base.Columns["AftIndexAH"];
                 this.columnEvent_ID = base.Columns["Event_ID"];
                 this.columnEvent_Row = base.Columns["Event_Row"];
-                this.columnRecordID = base.Columns["RecordID"];
                 this.columnMahHesab = base.Columns["MahHesab"];
                 this.columnonvan = base.Columns["onvan"];
             }
@@ -13376,8 +13138,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnEvent_ID);
                 this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
                 this.columnMahHesab = new global::System.Data.DataColumn("MahHesab", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMahHesab);
                 this.columnonvan = new global::System.Data.DataColumn("onvan", typeof(string), null, global::System.Data.MappingType.Element);
@@ -14745,12 +14505,6 @@ namespace DataBaseControlers {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddfactorcalaimageRow(factorcalaimageRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public override global::System.Data.DataTable Clone() {
                 factorcalaimageDataTable cln = ((factorcalaimageDataTable)(base.Clone()));
                 cln.InitVars();
@@ -14888,8 +14642,6 @@ namespace DataBaseControlers {
         ///</summary>
         public partial class chekamaliatTypeDataTable : global::System.Data.TypedTableBase<chekamaliatTypeRow> {
 
-            private global::System.Data.DataColumn columnrecIndex;
-
             private global::System.Data.DataColumn columnradif_ch;
 
             private global::System.Data.DataColumn columnd_p;
@@ -14901,10 +14653,6 @@ namespace DataBaseControlers {
             private global::System.Data.DataColumn columnRadifAmaliat;
 
             private global::System.Data.DataColumn columnTypeRadif;
-
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -14997,22 +14745,17 @@ namespace DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnrecIndex = base.Columns["recIndex"];
                 this.columnradif_ch = base.Columns["radif_ch"];
                 this.columnd_p = base.Columns["d_p"];
                 this.columndoreh = base.Columns["doreh"];
                 this.columnAmaliat = base.Columns["Amaliat"];
                 this.columnRadifAmaliat = base.Columns["RadifAmaliat"];
                 this.columnTypeRadif = base.Columns["TypeRadif"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
                 this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif_ch);
                 this.columnd_p = new global::System.Data.DataColumn("d_p", typeof(string), null, global::System.Data.MappingType.Element);
@@ -15025,10 +14768,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnRadifAmaliat);
                 this.columnTypeRadif = new global::System.Data.DataColumn("TypeRadif", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeRadif);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnradif_ch,
                                 this.columnd_p,
@@ -15036,10 +14775,6 @@ namespace DataBaseControlers {
                                 this.columnAmaliat,
                                 this.columnRadifAmaliat,
                                 this.columnTypeRadif}, true));
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
                 this.columnradif_ch.AllowDBNull = false;
                 this.columnd_p.AllowDBNull = false;
                 this.columndoreh.AllowDBNull = false;
@@ -15157,10 +14892,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnEvent_Row;
 
-            private global::System.Data.DataColumn columnrecIndex;
-
-            private global::System.Data.DataColumn columnRecordID;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public factorroozhDataTable() {
@@ -15264,8 +14995,6 @@ namespace DataBaseControlers {
                 this.columnsan_no = base.Columns["san_no"];
                 this.columnEvent_ID = base.Columns["Event_ID"];
                 this.columnEvent_Row = base.Columns["Event_Row"];
-                this.columnrecIndex = base.Columns["recIndex"];
-                this.columnRecordID = base.Columns["RecordID"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15281,10 +15010,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnEvent_ID);
                 this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnkh_for,
                                 this.columnfactor,
@@ -15292,10 +15017,6 @@ namespace DataBaseControlers {
                 this.columnkh_for.AllowDBNull = false;
                 this.columnfactor.AllowDBNull = false;
                 this.columnsan_no.AllowDBNull = false;
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15506,8 +15227,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnTitle_Code;
 
-            private global::System.Data.DataColumn columnUser_ID;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public titleavamelDataTable() {
@@ -15569,7 +15288,6 @@ namespace DataBaseControlers {
             internal void InitVars() {
                 this.columnAvamel_ID = base.Columns["Avamel_ID"];
                 this.columnTitle_Code = base.Columns["Title_Code"];
-                this.columnUser_ID = base.Columns["User_ID"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15579,8 +15297,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnAvamel_ID);
                 this.columnTitle_Code = new global::System.Data.DataColumn("Title_Code", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTitle_Code);
-                this.columnUser_ID = new global::System.Data.DataColumn("User_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUser_ID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnAvamel_ID,
                                 this.columnTitle_Code}, true));

@@ -44,18 +44,6 @@ namespace DataBaseControlers
 		{
 			OnCreated();
 		}
-		
-		public LinqDataBaseDataContext(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) : 
-				base(connection, mappingSource)
-		{
-			OnCreated();
-		}
-		
-		public LinqDataBaseDataContext(System.Data.IDbConnection connection, System.Data.Linq.Mapping.MappingSource mappingSource) : 
-				base(connection, mappingSource)
-		{
-			OnCreated();
-		}
 
 		
 		public System.Data.Linq.Table<_group> _groups
@@ -210,14 +198,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<ashkha> ashkhas
-		{
-			get
-			{
-				return this.GetTable<ashkha>();
-			}
-		}
-		
 		public System.Data.Linq.Table<avamel> avamels
 		{
 			get
@@ -266,14 +246,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<barcodeprintsetting> barcodeprintsettings
-		{
-			get
-			{
-				return this.GetTable<barcodeprintsetting>();
-			}
-		}
-		
 		public System.Data.Linq.Table<barcodeprintsettingdetail> barcodeprintsettingdetails
 		{
 			get
@@ -306,22 +278,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<bayganilist_factor> bayganilist_factors
-		{
-			get
-			{
-				return this.GetTable<bayganilist_factor>();
-			}
-		}
-		
-		public System.Data.Linq.Table<bayganilist_filter> bayganilist_filters
-		{
-			get
-			{
-				return this.GetTable<bayganilist_filter>();
-			}
-		}
-		
 		public System.Data.Linq.Table<bayganivalue> bayganivalues
 		{
 			get
@@ -338,27 +294,11 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<biometrifactor> biometrifactors
-		{
-			get
-			{
-				return this.GetTable<biometrifactor>();
-			}
-		}
-		
 		public System.Data.Linq.Table<bon> bons
 		{
 			get
 			{
 				return this.GetTable<bon>();
-			}
-		}
-		
-		public System.Data.Linq.Table<calafilter> calafilters
-		{
-			get
-			{
-				return this.GetTable<calafilter>();
 			}
 		}
 		
@@ -407,14 +347,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<chekamaliathesab>();
-			}
-		}
-		
-		public System.Data.Linq.Table<chekamaliathesablog> chekamaliathesablogs
-		{
-			get
-			{
-				return this.GetTable<chekamaliathesablog>();
 			}
 		}
 		
@@ -562,27 +494,11 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<clienteleclubprestigetozih> clienteleclubprestigetozihs
-		{
-			get
-			{
-				return this.GetTable<clienteleclubprestigetozih>();
-			}
-		}
-		
 		public System.Data.Linq.Table<cnf> cnfs
 		{
 			get
 			{
 				return this.GetTable<cnf>();
-			}
-		}
-		
-		public System.Data.Linq.Table<cnfavamel> cnfavamels
-		{
-			get
-			{
-				return this.GetTable<cnfavamel>();
 			}
 		}
 		
@@ -698,14 +614,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<costmachineryinteruption> costmachineryinteruptions
-		{
-			get
-			{
-				return this.GetTable<costmachineryinteruption>();
-			}
-		}
-		
 		public System.Data.Linq.Table<costmachineryinteruptioncostproduct> costmachineryinteruptioncostproducts
 		{
 			get
@@ -719,22 +627,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<costmachineryinteruptionreason>();
-			}
-		}
-		
-		public System.Data.Linq.Table<costpricekala2> costpricekala2s
-		{
-			get
-			{
-				return this.GetTable<costpricekala2>();
-			}
-		}
-		
-		public System.Data.Linq.Table<costpricing> costpricings
-		{
-			get
-			{
-				return this.GetTable<costpricing>();
 			}
 		}
 		
@@ -818,14 +710,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<crmfiltertemplate> crmfiltertemplates
-		{
-			get
-			{
-				return this.GetTable<crmfiltertemplate>();
-			}
-		}
-		
 		public System.Data.Linq.Table<crmnote> crmnotes
 		{
 			get
@@ -839,14 +723,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<crmnoticeboard>();
-			}
-		}
-		
-		public System.Data.Linq.Table<crmnoticeboardattach> crmnoticeboardattaches
-		{
-			get
-			{
-				return this.GetTable<crmnoticeboardattach>();
 			}
 		}
 		
@@ -1010,14 +886,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<factorheaderlevelafloat> factorheaderlevelafloats
-		{
-			get
-			{
-				return this.GetTable<factorheaderlevelafloat>();
-			}
-		}
-		
 		public System.Data.Linq.Table<factorheaderlog> factorheaderlogs
 		{
 			get
@@ -1066,59 +934,11 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<feedingstructure> feedingstructures
-		{
-			get
-			{
-				return this.GetTable<feedingstructure>();
-			}
-		}
-		
-		public System.Data.Linq.Table<feedingstructurefood> feedingstructurefoods
-		{
-			get
-			{
-				return this.GetTable<feedingstructurefood>();
-			}
-		}
-		
-		public System.Data.Linq.Table<feedingstructuremedicine> feedingstructuremedicines
-		{
-			get
-			{
-				return this.GetTable<feedingstructuremedicine>();
-			}
-		}
-		
-		public System.Data.Linq.Table<formatparam> formatparams
-		{
-			get
-			{
-				return this.GetTable<formatparam>();
-			}
-		}
-		
-		public System.Data.Linq.Table<formatrow> formatrows
-		{
-			get
-			{
-				return this.GetTable<formatrow>();
-			}
-		}
-		
 		public System.Data.Linq.Table<goodsattribute> goodsattributes
 		{
 			get
 			{
 				return this.GetTable<goodsattribute>();
-			}
-		}
-		
-		public System.Data.Linq.Table<goodsattributedetail> goodsattributedetails
-		{
-			get
-			{
-				return this.GetTable<goodsattributedetail>();
 			}
 		}
 		
@@ -1143,14 +963,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<goodsunit>();
-			}
-		}
-		
-		public System.Data.Linq.Table<goodsunitrelation> goodsunitrelations
-		{
-			get
-			{
-				return this.GetTable<goodsunitrelation>();
 			}
 		}
 		
@@ -1186,14 +998,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<helpforusefoodsanbar> helpforusefoodsanbars
-		{
-			get
-			{
-				return this.GetTable<helpforusefoodsanbar>();
-			}
-		}
-		
 		public System.Data.Linq.Table<hesab> hesabs
 		{
 			get
@@ -1223,14 +1027,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<hesabmandeh>();
-			}
-		}
-		
-		public System.Data.Linq.Table<hesabolaviat> hesabolaviats
-		{
-			get
-			{
-				return this.GetTable<hesabolaviat>();
 			}
 		}
 		
@@ -1311,14 +1107,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<levelafloatscheduling>();
-			}
-		}
-		
-		public System.Data.Linq.Table<levelafloatschedulingdetail> levelafloatschedulingdetails
-		{
-			get
-			{
-				return this.GetTable<levelafloatschedulingdetail>();
 			}
 		}
 		
@@ -1538,14 +1326,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<porsantpatterndetail> porsantpatterndetails
-		{
-			get
-			{
-				return this.GetTable<porsantpatterndetail>();
-			}
-		}
-		
 		public System.Data.Linq.Table<porsantpatterndetailanbar> porsantpatterndetailanbars
 		{
 			get
@@ -1666,14 +1446,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<printsettingdetailgoodstype> printsettingdetailgoodstypes
-		{
-			get
-			{
-				return this.GetTable<printsettingdetailgoodstype>();
-			}
-		}
-		
 		public System.Data.Linq.Table<rang> rangs
 		{
 			get
@@ -1687,14 +1459,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<raschek>();
-			}
-		}
-		
-		public System.Data.Linq.Table<reportbargkhorojkala> reportbargkhorojkalas
-		{
-			get
-			{
-				return this.GetTable<reportbargkhorojkala>();
 			}
 		}
 		
@@ -1751,14 +1515,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<roozannex>();
-			}
-		}
-		
-		public System.Data.Linq.Table<roozchek> roozcheks
-		{
-			get
-			{
-				return this.GetTable<roozchek>();
 			}
 		}
 		
@@ -1914,14 +1670,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<supply> supplies
-		{
-			get
-			{
-				return this.GetTable<supply>();
-			}
-		}
-		
 		public System.Data.Linq.Table<takhfifat> takhfifats
 		{
 			get
@@ -1954,14 +1702,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<tblchartsery> tblchartseries
-		{
-			get
-			{
-				return this.GetTable<tblchartsery>();
-			}
-		}
-		
 		public System.Data.Linq.Table<tblchktemplate> tblchktemplates
 		{
 			get
@@ -1978,27 +1718,11 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<tblevent> tblevents
-		{
-			get
-			{
-				return this.GetTable<tblevent>();
-			}
-		}
-		
 		public System.Data.Linq.Table<tblfilter> tblfilters
 		{
 			get
 			{
 				return this.GetTable<tblfilter>();
-			}
-		}
-		
-		public System.Data.Linq.Table<tbllastsyncrowversion> tbllastsyncrowversions
-		{
-			get
-			{
-				return this.GetTable<tbllastsyncrowversion>();
 			}
 		}
 		
@@ -2122,14 +1846,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<titleavamel> titleavamels
-		{
-			get
-			{
-				return this.GetTable<titleavamel>();
-			}
-		}
-		
 		public System.Data.Linq.Table<titlechild> titlechilds
 		{
 			get
@@ -2151,14 +1867,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<titleolaviat>();
-			}
-		}
-		
-		public System.Data.Linq.Table<titleworkflow> titleworkflows
-		{
-			get
-			{
-				return this.GetTable<titleworkflow>();
 			}
 		}
 		
@@ -2242,14 +1950,6 @@ namespace DataBaseControlers
 			}
 		}
 		
-		public System.Data.Linq.Table<traking_goodsattributedetail> traking_goodsattributedetails
-		{
-			get
-			{
-				return this.GetTable<traking_goodsattributedetail>();
-			}
-		}
-		
 		public System.Data.Linq.Table<traking_hesabmandeh> traking_hesabmandehs
 		{
 			get
@@ -2271,14 +1971,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<traking_hidenlocksanad>();
-			}
-		}
-		
-		public System.Data.Linq.Table<traking_order> traking_orders
-		{
-			get
-			{
-				return this.GetTable<traking_order>();
 			}
 		}
 		
@@ -2375,14 +2067,6 @@ namespace DataBaseControlers
 			get
 			{
 				return this.GetTable<typeafloat>();
-			}
-		}
-		
-		public System.Data.Linq.Table<typeavamel> typeavamels
-		{
-			get
-			{
-				return this.GetTable<typeavamel>();
 			}
 		}
 		

@@ -10,7 +10,6 @@ namespace DataBaseControlers
         public string vahedKala { get; set; }
         public int Radif_Bslp { get; set; }
         public long IDLevelAfloat { get; set; }
-        public long FactorIDKalaAfloat { get; set; }
         public long CodeMojodi { get; set; }
         public long CodeBaha { get; set; }
         public double sumTedad { get; set; }

@@ -15,8 +15,6 @@ namespace DataBaseControlers
 		
 		private System.Nullable<decimal> _moin;
 		
-		private System.Nullable<decimal> _tafsili;
-		
 		private decimal _code;
 		
 		private System.Nullable<decimal> _MablagBedBes;
@@ -65,22 +63,6 @@ namespace DataBaseControlers
 				if ((this._moin != value))
 				{
 					this._moin = value;
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tafsili", DbType="Decimal(18,0)")]
-		public System.Nullable<decimal> tafsili
-		{
-			get
-			{
-				return this._tafsili;
-			}
-			set
-			{
-				if ((this._tafsili != value))
-				{
-					this._tafsili = value;
 				}
 			}
 		}

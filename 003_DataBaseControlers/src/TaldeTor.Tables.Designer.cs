@@ -348,62 +348,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnChkTemplate_ID;
 
-            private global::System.Data.DataColumn columnWidth;
-
-            private global::System.Data.DataColumn columnHeight;
-
-            private global::System.Data.DataColumn columnFont;
-
-            private global::System.Data.DataColumn columnX;
-
-            private global::System.Data.DataColumn columnY;
-
-            private global::System.Data.DataColumn columnText;
-
-            private global::System.Data.DataColumn columnFontSize;
-
-            private global::System.Data.DataColumn columnFontStyle;
-
-            private global::System.Data.DataColumn columnTextAlign;
-
-            private global::System.Data.DataColumn columnCode;
-
-            private global::System.Data.DataColumn columnForeColor;
-
-            private global::System.Data.DataColumn columnBackColor;
-
-            private global::System.Data.DataColumn columnimage;
-
-            private global::System.Data.DataColumn columnTitle;
-
-            private global::System.Data.DataColumn columnShow;
-
-            private global::System.Data.DataColumn columnShowInSearch;
-
-            private global::System.Data.DataColumn columnTabIndex;
-
-            private global::System.Data.DataColumn columnDuplicateType;
-
-            private global::System.Data.DataColumn columnDayAlarm;
-
-            private global::System.Data.DataColumn columnTitleAlarm;
-
-            private global::System.Data.DataColumn columnBottomBorder;
-
-            private global::System.Data.DataColumn columnLeftBorder;
-
-            private global::System.Data.DataColumn columnTopBorder;
-
-            private global::System.Data.DataColumn columnRightBorder;
-
-            private global::System.Data.DataColumn columnMultiLine;
-
-            private global::System.Data.DataColumn columnTelRel;
-
-            private global::System.Data.DataColumn columnEjbari;
-
-            private global::System.Data.DataColumn columnShowInBasket;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public tblChkTxtBoxDataTable() {
@@ -474,34 +418,6 @@ namespace DataBaseControlers {
                 this.columnChktxtBox_ID = base.Columns["ChktxtBox_ID"];
                 this.columntxtBoxType_ID = base.Columns["txtBoxType_ID"];
                 this.columnChkTemplate_ID = base.Columns["ChkTemplate_ID"];
-                this.columnWidth = base.Columns["Width"];
-                this.columnHeight = base.Columns["Height"];
-                this.columnFont = base.Columns["Font"];
-                this.columnX = base.Columns["X"];
-                this.columnY = base.Columns["Y"];
-                this.columnText = base.Columns["Text"];
-                this.columnFontSize = base.Columns["FontSize"];
-                this.columnFontStyle = base.Columns["FontStyle"];
-                this.columnTextAlign = base.Columns["TextAlign"];
-                this.columnCode = base.Columns["Code"];
-                this.columnForeColor = base.Columns["ForeColor"];
-                this.columnBackColor = base.Columns["BackColor"];
-                this.columnimage = base.Columns["image"];
-                this.columnTitle = base.Columns["Title"];
-                this.columnShow = base.Columns["Show"];
-                this.columnShowInSearch = base.Columns["ShowInSearch"];
-                this.columnTabIndex = base.Columns["TabIndex"];
-                this.columnDuplicateType = base.Columns["DuplicateType"];
-                this.columnDayAlarm = base.Columns["DayAlarm"];
-                this.columnTitleAlarm = base.Columns["TitleAlarm"];
-                this.columnBottomBorder = base.Columns["BottomBorder"];
-                this.columnLeftBorder = base.Columns["LeftBorder"];
-                this.columnTopBorder = base.Columns["TopBorder"];
-                this.columnRightBorder = base.Columns["RightBorder"];
-                this.columnMultiLine = base.Columns["MultiLine"];
-                this.columnTelRel = base.Columns["TelRel"];
-                this.columnEjbari = base.Columns["Ejbari"];
-                this.columnShowInBasket = base.Columns["ShowInBasket"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -513,62 +429,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columntxtBoxType_ID);
                 this.columnChkTemplate_ID = new global::System.Data.DataColumn("ChkTemplate_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChkTemplate_ID);
-                this.columnWidth = new global::System.Data.DataColumn("Width", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWidth);
-                this.columnHeight = new global::System.Data.DataColumn("Height", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHeight);
-                this.columnFont = new global::System.Data.DataColumn("Font", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFont);
-                this.columnX = new global::System.Data.DataColumn("X", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnX);
-                this.columnY = new global::System.Data.DataColumn("Y", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnY);
-                this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnText);
-                this.columnFontSize = new global::System.Data.DataColumn("FontSize", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFontSize);
-                this.columnFontStyle = new global::System.Data.DataColumn("FontStyle", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFontStyle);
-                this.columnTextAlign = new global::System.Data.DataColumn("TextAlign", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTextAlign);
-                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCode);
-                this.columnForeColor = new global::System.Data.DataColumn("ForeColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnForeColor);
-                this.columnBackColor = new global::System.Data.DataColumn("BackColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBackColor);
-                this.columnimage = new global::System.Data.DataColumn("image", typeof(byte[]), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnimage);
-                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitle);
-                this.columnShow = new global::System.Data.DataColumn("Show", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnShow);
-                this.columnShowInSearch = new global::System.Data.DataColumn("ShowInSearch", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnShowInSearch);
-                this.columnTabIndex = new global::System.Data.DataColumn("TabIndex", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTabIndex);
-                this.columnDuplicateType = new global::System.Data.DataColumn("DuplicateType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDuplicateType);
-                this.columnDayAlarm = new global::System.Data.DataColumn("DayAlarm", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDayAlarm);
-                this.columnTitleAlarm = new global::System.Data.DataColumn("TitleAlarm", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitleAlarm);
-                this.columnBottomBorder = new global::System.Data.DataColumn("BottomBorder", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBottomBorder);
-                this.columnLeftBorder = new global::System.Data.DataColumn("LeftBorder", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeftBorder);
-                this.columnTopBorder = new global::System.Data.DataColumn("TopBorder", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTopBorder);
-                this.columnRightBorder = new global::System.Data.DataColumn("RightBorder", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRightBorder);
-                this.columnMultiLine = new global::System.Data.DataColumn("MultiLine", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMultiLine);
-                this.columnTelRel = new global::System.Data.DataColumn("TelRel", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTelRel);
-                this.columnEjbari = new global::System.Data.DataColumn("Ejbari", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEjbari);
-                this.columnShowInBasket = new global::System.Data.DataColumn("ShowInBasket", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnShowInBasket);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnChktxtBox_ID}, true));
                 this.columnChktxtBox_ID.AllowDBNull = false;
@@ -611,12 +471,6 @@ namespace DataBaseControlers {
             private global::System.Data.DataColumn columntxtBoxType_ID;
 
             private global::System.Data.DataColumn columntxtBoxType_Name;
-
-            private global::System.Data.DataColumn columntemplateType;
-
-            private global::System.Data.DataColumn columnCtrlType;
-
-            private global::System.Data.DataColumn columnDefineType;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -686,9 +540,6 @@ namespace DataBaseControlers {
             internal void InitVars() {
                 this.columntxtBoxType_ID = base.Columns["txtBoxType_ID"];
                 this.columntxtBoxType_Name = base.Columns["txtBoxType_Name"];
-                this.columntemplateType = base.Columns["templateType"];
-                this.columnCtrlType = base.Columns["CtrlType"];
-                this.columnDefineType = base.Columns["DefineType"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -698,12 +549,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columntxtBoxType_ID);
                 this.columntxtBoxType_Name = new global::System.Data.DataColumn("txtBoxType_Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntxtBoxType_Name);
-                this.columntemplateType = new global::System.Data.DataColumn("templateType", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntemplateType);
-                this.columnCtrlType = new global::System.Data.DataColumn("CtrlType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCtrlType);
-                this.columnDefineType = new global::System.Data.DataColumn("DefineType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDefineType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columntxtBoxType_ID}, true));
                 this.columntxtBoxType_ID.AllowDBNull = false;
@@ -761,38 +606,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnChkTemplate_ID;
 
-            private global::System.Data.DataColumn columnBank_Name;
-
-            private global::System.Data.DataColumn columnWidth;
-
-            private global::System.Data.DataColumn columnHeight;
-
-            private global::System.Data.DataColumn columnImage;
-
-            private global::System.Data.DataColumn columnHorResulation;
-
-            private global::System.Data.DataColumn columnVerResulation;
-
-            private global::System.Data.DataColumn columnType;
-
-            private global::System.Data.DataColumn columncount;
-
-            private global::System.Data.DataColumn columnmultiMode;
-
-            private global::System.Data.DataColumn columncode;
-
-            private global::System.Data.DataColumn columndate;
-
-            private global::System.Data.DataColumn columnUser_ID;
-
-            private global::System.Data.DataColumn columnimg;
-
-            private global::System.Data.DataColumn columnBackColor;
-
-            private global::System.Data.DataColumn columnTemplateType;
-
-            private global::System.Data.DataColumn columnroozActive;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public tblChkTemplateDataTable() {
@@ -845,22 +658,6 @@ namespace DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnChkTemplate_ID = base.Columns["ChkTemplate_ID"];
-                this.columnBank_Name = base.Columns["Bank_Name"];
-                this.columnWidth = base.Columns["Width"];
-                this.columnHeight = base.Columns["Height"];
-                this.columnImage = base.Columns["Image"];
-                this.columnHorResulation = base.Columns["HorResulation"];
-                this.columnVerResulation = base.Columns["VerResulation"];
-                this.columnType = base.Columns["Type"];
-                this.columncount = base.Columns["count"];
-                this.columnmultiMode = base.Columns["multiMode"];
-                this.columncode = base.Columns["code"];
-                this.columndate = base.Columns["date"];
-                this.columnUser_ID = base.Columns["User_ID"];
-                this.columnimg = base.Columns["img"];
-                this.columnBackColor = base.Columns["BackColor"];
-                this.columnTemplateType = base.Columns["TemplateType"];
-                this.columnroozActive = base.Columns["roozActive"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -868,38 +665,6 @@ namespace DataBaseControlers {
             private void InitClass() {
                 this.columnChkTemplate_ID = new global::System.Data.DataColumn("ChkTemplate_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChkTemplate_ID);
-                this.columnBank_Name = new global::System.Data.DataColumn("Bank_Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBank_Name);
-                this.columnWidth = new global::System.Data.DataColumn("Width", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWidth);
-                this.columnHeight = new global::System.Data.DataColumn("Height", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHeight);
-                this.columnImage = new global::System.Data.DataColumn("Image", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnImage);
-                this.columnHorResulation = new global::System.Data.DataColumn("HorResulation", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHorResulation);
-                this.columnVerResulation = new global::System.Data.DataColumn("VerResulation", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVerResulation);
-                this.columnType = new global::System.Data.DataColumn("Type", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnType);
-                this.columncount = new global::System.Data.DataColumn("count", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncount);
-                this.columnmultiMode = new global::System.Data.DataColumn("multiMode", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmultiMode);
-                this.columncode = new global::System.Data.DataColumn("code", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncode);
-                this.columndate = new global::System.Data.DataColumn("date", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columndate);
-                this.columnUser_ID = new global::System.Data.DataColumn("User_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUser_ID);
-                this.columnimg = new global::System.Data.DataColumn("img", typeof(byte[]), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnimg);
-                this.columnBackColor = new global::System.Data.DataColumn("BackColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBackColor);
-                this.columnTemplateType = new global::System.Data.DataColumn("TemplateType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemplateType);
-                this.columnroozActive = new global::System.Data.DataColumn("roozActive", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnroozActive);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnChkTemplate_ID}, true));
                 this.columnChkTemplate_ID.AllowDBNull = false;
@@ -1022,161 +787,11 @@ namespace DataBaseControlers {
         ///</summary>
         public partial class factorDataTable : global::System.Data.TypedTableBase<factorRow> {
 
-            private global::System.Data.DataColumn columnrecIndex;
-
             private global::System.Data.DataColumn columnkh_for;
-
-            private global::System.Data.DataColumn columncode_cala;
 
             private global::System.Data.DataColumn columnfactor;
 
-            private global::System.Data.DataColumn columnsh_san_f;
-
-            private global::System.Data.DataColumn columncode_kf;
-
-            private global::System.Data.DataColumn columntedad;
-
-            private global::System.Data.DataColumn columnprice;
-
-            private global::System.Data.DataColumn columnmem5;
-
-            private global::System.Data.DataColumn columnmem;
-
-            private global::System.Data.DataColumn columnmem2;
-
-            private global::System.Data.DataColumn columnmem3;
-
-            private global::System.Data.DataColumn columntaraff;
-
-            private global::System.Data.DataColumn columnsharhh;
-
-            private global::System.Data.DataColumn columnsharhh2;
-
-            private global::System.Data.DataColumn columnanbar;
-
-            private global::System.Data.DataColumn columnvo_kh;
-
-            private global::System.Data.DataColumn columnmem4;
-
-            private global::System.Data.DataColumn columnbargg;
-
-            private global::System.Data.DataColumn columncode_ser;
-
-            private global::System.Data.DataColumn columnother;
-
-            private global::System.Data.DataColumn columnttoll;
-
-            private global::System.Data.DataColumn columnsh_ttl;
-
-            private global::System.Data.DataColumn columnbaste;
-
-            private global::System.Data.DataColumn columnmodat;
-
-            private global::System.Data.DataColumn columntakkh;
-
-            private global::System.Data.DataColumn columntakkhHF;
-
-            private global::System.Data.DataColumn columnreval;
-
-            private global::System.Data.DataColumn columnsh_rel;
-
-            private global::System.Data.DataColumn columncode_kkk;
-
-            private global::System.Data.DataColumn columncode_other;
-
-            private global::System.Data.DataColumn columngotr;
-
-            private global::System.Data.DataColumn columntull;
-
-            private global::System.Data.DataColumn columnarzz;
-
-            private global::System.Data.DataColumn columnmass;
-
-            private global::System.Data.DataColumn columnbarname;
-
-            private global::System.Data.DataColumn columnbaskul;
-
-            private global::System.Data.DataColumn columnkamun;
-
-            private global::System.Data.DataColumn columnrann;
-
-            private global::System.Data.DataColumn columnmadan;
-
-            private global::System.Data.DataColumn columngatee;
-
-            private global::System.Data.DataColumn columnfi_ker;
-
-            private global::System.Data.DataColumn columnanaam;
-
-            private global::System.Data.DataColumn columncod_rann;
-
-            private global::System.Data.DataColumn columnamat;
-
-            private global::System.Data.DataColumn columnkod_for;
-
-            private global::System.Data.DataColumn columndars_bas;
-
-            private global::System.Data.DataColumn columnmaliat;
-
-            private global::System.Data.DataColumn columnavarez;
-
-            private global::System.Data.DataColumn columnTime_Log;
-
-            private global::System.Data.DataColumn columnBusyUser;
-
-            private global::System.Data.DataColumn columnfactorRooz;
-
-            private global::System.Data.DataColumn columnsynehKar;
-
             private global::System.Data.DataColumn columnradif;
-
-            private global::System.Data.DataColumn columnID_Level1;
-
-            private global::System.Data.DataColumn columnID_Level2;
-
-            private global::System.Data.DataColumn columnID_Level3;
-
-            private global::System.Data.DataColumn columnmem6;
-
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
-
-            private global::System.Data.DataColumn columnPorsant;
-
-            private global::System.Data.DataColumn columnTedadInOut;
-
-            private global::System.Data.DataColumn columnDate2;
-
-            private global::System.Data.DataColumn columnmem7;
-
-            private global::System.Data.DataColumn columnparent_kh_for;
-
-            private global::System.Data.DataColumn columnparent_factor;
-
-            private global::System.Data.DataColumn columnparent_radif;
-
-            private global::System.Data.DataColumn columnLastPriceKh;
-
-            private global::System.Data.DataColumn columnZaribGotr;
-
-            private global::System.Data.DataColumn columnCost;
-
-            private global::System.Data.DataColumn columnTypeRadif;
-
-            private global::System.Data.DataColumn columnRecordID;
-
-            private global::System.Data.DataColumn columnGoodsUnit_IDChild;
-
-            private global::System.Data.DataColumn columnCodeKerayeh;
-
-            private global::System.Data.DataColumn columnRialValue;
-
-            private global::System.Data.DataColumn columnNetWeight;
-
-            private global::System.Data.DataColumn columnCurrencyValue;
-
-            private global::System.Data.DataColumn columnIDHag;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1221,253 +836,24 @@ namespace DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnrecIndex = base.Columns["recIndex"];
                 this.columnkh_for = base.Columns["kh_for"];
-                this.columncode_cala = base.Columns["code_cala"];
                 this.columnfactor = base.Columns["factor"];
-                this.columnsh_san_f = base.Columns["sh_san_f"];
-                this.columncode_kf = base.Columns["code_kf"];
-                this.columntedad = base.Columns["tedad"];
-                this.columnprice = base.Columns["price"];
-                this.columnmem5 = base.Columns["mem5"];
-                this.columnmem = base.Columns["mem"];
-                this.columnmem2 = base.Columns["mem2"];
-                this.columnmem3 = base.Columns["mem3"];
-                this.columntaraff = base.Columns["taraff"];
-                this.columnsharhh = base.Columns["sharhh"];
-                this.columnsharhh2 = base.Columns["sharhh2"];
-                this.columnanbar = base.Columns["anbar"];
-                this.columnvo_kh = base.Columns["vo_kh"];
-                this.columnmem4 = base.Columns["mem4"];
-                this.columnbargg = base.Columns["bargg"];
-                this.columncode_ser = base.Columns["code_ser"];
-                this.columnother = base.Columns["other"];
-                this.columnttoll = base.Columns["ttoll"];
-                this.columnsh_ttl = base.Columns["sh_ttl"];
-                this.columnbaste = base.Columns["baste"];
-                this.columnmodat = base.Columns["modat"];
-                this.columntakkh = base.Columns["takkh"];
-                this.columntakkhHF = base.Columns["takkhHF"];
-                this.columnreval = base.Columns["reval"];
-                this.columnsh_rel = base.Columns["sh_rel"];
-                this.columncode_kkk = base.Columns["code_kkk"];
-                this.columncode_other = base.Columns["code_other"];
-                this.columngotr = base.Columns["gotr"];
-                this.columntull = base.Columns["tull"];
-                this.columnarzz = base.Columns["arzz"];
-                this.columnmass = base.Columns["mass"];
-                this.columnbarname = base.Columns["barname"];
-                this.columnbaskul = base.Columns["baskul"];
-                this.columnkamun = base.Columns["kamun"];
-                this.columnrann = base.Columns["rann"];
-                this.columnmadan = base.Columns["madan"];
-                this.columngatee = base.Columns["gatee"];
-                this.columnfi_ker = base.Columns["fi_ker"];
-                this.columnanaam = base.Columns["anaam"];
-                this.columncod_rann = base.Columns["cod_rann"];
-                this.columnamat = base.Columns["amat"];
-                this.columnkod_for = base.Columns["kod_for"];
-                this.columndars_bas = base.Columns["dars_bas"];
-                this.columnmaliat = base.Columns["maliat"];
-                this.columnavarez = base.Columns["avarez"];
-                this.columnTime_Log = base.Columns["Time_Log"];
-                this.columnBusyUser = base.Columns["BusyUser"];
-                this.columnfactorRooz = base.Columns["factorRooz"];
-                this.columnsynehKar = base.Columns["synehKar"];
                 this.columnradif = base.Columns["radif"];
-                this.columnID_Level1 = base.Columns["ID_Level1"];
-                this.columnID_Level2 = base.Columns["ID_Level2"];
-                this.columnID_Level3 = base.Columns["ID_Level3"];
-                this.columnmem6 = base.Columns["mem6"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
-                this.columnPorsant = base.Columns["Porsant"];
-                this.columnTedadInOut = base.Columns["TedadInOut"];
-                this.columnDate2 = base.Columns["Date2"];
-                this.columnmem7 = base.Columns["mem7"];
-                this.columnparent_kh_for = base.Columns["parent_kh_for"];
-                this.columnparent_factor = base.Columns["parent_factor"];
-                this.columnparent_radif = base.Columns["parent_radif"];
-                this.columnLastPriceKh = base.Columns["LastPriceKh"];
-                this.columnZaribGotr = base.Columns["ZaribGotr"];
-                this.columnCost = base.Columns["Cost"];
-                this.columnTypeRadif = base.Columns["TypeRadif"];
-                this.columnRecordID = base.Columns["RecordID"];
-                this.columnGoodsUnit_IDChild = base.Columns["GoodsUnit_IDChild"];
-                this.columnCodeKerayeh = base.Columns["CodeKerayeh"];
-                this.columnRialValue = base.Columns["RialValue"];
-                this.columnNetWeight = base.Columns["NetWeight"];
-                this.columnCurrencyValue = base.Columns["CurrencyValue"];
-                this.columnIDHag = base.Columns["IDHag"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
-                this.columncode_cala = new global::System.Data.DataColumn("code_cala", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncode_cala);
                 this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfactor);
-                this.columnsh_san_f = new global::System.Data.DataColumn("sh_san_f", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnsh_san_f);
-                this.columncode_kf = new global::System.Data.DataColumn("code_kf", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncode_kf);
-                this.columntedad = new global::System.Data.DataColumn("tedad", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntedad);
-                this.columnprice = new global::System.Data.DataColumn("price", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnprice);
-                this.columnmem5 = new global::System.Data.DataColumn("mem5", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem5);
-                this.columnmem = new global::System.Data.DataColumn("mem", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem);
-                this.columnmem2 = new global::System.Data.DataColumn("mem2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem2);
-                this.columnmem3 = new global::System.Data.DataColumn("mem3", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem3);
-                this.columntaraff = new global::System.Data.DataColumn("taraff", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntaraff);
-                this.columnsharhh = new global::System.Data.DataColumn("sharhh", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnsharhh);
-                this.columnsharhh2 = new global::System.Data.DataColumn("sharhh2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnsharhh2);
-                this.columnanbar = new global::System.Data.DataColumn("anbar", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnanbar);
-                this.columnvo_kh = new global::System.Data.DataColumn("vo_kh", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnvo_kh);
-                this.columnmem4 = new global::System.Data.DataColumn("mem4", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem4);
-                this.columnbargg = new global::System.Data.DataColumn("bargg", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnbargg);
-                this.columncode_ser = new global::System.Data.DataColumn("code_ser", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncode_ser);
-                this.columnother = new global::System.Data.DataColumn("other", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnother);
-                this.columnttoll = new global::System.Data.DataColumn("ttoll", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnttoll);
-                this.columnsh_ttl = new global::System.Data.DataColumn("sh_ttl", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnsh_ttl);
-                this.columnbaste = new global::System.Data.DataColumn("baste", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnbaste);
-                this.columnmodat = new global::System.Data.DataColumn("modat", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmodat);
-                this.columntakkh = new global::System.Data.DataColumn("takkh", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntakkh);
-                this.columntakkhHF = new global::System.Data.DataColumn("takkhHF", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntakkhHF);
-                this.columnreval = new global::System.Data.DataColumn("reval", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnreval);
-                this.columnsh_rel = new global::System.Data.DataColumn("sh_rel", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnsh_rel);
-                this.columncode_kkk = new global::System.Data.DataColumn("code_kkk", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncode_kkk);
-                this.columncode_other = new global::System.Data.DataColumn("code_other", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncode_other);
-                this.columngotr = new global::System.Data.DataColumn("gotr", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngotr);
-                this.columntull = new global::System.Data.DataColumn("tull", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntull);
-                this.columnarzz = new global::System.Data.DataColumn("arzz", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnarzz);
-                this.columnmass = new global::System.Data.DataColumn("mass", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmass);
-                this.columnbarname = new global::System.Data.DataColumn("barname", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnbarname);
-                this.columnbaskul = new global::System.Data.DataColumn("baskul", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnbaskul);
-                this.columnkamun = new global::System.Data.DataColumn("kamun", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnkamun);
-                this.columnrann = new global::System.Data.DataColumn("rann", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrann);
-                this.columnmadan = new global::System.Data.DataColumn("madan", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmadan);
-                this.columngatee = new global::System.Data.DataColumn("gatee", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngatee);
-                this.columnfi_ker = new global::System.Data.DataColumn("fi_ker", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfi_ker);
-                this.columnanaam = new global::System.Data.DataColumn("anaam", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnanaam);
-                this.columncod_rann = new global::System.Data.DataColumn("cod_rann", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncod_rann);
-                this.columnamat = new global::System.Data.DataColumn("amat", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnamat);
-                this.columnkod_for = new global::System.Data.DataColumn("kod_for", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnkod_for);
-                this.columndars_bas = new global::System.Data.DataColumn("dars_bas", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columndars_bas);
-                this.columnmaliat = new global::System.Data.DataColumn("maliat", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmaliat);
-                this.columnavarez = new global::System.Data.DataColumn("avarez", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnavarez);
-                this.columnTime_Log = new global::System.Data.DataColumn("Time_Log", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTime_Log);
-                this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBusyUser);
-                this.columnfactorRooz = new global::System.Data.DataColumn("factorRooz", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfactorRooz);
-                this.columnsynehKar = new global::System.Data.DataColumn("synehKar", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnsynehKar);
                 this.columnradif = new global::System.Data.DataColumn("radif", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif);
-                this.columnID_Level1 = new global::System.Data.DataColumn("ID_Level1", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnID_Level1);
-                this.columnID_Level2 = new global::System.Data.DataColumn("ID_Level2", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnID_Level2);
-                this.columnID_Level3 = new global::System.Data.DataColumn("ID_Level3", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnID_Level3);
-                this.columnmem6 = new global::System.Data.DataColumn("mem6", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem6);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
-                this.columnPorsant = new global::System.Data.DataColumn("Porsant", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPorsant);
-                this.columnTedadInOut = new global::System.Data.DataColumn("TedadInOut", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTedadInOut);
-                this.columnDate2 = new global::System.Data.DataColumn("Date2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDate2);
-                this.columnmem7 = new global::System.Data.DataColumn("mem7", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem7);
-                this.columnparent_kh_for = new global::System.Data.DataColumn("parent_kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnparent_kh_for);
-                this.columnparent_factor = new global::System.Data.DataColumn("parent_factor", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnparent_factor);
-                this.columnparent_radif = new global::System.Data.DataColumn("parent_radif", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnparent_radif);
-                this.columnLastPriceKh = new global::System.Data.DataColumn("LastPriceKh", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLastPriceKh);
-                this.columnZaribGotr = new global::System.Data.DataColumn("ZaribGotr", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZaribGotr);
-                this.columnCost = new global::System.Data.DataColumn("Cost", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCost);
-                this.columnTypeRadif = new global::System.Data.DataColumn("TypeRadif", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypeRadif);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
-                this.columnGoodsUnit_IDChild = new global::System.Data.DataColumn("GoodsUnit_IDChild", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGoodsUnit_IDChild);
-                this.columnCodeKerayeh = new global::System.Data.DataColumn("CodeKerayeh", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCodeKerayeh);
-                this.columnRialValue = new global::System.Data.DataColumn("RialValue", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRialValue);
-                this.columnNetWeight = new global::System.Data.DataColumn("NetWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNetWeight);
-                this.columnCurrencyValue = new global::System.Data.DataColumn("CurrencyValue", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCurrencyValue);
-                this.columnIDHag = new global::System.Data.DataColumn("IDHag", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIDHag);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnkh_for,
                                 this.columnfactor,
                                 this.columnradif}, true));
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
                 this.columnkh_for.AllowDBNull = false;
                 this.columnfactor.AllowDBNull = false;
                 this.columnradif.AllowDBNull = false;
@@ -1508,51 +894,7 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnChartID;
 
-            private global::System.Data.DataColumn columnChart;
-
             private global::System.Data.DataColumn columnSeries;
-
-            private global::System.Data.DataColumn columnShowLegend;
-
-            private global::System.Data.DataColumn columnLegendLocation;
-
-            private global::System.Data.DataColumn columnXValue;
-
-            private global::System.Data.DataColumn columnYValue;
-
-            private global::System.Data.DataColumn columnColorType;
-
-            private global::System.Data.DataColumn columnPaternType;
-
-            private global::System.Data.DataColumn columnFirstColor;
-
-            private global::System.Data.DataColumn columnSecondColor;
-
-            private global::System.Data.DataColumn columnBorderColor;
-
-            private global::System.Data.DataColumn columnBorderStyle;
-
-            private global::System.Data.DataColumn columnBorderWidth;
-
-            private global::System.Data.DataColumn columnShadowColor;
-
-            private global::System.Data.DataColumn columnShadowDepth;
-
-            private global::System.Data.DataColumn columnXAxisLocation;
-
-            private global::System.Data.DataColumn columnYAxisLocation;
-
-            private global::System.Data.DataColumn columnXTable;
-
-            private global::System.Data.DataColumn columnYTable;
-
-            private global::System.Data.DataColumn columnXValueFormat;
-
-            private global::System.Data.DataColumn columnYValueFormat;
-
-            private global::System.Data.DataColumn columnXTitle;
-
-            private global::System.Data.DataColumn columnYTitle;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1606,29 +948,7 @@ namespace DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnChartID = base.Columns["ChartID"];
-                this.columnChart = base.Columns["Chart"];
                 this.columnSeries = base.Columns["Series"];
-                this.columnShowLegend = base.Columns["ShowLegend"];
-                this.columnLegendLocation = base.Columns["LegendLocation"];
-                this.columnXValue = base.Columns["XValue"];
-                this.columnYValue = base.Columns["YValue"];
-                this.columnColorType = base.Columns["ColorType"];
-                this.columnPaternType = base.Columns["PaternType"];
-                this.columnFirstColor = base.Columns["FirstColor"];
-                this.columnSecondColor = base.Columns["SecondColor"];
-                this.columnBorderColor = base.Columns["BorderColor"];
-                this.columnBorderStyle = base.Columns["BorderStyle"];
-                this.columnBorderWidth = base.Columns["BorderWidth"];
-                this.columnShadowColor = base.Columns["ShadowColor"];
-                this.columnShadowDepth = base.Columns["ShadowDepth"];
-                this.columnXAxisLocation = base.Columns["XAxisLocation"];
-                this.columnYAxisLocation = base.Columns["YAxisLocation"];
-                this.columnXTable = base.Columns["XTable"];
-                this.columnYTable = base.Columns["YTable"];
-                this.columnXValueFormat = base.Columns["XValueFormat"];
-                this.columnYValueFormat = base.Columns["YValueFormat"];
-                this.columnXTitle = base.Columns["XTitle"];
-                this.columnYTitle = base.Columns["YTitle"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1636,52 +956,8 @@ namespace DataBaseControlers {
             private void InitClass() {
                 this.columnChartID = new global::System.Data.DataColumn("ChartID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChartID);
-                this.columnChart = new global::System.Data.DataColumn("Chart", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChart);
                 this.columnSeries = new global::System.Data.DataColumn("Series", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSeries);
-                this.columnShowLegend = new global::System.Data.DataColumn("ShowLegend", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnShowLegend);
-                this.columnLegendLocation = new global::System.Data.DataColumn("LegendLocation", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLegendLocation);
-                this.columnXValue = new global::System.Data.DataColumn("XValue", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnXValue);
-                this.columnYValue = new global::System.Data.DataColumn("YValue", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYValue);
-                this.columnColorType = new global::System.Data.DataColumn("ColorType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnColorType);
-                this.columnPaternType = new global::System.Data.DataColumn("PaternType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPaternType);
-                this.columnFirstColor = new global::System.Data.DataColumn("FirstColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirstColor);
-                this.columnSecondColor = new global::System.Data.DataColumn("SecondColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSecondColor);
-                this.columnBorderColor = new global::System.Data.DataColumn("BorderColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBorderColor);
-                this.columnBorderStyle = new global::System.Data.DataColumn("BorderStyle", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBorderStyle);
-                this.columnBorderWidth = new global::System.Data.DataColumn("BorderWidth", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBorderWidth);
-                this.columnShadowColor = new global::System.Data.DataColumn("ShadowColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnShadowColor);
-                this.columnShadowDepth = new global::System.Data.DataColumn("ShadowDepth", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnShadowDepth);
-                this.columnXAxisLocation = new global::System.Data.DataColumn("XAxisLocation", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnXAxisLocation);
-                this.columnYAxisLocation = new global::System.Data.DataColumn("YAxisLocation", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYAxisLocation);
-                this.columnXTable = new global::System.Data.DataColumn("XTable", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnXTable);
-                this.columnYTable = new global::System.Data.DataColumn("YTable", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYTable);
-                this.columnXValueFormat = new global::System.Data.DataColumn("XValueFormat", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnXValueFormat);
-                this.columnYValueFormat = new global::System.Data.DataColumn("YValueFormat", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYValueFormat);
-                this.columnXTitle = new global::System.Data.DataColumn("XTitle", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnXTitle);
-                this.columnYTitle = new global::System.Data.DataColumn("YTitle", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYTitle);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnChartID,
                                 this.columnSeries}, true));
@@ -1723,22 +999,6 @@ namespace DataBaseControlers {
         public partial class tblFilterDataTable : global::System.Data.TypedTableBase<tblFilterRow> {
 
             private global::System.Data.DataColumn columnFilter_ID;
-
-            private global::System.Data.DataColumn columnChart_ID;
-
-            private global::System.Data.DataColumn columnExpression;
-
-            private global::System.Data.DataColumn columnOperation_ID;
-
-            private global::System.Data.DataColumn columnAsk;
-
-            private global::System.Data.DataColumn columnFirstVal;
-
-            private global::System.Data.DataColumn columnSecondVal;
-
-            private global::System.Data.DataColumn columnSeries;
-
-            private global::System.Data.DataColumn columnEjbari;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1784,14 +1044,6 @@ namespace DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnFilter_ID = base.Columns["Filter_ID"];
-                this.columnChart_ID = base.Columns["Chart_ID"];
-                this.columnExpression = base.Columns["Expression"];
-                this.columnOperation_ID = base.Columns["Operation_ID"];
-                this.columnAsk = base.Columns["Ask"];
-                this.columnFirstVal = base.Columns["FirstVal"];
-                this.columnSecondVal = base.Columns["SecondVal"];
-                this.columnSeries = base.Columns["Series"];
-                this.columnEjbari = base.Columns["Ejbari"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1799,22 +1051,6 @@ namespace DataBaseControlers {
             private void InitClass() {
                 this.columnFilter_ID = new global::System.Data.DataColumn("Filter_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFilter_ID);
-                this.columnChart_ID = new global::System.Data.DataColumn("Chart_ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChart_ID);
-                this.columnExpression = new global::System.Data.DataColumn("Expression", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnExpression);
-                this.columnOperation_ID = new global::System.Data.DataColumn("Operation_ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOperation_ID);
-                this.columnAsk = new global::System.Data.DataColumn("Ask", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAsk);
-                this.columnFirstVal = new global::System.Data.DataColumn("FirstVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirstVal);
-                this.columnSecondVal = new global::System.Data.DataColumn("SecondVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSecondVal);
-                this.columnSeries = new global::System.Data.DataColumn("Series", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeries);
-                this.columnEjbari = new global::System.Data.DataColumn("Ejbari", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEjbari);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnFilter_ID}, true));
                 this.columnFilter_ID.AllowDBNull = false;
@@ -1855,48 +1091,6 @@ namespace DataBaseControlers {
         public partial class tblChartDataTable : global::System.Data.TypedTableBase<tblChartRow> {
 
             private global::System.Data.DataColumn columnID;
-
-            private global::System.Data.DataColumn columnChart;
-
-            private global::System.Data.DataColumn columnChartType;
-
-            private global::System.Data.DataColumn columnShowTitle;
-
-            private global::System.Data.DataColumn columnTitle;
-
-            private global::System.Data.DataColumn columnTitleLocation;
-
-            private global::System.Data.DataColumn columnBackColorType;
-
-            private global::System.Data.DataColumn columnPaternType;
-
-            private global::System.Data.DataColumn columnFirstColor;
-
-            private global::System.Data.DataColumn columnSecondColor;
-
-            private global::System.Data.DataColumn columnBorderType;
-
-            private global::System.Data.DataColumn columnFrameType;
-
-            private global::System.Data.DataColumn columnFrameColor;
-
-            private global::System.Data.DataColumn columnFrameBackColor;
-
-            private global::System.Data.DataColumn columnLineStyle;
-
-            private global::System.Data.DataColumn columnLineColor;
-
-            private global::System.Data.DataColumn columnLineWidth;
-
-            private global::System.Data.DataColumn columnXAxisTitle;
-
-            private global::System.Data.DataColumn columnYAxisTitle;
-
-            private global::System.Data.DataColumn columnTitleFont;
-
-            private global::System.Data.DataColumn columnAxisFont;
-
-            private global::System.Data.DataColumn columnEnable3D;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1950,27 +1144,6 @@ namespace DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
-                this.columnChart = base.Columns["Chart"];
-                this.columnChartType = base.Columns["ChartType"];
-                this.columnShowTitle = base.Columns["ShowTitle"];
-                this.columnTitle = base.Columns["Title"];
-                this.columnTitleLocation = base.Columns["TitleLocation"];
-                this.columnBackColorType = base.Columns["BackColorType"];
-                this.columnPaternType = base.Columns["PaternType"];
-                this.columnFirstColor = base.Columns["FirstColor"];
-                this.columnSecondColor = base.Columns["SecondColor"];
-                this.columnBorderType = base.Columns["BorderType"];
-                this.columnFrameType = base.Columns["FrameType"];
-                this.columnFrameColor = base.Columns["FrameColor"];
-                this.columnFrameBackColor = base.Columns["FrameBackColor"];
-                this.columnLineStyle = base.Columns["LineStyle"];
-                this.columnLineColor = base.Columns["LineColor"];
-                this.columnLineWidth = base.Columns["LineWidth"];
-                this.columnXAxisTitle = base.Columns["XAxisTitle"];
-                this.columnYAxisTitle = base.Columns["YAxisTitle"];
-                this.columnTitleFont = base.Columns["TitleFont"];
-                this.columnAxisFont = base.Columns["AxisFont"];
-                this.columnEnable3D = base.Columns["Enable3D"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1978,48 +1151,6 @@ namespace DataBaseControlers {
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnChart = new global::System.Data.DataColumn("Chart", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChart);
-                this.columnChartType = new global::System.Data.DataColumn("ChartType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChartType);
-                this.columnShowTitle = new global::System.Data.DataColumn("ShowTitle", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnShowTitle);
-                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitle);
-                this.columnTitleLocation = new global::System.Data.DataColumn("TitleLocation", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitleLocation);
-                this.columnBackColorType = new global::System.Data.DataColumn("BackColorType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBackColorType);
-                this.columnPaternType = new global::System.Data.DataColumn("PaternType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPaternType);
-                this.columnFirstColor = new global::System.Data.DataColumn("FirstColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirstColor);
-                this.columnSecondColor = new global::System.Data.DataColumn("SecondColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSecondColor);
-                this.columnBorderType = new global::System.Data.DataColumn("BorderType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBorderType);
-                this.columnFrameType = new global::System.Data.DataColumn("FrameType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFrameType);
-                this.columnFrameColor = new global::System.Data.DataColumn("FrameColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFrameColor);
-                this.columnFrameBackColor = new global::System.Data.DataColumn("FrameBackColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFrameBackColor);
-                this.columnLineStyle = new global::System.Data.DataColumn("LineStyle", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLineStyle);
-                this.columnLineColor = new global::System.Data.DataColumn("LineColor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLineColor);
-                this.columnLineWidth = new global::System.Data.DataColumn("LineWidth", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLineWidth);
-                this.columnXAxisTitle = new global::System.Data.DataColumn("XAxisTitle", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnXAxisTitle);
-                this.columnYAxisTitle = new global::System.Data.DataColumn("YAxisTitle", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYAxisTitle);
-                this.columnTitleFont = new global::System.Data.DataColumn("TitleFont", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitleFont);
-                this.columnAxisFont = new global::System.Data.DataColumn("AxisFont", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAxisFont);
-                this.columnEnable3D = new global::System.Data.DataColumn("Enable3D", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEnable3D);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -4551,48 +3682,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columntelId;
 
-            private global::System.Data.DataColumn columnname;
-
-            private global::System.Data.DataColumn columnmem;
-
-            private global::System.Data.DataColumn columncode;
-
-            private global::System.Data.DataColumn columnpoint;
-
-            private global::System.Data.DataColumn columnEmail;
-
-            private global::System.Data.DataColumn columnwebSite;
-
-            private global::System.Data.DataColumn columnEnName;
-
-            private global::System.Data.DataColumn columncodeMeli;
-
-            private global::System.Data.DataColumn columncodePosti;
-
-            private global::System.Data.DataColumn columncodeAgh;
-
-            private global::System.Data.DataColumn columnEtebar;
-
-            private global::System.Data.DataColumn columnRecordID;
-
-            private global::System.Data.DataColumn columnTownship_ID;
-
-            private global::System.Data.DataColumn columnTypeTel;
-
-            private global::System.Data.DataColumn columnGuildId;
-
-            private global::System.Data.DataColumn columnClienteleClubGroupID;
-
-            private global::System.Data.DataColumn columnID_WC;
-
-            private global::System.Data.DataColumn columnrow_version;
-
-            private global::System.Data.DataColumn columnrecIndex;
-
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public telDataTable() {
@@ -4645,27 +3734,6 @@ namespace DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columntelId = base.Columns["telId"];
-                this.columnname = base.Columns["name"];
-                this.columnmem = base.Columns["mem"];
-                this.columncode = base.Columns["code"];
-                this.columnpoint = base.Columns["point"];
-                this.columnEmail = base.Columns["Email"];
-                this.columnwebSite = base.Columns["webSite"];
-                this.columnEnName = base.Columns["EnName"];
-                this.columncodeMeli = base.Columns["codeMeli"];
-                this.columncodePosti = base.Columns["codePosti"];
-                this.columncodeAgh = base.Columns["codeAgh"];
-                this.columnEtebar = base.Columns["Etebar"];
-                this.columnRecordID = base.Columns["RecordID"];
-                this.columnTownship_ID = base.Columns["Township_ID"];
-                this.columnTypeTel = base.Columns["TypeTel"];
-                this.columnGuildId = base.Columns["GuildId"];
-                this.columnClienteleClubGroupID = base.Columns["ClienteleClubGroupID"];
-                this.columnID_WC = base.Columns["ID_WC"];
-                this.columnrow_version = base.Columns["row_version"];
-                this.columnrecIndex = base.Columns["recIndex"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4673,56 +3741,10 @@ namespace DataBaseControlers {
             private void InitClass() {
                 this.columntelId = new global::System.Data.DataColumn("telId", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntelId);
-                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnname);
-                this.columnmem = new global::System.Data.DataColumn("mem", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnmem);
-                this.columncode = new global::System.Data.DataColumn("code", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncode);
-                this.columnpoint = new global::System.Data.DataColumn("point", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnpoint);
-                this.columnEmail = new global::System.Data.DataColumn("Email", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEmail);
-                this.columnwebSite = new global::System.Data.DataColumn("webSite", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnwebSite);
-                this.columnEnName = new global::System.Data.DataColumn("EnName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEnName);
-                this.columncodeMeli = new global::System.Data.DataColumn("codeMeli", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncodeMeli);
-                this.columncodePosti = new global::System.Data.DataColumn("codePosti", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncodePosti);
-                this.columncodeAgh = new global::System.Data.DataColumn("codeAgh", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columncodeAgh);
-                this.columnEtebar = new global::System.Data.DataColumn("Etebar", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEtebar);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
-                this.columnTownship_ID = new global::System.Data.DataColumn("Township_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTownship_ID);
-                this.columnTypeTel = new global::System.Data.DataColumn("TypeTel", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypeTel);
-                this.columnGuildId = new global::System.Data.DataColumn("GuildId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGuildId);
-                this.columnClienteleClubGroupID = new global::System.Data.DataColumn("ClienteleClubGroupID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnClienteleClubGroupID);
-                this.columnID_WC = new global::System.Data.DataColumn("ID_WC", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnID_WC);
-                this.columnrow_version = new global::System.Data.DataColumn("row_version", typeof(byte[]), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrow_version);
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columntelId}, true));
                 this.columntelId.AllowDBNull = false;
                 this.columntelId.Unique = true;
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4765,14 +3787,6 @@ namespace DataBaseControlers {
             private global::System.Data.DataColumn columnonvan;
 
             private global::System.Data.DataColumn columnMobile;
-
-            private global::System.Data.DataColumn columnRecordID;
-
-            private global::System.Data.DataColumn columnrecIndex;
-
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -4859,10 +3873,6 @@ namespace DataBaseControlers {
                 this.columnID = base.Columns["ID"];
                 this.columnonvan = base.Columns["onvan"];
                 this.columnMobile = base.Columns["Mobile"];
-                this.columnRecordID = base.Columns["RecordID"];
-                this.columnrecIndex = base.Columns["recIndex"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4876,23 +3886,11 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnonvan);
                 this.columnMobile = new global::System.Data.DataColumn("Mobile", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMobile);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columntel_Id,
                                 this.columnID}, true));
                 this.columntel_Id.AllowDBNull = false;
                 this.columnID.AllowDBNull = false;
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4998,14 +3996,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnPhone;
 
-            private global::System.Data.DataColumn columnRecordID;
-
-            private global::System.Data.DataColumn columnrecIndex;
-
-            private global::System.Data.DataColumn columnEvent_ID;
-
-            private global::System.Data.DataColumn columnEvent_Row;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public telphoneDataTable() {
@@ -5100,10 +4090,6 @@ namespace DataBaseControlers {
                 this.columnID = base.Columns["ID"];
                 this.columnCodeCity = base.Columns["CodeCity"];
                 this.columnPhone = base.Columns["Phone"];
-                this.columnRecordID = base.Columns["RecordID"];
-                this.columnrecIndex = base.Columns["recIndex"];
-                this.columnEvent_ID = base.Columns["Event_ID"];
-                this.columnEvent_Row = base.Columns["Event_Row"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5119,14 +4105,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnCodeCity);
                 this.columnPhone = new global::System.Data.DataColumn("Phone", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPhone);
-                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRecordID);
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrecIndex);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columntel_Id,
                                 this.columnType,
@@ -5134,10 +4112,6 @@ namespace DataBaseControlers {
                 this.columntel_Id.AllowDBNull = false;
                 this.columnType.AllowDBNull = false;
                 this.columnID.AllowDBNull = false;
-                this.columnrecIndex.AutoIncrement = true;
-                                this.columnrecIndex.AutoIncrementSeed = -1;
-                                this.columnrecIndex.AutoIncrementStep = -1;
-                this.columnrecIndex.AllowDBNull = false;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5398,12 +4372,6 @@ namespace DataBaseControlers {
 
             private global::System.Data.DataColumn columnParent_ID;
 
-            private global::System.Data.DataColumn columnValue;
-
-            private global::System.Data.DataColumn columnTypeValue;
-
-            private global::System.Data.DataColumn columnDefineType;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public tbltxtboxtypevalueDataTable() {
@@ -5474,9 +4442,6 @@ namespace DataBaseControlers {
                 this.columntxtBoxType_ID = base.Columns["txtBoxType_ID"];
                 this.columnID = base.Columns["ID"];
                 this.columnParent_ID = base.Columns["Parent_ID"];
-                this.columnValue = base.Columns["Value"];
-                this.columnTypeValue = base.Columns["TypeValue"];
-                this.columnDefineType = base.Columns["DefineType"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5488,12 +4453,6 @@ namespace DataBaseControlers {
                 base.Columns.Add(this.columnID);
                 this.columnParent_ID = new global::System.Data.DataColumn("Parent_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnParent_ID);
-                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnValue);
-                this.columnTypeValue = new global::System.Data.DataColumn("TypeValue", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypeValue);
-                this.columnDefineType = new global::System.Data.DataColumn("DefineType", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDefineType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;

@@ -17,8 +17,6 @@ namespace DataBaseControlers
         public double? priceKol { get; set; }
         public int anbar { get; set; }
         public string anbarName { get; set; }
-        public int type_code { get; set; }
-        public string type_name { get; set; }
         public long ID_Level1 { get; set; }
         public long ID_Level2 { get; set; }
         public long ID_Level3 { get; set; }

@@ -21,12 +21,9 @@ namespace DataBaseControlers
         /// OrderByName sorts by name, else by code.
         /// </summary>
         public List<ViewKala> GetCala(int code_cala, string name, decimal type_code, decimal hes_codd, decimal CodeTamin, List<int> ListCodeCala,
-            string fanni, EnFilterCala FilterCala, int PricePattern_ID, bool OnlyKhadamat, bool WithKhadamat, bool OnlyMojoudi, bool OrderByName,
-            LinqDataBaseDataContext db = null)
+            string fanni, EnFilterCala FilterCala, int PricePattern_ID, bool OnlyKhadamat, bool WithKhadamat, bool OnlyMojoudi, bool OrderByName)
         {
-            if (db == null) db = clsDAL.SetLinqTransaction(null, null, "");
-            if (name == null) name = "";
-            if (fanni == null) fanni = "";
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
             List<decimal> listCode = ListCodeCala == null ? null : ListCodeCala.Select(p => (decimal)p).ToList();
 
             IQueryable<ViewKala> q = db.GetTable<ViewKala>().Where(p =>

@@ -58,9 +58,9 @@ namespace DataBaseControlers
         /// <summary>
         /// همه کدهای حساب داده شده به نقش
         /// </summary>
-        public List<long> GetListCodeCnfHesab(EnTypeCnfHesab ETypeCnfHesab, LinqDataBaseDataContext DB = null)
+        public List<long> GetListCodeCnfHesab(EnTypeCnfHesab ETypeCnfHesab)
         {
-            return GetListDCodeCnfHesab(ETypeCnfHesab, DB).Select(p => (long)p).ToList();
+            return GetListDCodeCnfHesab(ETypeCnfHesab).Select(p => (long)p).ToList();
         }
 
         /// <summary>

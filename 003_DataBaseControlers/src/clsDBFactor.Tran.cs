@@ -15,8 +15,6 @@ namespace DataBaseControlers
     /// </summary>
     public partial class clsDBFactor
     {
-        static string S(string value) { return value ?? ""; }
-
         /// <summary>
         /// Adds one invoice line. AftIndexChenge: the rows were renumbered before this insert, so a
         /// radif that another line of this invoice already took in the same save moves to the next
@@ -51,20 +49,20 @@ namespace DataBaseControlers
                 r.RecordID = RecordID == Guid.Empty ? Guid.NewGuid() : RecordID;
                 r.code_cala = (decimal)code_cala;
                 r.factor = (int)factor;
-                r.sh_san_f = S(sh_san_f);
+                r.sh_san_f = clsStaticFunction.ToStringNull(sh_san_f, false);
                 r.code_kf = (decimal)code_kf;
                 r.tedad = (decimal)tedad;
                 r.price = (decimal)price;
-                r.mem5 = S(mem5);
-                r.mem = S(mem);
-                r.mem2 = S(mem2);
-                r.mem3 = S(mem3);
+                r.mem5 = clsStaticFunction.ToStringNull(mem5, false);
+                r.mem = clsStaticFunction.ToStringNull(mem, false);
+                r.mem2 = clsStaticFunction.ToStringNull(mem2, false);
+                r.mem3 = clsStaticFunction.ToStringNull(mem3, false);
                 r.taraff = (decimal)taraff;
-                r.sharhh = S(sharhh);
-                r.sharhh2 = S(sharhh2);
+                r.sharhh = clsStaticFunction.ToStringNull(sharhh, false);
+                r.sharhh2 = clsStaticFunction.ToStringNull(sharhh2, false);
                 r.anbar = (decimal)anbar;
                 r.vo_kh = (decimal)vo_kh;
-                r.mem4 = S(mem4);
+                r.mem4 = clsStaticFunction.ToStringNull(mem4, false);
                 r.bargg = (decimal)bargg;
                 r.code_ser = (decimal)code_ser;
                 r.other = (decimal)other;
@@ -75,7 +73,7 @@ namespace DataBaseControlers
                 r.takkh = (decimal)takkh;
                 r.reval = (decimal)reval;
                 r.sh_rel = (decimal)sh_rel;
-                r.code_kkk = S(code_kkk);
+                r.code_kkk = clsStaticFunction.ToStringNull(code_kkk, false);
                 r.code_other = (decimal)code_other;
                 r.gotr = (double)gotr;
                 r.tull = (double)tull;
@@ -83,8 +81,8 @@ namespace DataBaseControlers
                 r.mass = (double)mass;
                 r.barname = (decimal)barname;
                 r.baskul = (decimal)baskul;
-                r.kamun = S(kamun);
-                r.rann = S(rann);
+                r.kamun = clsStaticFunction.ToStringNull(kamun, false);
+                r.rann = clsStaticFunction.ToStringNull(rann, false);
                 r.madan = (decimal)madan;
                 r.gatee = (double)gatee;
                 r.fi_ker = (double)fi_ker;
@@ -93,8 +91,8 @@ namespace DataBaseControlers
                 r.amat = (decimal)amat;
                 r.kod_for = (decimal)kod_for;
                 r.dars_bas = (decimal)dars_bas;
-                r.Time_Log = S(Time_Log);
-                r.BusyUser = S(BusyUser);
+                r.Time_Log = clsStaticFunction.ToStringNull(Time_Log, false);
+                r.BusyUser = clsStaticFunction.ToStringNull(BusyUser, false);
                 r.factorRooz = (decimal)factorRooz;
                 r.synehKar = (decimal)synehKar;
                 r.radif = (int)radif;
@@ -102,12 +100,12 @@ namespace DataBaseControlers
                 r.maliat = (decimal)maliat;
                 r.avarez = (decimal)avarez;
                 r.takkhHF = (decimal)takkhHF;
-                r.mem6 = S(mem6);
+                r.mem6 = clsStaticFunction.ToStringNull(mem6, false);
                 r.ID_Level1 = (long)ID_Level1;
                 r.ID_Level2 = (long)ID_Level2;
                 r.ID_Level3 = (long)ID_Level3;
-                r.mem7 = S(mem7);
-                r.date2 = S(Date2);
+                r.mem7 = clsStaticFunction.ToStringNull(mem7, false);
+                r.date2 = clsStaticFunction.ToStringNull(Date2, false);
                 r.TedadInOut = (double)TedadInOut;
                 r.parent_kh_for = (int)parent_kh_for;
                 r.parent_factor = (int)parent_factor;
@@ -119,7 +117,7 @@ namespace DataBaseControlers
                 r.CurrencyValue = (decimal)CurrencyValue;
                 r.RialValue = (decimal)RialValue;
                 r.NetWeight = (decimal)NetWeight;
-                r.IDHag = S(IDHag);
+                r.IDHag = clsStaticFunction.ToStringNull(IDHag, false);
                 dtFactor.Rows.Add(r);
                 return;
             }
@@ -141,20 +139,20 @@ namespace DataBaseControlers
                 RecordID = RecordID == Guid.Empty ? Guid.NewGuid() : RecordID,
                 code_cala = code_cala,
                 factor1 = factor,
-                sh_san_f = S(sh_san_f),
+                sh_san_f = clsStaticFunction.ToStringNull(sh_san_f, false),
                 code_kf = code_kf,
                 tedad = tedad,
                 price = price,
-                mem5 = S(mem5),
-                mem = S(mem),
-                mem2 = S(mem2),
-                mem3 = S(mem3),
+                mem5 = clsStaticFunction.ToStringNull(mem5, false),
+                mem = clsStaticFunction.ToStringNull(mem, false),
+                mem2 = clsStaticFunction.ToStringNull(mem2, false),
+                mem3 = clsStaticFunction.ToStringNull(mem3, false),
                 taraff = taraff,
-                sharhh = S(sharhh),
-                sharhh2 = S(sharhh2),
+                sharhh = clsStaticFunction.ToStringNull(sharhh, false),
+                sharhh2 = clsStaticFunction.ToStringNull(sharhh2, false),
                 anbar = anbar,
                 vo_kh = vo_kh,
-                mem4 = S(mem4),
+                mem4 = clsStaticFunction.ToStringNull(mem4, false),
                 bargg = bargg,
                 code_ser = code_ser,
                 other = other,
@@ -165,7 +163,7 @@ namespace DataBaseControlers
                 takkh = takkh,
                 reval = reval,
                 sh_rel = sh_rel,
-                code_kkk = S(code_kkk),
+                code_kkk = clsStaticFunction.ToStringNull(code_kkk, false),
                 code_other = code_other,
                 gotr = gotr,
                 tull = tull,
@@ -173,8 +171,8 @@ namespace DataBaseControlers
                 mass = mass,
                 barname = barname,
                 baskul = baskul,
-                kamun = S(kamun),
-                rann = S(rann),
+                kamun = clsStaticFunction.ToStringNull(kamun, false),
+                rann = clsStaticFunction.ToStringNull(rann, false),
                 madan = madan,
                 gatee = gatee,
                 fi_ker = fi_ker,
@@ -183,8 +181,8 @@ namespace DataBaseControlers
                 amat = amat,
                 kod_for = kod_for,
                 dars_bas = (decimal)dars_bas,
-                Time_Log = S(Time_Log),
-                BusyUser = S(BusyUser),
+                Time_Log = clsStaticFunction.ToStringNull(Time_Log, false),
+                BusyUser = clsStaticFunction.ToStringNull(BusyUser, false),
                 factorRooz = factorRooz,
                 synehKar = synehKar,
                 radif = radif,
@@ -192,12 +190,12 @@ namespace DataBaseControlers
                 maliat = (decimal)maliat,
                 avarez = (decimal)avarez,
                 takkhHF = takkhHF,
-                mem6 = S(mem6),
+                mem6 = clsStaticFunction.ToStringNull(mem6, false),
                 ID_Level1 = ID_Level1,
                 ID_Level2 = ID_Level2,
                 ID_Level3 = ID_Level3,
-                mem7 = S(mem7),
-                Date2 = S(Date2),
+                mem7 = clsStaticFunction.ToStringNull(mem7, false),
+                Date2 = clsStaticFunction.ToStringNull(Date2, false),
                 TedadInOut = (decimal)TedadInOut,
                 parent_kh_for = parent_kh_for,
                 parent_factor = parent_factor,
@@ -209,7 +207,7 @@ namespace DataBaseControlers
                 CurrencyValue = CurrencyValue,
                 RialValue = RialValue,
                 NetWeight = NetWeight,
-                IDHag = S(IDHag),
+                IDHag = clsStaticFunction.ToStringNull(IDHag, false),
             });
             if (own) db.SubmitChanges();
         }
@@ -239,7 +237,7 @@ namespace DataBaseControlers
             db.ExecuteCommand("UPDATE factor SET [code_cala]={0}, [factor]={1}, [sh_san_f]={2}, [code_kf]={3}, [tedad]={4}, [price]={5}, [mem5]={6}, [mem]={7}, [mem2]={8}, [mem3]={9}, [taraff]={10}, [sharhh]={11}, [sharhh2]={12}, [anbar]={13}, [vo_kh]={14}, [mem4]={15}, [bargg]={16}, [code_ser]={17}, [other]={18}, [ttoll]={19}, [sh_ttl]={20}, [baste]={21}, [modat]={22}, [takkh]={23}, [reval]={24}, [sh_rel]={25}, [code_kkk]={26}, [code_other]={27}, [gotr]={28}, [tull]={29}, [arzz]={30}, [mass]={31}, [barname]={32}, [baskul]={33}, [kamun]={34}, [rann]={35}, [madan]={36}, [gatee]={37}, [fi_ker]={38}, [anaam]={39}, [cod_rann]={40}, [amat]={41}, [kod_for]={42}, [dars_bas]={43}, [Time_Log]={44}, [BusyUser]={45}, [factorRooz]={46}, [synehKar]={47}, [radif]={48}, [Porsant]={49}, [maliat]={50}, [avarez]={51}, [takkhHF]={52}, [mem6]={53}, [ID_Level1]={54}, [ID_Level2]={55}, [ID_Level3]={56}, [mem7]={57}, [Date2]={58}, [TedadInOut]={59}, [parent_kh_for]={60}, [parent_factor]={61}, [parent_radif]={62}, [ZaribGotr]={63}, [Cost]={64}, [TypeRadif]={65}, [GoodsUnit_IDChild]={66}, [CurrencyValue]={67}, [RialValue]={68}, [NetWeight]={69}, [IDHag]={70}, [kh_for]={71}, [Event_ID]={72}, [Event_Row]={73}" +
                 (LastPriceKh.HasValue ? ", [LastPriceKh]={77}" : "") +
                 " WHERE kh_for={74} AND factor={75} AND radif={76}",
-                code_cala, factor, S(sh_san_f), code_kf, tedad, price, S(mem5), S(mem), S(mem2), S(mem3), taraff, S(sharhh), S(sharhh2), anbar, vo_kh, S(mem4), bargg, code_ser, other, ttoll, sh_ttl, baste, modat, takkh, reval, sh_rel, S(code_kkk), code_other, gotr, tull, arzz, mass, barname, baskul, S(kamun), S(rann), madan, gatee, fi_ker, anaam, cod_rann, amat, kod_for, dars_bas, S(Time_Log), S(BusyUser), factorRooz, synehKar, radif, Porsant, maliat, avarez, takkhHF, S(mem6), ID_Level1, ID_Level2, ID_Level3, S(mem7), S(Date2), TedadInOut, parent_kh_for, parent_factor, parent_radif, ZaribGotr, Cost, TypeRadif, GoodsUnit_IDChild, CurrencyValue, RialValue, NetWeight, S(IDHag),
+                code_cala, factor, clsStaticFunction.ToStringNull(sh_san_f, false), code_kf, tedad, price, clsStaticFunction.ToStringNull(mem5, false), clsStaticFunction.ToStringNull(mem, false), clsStaticFunction.ToStringNull(mem2, false), clsStaticFunction.ToStringNull(mem3, false), taraff, clsStaticFunction.ToStringNull(sharhh, false), clsStaticFunction.ToStringNull(sharhh2, false), anbar, vo_kh, clsStaticFunction.ToStringNull(mem4, false), bargg, code_ser, other, ttoll, sh_ttl, baste, modat, takkh, reval, sh_rel, clsStaticFunction.ToStringNull(code_kkk, false), code_other, gotr, tull, arzz, mass, barname, baskul, clsStaticFunction.ToStringNull(kamun, false), clsStaticFunction.ToStringNull(rann, false), madan, gatee, fi_ker, anaam, cod_rann, amat, kod_for, dars_bas, clsStaticFunction.ToStringNull(Time_Log, false), clsStaticFunction.ToStringNull(BusyUser, false), factorRooz, synehKar, radif, Porsant, maliat, avarez, takkhHF, clsStaticFunction.ToStringNull(mem6, false), ID_Level1, ID_Level2, ID_Level3, clsStaticFunction.ToStringNull(mem7, false), clsStaticFunction.ToStringNull(Date2, false), TedadInOut, parent_kh_for, parent_factor, parent_radif, ZaribGotr, Cost, TypeRadif, GoodsUnit_IDChild, CurrencyValue, RialValue, NetWeight, clsStaticFunction.ToStringNull(IDHag, false),
                 kh_for, Event_ID, Event_Row, OldKh_for, OldFactor, OldRadif, LastPriceKh ?? 0);
             if (Miz.HasValue)
                 db.ExecuteCommand("UPDATE factorheader SET Miz={0} WHERE kh_for={1} AND factor={2}", Miz.Value, kh_for, factor);

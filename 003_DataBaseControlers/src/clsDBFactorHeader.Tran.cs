@@ -16,9 +16,9 @@ namespace DataBaseControlers
         /// <summary>
         /// The highest invoice number of the titles of series code_ser (0 when none).
         /// </summary>
-        public int GetMaxFactor(int code_ser, string DBName = "", LinqDataBaseDataContext db = null)
+        public int GetMaxFactor(int code_ser, LinqDataBaseDataContext db = null)
         {
-            if (db == null) db = clsDAL.SetLinqTransaction(null, null, DBName);
+            if (db == null) db = clsDAL.SetLinqTransaction();
             return clsMath.val_int((from h in db.factorheaders
                                     join t in db.titles on h.kh_for equals t.Code
                                     where t.Code_ser == code_ser

@@ -24,9 +24,9 @@ namespace DataBaseControlers
         /// <summary>
         /// آخرین تاریخ فاکتورهای بازه های بهای تمام شده داده شده (فهرست خالی یعنی همه)؛ رشته خالی اگر فاکتوری نباشد
         /// </summary>
-        public string GetMaxDate(List<long?> ListCostDomainID, LinqDataBaseDataContext db = null)
+        public string GetMaxDate(List<long?> ListCostDomainID)
         {
-            if (db == null) db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             if (ListCostDomainID == null) ListCostDomainID = new List<long?>();
             var q = db.factorheaders.Where(p => ListCostDomainID.Count == 0 || ListCostDomainID.Contains(p.CostDomain_ID));
             return q.Any() ? q.Max(p => p.date) : string.Empty;

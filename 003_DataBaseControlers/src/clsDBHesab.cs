@@ -12,11 +12,11 @@ namespace DataBaseControlers
         /// <summary>
         /// true اگر حساب CodeHesab برای کاربر IDUser قفل شده باشد (ردیف قفل در hidenlockhesab)؛ کد خالی یا نادرست قفل نیست
         /// </summary>
-        public bool CodeHesabIsLock(string CodeHesab, long IDUser, LinqDataBaseDataContext db = null)
+        public bool CodeHesabIsLock(string CodeHesab, long IDUser)
         {
             decimal code;
             if (!decimal.TryParse(CodeHesab, out code) || code == 0) return false;
-            if (db == null) db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             byte type = clsMath.val_byteEnum(EnHidenLock.Lock);
             return db.hidenlockhesabs.Any(p => p.User_ID == IDUser && p.Code_Hesab == code && p.type == type);
         }

@@ -278,7 +278,7 @@ namespace DataBaseControlers
                 }
             }
             string strTypeHesab;
-            // A کل account's sub-accounts include both the معین and the تفصیل kinds, so
+            // A General account's sub-accounts include both the ordinary and the detail kinds, so
             // the message names both.
             EnTypeHesab eHestType = objUtHesab.GetTypeHesab(codeHesab, false);
             if (eHestType == EnTypeHesab.کل) strTypeHesab = Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.معین) + " و " + Utilities.clsFenvoTia.GetNameESetrr(EnTypeHesab.تفصیل);

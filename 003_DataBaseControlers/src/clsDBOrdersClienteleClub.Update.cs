@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 
@@ -8,15 +7,14 @@ namespace DataBaseControlers
     partial class clsDBOrdersClienteleClub
     {
         /// <summary>
-        /// Sets the order and the club customer of the order's club link OldRecordID, in the order's entity set or, without one, in db. Only values
+        /// Sets the order and the club customer of the order's club link OldRecordID, in the order's entity set. Only values
         /// given and different are written (a null OrderID or a zero CustomerID keeps the stored one);
         /// the record keeps its RecordID. Nothing is saved until the context is submitted.
         /// </summary>
-        internal void Update(Guid OldRecordID, Guid? RecordID = null, Guid? OrderID = null, long CustomerID = 0, EntitySet<ordersclienteleclub> entitySet = null, LinqDataBaseDataContext db = null)
+        internal void Update(Guid OldRecordID, Guid? RecordID = null, Guid? OrderID = null, long CustomerID = 0, EntitySet<ordersclienteleclub> entitySet = null)
         {
             Func<ordersclienteleclub, bool> expr = GetExpression(OldRecordID, null);
-            IEnumerable<ordersclienteleclub> collections = entitySet != null ? entitySet.Where(expr) : db.ordersclienteleclubs.Where(expr);
-            foreach (ordersclienteleclub p in collections.ToList())
+            foreach (ordersclienteleclub p in entitySet.Where(expr).ToList())
             {
                 if (OrderID != null && p.OrderID != OrderID) p.OrderID = (Guid)OrderID;
                 if (CustomerID != 0 && p.CustomerID != CustomerID) p.CustomerID = CustomerID;

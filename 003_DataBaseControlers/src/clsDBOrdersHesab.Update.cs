@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 
@@ -8,15 +7,14 @@ namespace DataBaseControlers
     partial class clsDBOrdersHesab
     {
         /// <summary>
-        /// Sets the order and the customer account of the order's account link OldRecordID, in the order's entity set or, without one, in db. Only values
+        /// Sets the order and the customer account of the order's account link OldRecordID, in the order's entity set. Only values
         /// given and different are written (a null OrderID or a zero CustomerCode keeps the stored one);
         /// the record keeps its RecordID. Nothing is saved until the context is submitted.
         /// </summary>
-        public void Update(Guid OldRecordID, Guid? RecordID = null, Guid? OrderID = null, decimal CustomerCode = 0, EntitySet<ordershesab> entitySet = null, LinqDataBaseDataContext db = null)
+        public void Update(Guid OldRecordID, Guid? RecordID = null, Guid? OrderID = null, decimal CustomerCode = 0, EntitySet<ordershesab> entitySet = null)
         {
             Func<ordershesab, bool> expr = GetExpression(OldRecordID, null);
-            IEnumerable<ordershesab> collections = entitySet != null ? entitySet.Where(expr) : db.ordershesabs.Where(expr);
-            foreach (ordershesab p in collections.ToList())
+            foreach (ordershesab p in entitySet.Where(expr).ToList())
             {
                 if (OrderID != null && p.OrderID != OrderID) p.OrderID = (Guid)OrderID;
                 if (CustomerCode != 0 && p.CustomerCode != CustomerCode) p.CustomerCode = CustomerCode;

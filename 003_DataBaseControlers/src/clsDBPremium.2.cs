@@ -11,9 +11,9 @@ namespace DataBaseControlers
         /// items, of the account and of the level path, read into memory so the caller can filter
         /// it with in-memory rules (SelectPremiumKala).
         /// </summary>
-        public List<ViewPremium> SelectView(LinqDataBaseDataContext db = null)
+        public List<ViewPremium> SelectView()
         {
-            if (db == null) db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             byte MainKala = clsMath.val_byteEnum(ENTypeRelPremium.کالای_اصلی);
             byte PremiumKala = clsMath.val_byteEnum(ENTypeRelPremium.کالای_جایزه);
             // Inner joins on the main and the prize rows: a rule lacking either is not listed.

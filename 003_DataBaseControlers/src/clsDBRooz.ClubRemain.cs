@@ -12,9 +12,9 @@ namespace DataBaseControlers
         /// code): the account's title and web settings, and the sum of its voucher rows
         /// bedeh − bestan (0 when it has none), for the working table the BI assistants read.
         /// </summary>
-        public List<ClsViewTempClienteleClubHesabRemainBI> SelectViewTempClienteleClubHesabRemainBI(LinqDataBaseDataContext db = null)
+        public List<ClsViewTempClienteleClubHesabRemainBI> SelectViewTempClienteleClubHesabRemainBI()
         {
-            if (db == null) db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             byte typeClub = clsMath.val_byteEnum(EnTypeTel.ClienteleClub);
             return (from t in db.tels
                     join h in db.hesabs on t.code equals (decimal?)h.code

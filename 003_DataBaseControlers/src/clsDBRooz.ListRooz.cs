@@ -10,10 +10,9 @@ namespace DataBaseControlers
         /// ListTypeCodeHesab. An empty ListSanNo takes every voucher; otherwise only those voucher
         /// numbers. An empty code or type list applies no filter on that column.
         /// </summary>
-        public List<rooz> SelectListRooz(List<decimal> ListSanNo, List<decimal> ListCodeHesab, List<decimal> ListTypeCodeHesab, LinqDataBaseDataContext db = null)
+        public List<rooz> SelectListRooz(List<decimal> ListSanNo, List<decimal> ListCodeHesab, List<decimal> ListTypeCodeHesab)
         {
-            if (db == null)
-                db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             return (from r in db.roozs
                     where (ListSanNo.Any() ? ListSanNo.Contains(r.San_no) : true)
                        && (ListCodeHesab.Any() ? ListCodeHesab.Contains(r.code) : true)

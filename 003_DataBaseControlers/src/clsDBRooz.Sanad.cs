@@ -62,10 +62,6 @@ namespace DataBaseControlers
             long nagd, double cod_nagdd, long Round, EnRoundType RoundType, long Service,
             DstFactor tmpDTFactor = null, List<ListDaemiCala> lstDaemi = null, long UseEtbarClub = 0, long codeHesabCostFactor = 0)
         {
-            if (lstCodeHesabZero == null) lstCodeHesabZero = new List<string>();
-            if (FactorAvamel == null) FactorAvamel = new List<ViewFactorAvamel>();
-            if (lstDaemi == null) lstDaemi = SaveCost(false, dstFactor, _Title);
-            if (m_title == null) m_title = new stTitle();
             int countZero = lstCodeHesabZero.Count;
 
             List<ListGroupLevelAfloat> ListGroupLevel = GetListGroupLevel(BFactor, _Title);

@@ -267,7 +267,7 @@ namespace DataBaseControlers
         public bool ChekEtebarAndUpDateEtebar(EnCalendarType CalendarType, out List<string> Liststring
             , int ID_StockHolder, LinqDataBaseDataContext db, EnSetrr Esetrr = EnSetrr.جدید)
         {
-            EnEtebarType ETEbarType = EnEtebarType.بدون_اعتبار; ;
+            EnEtebarType ETEbarType = EnEtebarType.non; ;
             if (Esetrr == EnSetrr.بلوکه_منفی)
                 ETEbarType = EnEtebarType.بدون_اعتبار;
             long EtebarGenral = 0;

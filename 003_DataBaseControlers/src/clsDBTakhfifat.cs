@@ -42,10 +42,9 @@ namespace DataBaseControlers
         /// the one for the account, the path, the item, the group and a period, in that order.
         /// With none, a new takhfifat (no discount) is returned.
         /// </remarks>
-        public takhfifat Select(EnTypeTakhfifat ETypeTakhfifat, long code_kf, decimal codeKala, EnTypeHasTakh ETypeHasTakh, EnHesabCalaOperationType EOperationType, long ID_Level2, double tedad, string date, double price, LinqDataBaseDataContext db = null)
+        public takhfifat Select(EnTypeTakhfifat ETypeTakhfifat, long code_kf, decimal codeKala, EnTypeHasTakh ETypeHasTakh, EnHesabCalaOperationType EOperationType, long ID_Level2, double tedad, string date, double price)
         {
-            if (db == null)
-                db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             byte typeTakhfifat = clsMath.val_byteEnum(ETypeTakhfifat);
             byte operationType = clsMath.val_byteEnum(EOperationType);
             bool hasTakh = ETypeHasTakh == EnTypeHasTakh.دارد;

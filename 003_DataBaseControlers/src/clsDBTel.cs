@@ -12,25 +12,22 @@ namespace DataBaseControlers
     public partial class clsDBTel
     {
         /// <summary>
-        /// ردیفهای دفتر تلفن؛ telID صفر یا null یعنی همه. شرط خالی (null، صفر یا رشته خالی) اعمال نمی شود
+        /// ردیفهای دفتر تلفن؛ telID صفر یا null یعنی همه
         /// </summary>
-        public List<tel> selectTel(long? telID, decimal? code = null, string name = "", byte TypeTel = 0, LinqDataBaseDataContext db = null)
+        public List<tel> selectTel(long? telID)
         {
-            if (db == null) db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             IQueryable<tel> q = db.tels;
             if (telID != null && telID > 0) q = q.Where(p => p.telId == telID);
-            if (code != null) q = q.Where(p => p.code == code);
-            if (!string.IsNullOrEmpty(name)) q = q.Where(p => p.name.Contains(name));
-            if (TypeTel > 0) q = q.Where(p => p.TypeTel == TypeTel);
             return q.ToList();
         }
 
         /// <summary>
         /// شناسه اولین شخص دفتر تلفن با حساب code؛ null اگر نباشد
         /// </summary>
-        public long? selectTelIdHesab(decimal code, LinqDataBaseDataContext db = null)
+        public long? selectTelIdHesab(decimal code)
         {
-            if (db == null) db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             return db.tels.Where(p => p.code == code).OrderBy(p => p.telId).Select(p => (long?)p.telId).FirstOrDefault();
         }
 
@@ -46,10 +43,9 @@ namespace DataBaseControlers
         /// اشخاص دفتر تلفن از TFTel: telID صفر یعنی همه؛ person بخشی از نام؛ UserID بزرگتر از 1 حسابهای مخفی آن کاربر را کنار می گذارد؛
         /// ListCode و ListTelID فهرست حسابها و شناسه ها؛ mobile یکی از سه موبایل. شرط خالی اعمال نمی شود. true اگر کسی پیدا شود
         /// </summary>
-        public bool SelectTFTel(out List<TFTelResult> ListTF, long telID, string person, long UserID, List<decimal?> ListCode, string mobile, List<long> ListTelID,
-            LinqDataBaseDataContext db = null)
+        public bool SelectTFTel(out List<TFTelResult> ListTF, long telID, string person, long UserID, List<decimal?> ListCode, string mobile, List<long> ListTelID)
         {
-            if (db == null) db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             var clsLinq = new clsLinq();
             Expression<Func<TFTelResult, bool>> whereexpr = p => true;
             if (!string.IsNullOrEmpty(person))

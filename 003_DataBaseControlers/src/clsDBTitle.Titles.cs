@@ -13,10 +13,9 @@ namespace DataBaseControlers
         /// is empty: null or "" for text, 0 for numbers. With every filter empty all titles come
         /// back, ordered by Code.
         /// </remarks>
-        public List<title> GetTitles(string Name, int Code, string N_factor, int Vo_kh, int amat, int Tasir, string Ssett, string Nn_anb, int Code_ser, LinqDataBaseDataContext db = null)
+        public List<title> GetTitles(string Name, int Code, string N_factor, int Vo_kh, int amat, int Tasir, string Ssett, string Nn_anb, int Code_ser)
         {
-            if (db == null)
-                db = clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             var result = db.titles.Where(p =>
                     (string.IsNullOrEmpty(Name) || p.Name == Name)
                     && (Code == 0 || p.Code == Code)

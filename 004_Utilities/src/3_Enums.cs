@@ -82,8 +82,6 @@ namespace Utilities
         /// There is no 0 member, so an uninitialized MojodiMode holds an unnamed value.
         /// </summary>
         All = 1, Posotive = 2, Negative = 3, PosotiveNegative = 4, ZeroNegative = 5, ZeroPositive = 6,
-        SellerApply = 7,  // added: name the callers use, no declared counterpart
-        Pisheforush = 8,  // added: name the callers use, no declared counterpart
     }
 
     public enum ParameterType
@@ -372,8 +370,6 @@ namespace Utilities
         Factor = 9,  // added: name the callers use, no declared counterpart
         PishFactor = 10,  // added: name the callers use, no declared counterpart
         ParentFactor = 11,  // added: name the callers use, no declared counterpart
-        f = 12,  // added: name the callers use, no declared counterpart
-        factorRizListProd = 13,  // added: name the callers use, no declared counterpart
 
     }
 

@@ -13,6 +13,5 @@ namespace Utilities
         Hazf = 3,
         Pcent = 4,
         DL = 5,
-        Hide_active = 6
     }
 }

@@ -21,7 +21,5 @@ namespace Utilities
         /// تفصیل
         /// </summary>
         تفصیل,
-        Odinary,  // added: name the callers use, no declared counterpart
-        General,  // added: name the callers use, no declared counterpart
     }
 }

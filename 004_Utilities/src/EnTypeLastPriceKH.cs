@@ -6,7 +6,6 @@ namespace Utilities
     public enum EnTypeLastPriceKH
     {
         غیر_از_انتقال_به_دوره=-1,
-        None = 0,
         NtYek = 1,
     }
 }

@@ -140,8 +140,6 @@ namespace Utilities
         الگو = 2,
         آخرین_تولید = 3,
         آخرین_خرید_یا_تولید = 4,
-        Avg = 5,  // added: name the callers use, no declared counterpart
-        TopLimit = 6,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region PatternType

@@ -358,7 +358,6 @@ namespace Utilities
         CancelPishKharid,
         FaktorKharid,  // added: name the callers use, no declared counterpart
         FaktorForoosh,  // added: name the callers use, no declared counterpart
-        MovajodiAval,  // added: name the callers use, no declared counterpart
         Freezed,  // added: name the callers use, no declared counterpart
         HarakatInternal,  // added: name the callers use, no declared counterpart
         StoreConversionP,  // added: name the callers use, no declared counterpart

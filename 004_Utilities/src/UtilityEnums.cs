@@ -135,7 +135,6 @@ namespace Utilities
         DarParEf = 10,
         TarafDarPar = 11,
         Chek = 12,  // added: name the callers use, no declared counterpart
-        kol_LogicalTreeSormayeAmaliChekEbtedayeGroupNull_Recursive = 13,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnCheckSetrr
@@ -304,13 +303,11 @@ namespace Utilities
         غیر_مستقیم = 2,
         _با_درجزءکاردرآمدان = 3,  // added: name the callers use, no declared counterpart
         ByNormasRasteGashtNorm = 4,  // added: name the callers use, no declared counterpart
-        Export = 5,  // added: name the callers use, no declared counterpart
     }
     public enum EnDateModat
     {
         بدون_تاریخ_مدت = 0,
         با_تاریخ_مدت = 1,
-        Shamsi = 2,  // added: name the callers use, no declared counterpart
     }
     public enum EnUseInSMSService
     {
@@ -490,7 +487,6 @@ namespace Utilities
     {
         هیچکدام = 0,
         فاکتور_سریع = 1,
-        Tolid = 2,  // added: name the callers use, no declared counterpart
         AddClear = 3,  // added: name the callers use, no declared counterpart
         Kh = 4,  // added: name the callers use, no declared counterpart
         HFactor = 5,  // added: name the callers use, no declared counterpart
@@ -572,8 +568,6 @@ namespace Utilities
         انصراف = 8,
         [Comment("فاقد_موجودی")]
         عدم_موجودی = 16,
-        Sended = 32,
-        SendedPortion = 64,
         Edited = 128,
         Estelagi = 3,  // added: name the callers use, no declared counterpart
         GoodEnter = 5,  // added: name the callers use, no declared counterpart

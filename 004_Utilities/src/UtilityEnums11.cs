@@ -5,7 +5,6 @@ namespace Utilities
         None = 0,
         بدون_الگو = 1,
         این_الگو = 2,
-        NotNasherVaraghArzeshAfzoode = 3,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnFindLockResult

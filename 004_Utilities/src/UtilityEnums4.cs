@@ -74,8 +74,6 @@ namespace Utilities
         خرید = 0,
         تولید_خرید = 1,
         تولید = 2,
-        AveragePrice = 3,  // added: name the callers use, no declared counterpart
-        MaxPrice = 4,  // added: name the callers use, no declared counterpart
     }
 
 
@@ -166,7 +164,7 @@ namespace Utilities
     /// <summary>
     /// Members are implicit from non = 0 to E = 7.
     /// </summary>
-    public enum EnD_P { non, D, P, G, A, B, C, E, DarPar, Debtor /* added: names the callers use, no declared counterpart */ }
+    public enum EnD_P { non, D, P, G, A, B, C, E, DarPar /* added: names the callers use, no declared counterpart */ }
 
     public enum ENShowMessageSabtClub
     {

@@ -50,8 +50,6 @@ namespace Utilities
         مواد_مصرفی = 2,
         اداری_و_فروش = 3,
         _هزینه_های_استهلاک_ماشین_آلات_مجازی = 4,  // added: name the callers use, no declared counterpart
-        Domain = 5,  // added: name the callers use, no declared counterpart
-        Hazineh = 6,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnCostRelationHesabTypeHesab

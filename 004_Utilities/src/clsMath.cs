@@ -6,7 +6,7 @@ namespace Utilities
     /// <summary>
     /// Null- and garbage-safe conversions. Every val_* takes whatever a cell, a text box or an
     /// enum gives (null, DBNull, text, numbers, enums, bools) and never throws: a value that
-    /// cannot be read gives 0 (false for val_bool, null for val_intN). Text may carry spaces,
+    /// cannot be read gives 0 (false for val_bool). Text may carry spaces,
     /// thousands separators and Persian or Arabic digits. Numbers are converted with the rounding
     /// of System.Convert (half to even).
     /// </summary>
@@ -70,17 +70,6 @@ namespace Utilities
             decimal? d = ToDecimal(obj);
             if (!d.HasValue || d.Value > int.MaxValue || d.Value < int.MinValue)
                 return 0;
-            return Convert.ToInt32(d.Value);
-        }
-
-        /// <summary>
-        /// The value as an int, or null when it is empty or cannot be read.
-        /// </summary>
-        public static int? val_intN(object obj)
-        {
-            decimal? d = ToDecimal(obj);
-            if (!d.HasValue || d.Value > int.MaxValue || d.Value < int.MinValue)
-                return null;
             return Convert.ToInt32(d.Value);
         }
 

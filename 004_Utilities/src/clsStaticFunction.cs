@@ -354,14 +354,6 @@ namespace Utilities
             return Value.ToStringNull();
         }
         /// <summary>
-        /// The Persian (Shamsi) date of a DateTime as the stored text "yyyy/MM/dd", in Latin digits.
-        /// </summary>
-        public static string Farsidt_En(DateTime date)
-        {
-            return clsUtDateTime.GetPersianDate(EnCalendarType.شمسی, date);
-        }
-
-        /// <summary>
         /// EColumnFormat is ignored; the output always uses Numeric with 2 decimals.
         /// </summary>
         public static string ToStringNull(this object txt, ColumnFormat EColumnFormat)

@@ -342,7 +342,7 @@ namespace Utilities
                     case EnDarParVam.دریافت_وام:
                         {
                                 // For example, loan receipt step 2 on the credit side gives
-                                // SanVamEzafePardakhtBes.
+                                // مبلغ_بستانکار_اقساط_پرداختی_وام.
                                 if (step == 0) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_دریافت_وام : EnTypeCodeHesab.مبلغ_بستانکار_دریافت_وام);
                                 else if (step == 1) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_سود_دریافت_وام : EnTypeCodeHesab.مبلغ_بستانکار_سود_دریافت_وام);
                                 else if (step == 2) x = (EnTypeCodeHesab)(BedBes == EnBedBes.Bedeh ? EnTypeCodeHesab.مبلغ_بدهکار_اقساط_پرداختی_وام : EnTypeCodeHesab.مبلغ_بستانکار_اقساط_پرداختی_وام);

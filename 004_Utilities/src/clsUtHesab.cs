@@ -81,16 +81,6 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The whole tafzil code a longer code belongs to (its first tpl1 + tpl2 + tpl3 digits).
-        /// </summary>
-        public decimal GetTafzil(string code)
-        {
-            code = (code ?? "").Trim();
-            int len = Kol(0) + Moin(0) + Tafzil(0);
-            return clsMath.val_Decimal(code.Length > len ? code.Substring(0, len) : code);
-        }
-
-        /// <summary>
         /// True when code is one of the codes or lies under one of them (starts with its digits).
         /// </summary>
         public bool IsSubCode(List<decimal> codes, decimal code)

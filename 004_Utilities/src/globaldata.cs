@@ -468,8 +468,6 @@ namespace Utilities
         Del_Attribute = 0x000F,
         Add_Attribute = 0x0010,
         Edit_Attribute = 0x0011,
-        ProductAll = 0x12,
-        CategoryEditAll = 0x13,
     }
     //------
     public enum EnPreloadType 
@@ -689,7 +687,6 @@ namespace Utilities
         Tolid = 0x0001,
         Masraf = 0x0002,
         AutoTolid = 0x0004,
-        Maadan = 8,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnTableInDStBSanad

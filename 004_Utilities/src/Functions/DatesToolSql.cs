@@ -17,9 +17,7 @@ namespace Utilities.Functions
             DateTime date;
             if (!DateTime.TryParse(EnglishDateTime, out date))
                 return EnglishDateTime;
-            PersianCalendar pc = new PersianCalendar();
-            return pc.GetYear(date).ToString("0000") + "/" + pc.GetMonth(date).ToString("00") + "/" + pc.GetDayOfMonth(date).ToString("00")
-                + " " + date.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+            return clsUtDateTime.GetPersianDate(EnCalendarType.شمسی, date) + " " + date.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
         }
     }
 }

@@ -12,17 +12,11 @@ namespace ZendeDor.Sync
     /// </summary>
     public static class NetFrameWorkGate
     {
-        private static readonly object _lock = new object();
-        private static HttpClient _httpClient;
+        private static readonly HttpClient _httpClient = new HttpClient() { Timeout = Timeout.InfiniteTimeSpan };
 
         public static HttpClient CreateHttpClient()
         {
-            lock (_lock)
-            {
-                if (_httpClient == null)
-                    _httpClient = new HttpClient() { Timeout = Timeout.InfiniteTimeSpan };
-                return _httpClient;
-            }
+            return _httpClient;
         }
 
         public static Task<HttpResponseMessage> MyPostAsync(string uri, Func<HttpContent> content, int secondsTimeOut)

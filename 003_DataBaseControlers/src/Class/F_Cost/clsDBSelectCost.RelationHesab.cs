@@ -13,9 +13,9 @@ namespace DataBaseControlers.Class.F_Cost
         /// balance bedeh − bestan in the cost domain CostDomain_ID (every voucher when 0). Empty
         /// when the account is no control account; a missing child leaves its code null.
         /// </summary>
-        public List<clsViewCostRelationHesab> GetRelationHesab(decimal CodeHesabControl, long CostDomain_ID, LinqDataBaseDataContext DB = null)
+        public List<clsViewCostRelationHesab> GetRelationHesab(decimal CodeHesabControl, long CostDomain_ID)
         {
-            if (DB == null) DB = clsDAL.SetLinqTransaction(null, null, "");
+            LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction(null, null, "");
             byte typeReal = clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.واقعی);
             byte typeOffset = clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.ذخائر);
 
