@@ -22,6 +22,39 @@ namespace Tests
                 fa.scriptCreatePrimaryKey("_group"));
         }
 
+        // F1: every designed table scripts as a CREATE TABLE with its columns; the helper tables are none of them.
+        [Fact]
+        public void EveryDesignedTableScriptsWithItsColumns()
+        {
+            var fa = new clsFaDB();
+            foreach (DataTable dt in fa.dsTable.Tables)
+                Assert.True(System.Text.RegularExpressions.Regex.IsMatch(fa.scriptCreateTable(dt.TableName), @"^CREATE TABLE \[dbo\]\.\[" + dt.TableName.ToLower() + @"\]\(\[\w+\] .+\)$"), fa.scriptCreateTable(dt.TableName));
+            Assert.False(fa.dsTable.Tables.Contains("TableColumnSetting"));
+        }
+
+        // F2: the tables the program seeds without an entity are designed with the columns their seeding writes.
+        [Fact]
+        public void CompareListsNoSeededColumnToDelete()
+        {
+            var fa = new clsFaDB();
+            DataTable dtParameter, dtUserDefineType, dtPerfdesign, dtDskm, dtDsk;
+            new DataBaseControlers.clsDB_parameter().loadData_Parameter(out dtParameter, out dtUserDefineType, out dtPerfdesign, out dtDskm, out dtDsk);
+            var log = fa.CreatedtLogMessage();
+            var dstCurrent = new DataSet();
+            fa.loadAndClearCurrentTable(dstCurrent);
+            foreach (var seeded in new[] { new { name = "hotkey", dt = fa.dtDataHotkey }, new { name = "_UserDefineType", dt = dtUserDefineType }, new { name = "_dsk", dt = dtDsk }, new { name = "_perfdesign", dt = dtPerfdesign } })
+            {
+                DataTable bank = dstCurrent.Tables[seeded.name];
+                foreach (DataColumn col in seeded.dt.Columns)
+                {
+                    DataRow dr = bank.NewRow();
+                    dr["name"] = col.ColumnName;
+                    bank.Rows.Add(dr);
+                }
+                Assert.Empty(fa.FindDeletedFields(ref log, bank, fa.dsTable.Tables[seeded.name]));
+            }
+        }
+
         // F2: a column changed, one added and one deleted between the designed table and the database.
         [Fact]
         public void FindFieldAndFindDeletedFieldsReportTheDifferences()
@@ -57,6 +90,15 @@ namespace Tests
             Assert.Equal("alter TABLE _group add [groupName] nvarchar(max) NULL ", fa.GetChangeCommand(1, "_group", "groupName", designed.Select("name='groupName'")[0], null, false));
             Assert.Equal("alter TABLE _group  alter column [recIndex] bigint IDENTITY (1,1)  NOT NULL ", fa.GetChangeCommand(2, "_group", "recIndex", designed.Select("name='recIndex'")[0], null, true));
             Assert.Equal("numeric(18,2)", fa.GetTypeColumn("numeric", 18.2));
+        }
+
+        // F3: a NOT NULL column added to a table with rows carries a default: the log default the code gives, else the zero value.
+        [Fact]
+        public void GetChangeCommandAddsANotNullColumnWithADefault()
+        {
+            var fa = new clsFaDB();
+            Assert.Equal("alter TABLE tel add [codeMeli] nvarchar(12) default(N'') NOT NULL ", fa.GetChangeCommand(1, "tel", "codeMeli", fa.dsTable.Tables["tel"].Select("name='codeMeli'")[0], null, false));
+            Assert.Equal("alter TABLE tellog add [Event_After] bigint default((-1)) NOT NULL ", fa.GetChangeCommand(1, "tellog", "Event_After", fa.dsTable.Tables["tellog"].Select("name='Event_After'")[0], null, false));
         }
 
         // F4: the fiscal-year database script and the checks made before an attach.
@@ -123,6 +165,19 @@ namespace Tests
             Assert.Equal("code", fa.ListTableColumnSetting("_group", ColumnName: "Code").Single().ColumnName);
             Assert.Equal("groupName", fa.ListTableColumnSetting(all, "groupName").ColumnName);
             Assert.Null(fa.ListTableColumnSetting(all, "nothere").ColumnName);
+        }
+
+        // F6: the tel import settings list the columns the import asks for, with their captions.
+        [Fact]
+        public void TelImportSettingsListTheImportableColumns()
+        {
+            var fa = new clsFaDB();
+            Assert.Equal(new[] { "telId", "name", "mem", "code", "Email", "EnName", "codeMeli", "codePosti", "codeAgh" }, fa.ListTableColumnSetting("tel", InImport: true).Select(p => p.ColumnName));
+            var tel = fa.ListTableColumnSettingTel(new List<string> { "tel", "telphone", "telmobile" }, true, null, false);
+            Assert.DoesNotContain(null, tel.Select(p => p.ColumnName));
+            Assert.Equal(new[] { "کد شهر1", "تلفن1", "کد شهر2" }, tel.Skip(2).Take(3).Select(p => p.Description));
+            Assert.Equal("موبایل3", tel[15].Description);
+            Assert.Equal("کد ملی", tel.Single(p => p.ColumnName == "codeMeli").Description);
         }
 
         // With the lock filter a column is listed only where the user's group has a view right.

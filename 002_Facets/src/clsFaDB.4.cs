@@ -25,7 +25,7 @@ namespace Facets
 
                     ColumnName = p.Field<string>("ColumnName"),
                     Len = p.Field<int>("Len"),
-                    ColumnType = (EnSqlType)objUTCommon.GetNameColumnEnum(dsTable.Tables["TableColumnSetting"].Columns["ColumnType"], p.Field<string>("ColumnType")),
+                    ColumnType = (EnSqlType)objUTCommon.GetNameColumnEnum(new DataColumn("ColumnType", typeof(EnSqlType)), p.Field<string>("ColumnType")),
                     AllowNull = p.Field<bool>("AllowNull"),
                     IsIdentity = p.Field<bool>("IsIdentity"),
                     IsPrimary = p.Field<bool>("IsPrimary"),
@@ -47,7 +47,7 @@ namespace Facets
                     ExtraTable = p.Field<string>("ExtraTable"),
                     OnlyForGridShow = p.Field<bool>("OnlyForGridShow"),
                     BeforIsIdentity = p.Field<bool>("BeforIsIdentity"),
-                    ColAlign = (EnCellAlign)objUTCommon.GetNameColumnEnum(dsTable.Tables[this.GetType().Name].Columns["ColAlign"], p.Field<string>("ColAlign")),
+                    ColAlign = (EnCellAlign)objUTCommon.GetNameColumnEnum(new DataColumn("ColAlign", typeof(EnCellAlign)), p.Field<string>("ColAlign")),
                     IsIntro = p.Field<int>("IsIntro"),
 
                 }).ToList();

@@ -14,9 +14,8 @@ namespace Facets
     /// <summary>
     /// The designed schema clsFaDB works on. dsTable holds one DataTable per table of the program's
     /// LINQ to SQL entity classes (DataBaseControlers, [Table]/[Column]/[Association] mapping), one
-    /// row per column in the layout of AddColumns, written by AddColumnToDT; plus the tables
-    /// "TableColumnSetting" and "clsFaDB" whose typed columns ListTableColumnSetting reads the enum
-    /// types from.
+    /// row per column in the layout of AddColumns, written by AddColumnToDT; plus the tables the
+    /// program seeds without an entity (AddSeededTable).
     /// </summary>
     public partial class clsFaDB
     {
@@ -124,10 +123,18 @@ namespace Facets
 
         /// <summary>
         /// One table per entity class of DataBaseControlers mapped with [Table] that has a primary
-        /// key (a mapped view has none); the first class of a table name wins.
+        /// key (a mapped view has none); the first class of a table name wins. A column's default
+        /// is the one the code gives a column of that name (the log columns of GetdtForLog, the
+        /// tracking columns of AddClumnsTrakingInDT); else a NOT NULL column, identity aside,
+        /// takes the zero value of its type, so that adding it to a table with rows succeeds.
         /// </summary>
         private void FullDsTable(DataSet ds)
         {
+            DataTable dtShownDefaults = new DataTable();
+            AddColumns(dtShownDefaults);
+            GetdtForLog(ref dtShownDefaults, dtShownDefaults.Clone());
+            AddClumnsTrakingInDT(dtShownDefaults);
+
             Type[] types;
             try { types = typeof(DataBaseControlers.clsDAL).Assembly.GetTypes(); }
             catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }
@@ -175,17 +182,68 @@ namespace Facets
                         break;
                     }
 
-                    AddColumnToDT(dt, columnName, SqlTypeOfDbType(dbType.Groups[1].Value), len, col.c.IsPrimaryKey, !rest.Contains("NOT NULL"), fkey, null, false, rest.Contains("IDENTITY") ? "identity" : string.Empty, string.Empty);
+                    EnSqlType ESqlType = SqlTypeOfDbType(dbType.Groups[1].Value);
+                    string shownDefault = dtShownDefaults.Select("name='" + columnName + "'").Select(p => p["defaultval"].ToString()).FirstOrDefault(p => p != string.Empty);
+                    object defaultval = shownDefault ?? (rest.Contains("NOT NULL") && !rest.Contains("IDENTITY") ? ZeroDefault(ESqlType) : null);
+                    AddColumnToDT(dt, columnName, ESqlType, len, col.c.IsPrimaryKey, !rest.Contains("NOT NULL"), fkey, defaultval, false, rest.Contains("IDENTITY") ? "identity" : string.Empty, string.Empty);
                 }
                 ds.Tables.Add(dt);
             }
 
-            DataTable dtTableColumnSetting = new DataTable("TableColumnSetting");
-            dtTableColumnSetting.Columns.Add("ColumnType", typeof(EnSqlType));
-            ds.Tables.Add(dtTableColumnSetting);
-            DataTable dtFaDB = new DataTable(this.GetType().Name);
-            dtFaDB.Columns.Add("ColAlign", typeof(EnCellAlign));
-            ds.Tables.Add(dtFaDB);
+            // Tables the program seeds and reads with SQL of its own, with no entity: the columns
+            // their seeding writes (fullHotkey, full_Parameter, clsDB_UserDefineType.Insert). Text
+            // written as N'...' is nvarchar(max), a number the type of the value written; Picture,
+            // written NULL, is varbinary(max) as the picture of accountdetail.
+            AddSeededTable(ds, "hotkey", "SetrrCode", EnSqlType.bigint, "name", EnSqlType.NVarCharMax, "keys", EnSqlType.NVarCharMax, "Sharh", EnSqlType.NVarCharMax);
+            AddSeededTable(ds, "_UserDefineType", "nameType", EnSqlType.NVarCharMax, "number", EnSqlType.NVarCharMax, "value", EnSqlType.NVarCharMax, "user", EnSqlType.NVarCharMax);
+            AddSeededTable(ds, "_dsk", "Sal", EnSqlType.NVarCharMax, "Type", EnSqlType.int_, "PbimahLatin", EnSqlType.NVarCharMax, "PHoghoughCode", EnSqlType.NVarCharMax);
+            AddSeededTable(ds, "_perfdesign", "Sal", EnSqlType.NVarCharMax, "Mah", EnSqlType.NVarCharMax, "Name", EnSqlType.NVarCharMax, "Value", EnSqlType.NVarCharMax,
+                "BackgroundColor", EnSqlType.int_, "ForeColor", EnSqlType.int_, "FontStyle", EnSqlType.NVarCharMax, "FontFamily", EnSqlType.NVarCharMax,
+                "FontSize", EnSqlType.float_, "X", EnSqlType.float_, "Y", EnSqlType.float_, "Width", EnSqlType.float_, "Height", EnSqlType.float_,
+                "Alignment", EnSqlType.NVarCharMax, "DrawBorder", EnSqlType.int_, "Picture", EnSqlType.varbinary);
+
+            // The columns the tel import asks for (ListTableColumnSettingTel), with the captions the
+            // program gives these fields in TextBoxType; telId and mem have none there.
+            foreach (string[] col in new[] {
+                new[] { "tel", "name", TextBoxType.عنوان.ToString() }, new[] { "tel", "telId", "" },
+                new[] { "telphone", "CodeCity", TextBoxType.کد_شهر.ToString() }, new[] { "telphone", "Phone", TextBoxType.تلفن.ToString() },
+                new[] { "telmobile", "onvan", TextBoxType.عنوان_موبایل.ToString() }, new[] { "telmobile", "Mobile", TextBoxType.موبایل.ToString() },
+                new[] { "tel", "mem", "" }, new[] { "tel", "Email", TextBoxType.ایمیل.ToString() }, new[] { "tel", "EnName", TextBoxType.نام_لاتین.ToString() },
+                new[] { "tel", "codeMeli", TextBoxType.کد_ملی.ToString() }, new[] { "tel", "codePosti", TextBoxType.کد_پستی.ToString() },
+                new[] { "tel", "codeAgh", TextBoxType.کد_اقتصادی.ToString() }, new[] { "tel", "code", TextBoxType.کد_حساب.ToString() } })
+            {
+                DataRow dr = ds.Tables[col[0]].Select("name='" + col[1] + "'")[0];
+                dr["InImport"] = true;
+                dr["Description"] = col[2].Replace('_', ' ');
+            }
+        }
+
+        /// <summary>
+        /// A designed table of nullable columns, given as name and EnSqlType pairs.
+        /// </summary>
+        private void AddSeededTable(DataSet ds, string tableName, params object[] columns)
+        {
+            DataTable dt;
+            AddExtendedPropertiesToDT(out dt, tableName, tableName, default(EeAllowHazfeEtelaat), default(EAllowAntegalBDoreh), default(EAllowNewDataBase), default(EnHasLog), string.Empty, default(EnHasLog));
+            AddColumns(dt);
+            for (int i = 0; i < columns.Length; i += 2)
+                AddColumnToDT(dt, (string)columns[i], (EnSqlType)columns[i + 1], -1, false, true, new FKey(), null, false, string.Empty, string.Empty);
+            ds.Tables.Add(dt);
+        }
+
+        /// <summary>
+        /// The zero value of a type as the server writes a default: ((0)), (N''), (0x) or the
+        /// empty uniqueidentifier.
+        /// </summary>
+        private static string ZeroDefault(EnSqlType ESqlType)
+        {
+            switch (ESqlType)
+            {
+                case EnSqlType.nvarchar: case EnSqlType.NVarCharMax: case EnSqlType.nchar: case EnSqlType.Char: case EnSqlType.VarChar: case EnSqlType.XML: return "(N'')";
+                case EnSqlType.varbinary: case EnSqlType.image: return "(0x)";
+                case EnSqlType.uniqueidentifier: return "('" + Guid.Empty + "')";
+                default: return "((0))";
+            }
         }
 
         /// <summary>
