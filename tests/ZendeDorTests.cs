@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using DataBaseControlers.Class.F_WooCommerce._02.View;
 using Newtonsoft.Json.Linq;
 using Stubs.Shop;
@@ -111,6 +112,28 @@ namespace Tests
             }
         }
 
+        // Z2: new customers and orders put into the shop come back as the program's rows.
+        [Fact]
+        public void NewCustomersAndOrdersComeBackFromTheShop()
+        {
+            using (var shop = new ShopServer().Start())
+            {
+                RestAPI api = Api(shop);
+                api.Create(new NewCustomer() { recordID = "c1", customerName = "Sara", mobile = "09120000001" }, shop.Url + "/customers");
+                api.Create(new NewCustomer() { recordID = "c2", customerName = "Reza", mobile = "09120000002" }, shop.Url + "/customers");
+                api.Create(new NewOrders() { order_No = "7", CustomerName = "Sara" }, shop.Url + "/orders");
+                api.Create(new NewOrders() { order_No = "8", CustomerName = "Reza" }, shop.Url + "/orders");
+                var sync = new SyncWeb(api);
+
+                ViewCustomer customers = sync.Customer.GatNewUsers();
+                Assert.Equal(new[] { "Sara", "Reza" }, customers.data.result.Select(c => c.customerName));
+                Assert.Equal("09120000002", customers.data.result[1].mobile);
+                ViewOrder orders = sync.Order.GetNewAllOrdersAsync().Result;
+                Assert.Equal(new[] { "7", "8" }, orders.data.result.Select(o => o.order_No));
+                Assert.Equal("Reza", orders.data.result[1].CustomerName);
+            }
+        }
+
         [Fact]
         public void OrderStateGoesToTheShopAtTheAddressInTheSettings()
         {
@@ -120,6 +143,7 @@ namespace Tests
                 ZendeDor.Properties.Settings.Default["WebAdress"] = shop.Url;
                 try
                 {
+                    Api(shop).Create(new NewOrders() { order_No = "42" }, shop.Url + "/orders");
                     var sync = new SyncWeb(Api(shop));
                     BaseResult result = sync.Order.setOrderState(42, 3);
                     Assert.True(result.Success);

@@ -22,7 +22,8 @@ namespace Stubs.Shop
     ///   SetQuantity/ (PUT, a product's total by recordID); {class}/CustomReturn/GetNewUsers|GetNewAllOrders|SetClubID
     ///   wp-json/sf-sync-api/v1/All_In_One/?c=Orders&amp;f=setOrderStateReiceved (an order's status_code by order_no)
     ///   {collection} POST (new id), {collection}/{id} GET, PUT, DELETE.
-    /// A success answers {"Success":true,"Code":status,"Message":text,"ReData":item}; an error
+    /// A success answers {"Success":true,"Code":status,"Message":text,"ReData":item}, GetNewUsers and
+    /// GetNewAllOrders {"data":{"status":200,"result":[...]}} with the customers and orders held; an error
     /// answers {"code":status,"message":text} with that HTTP status (404 unknown id, 409 recordID
     /// taken, 400 bad request).
     /// </summary>
@@ -88,7 +89,13 @@ namespace Stubs.Shop
                 try { context = await listener.GetContextAsync(); }
                 catch (Exception) { return; }
                 try { Handle(context); }
-                catch (Exception e) { Reply(context.Response, 500, Error(500, e.Message)); }
+                catch (Exception e)
+                {
+                    // A request the listener has answered itself (411 for a POST with no body) has a
+                    // closed response: it gets no second answer, and the next request is served.
+                    try { Reply(context.Response, 500, Error(500, e.Message)); }
+                    catch (Exception) { }
+                }
             }
         }
 
@@ -149,6 +156,7 @@ namespace Stubs.Shop
                         JObject item = Parse(body);
                         JObject stored = item == null ? null : items.FirstOrDefault(i => Matches(i, "recordID", (string)item["recordID"]));
                         if (stored == null) return Answer(404, Error(404, "no item with recordID " + (item == null ? "" : (string)item["recordID"])));
+                        if (item["total"] == null) return Answer(400, Error(400, "total missing"));
                         stored["total"] = item["total"];
                         return Answer(200, Success(200, "total " + item["total"], stored));
                     }
@@ -162,9 +170,9 @@ namespace Stubs.Shop
             switch (name)
             {
                 case "GetNewUsers":
-                    return Answer(200, Success(200, "", new JArray(Items("customers"))));
+                    return Answer(200, Result(Items("customers")));
                 case "GetNewAllOrders":
-                    return Answer(200, Success(200, "", new JArray(Items("orders"))));
+                    return Answer(200, Result(Items("orders")));
                 case "SetClubID":
                     {
                         JObject item = Parse(body);
@@ -187,7 +195,7 @@ namespace Stubs.Shop
                 if (item == null || item["order_no"] == null) return Answer(400, Error(400, "order_no missing"));
                 List<JObject> orders = Items(c);
                 JObject stored = orders.FirstOrDefault(i => Matches(i, "order_no", (string)item["order_no"]));
-                if (stored == null) orders.Add(stored = new JObject { ["order_no"] = item["order_no"] });
+                if (stored == null) return Answer(404, Error(404, "no order with order_no " + item["order_no"]));
                 stored["status_code"] = item["status_code"];
                 return Answer(200, Success(200, "status " + item["status_code"], stored));
             }
@@ -237,9 +245,10 @@ namespace Stubs.Shop
             return items;
         }
 
+        // The field is found whatever the case of its name (order_no, order_No; RecordID, recordID).
         private static bool Matches(JObject item, string field, string value)
         {
-            JToken token = item[field];
+            JToken token = item.GetValue(field, StringComparison.OrdinalIgnoreCase);
             return token != null && token.Type != JTokenType.Null && string.Equals((string)token, value, StringComparison.OrdinalIgnoreCase);
         }
 
@@ -253,6 +262,10 @@ namespace Stubs.Shop
 
         private static JObject Success(int status, string message, JToken item)
             => new JObject { ["Success"] = true, ["Code"] = status, ["Message"] = message, ["ReData"] = item.DeepClone() };
+
+        // The reply of new customers and orders (ViewCustomer, ViewOrder): the items in data.result.
+        private static JObject Result(List<JObject> items)
+            => new JObject { ["data"] = new JObject { ["status"] = 200, ["result"] = new JArray(items.Select(i => i.DeepClone())) } };
 
         private static JObject Error(int status, string message)
             => new JObject { ["code"] = status, ["message"] = message };

@@ -112,7 +112,7 @@ namespace ZendeDor.Sync
         {
             string url = url = getAdderss(EnFunction.CustomReturn, "GetNewUsers");
 
-            var result = await restAPI.Post(url, "");
+            var result = await restAPI.Post(url, "", typeof(ViewCustomer));
 
             // Any result other than SUCCESS returns null, so callers must treat null as "nothing
             // fetched".
@@ -126,7 +126,7 @@ namespace ZendeDor.Sync
         {
             string url = url = getAdderss(EnFunction.CustomReturn, "GetNewUsers");
 
-            var result = restAPI.Post(url, "").Result;
+            var result = restAPI.Post(url, "", typeof(ViewCustomer)).Result;
 
             if (result.ResultCode != ResultCodes.SUCCESS)
                 return null;
@@ -185,7 +185,7 @@ namespace ZendeDor.Sync
         {
             string url = url = getAdderss(EnFunction.CustomReturn, "GetNewAllOrders");
 
-            var result = await restAPI.Post(url, "");
+            var result = await restAPI.Post(url, "", typeof(ViewOrder));
 
             // For a reference type T, default(T) is null, so callers must handle null as they do
             // for customers.
@@ -197,7 +197,7 @@ namespace ZendeDor.Sync
         {
             string url = url = getAdderss(EnFunction.CustomReturn, "GetNewAllOrders");
 
-            var result = restAPI.Post(url, "").Result;
+            var result = restAPI.Post(url, "", typeof(ViewOrder)).Result;
 
             if (result.ResultCode != ResultCodes.SUCCESS)
                 return default(T);

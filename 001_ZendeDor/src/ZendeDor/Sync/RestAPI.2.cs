@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using System;
 using System.Threading.Tasks;
 
 namespace ZendeDor.Sync
@@ -6,12 +7,15 @@ namespace ZendeDor.Sync
     public partial class RestAPI
     {
         /// <summary>
-        /// Posts item to a path under the shop's address (WebSiteUrl). ResultCode follows Success.
+        /// Posts item to a path under the shop's address (WebSiteUrl). ResultCode follows Success;
+        /// with a view type, ReData is the reply of a successful call read as that view.
         /// </summary>
-        internal async Task<BaseResult> Post(string url, object item)
+        internal async Task<BaseResult> Post(string url, object item, Type view = null)
         {
             BaseResult result = await CreateAsync(item, GetUri(url)).ConfigureAwait(false);
             result.ResultCode = result.Success ? ResultCodes.SUCCESS : ResultCodes.ERROR;
+            if (result.Success && view != null)
+                result.ReData = JsonConvert.DeserializeObject(result.Message, view);
             return result;
         }
 
