@@ -50,6 +50,18 @@ namespace Tests
             }
         }
 
+        // D25: a biometry list is filled from the biometri table of the context it is given and
+        // keeps that context for its writes: with no server the fill's read, and an added row's
+        // read of the last ID before it is queued, fail at the unset connection.
+        [Fact]
+        public void BiometryListReadsAndWritesThroughItsContext()
+        {
+            var list = new clsDBBiometri.BiometriPropertiesList();
+            var db = new LinqDataBaseDataContext(new SqlConnection());
+            Assert.Throws<InvalidOperationException>(() => list.FillPropertiesList(db));
+            Assert.Throws<InvalidOperationException>(() => list.Add(new clsDBBiometri.BiometriPropertiesSet()));
+        }
+
         // D25: without both a period and a pool there is nothing to ask the server (a query would
         // throw here, with no server).
         [Fact]

@@ -10,23 +10,24 @@ namespace Tests
     /// </summary>
     public class ControllersCoreDemoTests
     {
-        // D23: in a trial edition a blocked feature is refused with the purchase message.
+        // D23: until a lock is read the edition is the trial, and a blocked feature is refused
+        // with the purchase message.
         [Fact]
         public void TrialEditionRefusesABlockedFeature()
         {
-            bool old = clsPublicUtilityVariable.objLockValues.IsDemo;
+            clsLockValues old = clsPublicUtilityVariable.objLockValues;
             try
             {
-                clsPublicUtilityVariable.objLockValues.IsDemo = true;
+                clsPublicUtilityVariable.objLockValues = new clsLockValues();
                 Assert.True(new clsDemo().IsDemo(EnSetrr.ZamanBandy, false));
-                Assert.Throws<FennotroException>(() => new clsDemo().IsDemo(EnSetrr.ZamanBandy));
+                Assert.Contains("آزمایشی بودن این نسخه", Assert.Throws<FennotroException>(() => new clsDemo().IsDemo(EnSetrr.ZamanBandy)).Message);
 
                 clsPublicUtilityVariable.objLockValues.IsDemo = false;
                 Assert.False(new clsDemo().IsDemo(EnSetrr.ZamanBandy));
             }
             finally
             {
-                clsPublicUtilityVariable.objLockValues.IsDemo = old;
+                clsPublicUtilityVariable.objLockValues = old;
             }
         }
     }

@@ -87,14 +87,16 @@ namespace Tests
             {
                 new clsColumnTotalOperation { ColumnTotalOperation = EnColumnTotalOperation.Sum, ColumnName = "Mablag", AsName = "SumMablag" },
                 new clsColumnTotalOperation { ColumnTotalOperation = EnColumnTotalOperation.Count, ColumnName = "Name", AsName = "CountName" },
+                new clsColumnTotalOperation { ColumnTotalOperation = EnColumnTotalOperation.Avg, ColumnName = "Mablag", AsName = "AvgMablag" },
             };
             var ut = new clsUTCommon();
             string cmd = ut.SetTotalOperation<Row>(totals);
-            Assert.Equal("Sum(Mablag) as SumMablag", cmd);
+            Assert.Equal("Sum(Mablag) as SumMablag,Average(Mablag) as AvgMablag", cmd);
             Assert.Equal(ColumnFormat.RiyalwithZero, totals[0].Format);
             ut.SetTotalOperationValue(rows.AsQueryable(), cmd, null, totals);
             Assert.Equal("350", totals[0].Value);
             Assert.Equal("2", totals[1].Value);
+            Assert.Equal("175", totals[2].Value);
 
             totals[0].Value = null;
             ut.SetTotalOperationValue(rows.AsQueryable(), cmd, 2, totals);
@@ -126,7 +128,7 @@ namespace Tests
             List<string> mess;
             Assert.True(tel.IsValid(out mess, "", "09121234567", "", "", "", "", "021", "88776655", "", "", "", "", "", "", "", ""));
             Assert.False(tel.IsValid(out mess, "", "09121234567", "", "", "", "", "", "88776655", "", "", "", "", "", "", "", ""));
-            Assert.Contains("در صورت وارد کردن شماره تلفن باید پیش شماره نیز وارد شود", mess);
+            Assert.Equal(new[] { "امکان ثبت وجود ندارد", "در صورت وارد کردن شماره تلفن باید پیش شماره نیز وارد شود" }, mess);
             Assert.False(tel.IsValid(out mess, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""));
         }
     }

@@ -153,6 +153,36 @@ namespace DataBaseControlers
             }
             public void FillPropertiesList(LinqDataBaseDataContext linqDataBaseDataContext)
             {
+                // The rows are read before the list is touched. They go in through Add with
+                // isInFill set, so they reach OriginalList and the view without being queued for
+                // insert, and the filter, if one is set, is then applied to them.
+                linqDataBase = linqDataBaseDataContext;
+                List<biometri> lstBiometri = linqDataBase.biometris.ToList();
+                isInFill = true;
+                ClearItems();
+                foreach (biometri obj in lstBiometri)
+                {
+                    BiometriPropertiesSet biometriProperties = new BiometriPropertiesSet();
+                    biometriProperties.ID = obj.ID;
+                    biometriProperties.anbar = obj.anbar;
+                    biometriProperties.Date = obj.Date;
+                    biometriProperties.Document = obj.Document;
+                    biometriProperties.HygieneStatus = obj.HygieneStatus;
+                    biometriProperties.ID_Level1 = obj.ID_Level1;
+                    biometriProperties.Lenght = obj.Lenght;
+                    biometriProperties.WaterHeat1 = obj.WaterHeat1;
+                    biometriProperties.WaterHeat2 = obj.WaterHeat2;
+                    biometriProperties.WaterHeat3 = obj.WaterHeat3;
+                    biometriProperties.WaterStatus = obj.WaterStatus;
+                    biometriProperties.WeatherHeat1 = obj.WeatherHeat1;
+                    biometriProperties.WeatherHeat2 = obj.WeatherHeat2;
+                    biometriProperties.WeatherHeat3 = obj.WeatherHeat3;
+                    biometriProperties.WeatherStatus = obj.WeatherStatus;
+                    biometriProperties.Weight = obj.Weight;
+                    Add(biometriProperties);
+                }
+                isInFill = false;
+                DoFilter();
             }
 
             private void InsertOnSubmit(BiometriPropertiesSet biometriProperties)
@@ -758,6 +788,8 @@ namespace DataBaseControlers
             }
             public void FillPropertiesList(LinqDataBaseDataContext linqDataBaseDataContext)
             {
+                // No table holds these rows and the list writes none, so only the context is kept.
+                linqDataBase = linqDataBaseDataContext;
             }
 
         }
@@ -941,6 +973,8 @@ namespace DataBaseControlers
             }
             public void FillPropertiesList(LinqDataBaseDataContext linqDataBaseDataContext)
             {
+                // No table holds these rows and the list writes none, so only the context is kept.
+                linqDataBase = linqDataBaseDataContext;
             }
 
         }

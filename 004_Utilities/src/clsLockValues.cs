@@ -5,8 +5,8 @@ namespace Utilities
     /// module, the licence version, the serial and limits, and the With* switches that say which
     /// modules take part in the lock test (clsFennotroLock.k.hf, GetListRemoveItem). Nothing
     /// here reads the lock; the program fills it from the device. A fresh object holds no
-    /// licence: every tier is non, which clsFennotroLock.u.hi turns into EnValuseVer.non, and
-    /// every switch is off.
+    /// licence: every tier is non, which clsFennotroLock.u.hi turns into EnValuseVer.non, every
+    /// switch is off, and it is the trial (IsDemo), so the trial limits hold until a lock is read.
     /// </summary>
     public class clsLockValues
     {
@@ -402,7 +402,7 @@ namespace Utilities
         public int Tablet;
         /// <summary>The record limit of the demo licence.</summary>
         public int Demo;
-        public bool IsDemo;
+        public bool IsDemo = true;
         /// <summary>Licence version as "major.minor"; compared with the dots removed.</summary>
         public string Version;
         public string StrVersion;

@@ -1630,7 +1630,7 @@ namespace Utilities
                     }
                 }
             }
-            return string.Join(",", lstColumnTotalOperation.Where(isActive).Select(p => clsFenvoTia.GetNameESetrr(p.ColumnTotalOperation) + "(" + p.ColumnName + ") as " + p.AsName));
+            return string.Join(",", lstColumnTotalOperation.Where(isActive).Select(p => (p.ColumnTotalOperation == EnColumnTotalOperation.Avg ? "Average" : clsFenvoTia.GetNameESetrr(p.ColumnTotalOperation)) + "(" + p.ColumnName + ") as " + p.AsName));
         }
 
         /// <summary>

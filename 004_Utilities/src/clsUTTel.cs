@@ -28,100 +28,78 @@ namespace Utilities
           }
           else if (objMobile.checkMobileOrdonnance(out ListStrMess, Mobile1, Mobile2, Mobile3) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
 
           else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile1, Onvan1) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile2, Onvan2) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objMobile.checkMobileOnvan(out ListStrMess, Mobile3, Onvan3) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile1) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile2) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
 
           else if (objMobile.IsValidMobileNunmber(out ListStrMess, Mobile3) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
 
           else if (objPhone.checkPhoneOrdonnance(out ListStrMess, Phone1, Phone2, Phone3) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
 
           else if (objPhone.checkCodeNumber(out ListStrMess, CodeCity1) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objPhone.checkCodeNumber(out ListStrMess, CodeCity2) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objPhone.checkCodeNumber(out ListStrMess, CodeCity3) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
 
 
           else if (objPhone.checkCodeNumber(out ListStrMess, CodeCity1) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
 
           else if (objPhone.checkPhoneNumber(out ListStrMess, Phone1, EnTypePhone.Phone) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objPhone.checkPhoneNumber(out ListStrMess, Phone2, EnTypePhone.Phone) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objPhone.checkPhoneNumber(out ListStrMess, Phone3, EnTypePhone.Phone) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objPhone.checkPhoneNumber(out ListStrMess, Fax1, EnTypePhone.fax) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
 
           else if (objPhone.checkCodePhone(out ListStrMess, Phone1, CodeCity1, EnTypePhone.Phone) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
 
           }
           else if (objPhone.checkCodePhone(out ListStrMess, Phone2, CodeCity2, EnTypePhone.Phone) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objPhone.checkCodePhone(out ListStrMess, Phone3, CodeCity3, EnTypePhone.Phone) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (objPhone.checkCodePhone(out ListStrMess, Fax1, CodeFax1, EnTypePhone.fax) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (isMathWebSite(out ListStrMess, Web) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else if (isMathEmail(out ListStrMess, Email) == false)
           {
-              ListStrMess.AddRange(ListStrMess);
           }
           else
           {

@@ -184,7 +184,10 @@ namespace DataBaseControlers.Class.F_Cost
             if (taTarikh == null) taTarikh = string.Empty;
 
             decimal result = 0;
-            foreach (decimal codeHesab in GetCostHesabCodes(DB, ETypeHesab, ETypeHazineh, EDirectType))
+            // A line under a child account lies under its parent too: only the accounts under no
+            // other account of the list are summed, so each line counts once.
+            List<decimal> lstCodeHesab = GetCostHesabCodes(DB, ETypeHesab, ETypeHazineh, EDirectType);
+            foreach (decimal codeHesab in lstCodeHesab.Where(c => !lstCodeHesab.Any(p => p != c && c.ToString().StartsWith(p.ToString()))))
                 result += SumBedBesHesab(DB, codeHesab, azTarikh, taTarikh);
             return ShareOfWorkStation(DB, WorkStationID, ETypeHazineh, result);
         }
