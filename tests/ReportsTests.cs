@@ -205,6 +205,23 @@ namespace Tests
             Assert.EndsWith("order by radif ", sql);
         }
 
+        // D11: with the second codes merged (one item under two second codes), the average-cost
+        // profit reads the item's movements in date order, not second code first.
+        [Fact]
+        public void MergedSecondCodesAreValuedInDateOrder()
+        {
+            string sql;
+            RunUnconnected(() =>
+            {
+                var dt = new System.Data.DataTable();
+                new ClsDBSelects().selectSudMoadel(ref dt, false, 0, 0, 0, 0, "", "1402/12/29", new List<int> { 1 },
+                    new ViewLevelAfloat(), new ViewLevelAfloat(), new ViewLevelAfloat(), "", false, false);
+                return dt;
+            }, out sql);
+
+            Assert.Contains(" order by factor.code_cala, factorheader.date, ", sql);
+        }
+
         // The pre-sale balance runs over the rows of one party and item and starts again at
         // the next.
         [Fact]

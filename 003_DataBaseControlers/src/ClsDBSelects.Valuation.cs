@@ -155,7 +155,7 @@ namespace DataBaseControlers
         #region reading the movements
         /// <summary>
         /// The stock movements (factor rows that come into or go out of the warehouse) of the
-        /// titles that count for stock, up to taTarikh, sorted by item, second code, serial, date
+        /// titles that count for stock, up to taTarikh, sorted by item, second code and serial (when kept apart), date
         /// and inputs before outputs. Transfers between warehouses count only when one warehouse
         /// is asked for. The net unit price is the row's price less its discount (when the title
         /// applies discounts, 't' in Ssett), plus its row charges and, for inputs of titles that
@@ -240,7 +240,7 @@ namespace DataBaseControlers
                 + " left outer join " + utCommon.GetExpSelectFactoraAamelRadifiSum("factoravamelradifisum", DBName)
                 + " on abs(factor.kh_for)=factoravamelradifisum.factor_kh_for and factor.factor=factoravamelradifisum.factor_factor and factor.radif=factoravamelradifisum.factor_radif"
                 + " where " + string.Join(" and ", where)
-                + " order by factor.code_cala, factor.code_kkk, isnull(tozih.seri,N''), factorheader.date, " + utCommon.GetExpOrderVOKH(0, "factor") + ", factor.recIndex";
+                + " order by factor.code_cala, " + (withKala2 ? "factor.code_kkk, " : "") + (splitSerial ? "isnull(tozih.seri,N''), " : "") + "factorheader.date, " + utCommon.GetExpOrderVOKH(0, "factor") + ", factor.recIndex";
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, sql, false, pParameters: prms.ToArray());
 

@@ -146,7 +146,7 @@ namespace DataBaseControlers
 
         /// <summary>
         /// چکی که ردیفش هنگام ثبت عوض شد (PkChek ردیف تازه است): شرح ردیفهای سند آن که به چک پیوند دارند
-        /// (chekrooz با ردیف، نوع و دفتر چک) با ردیف تازه از نو ساخته می شود، در دیتاست و در سند san_no پایگاه.
+        /// (chekrooz با ردیف، نوع و دفتر چک) با ردیف تازه از نو ساخته می شود، در دیتاست و در پایگاه، هر ردیف در سند پیوند خودش (san_no پیوند).
         /// </summary>
         public void UpDateSharhChekFroSanad(decimal san_no, DstFactor dstFactor, StruPkChek PkChek, string date_ch, long number)
         {
@@ -162,7 +162,7 @@ namespace DataBaseControlers
                     (EnAmaliatChek)link.Amaliat, EnAmaliatChek.هیچکدام, date_ch);
                 rowRooz.sharh = sharh;
                 clsDAL._DoCommand("UPDATE [rooz] SET [sharh] = @sharh WHERE [san_no] = @san_no AND [radif] = @radif", false, true,
-                    new ArrayList { "@sharh", sharh, "@san_no", san_no, "@radif", link.Radif });
+                    new ArrayList { "@sharh", sharh, "@san_no", link.san_no, "@radif", link.Radif });
             }
         }
     }

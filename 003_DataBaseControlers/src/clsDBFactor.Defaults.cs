@@ -175,7 +175,8 @@ namespace DataBaseControlers
         /// average of the lines' periods (ModatTasvieh) weighted by each line's amount, rounded to
         /// whole days, with the settlement date (DateSarResid) that many days after the invoice
         /// date. A line's amount is its gross (quantity × unit price) with the discount, the charges
-        /// and the freight/tip (_ann) taken in as ApplyTakhfif, ApplyAvamel and ApplyKerAnam say:
+        /// and its freight (_ker) with its share by quantity of the invoice's tip (anaam) taken in
+        /// as ApplyTakhfif, ApplyAvamel and ApplyKerAnam say:
         /// Hazf leaves the amount out, Pcent takes only the part spread to the line (the invoice
         /// discount share, the per-line charges), any other value takes it in full (for the
         /// charges, the invoice's MablagAvamel shared by gross). Other titles keep their period.
@@ -188,6 +189,7 @@ namespace DataBaseControlers
             int mm = Title.Ssett.IndexOf("mm") > -1 ? 1 : 0;
             var rows = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0).ToList();
             double sumGross = rows.Sum(p => clsMath.val_doubleX(GetTedadVahed(p, mm, Title.N_factor, Title.TypeGotr, Title.Metermokaab) * p.priceVahedFactor, 0));
+            double sumTedad = rows.Sum(p => GetTedadVahed(p, mm, Title.N_factor, Title.TypeGotr, Title.Metermokaab));
 
             double sumMablag = 0, sumModat = 0;
             foreach (DstFactor.BFactorRow dr in rows)
@@ -203,7 +205,7 @@ namespace DataBaseControlers
                 else if (ApplyAvamel != ApplyAvamelType.Hazf && sumGross > 0)
                     mablag += hf.MablagAvamel * gross / sumGross;
                 if (ApplyKerAnam != ApplyAvamelType.Hazf)
-                    mablag += clsMath.val_double(dr._ann);
+                    mablag += clsMath.val_double(dr["_ker"]) + (sumTedad > 0 ? clsMath.val_double(hf["anaam"]) * GetTedadVahed(dr, mm, Title.N_factor, Title.TypeGotr, Title.Metermokaab) / sumTedad : 0);
                 sumMablag += mablag;
                 sumModat += mablag * dr.ModatTasvieh;
             }

@@ -9,13 +9,12 @@ namespace DataBaseControlers
     public partial class clsDBFactor
     {
         /// <summary>
-        /// The club credit this invoice earns the member TelID, one entry per prestige pattern of
-        /// the member's club group that works per invoice (برای_هر_فاکتور) and is in force on the
-        /// invoice date. Each detail of a pattern looks at the invoice lines of its goods (by code or
-        /// goods group) or at all lines (by purchase total, or fixed); its measure (fixed, purchase
-        /// amount or quantity) must lie between FromValue and ToValue (ToValue 0: no upper limit).
-        /// A matching detail adds a percent of the lines' amount, a fixed amount or points to
-        /// EtbarClub, and its ReagentValue to EtbarReagent.
+        /// The club credit this invoice earns the member TelID from the prestige patterns of the
+        /// member's club group that work per invoice (برای_هر_فاکتور) and are in force on the
+        /// invoice date: each detail of a pattern, once for each goods code it names (by code, or
+        /// the invoice's goods of its goods groups; 0 for the other detail types), is worked out on
+        /// the invoice lines by clsDBSelectClienteleClub.CalculateEtbarClubMethod, which keeps one
+        /// entry per pattern type with the lines that earned the credit.
         /// </summary>
         public void ShowThisEtbarClub(DstFactor dstFactor, int kh_for, long TelID, out List<clsViewCalculateEtbarClub> ListCalculate)
         {
@@ -41,60 +40,38 @@ namespace DataBaseControlers
             List<decimal> codes = lines.Select(p => (decimal)p.codeKalaFactor).Distinct().ToList();
             var groupOfCala = db.anbars.Where(p => codes.Contains(p.code_cala)).Select(p => new { p.code_cala, p.type_code }).ToList();
 
+            clsDBSelectClienteleClub club = new clsDBSelectClienteleClub();
             foreach (var pt in patterns)
-            {
-                clsViewCalculateEtbarClub calc = new clsViewCalculateEtbarClub
-                {
-                    PatternID = pt.ID,
-                    PatternType = (EnPatternTypeClienteleClubPrestigePattern)pt.PatternType,
-                    ListPrestigefactor = new List<clsViewprestigefactor>()
-                };
                 foreach (var d in db.clienteleclubprestigepatterndetails.Where(p => p.PatternID == pt.ID).ToList())
                 {
-                    var dLines = lines;
+                    List<decimal> dCodes = new List<decimal> { 0 };
                     if (d.DetailType == clsMath.val_byteEnum(EnDetailTypeClienteleClubPrestigePatternDetail.براساس_کد_کالا))
-                    {
-                        var dCodes = db.clienteleclubprestigepatterndetailanbars.Where(p => p.PatternDetailID == d.ID).Select(p => p.Code_Cala).ToList();
-                        dLines = lines.Where(p => dCodes.Contains(p.codeKalaFactor)).ToList();
-                    }
+                        dCodes = db.clienteleclubprestigepatterndetailanbars.Where(p => p.PatternDetailID == d.ID).Select(p => p.Code_Cala).ToList();
                     else if (d.DetailType == clsMath.val_byteEnum(EnDetailTypeClienteleClubPrestigePatternDetail.براساس_گروه_کالا))
                     {
                         var dTypes = db.clienteleclubprestigepatterndetailtypes.Where(p => p.PatternDetailID == d.ID).Select(p => p.type_code).ToList();
-                        var dCodes = groupOfCala.Where(p => dTypes.Contains(p.type_code)).Select(p => p.code_cala).ToList();
-                        dLines = lines.Where(p => dCodes.Contains(p.codeKalaFactor)).ToList();
+                        dCodes = groupOfCala.Where(p => dTypes.Contains(p.type_code)).Select(p => p.code_cala).ToList();
                     }
-                    if (!dLines.Any()) continue;
-
-                    double price = dLines.Sum(p => p.tedadFactor * p.priceVahedFactor);
-                    double measure;
-                    if (d.ProcedureType == clsMath.val_byteEnum(EnProcedureTypeClienteleClubPrestigePatternDetail.ریالی_خرید))
-                        measure = price;
-                    else if (d.ProcedureType == clsMath.val_byteEnum(EnProcedureTypeClienteleClubPrestigePatternDetail.براساس_تعداد_خرید))
-                        measure = dLines.Sum(p => p.tedadFactor);
-                    else
-                        measure = 1;
-                    if (measure < d.FromValue || (d.ToValue > 0 && measure > d.ToValue)) continue;
-
-                    if (d.TypeValue == clsMath.val_byteEnum(EnTypeValueClienteleClubPrestigePatternDetail.درصدی))
-                        calc.EtbarClub += clsMath.val_long(clsMath.val_doubleX(price * d.percentPriceValue / 100, 0));
-                    else
-                        calc.EtbarClub += d.percentPriceValue;
-                    calc.EtbarReagent += d.ReagentValue;
+                    foreach (decimal code in dCodes)
+                        club.CalculateEtbarClubMethod(TelID, lines, db, ListCalculate, new clsViewClienteleClubPrestigePattern
+                        {
+                            PatternID = pt.ID, PatternType = pt.PatternType, DetailType = d.DetailType, ProcedureType = d.ProcedureType, Code_Cala = code,
+                            FromValue = d.FromValue, ToValue = d.ToValue, TypeValue = d.TypeValue, percentPriceValue = d.percentPriceValue, ReagentValue = d.ReagentValue
+                        }, "", "");
                 }
-                if (calc.EtbarClub > 0 || calc.EtbarReagent > 0)
-                    ListCalculate.Add(calc);
-            }
         }
 
         /// <summary>
         /// Turns the invoice on screen (HFactor and its lines BFactor) into the rows that are saved:
         /// the header in FactorHeader (added once, else brought up to date) and one factor row per
         /// goods line (the factor rows of the DataSet are rebuilt, so calling it again gives the same
-        /// rows), through the clsDBFactor.Insert used on save. The order's cost (CostOrder) is the
-        /// courier amount (MablagPeyk) of the invoice. For the club member TelID it queues the credit
-        /// each pattern of ListCalculate gives (افزایش_اعتباری__خرید) and the credit the invoice uses
-        /// (MablagEtebarClubUse, at most the remaining credit of the last dossier line, as
-        /// کاهش_اعتباری__خرید with its header use row and the line uses of ListCalculate).
+        /// rows), through the clsDBFactor.Insert used on save: in the line's own warehouse (_ann,
+        /// else the header's anbar1), with the invoice's freight per unit (fi_ker) and tip (anaam).
+        /// The order's cost (CostOrder) is the courier amount (MablagPeyk) of the invoice. For the
+        /// club member TelID it queues the credit each entry of ListCalculate gives
+        /// (افزایش_اعتباری__خرید) with the lines that earned it (its ListPrestigefactor, linked to
+        /// that credit row), and the credit the invoice uses (MablagEtebarClubUse, at most the
+        /// remaining credit of the last dossier line, as کاهش_اعتباری__خرید with its header use row).
         /// AftIndexChenge is passed on to Insert (rows renumbered before this save).
         /// </summary>
         public void sabt_factor(DstFactor dstFactor, stTitle _Title, user CurrentUsers, bool AftIndexChenge, long Event_ID, List<clsViewCalculateEtbarClub> ListCalculate,
@@ -153,11 +130,11 @@ namespace DataBaseControlers
                 long ID_Level2 = _Title.RadifiLevel == EnLevel.l2 && b.IDLevelAfloat > 0 ? b.IDLevelAfloat : hf.ID_Level2;
                 long ID_Level3 = _Title.RadifiLevel == EnLevel.l3 && b.IDLevelAfloat > 0 ? b.IDLevelAfloat : hf.ID_Level3;
                 Insert(_Title.Code, b.codeKalaFactor, hf.factor, hf.sh_san_f, hf.code_kf, b.tedadFactor,
-                    b.priceVahedFactor, clsStaticFunction.ToStringNull(hf["mem5"], true), hf.mem, hf.mem2, clsStaticFunction.ToStringNull(b["nameKalaFactor"], true), clsMath.val_long(hf["taraff"]), hf.sharhh, hf.sharhh2, hf.anbar1, _Title.Vo_kh,
+                    b.priceVahedFactor, clsStaticFunction.ToStringNull(hf["mem5"], true), hf.mem, hf.mem2, clsStaticFunction.ToStringNull(b["nameKalaFactor"], true), clsMath.val_long(hf["taraff"]), hf.sharhh, hf.sharhh2, clsMath.val_int(b._ann) != 0 ? clsMath.val_int(b._ann) : hf.anbar1, _Title.Vo_kh,
                     b.sharhStarFactor ?? "", _Title.Bargg, _Title.Code_ser, clsMath.val_int(hf["other"]), _Title.Ttoll, hf.sh_ttl, b.basteFactor, hf.modat,
                     clsMath.val_long(b._takkh), b._reval, 0, b.codeKala2Factor ?? "", clsMath.val_long(hf["code_other"]), b.gotrFactor,
                     b.tullFactor, b.arzzFactor, b.masahatFactor, clsMath.val_int(hf["barname"]), hf.baskul, clsStaticFunction.ToStringNull(hf["kamun"], true), clsStaticFunction.ToStringNull(hf["rann"], true), clsMath.val_int(hf["madan"]), b.gateFactor,
-                    clsMath.val_double(hf["fi_ker"]), clsMath.val_double(b._ann), hf.cod_rann, _Title.Amat, hf.kod_for, hf.dars_bas,
+                    clsMath.val_double(hf["fi_ker"]), clsMath.val_double(hf["anaam"]), hf.cod_rann, _Title.Amat, hf.kod_for, hf.dars_bas,
                     Time_Log, CurrentUsers.ID.ToString(), clsMath.val_int(hf["factorRooz"]), clsMath.val_int(hf["synehKar"]), b.radif, b.Porsant,
                     b.Maliat, b.Avarez, clsMath.val_long(b._takkhHF), clsStaticFunction.ToStringNull(hf["mem6"], true),
                     Event_ID, Event_Row++, ID_Level1, ID_Level2, ID_Level3, clsStaticFunction.ToStringNull(hf["mem7"], true), clsStaticFunction.ToStringNull(hf["Date2"], true),
@@ -173,12 +150,12 @@ namespace DataBaseControlers
             clsDBClienteleClubPrestige dt_prestige = new clsDBClienteleClubPrestige();
             foreach (clsViewCalculateEtbarClub calc in ListCalculate ?? new List<clsViewCalculateEtbarClub>())
             {
-                if (calc.EtbarClub > 0)
-                    dt_prestige.Insert(hf.date, EnTypePrestigeClienteleClubPrestige.افزایش_اعتباری__خرید, calc.EtbarClub, calc.PatternID, TelID, dstFactor.clienteleclubprestige);
+                if (calc.EtbarClub <= 0) continue;
+                clienteleclubprestige ccpAdd = dt_prestige.Insert(hf.date, EnTypePrestigeClienteleClubPrestige.افزایش_اعتباری__خرید, calc.EtbarClub, calc.PatternID, TelID, dstFactor.clienteleclubprestige);
                 if (calc.ListPrestigefactor == null) continue;
                 clsDBClienteleclubPrestigeFactor dt_prestigeFactor = new clsDBClienteleclubPrestigeFactor();
                 foreach (clsViewprestigefactor use in calc.ListPrestigefactor.Where(p => p.useVal > 0))
-                    dt_prestigeFactor.Insert(dt_prestigeFactor.GetMinID(dstFactor.clienteleclubprestigefactor, true), clsMath.val_long(use.CCP_ID), _Title.Code, hf.factor, use.radif, use.useVal, dstFactor.clienteleclubprestigefactor);
+                    dt_prestigeFactor.Insert(dt_prestigeFactor.GetMinID(dstFactor.clienteleclubprestigefactor, true), ccpAdd.ID, _Title.Code, hf.factor, use.radif, use.useVal, dstFactor.clienteleclubprestigefactor);
             }
 
             double use_ = clsMath.val_double(hf["MablagEtebarClubUse"]);

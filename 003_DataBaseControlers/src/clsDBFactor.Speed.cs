@@ -81,6 +81,7 @@ namespace DataBaseControlers
                 hf["rann"] = clsStaticFunction.ToStringNull(first.rann);
                 hf["madan"] = clsMath.val_int(first.madan);
                 hf["fi_ker"] = clsMath.val_long(first.fi_ker);
+                hf["anaam"] = clsMath.val_long(first.anaam);
                 hf.cod_rann = clsMath.val_long(first.cod_rann);
                 hf.kod_for = clsMath.val_long(first.kod_for);
                 hf.dars_bas = clsMath.val_double(first.dars_bas);
@@ -110,7 +111,7 @@ namespace DataBaseControlers
                 dr.Avarez = clsMath.val_double(line.avarez);
                 dr.maliAvaFactor = dr.Maliat + dr.Avarez;
                 dr._reval = clsMath.val_int(line.reval);
-                dr._ann = line.anaam.ToString();
+                dr._ann = line.anbar.ToString();
                 dr.gotrFactor = line.gotr;
                 dr.ZaribGotr = line.ZaribGotr;
                 dr.tullFactor = line.tull;

@@ -11,7 +11,8 @@ namespace DataBaseControlers
         /// <summary>
         /// Saves the quick invoice an assistant (web, mobile, restaurant table) built in dstFactor
         /// from its order Order, whose lines, cheques, sums and discount are already on it: the
-        /// order's charges (avamel) and settlement period, the club credit of the order's customer,
+        /// title's charges (avamel) with the order's charge on the charge cnfavamel keeps for the
+        /// order's cost (هزینه_پیک), the settlement period, the club credit of the order's customer,
         /// the invoice rows, the invoice voucher when the title posts one and ECheckedSand does not
         /// say سند_نخورد, then the whole invoice through Insert_Tran_Factor on DataBase (the
         /// caller's transaction). An edit (IsEdit) keeps the number Factor of the invoice
@@ -44,12 +45,15 @@ namespace DataBaseControlers
                 stHelpMe HelpMe = new stHelpMe();
                 CalculateSum(dstFactor.BFactor, ref HelpMe, mm, tTitle.N_factor, tTitle.TypeGotr, tTitle.Metermokaab);
 
+                // The order's charge goes to the charge the settings keep for an order's cost (cnfavamel).
+                byte cnfPeyk = clsMath.val_byteEnum(EnTypeCnfAvamel.هزینه_پیک);
+                int Avamel_ID = (DataBase ?? clsDAL.SetLinqTransaction()).GetTable<cnfavamel>().Where(p => p.Type == cnfPeyk).Select(p => p.Avamel_ID).FirstOrDefault();
                 var lstAvamels = new List<ViewFactorAvamel>();
                 double khonsa = 0;
                 string eavamel = string.Empty;
                 hf.MablagAvamel = clsMath.val_long(SetDefaultAvamel(ref lstAvamels, TypeLoadAvamel.LoadDefault, tTitle.Code, tTitle.Name,
                     tTitle.N_factor, mm, tTitle.TypeGotr, tTitle.Ssett.IndexOf('a') > -1, hf, dstFactor.BFactor,
-                    HelpMe, ref eavamel, ref khonsa, DataBase, Order.SelectViewOrderCost(clsUTOrdersCost.EnCostType.Avamel), -1));
+                    HelpMe, ref eavamel, ref khonsa, DataBase, Order.SelectViewOrderCost(clsUTOrdersCost.EnCostType.Avamel), Avamel_ID));
                 hf.MablagAvamelKhonsa = clsMath.val_long(khonsa);
                 CalculateModatTasvieh(tTitle, ApplyAvamelType.DL, ApplyAvamelType.DL, ApplyAvamelType.DL, dstFactor);
 

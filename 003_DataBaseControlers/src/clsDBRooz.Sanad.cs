@@ -11,9 +11,9 @@ namespace DataBaseControlers
         /// <summary>
         /// The goods lines of the invoice for the perpetual-inventory postings (qkala of the sabt*
         /// steps): one entry per goods line with its inventory and cost-of-goods accounts, quantity,
-        /// amount, discount and freight/tip, and its cost (BahayeTamamShode): the quantity times the
-        /// line's purchase price, plus its wage and overhead per unit in a cost version
-        /// (isCostVersion).
+        /// amount, discount, freight (_ker) with its share by quantity of the invoice's tip (anaam),
+        /// and its cost (BahayeTamamShode): the quantity times the line's purchase price, plus its
+        /// wage and overhead per unit in a cost version (isCostVersion).
         /// </summary>
         public List<ListDaemiCala> SaveCost(bool isCostVersion, DstFactor dstFactor, stTitle _Title)
         {
@@ -37,12 +37,16 @@ namespace DataBaseControlers
                     sumTedad = tedad,
                     sumPricekol = clsMath.val_long(clsMath.val_doubleX(tedad * b.priceVahedFactor, 0)),
                     sumPricekolAshari = tedad * b.priceVahedFactor,
-                    SumKerayeAnam = clsMath.val_double(b._ann),
+                    SumKerayeAnam = clsMath.val_double(b["_ker"]),
                     BahayeTamamShode = clsMath.val_long(clsMath.val_doubleX(tedad * costVahed, 0)),
                     SumTakhfif = b._takkh + b._takkhHF,
                     Tashkhisid = null
                 });
             }
+            double sumTedad = result.Sum(p => p.sumTedad), anam = clsMath.val_double(dstFactor.HFactor[0]["anaam"]);
+            if (sumTedad > 0)
+                foreach (ListDaemiCala k in result)
+                    k.SumKerayeAnam += anam * k.sumTedad / sumTedad;
             return result;
         }
 
@@ -64,7 +68,7 @@ namespace DataBaseControlers
         {
             int countZero = lstCodeHesabZero.Count;
 
-            List<ListGroupLevelAfloat> ListGroupLevel = GetListGroupLevel(BFactor, _Title);
+            List<ListGroupLevelAfloat> ListGroupLevel = GetListGroupLevel(BFactor, _Title, _Factor);
             long IDLevelRadifi = ListGroupLevel.Count == 1 ? ListGroupLevel[0].IDLevelAfloat : 0;
             int TypeLevelRadifi = ListGroupLevel.Count == 1 ? ListGroupLevel[0].TypeLevel : 0;
             string sharhSanad = _Title.Name.Trim() + " " + _Factor.factor + (_Factor.sh_san_f.Trim() != "" ? " - " + _Factor.sh_san_f.Trim() : "");
@@ -228,14 +232,15 @@ namespace DataBaseControlers
         /// <summary>
         /// The invoice's goods lines summed per line level (IDLevelAfloat, TypeLevel) when the
         /// title keeps a level per line, else as one group: gross amount, discount (line and
-        /// invoice share), commission, tax, duty, freight/tip and quantity.
+        /// invoice share), commission, tax, duty, freight (the lines' _ker), the group's share by
+        /// quantity of the invoice's tip (anaam of _Factor) and quantity.
         /// </summary>
-        List<ListGroupLevelAfloat> GetListGroupLevel(DstFactor.BFactorDataTable BFactor, stTitle _Title)
+        List<ListGroupLevelAfloat> GetListGroupLevel(DstFactor.BFactorDataTable BFactor, stTitle _Title, DstFactor.HFactorRow _Factor)
         {
             clsUTCommon utc = new clsUTCommon();
             int mm = _Title.Ssett.IndexOf("mm") > -1 ? 1 : 0;
             bool perLine = _Title.RadifiLevel != EnLevel.non;
-            return BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0)
+            var list = BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0)
                 .GroupBy(p => new { ID = perLine ? p.IDLevelAfloat : 0, Type = perLine ? p.TypeLevel : 0 })
                 .Select(g =>
                 {
@@ -257,13 +262,18 @@ namespace DataBaseControlers
                     r.SumMaliat = lines.Sum(l => l.b.Maliat);
                     r.SumAvarez = lines.Sum(l => l.b.Avarez);
                     r.SumMaliatAvarez = r.SumMaliat + r.SumAvarez;
-                    r.SumAnam = lines.Sum(l => clsMath.val_double(l.b._ann));
-                    r.SumKer = 0;
-                    r.SumKerayeAnam = r.SumKer + r.SumAnam;
+                    r.SumKer = lines.Sum(l => clsMath.val_double(l.b["_ker"]));
                     r.SumTedad = lines.Sum(l => l.tedad);
                     r.SumMortabet = 0;
                     return r;
                 }).ToList();
+            double sumTedad = list.Sum(p => p.SumTedad), anam = clsMath.val_double(_Factor["anaam"]);
+            foreach (ListGroupLevelAfloat r in list)
+            {
+                r.SumAnam = sumTedad > 0 ? anam * r.SumTedad / sumTedad : 0;
+                r.SumKerayeAnam = r.SumKer + r.SumAnam;
+            }
+            return list;
         }
     }
 }

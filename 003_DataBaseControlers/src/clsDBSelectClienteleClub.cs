@@ -17,7 +17,7 @@ namespace DataBaseControlers
         /// <summary>
         /// محاسبه اعتبار باشگاه مشتریان
         /// </summary>
-        private bool CalculateEtbarClubMethod(
+        internal bool CalculateEtbarClubMethod(
             Int64 TelID,
             List<clsViewListFactorForCalculateEtbarClub> ListCalaFac,
             LinqDataBaseDataContext DB, 
