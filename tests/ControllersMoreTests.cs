@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
 using System.Linq;
+using System.Text.RegularExpressions;
 using DataBaseControlers;
 using DataBaseControlers.Class;
 using DataBaseControlers.Class.F_Factor.Price;
@@ -54,6 +58,76 @@ namespace Tests
             Assert.Contains("[" + new clsUTDataBase().correctDBName("1402") + "].dbo.ordersitem", sql);
             Assert.Contains("TypeApproved <> " + (int)ENTypeApproved.تائید_شده, sql);
             Assert.Equal(sql.Replace("orderstitle", "ordersdetail"), new clsDBOrdersDetail().GetExpressionOrdersEnt("1402"));
+        }
+
+        /// <summary>
+        /// Stands where SQL Server would: keeps each command the data context sends and answers
+        /// it with no rows.
+        /// </summary>
+        class RecordingConnection : DbConnection
+        {
+            public readonly List<DbCommand> Sent = new List<DbCommand>();
+            ConnectionState state = ConnectionState.Closed;
+            public override string ConnectionString { get; set; } = "Data Source=127.0.0.1;Initial Catalog=AccTest";
+            public override string Database { get { return "AccTest"; } }
+            public override string DataSource { get { return "127.0.0.1"; } }
+            public override string ServerVersion { get { return "11.00.0000"; } }
+            public override ConnectionState State { get { return state; } }
+            public override void Open() { state = ConnectionState.Open; }
+            public override void Close() { state = ConnectionState.Closed; }
+            public override void ChangeDatabase(string databaseName) { }
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { throw new NotSupportedException(); }
+            protected override DbCommand CreateDbCommand() { return new RecordingCommand(this); }
+        }
+
+        class RecordingCommand : DbCommand
+        {
+            readonly RecordingConnection con;
+            readonly SqlParameterCollection parameters = new SqlCommand().Parameters;
+            public RecordingCommand(RecordingConnection con) { this.con = con; }
+            public override string CommandText { get; set; }
+            public override int CommandTimeout { get; set; }
+            public override CommandType CommandType { get; set; }
+            public override bool DesignTimeVisible { get; set; }
+            public override UpdateRowSource UpdatedRowSource { get; set; }
+            protected override DbConnection DbConnection { get { return con; } set { } }
+            protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
+            protected override DbTransaction DbTransaction { get; set; }
+            public override void Cancel() { }
+            public override int ExecuteNonQuery() { throw new NotSupportedException(); }
+            public override object ExecuteScalar() { throw new NotSupportedException(); }
+            public override void Prepare() { }
+            protected override DbParameter CreateDbParameter() { return new SqlParameter(); }
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { con.Sent.Add(this); return new DataTable().CreateDataReader(); }
+        }
+
+        // D14: the shareholder lookup and SetEtebar ask for the holders' share accounts by a
+        // declared account type (the one the holders' accounts are stored with).
+        [Fact]
+        public void ShareholderLookupAndCreditAskForTheShareAccountType()
+        {
+            var server = new RecordingConnection();
+            var db = new LinqDataBaseDataContext(server);
+            bool check = clsDAL.DALchekConnect;
+            SqlConnection con = clsDAL.con;
+            try
+            {
+                clsDAL.DALchekConnect = false;
+                clsDAL.con = new SqlConnection();
+                new clsDBStockHolder().select(0, EnStockHolderTypeBlock.non, db);
+                // After the account links SetEtebar reads the share totals on a context of its own.
+                Assert.ThrowsAny<Exception>(() => new ClsDBStock().SetEtebar(db));
+            }
+            finally
+            {
+                clsDAL.DALchekConnect = check;
+                clsDAL.con = con;
+            }
+
+            var asked = server.Sent.Where(c => c.CommandText.Contains("[stockholderhesab]")).ToList();
+            Assert.Equal(2, asked.Count);
+            Assert.All(asked, c => Assert.Equal((int)EnStockHolderTypeHesab.حساب_سهام,
+                Convert.ToInt32(c.Parameters[Regex.Match(c.CommandText, @"\[TypeHesab\] = (@p\d+)").Groups[1].Value].Value)));
         }
 
         // D26: commercial books lines are checked voucher by voucher before export.

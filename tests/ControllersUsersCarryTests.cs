@@ -85,6 +85,28 @@ namespace Tests
             Assert.Equal(1000m, bed);
         }
 
+        // D4: a paid cheque is carried on the credit side of its account, and not on the debit side.
+        [Fact]
+        public void PaidChequeIsCarriedOnTheCreditSideOnly()
+        {
+            var summary = new List<viewCodeHesabInChek> { new viewCodeHesabInChek { Code = 210101, D_P = "P" } };
+            var cheques = new List<TFViewAmaliatChekResult> { Chek(1, "P", 210101, 400) };
+            System.Func<EnBedBes, DstFactor> carry = side =>
+            {
+                var ds = new DstFactor();
+                decimal bed = 0, bes = 400;
+                new clsDBRoozHeader().insert(1, "1404/01/01", null, System.Guid.NewGuid(), roozheader: ds.roozheader);
+                new clsDBRooz().insert(1, 4, 210101, 0, bes, "اسناد پرداختنی", 0, 0, System.Guid.NewGuid(), dtRooz: ds.rooz);
+                new clsDBAntegalBDoreh().AddRadifChek(ds, new clsDataAntegalBDoreh { San_noEf = 1 }, 4, 210101, 0, 0, 0, side, ref bed, ref bes,
+                    summary, cheques, new clsUTChekHeader(), new clsDBChekHeader(), new clsDBChekAmaliat(),
+                    new clsDBChekAmaliatType(), new clsDBChekRooz(), new clsDBRooz());
+                return ds;
+            };
+
+            Assert.Equal("P", Assert.Single(carry(EnBedBes.Bestan).chekheader).d_p);
+            Assert.Empty(carry(EnBedBes.Bedeh).chekheader);
+        }
+
         // D4: with no summary row for the account nothing is carried.
         [Fact]
         public void SummaryOfOtherSideCarriesNothing()

@@ -9,7 +9,7 @@ using System.Data.Linq;
 namespace Facets
 {
     /// <summary>
-    /// Seeds default dynamic-chart rows for two Factor-template reports, keyed by multiMode KAMUN
+    /// Seeds default dynamic-chart rows for two report templates, keyed by multiMode KAMUN
     /// and FANNI. Charts must be filled before series and filters, since both later methods read
     /// tblchart rows.
     /// </summary>
@@ -37,7 +37,7 @@ namespace Facets
                 // KAMUN text box of a Factor template, nothing is inserted, so running the upgrade
                 // twice adds no duplicates. A partial earlier seed also counts as present and is
                 // not completed.
-                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports)
                      + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
                 if (tbl.Rows.Count == 0)
                 {
@@ -45,7 +45,7 @@ namespace Facets
                     // the text boxes, which are ordered by X so the chart rows come in on-screen
                     // order.
                     clsDAL._Select(ref tbl, "select tblchktxtbox.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports) + " and multiMode="
                         + clsMath.val_intEnum(ReportColumnName.kamunfactor) + " order by tblchktxtbox.X");
 
                     foreach (DataRow Row in tbl.Rows)
@@ -77,13 +77,13 @@ namespace Facets
             Qstr = string.Empty;
             try
             {
-                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports)
                      + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.fanimolodi));
                 if (tbl.Rows.Count == 0)
                 {
                     clsDAL._Select(ref tbl, "select tblchktxtbox.* from tblchktemplate inner join tblchktxtbox"
                         + " on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID Where tblchktemplate.Type="
-                        + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + clsMath.val_intEnum(TemplateType.Reports) + " and multiMode="
                         + clsMath.val_intEnum(ReportColumnName.fanimolodi) + " order by tblchktxtbox.X");
 
                     foreach (DataRow Row in tbl.Rows)
@@ -137,13 +137,13 @@ namespace Facets
                 // the catch.
                 clsDAL._Select(ref tbl, "select tblchartseries.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
                     + " inner join tblchartseries on tblchart.ID= tblchartseries.ChartID"
-                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports)
                     + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
                 if (tbl.Rows.Count == 0)
                 {
                     Qstr = string.Empty;
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports)
                         + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor)
                         + " order by tblchktxtbox.X ");
 
@@ -194,7 +194,7 @@ namespace Facets
             {
                 clsDAL._Select(ref tbl, "select tblchartseries.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
                     + " inner join tblchartseries on tblchart.ID= tblchartseries.ChartID"
-                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                    + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports)
                     + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.fanimolodi));
                 if (tbl.Rows.Count == 0)
                 {
@@ -202,7 +202,7 @@ namespace Facets
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox"
                         + " on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart"
                         + " on tblchktxtbox.ChktxtBox_ID=tblchart.ID Where tblchktemplate.Type="
-                        + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + clsMath.val_intEnum(TemplateType.Reports) + " and multiMode="
                         + clsMath.val_intEnum(ReportColumnName.fanimolodi) + " order by tblchktxtbox.X ");
 
                     // Rows[0] to Rows[3] follow the left-to-right X order of the text boxes, so
@@ -267,14 +267,14 @@ namespace Facets
             try
             {
                 clsDAL._Select(ref tbl, "select tblfilter.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                    + " inner join tblfilter on tblchart.ID=tblfilter.Chart_ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                    + " inner join tblfilter on tblchart.ID=tblfilter.Chart_ID Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports)
                     + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor));
                 if (tbl.Rows.Count == 0)
                 {
                     // This is ordered by ChktxtBox_ID, not X as in the chart and series methods,
                     // so "first chart" here may be a different row than Rows[0] there.
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart)
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports)
                         + " and multiMode=" + clsMath.val_intEnum(ReportColumnName.kamunfactor)
                         + " order by tblchktxtbox.ChktxtBox_ID");
 
@@ -320,14 +320,14 @@ namespace Facets
             {
                 clsDAL._Select(ref tbl, "select tblfilter.* from tblchktemplate inner join tblchktxtbox on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
                     + " inner join tblfilter on tblchart.ID=tblfilter.Chart_ID Where tblchktemplate.Type="
-                    + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                    + clsMath.val_intEnum(TemplateType.Reports) + " and multiMode="
                     + clsMath.val_intEnum(ReportColumnName.fanimolodi));
                 if (tbl.Rows.Count == 0)
                 {
                     clsDAL._Select(ref tbl, "select tblchart.* from tblchktemplate inner join tblchktxtbox"
                         + " on tblchktemplate.ChkTemplate_ID= tblchktxtbox.ChkTemplate_ID"
                         + " inner join tblchart on tblchktxtbox.ChktxtBox_ID=tblchart.ID"
-                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Chart) + " and multiMode="
+                        + " Where tblchktemplate.Type=" + clsMath.val_intEnum(TemplateType.Reports) + " and multiMode="
                         + clsMath.val_intEnum(ReportColumnName.fanimolodi) + " order by tblchktxtbox.ChktxtBox_ID");
 
                     oout = null;

@@ -45,7 +45,7 @@ namespace DataBaseControlers
             clsDBstockholderHesab cdhesab = new clsDBstockholderHesab();
             clsDBstockholderHesab DBstockholderHesab = new clsDBstockholderHesab();
             // The account links are loaded once and then matched to each holder in memory.
-            List<stockholderhesab> Lst = cdhesab.select(0, EnStockHolderTypeHesab.Code_Hesab_Cost_share, DB);
+            List<stockholderhesab> Lst = cdhesab.select(0, EnStockHolderTypeHesab.حساب_سهام, DB);
             ClsDBStock cdStock = new ClsDBStock();
             clsDBHesab cdhesb = new clsDBHesab();
             List<ViewSynopsisShares> _ViewSynopsisShares = cdStock.selectSynopsisShares(cdStock.selectSynopsisShares("", ""), EnSynopsisShares.non);
@@ -57,7 +57,7 @@ namespace DataBaseControlers
                 // earlier credit is overwritten with zero.
                 EnEtebarType EnEtebarType = EnEtebarType.بدون_اعتبار;
                 decimal Etebar = 0;
-                stockholderhesab stockholderhesab = DBstockholderHesab.selectEn(null, EnStockHolderTypeHesab.Code_Hesab_Cost_share, Lst, _ViewSynopsisShare.ID);
+                stockholderhesab stockholderhesab = DBstockholderHesab.selectEn(null, EnStockHolderTypeHesab.حساب_سهام, Lst, _ViewSynopsisShare.ID);
                 if (stockholderhesab.ID_StockHolder > 0) CodeHesab = stockholderhesab.CodeHesab;
                 if (_ViewSynopsisShare.ManCostShare > 0)
                 {

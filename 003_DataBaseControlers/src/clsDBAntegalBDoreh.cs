@@ -183,7 +183,7 @@ namespace DataBaseControlers
                            && p.ID_Level1 == ID_Level1
                            && p.ID_Level2 == ID_Level2
                            && p.ID_Level3 == ID_Level3
-                           && (objUTChekHeader.ChekIsDar(p.D_P, Utilities.EnD_P.D) ? 1 : 2) == (int)BedBes);
+                           && (objUTChekHeader.ChekIsDar(p.D_P) ? 1 : 2) == (int)BedBes);
 
             if (Query.Any())
             {
@@ -192,19 +192,19 @@ namespace DataBaseControlers
                 // taken; otherwise only cheques whose d_p, doreh and radif_ch appear in that list.
                 List<TFViewAmaliatChekResult> ListChek = ListViewChek.Where(p =>
                     p.Active == Utilities.clsMath.val_intEnum(Utilities.EnActive.فعال)
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
+                    && (objUTChekHeader.ChekIsDar(p.d_p)
                         ? p.codehesab_Bed
                         : p.codehesab_Bes) == Code
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
+                    && (objUTChekHeader.ChekIsDar(p.d_p)
                         ? p.IDLevelAfloat_Bed_L1
                         : p.IDLevelAfloat_Bes_L1) == ID_Level1
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
+                    && (objUTChekHeader.ChekIsDar(p.d_p)
                         ? p.IDLevelAfloat_Bed_L2
                         : p.IDLevelAfloat_Bes_L2) == ID_Level2
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D)
+                    && (objUTChekHeader.ChekIsDar(p.d_p)
                         ? p.IDLevelAfloat_Bed_L3
                         : p.IDLevelAfloat_Bes_L3) == ID_Level3
-                    && (objUTChekHeader.ChekIsDar(p.d_p, Utilities.EnD_P.D) ? 1 : 2) == (int)BedBes
+                    && (objUTChekHeader.ChekIsDar(p.d_p) ? 1 : 2) == (int)BedBes
                     && (ListViewChekForInList == null || ListViewChekForInList.Any(vc => vc.d_p == p.d_p && vc.doreh == p.doreh && vc.radif_ch == p.radif_ch))
                     ).ToList();
 

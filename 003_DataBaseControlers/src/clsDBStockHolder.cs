@@ -127,10 +127,10 @@ namespace DataBaseControlers
                         (from sh in DB.stockholderhesabs
                          join h in DB.viewhesabs
                               on sh.CodeHesab equals h.code
-                         where sh.TypeHesab == clsMath.val_intEnum(EnStockHolderTypeHesab.CodeEghtesad)
+                         where sh.TypeHesab == clsMath.val_intEnum(EnStockHolderTypeHesab.حساب_سهام)
                          select new { h.codeAgh, sh.ID_StockHolder }).ToList();
 
-            // This is an inner join: shareholders without a CodeEghtesad account row are dropped.
+            // This is an inner join: shareholders without a حساب_سهام account row are dropped.
             // A shareholder with several such rows appears once per row.
             rec = rec.Join(
                   sh_H

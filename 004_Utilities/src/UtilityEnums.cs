@@ -301,8 +301,6 @@ namespace Utilities
         هیچ_کدام = 0,
         مستقیم = 1,
         غیر_مستقیم = 2,
-        _با_درجزءکاردرآمدان = 3,  // added: name the callers use, no declared counterpart
-        ByNormasRasteGashtNorm = 4,  // added: name the callers use, no declared counterpart
     }
     public enum EnDateModat
     {

@@ -57,8 +57,5 @@ namespace Utilities
         کنترل = 0,
         واقعی = 1,
         ذخائر = 2,
-        Hesab1 = 3,  // added: name the callers use, no declared counterpart
-        _CostDomain = 4,  // added: name the callers use, no declared counterpart
-        Tavabee = 5,  // added: name the callers use, no declared counterpart
     }
 }

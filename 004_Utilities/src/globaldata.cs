@@ -177,8 +177,6 @@ namespace Utilities
         non = 0,
         حساب_سهام = 1,
         حساب_خرید = 2,
-        Code_Hesab_Cost_share = 3,  // added: name the callers use, no declared counterpart
-        CodeEghtesad = 4,  // added: name the callers use, no declared counterpart
     }
 
     //-----

@@ -117,7 +117,7 @@ namespace DataBaseControlers.Class.F_Cost
                           ,
                           DirectType = h.p.directType != null
                                            ? (EnDirectType)h.p.directType
-                                           : EnDirectType.ByNormasRasteGashtNorm
+                                           : EnDirectType.هیچ_کدام
                       }).ToList();
             return result;
         }

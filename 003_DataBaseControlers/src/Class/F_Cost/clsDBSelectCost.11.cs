@@ -14,7 +14,7 @@ namespace DataBaseControlers.Class.F_Cost
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction(null, null, "");
 
             var listView = (from ch in DB.costrelationhesabs
-                            where ch.TypeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHesab._CostDomain)
+                            where ch.TypeHesab == clsMath.val_intEnum(EnCostRelationHesabTypeHesab.کنترل)
                             && ch.TypeHazineh != clsMath.val_intEnum(EnCostRelationHesabTypeHazineh.مواد_مصرفی)
                             select new clsViewComparCostBetweenDomain
                             {
@@ -37,7 +37,7 @@ namespace DataBaseControlers.Class.F_Cost
                 List<long?> ID_List = new List<long?>();
                 ID_List.Add(domain.ID);
                 var ListViewCostRealMozdSarbar = selectViewCostRealMozdSarbar(ID_List,
-                WorkStationID, domain.DomainDayCount, "", "", EnCostRelationHesabTypeHesab._CostDomain, EnCostRelationHesabTypeHazineh.دستمزد, new List<byte>() { clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.سربار), clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.دستمزد) }, EnDirectType._با_درجزءکاردرآمدان, 0);//16/06/95 ورود پارامتر جدید
+                WorkStationID, domain.DomainDayCount, "", "", EnCostRelationHesabTypeHesab.کنترل, EnCostRelationHesabTypeHazineh.دستمزد, new List<byte>() { clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.سربار), clsMath.val_byteEnum(EnCostRelationHesabTypeHazineh.دستمزد) }, EnDirectType.هیچ_کدام, 0);//16/06/95 ورود پارامتر جدید
                 // The query above excludes the consumed-material type, so this Find can only match
                 // the row inserted at the top. Domain cost is divided by the day count to give a
                 // per-day figure.

@@ -131,7 +131,7 @@ namespace DataBaseControlers.Class.F_Cost
             // rows.
             var Tavabee = from o in DB.costrelationhesabs
                           join r in DB.roozs on o.CodeHesab equals r.code
-                          where (o.TypeHesab == clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.Tavabee))
+                          where (o.TypeHesab == clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.واقعی))
                                   && (ListTypeHazineh.Contains(o.TypeHazineh))
                                   && (r.roozheader.date.CompareTo(AzTarikh) >= 0)
                                   && (r.roozheader.date.CompareTo(TaTarikh) <= 0)

@@ -70,7 +70,7 @@ namespace DataBaseControlers.Class.F_Cost
 
             ViewCost.MablagKalaMasrafi2 = (double)selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                                    ViewCost.TaTarikh,
-                                                                   EnCostRelationHesabTypeHesab.Hesab1,
+                                                                   EnCostRelationHesabTypeHesab.کنترل,
                                                                    EnCostRelationHesabTypeHazineh.مواد_مصرفی,
                                                                    ViewCost.CostDomainID, ViewCostWorkStation.ID,
                                                                    EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.مستقیم);
@@ -79,7 +79,7 @@ namespace DataBaseControlers.Class.F_Cost
 
             ViewCost.MablagMozd = selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                            ViewCost.TaTarikh,
-                                                           EnCostRelationHesabTypeHesab.Hesab1,
+                                                           EnCostRelationHesabTypeHesab.کنترل,
                                                            EnCostRelationHesabTypeHazineh.دستمزد,
                                                            ViewCost.CostDomainID, ViewCostWorkStation.ID,
                                                            EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.غیر_مستقیم);
@@ -88,7 +88,7 @@ namespace DataBaseControlers.Class.F_Cost
 
             ViewCost.MablagSarbar = selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                              ViewCost.TaTarikh,
-                                                             EnCostRelationHesabTypeHesab.Hesab1,
+                                                             EnCostRelationHesabTypeHesab.کنترل,
                                                              EnCostRelationHesabTypeHazineh.سربار,
                                                              ViewCost.CostDomainID, ViewCostWorkStation.ID,
                                                              EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.غیر_مستقیم);
@@ -101,7 +101,7 @@ namespace DataBaseControlers.Class.F_Cost
             {
                 ViewCost.HazinehGayreAmaliat=selectSumBedBesCostHesab(ViewCost.AzTarikh,
                                                              ViewCost.TaTarikh,
-                                                             EnCostRelationHesabTypeHesab.Hesab1,
+                                                             EnCostRelationHesabTypeHesab.کنترل,
                                                              EnCostRelationHesabTypeHazineh.اداری_و_فروش,
                                                              ViewCost.CostDomainID, ViewCostWorkStation.ID,
                                                              EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, EnDirectType.غیر_مستقیم);
