@@ -54,7 +54,7 @@ namespace DataBaseControlers
                                 rooz.bedeh, rooz.bestan, rooz.typeCodeHesab, rooz.San_no
                          ) fac1 group by codeVisitor, nameVisitor, codeStreet, nameStreet, idVisitor, idStreet ) as kol Left Outer Join 
                          (select IDLevelAfloat_L1_DarPar, IDLevelAfloat_L2_DarPar, sum(mablag ) as mab FRom [dbo].[TFViewAmaliatChek] (1,-1) t join roozheader r on r.san_no=t.san_nodarpar
-                         Where t.D_P='" + EnD_P.DarPar + @"' and t.factorDarPar=0 and "
+                         Where t.D_P='" + EnD_P.D + @"' and t.factorDarPar=0 and "
                          + (azTarikh.Trim().Length > 0 ? "r.date >=N'" + (clsUtDateTime.correctDate(CalendarType, azTarikh) ?? "").Replace("'", "''") + "'" : " 1=1 ")
                          + @" and "
                          + (taTarikh.Trim().Length > 0 ? "r.date <=N'" + (clsUtDateTime.correctDate(CalendarType, taTarikh) ?? "").Replace("'", "''") + "'" : " 1=1 ")

@@ -345,11 +345,11 @@ DBCommon.GetExplistPricePatternType("pricepattern", lstPricePatternType) + " " +
                                 tmpViewCardex.Mandeh = MandehVorod;
                             }
                         }
-                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.KhEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreConversionP))
+                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.KhEnteghal))
                         {
                             tmpViewCardex.Input = 0;
                         }
-                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.VEnteghal) || tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.StoreConversionPSh))
+                        else if (tmpViewCardex.Vo_kh == clsMath.val_byteEnum(EnVo_Kh.VEnteghal))
                         {
                             tmpViewCardex.Output_ = 0;
                         }

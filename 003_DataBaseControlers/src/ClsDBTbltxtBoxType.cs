@@ -170,9 +170,8 @@ namespace DataBaseControlers
                                          int? txtBoxType_ID = null)
         {
             var db_Linq = DataBaseControlers.clsDAL.SetLinqTransaction();
-            // Any DefineType other than None filters on برداشت, not on the value passed in.
             var result = db_Linq.tbltxtboxtypes
-                .Where(p => (DefineType == ENDefineType.هیچکدام ? true : p.DefineType == clsMath.val_byteEnum(ENDefineType.برداشت)) && (txtBoxType_ID == null ? true : p.txtBoxType_ID == txtBoxType_ID) && (Template == TemplateType.None ? true : p.templateType == clsMath.val_intEnum(Template)));
+                .Where(p => (DefineType == ENDefineType.هیچکدام ? true : p.DefineType == clsMath.val_byteEnum(DefineType)) && (txtBoxType_ID == null ? true : p.txtBoxType_ID == txtBoxType_ID) && (Template == TemplateType.None ? true : p.templateType == clsMath.val_intEnum(Template)));
             return result.ToList();
         }
 

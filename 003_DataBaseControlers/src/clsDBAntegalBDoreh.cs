@@ -19,7 +19,7 @@ namespace DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
 
-            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._علی_الرغم_تفاوت_صاحب_چک_و_واگذار_كننده_چک)
+            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.همه_چک_ها)
                 );
             // Keeps current rows (ISOldChek false) whose cheque key of d_p, doreh and radif_ch
             // also has an operation marked ISOldChek true. The GroupBy and Select only reduce the
@@ -48,7 +48,7 @@ namespace DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
 
-            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._فقط_چک_های_تغییر_يافته));
+            var Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.همه_چک_ها));
             // The mirror of the check above: old rows whose key also has a non-old operation,
             // limited to rows whose san_noDarPar is the San_no of a document of type اسناد_دائمي.
             Ans = Query.Where(p => p.ISOldChek == true
@@ -77,7 +77,7 @@ namespace DataBaseControlers
                 db = clsDAL.SetLinqTransaction();
 
             var Query = db.TFViewAmaliatChek(true //ShowInVisible
-                                , Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._علی_الرغم_تفاوت_صاحب_چک_و_واگذار_كننده_چک)
+                                , Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.همه_چک_ها)
                                 );
 
             // Keeps only cheques whose key has no operation marked ISOldChek true.
@@ -105,7 +105,7 @@ namespace DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
 
-            IQueryable<TFViewAmaliatChekResult> Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek._چک_هاي_تغییر_یافته));
+            IQueryable<TFViewAmaliatChekResult> Query = db.TFViewAmaliatChek(ShowInVisible, Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.فقط_چک_های_دوره_قبل));
             Ans = Query.Select(p => p).ToList();
             return Ans;
         }

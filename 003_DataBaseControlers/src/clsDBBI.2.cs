@@ -41,8 +41,8 @@ namespace DataBaseControlers
             if (DBName != "")
                 DBName = new clsUTDataBase().correctDBName(DBName);
 
-            // An invoice is built only in the All and Orders modes.
-            bool SaveFactor = ((ETypeSaveOrder == EnTypeSaveOrder.جداول_سفارشات_و_فاکتور) || (ETypeSaveOrder == EnTypeSaveOrder.Orders));
+            // An invoice is built only in the modes that include it (orders and invoice, invoice only).
+            bool SaveFactor = ((ETypeSaveOrder == EnTypeSaveOrder.جداول_سفارشات_و_فاکتور) || (ETypeSaveOrder == EnTypeSaveOrder.فقط_فاکتور));
             // In OnlyPay mode the invoice is skipped when there are no payments.
             if (SaveFactor) 
                 if (ETypeSaveOrderAllOnlyTasvieh == EnTypeSaveOrderAllOnlyTasvieh.فقط_سفارشات_تسویه_شده)
@@ -263,7 +263,7 @@ namespace DataBaseControlers
                     var ListLevels = dbsellevel.slectViewLevelAfloatHesabTitle(
                             codekf: ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).code_kf,
                             operationcode: SaveOrders.OperationCode,
-                            listlevelitem: new List<int> { clsMath.val_intEnum(EnlevelItem.AfloatHesab) },
+                            listlevelitem: new List<int> { clsMath.val_intEnum(EnlevelItem.code) },
                             
                             listtypeafloat: new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Visitor) },
                             DataBase: DataBase);
@@ -369,7 +369,7 @@ namespace DataBaseControlers
 
                         var row = new order();
 
-                        if (ETypeSaveOrder != EnTypeSaveOrder.Tasvieh)
+                        if (ETypeSaveOrder != EnTypeSaveOrder.فقط_فاکتور)
                         {
                             // Without items no order row is written, and row remains an unattached
                             // new order.
@@ -1131,7 +1131,7 @@ namespace DataBaseControlers
                                     radif = ObjChangeSave.ObjChangeFactor != null
                                                  ? ObjChangeSave.ObjChangeSanad.NewSanad
                                                  : ((DstFactor.HFactorRow)DstFactor.HFactor.Rows[0]).san_no;
-                                    if (ETypeSaveOrder != EnTypeSaveOrder.Tasvieh)
+                                    if (ETypeSaveOrder != EnTypeSaveOrder.فقط_فاکتور)
                                     {
                                         #region Insert Orders Factor
 

@@ -116,10 +116,10 @@ public class clsDBBISaleAssistant
             else
             {
                 clsDBTozih objclsDBTozih = new clsDBTozih();
-                // Looks up the given serials of this item that are Freezed or Sold; the remaining
+                // Looks up the given serials of this item that are pre-sold or sold; the remaining
                 // filters are left unset.
                 List<tozih> objlsttozih = objclsDBTozih.SelectTozih(code_cala, lstSerials, new List<int>() {
-                  clsMath.val_intEnum(EnVo_Kh.Freezed),
+                  clsMath.val_intEnum(EnVo_Kh.PishForosh),
                   clsMath.val_intEnum(EnVo_Kh.Khoroj)
                 }, default(int?), default(int?), default(int?), default(int?), null, null, null,
                     default(int?)

@@ -431,7 +431,7 @@ namespace DataBaseControlers
                 }
                 catch
                 {
-                    clsCnf.___EtebarWithChek = EnEtebarChekType.salmali;
+                    clsCnf.___EtebarWithChek = EnEtebarChekType.با_چک;
                 }
                 try
                 {
@@ -439,7 +439,7 @@ namespace DataBaseControlers
                 }
                 catch
                 {
-                    clsCnf.___LeveInAmaliatChekStatus = EnLeveInAmaliatChekStatus.خاتمه;
+                    clsCnf.___LeveInAmaliatChekStatus = EnLeveInAmaliatChekStatus.غیر_قابل_تغییر;
                 }
                 try
                 {
@@ -449,7 +449,7 @@ namespace DataBaseControlers
                 }
                 catch
                 {
-                    clsCnf.___LeveInBarChekParChekStatus = EnLeveInAmaliatChekStatus.خاتمه;
+                    clsCnf.___LeveInBarChekParChekStatus = EnLeveInAmaliatChekStatus.غیر_قابل_تغییر;
                 }
                 try
                 {
@@ -468,7 +468,7 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___OnvanKala2))) clsCnf.___OnvanKala2 = clsStaticFunction.ToStringNull(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___OnvanKala2)], true);
                 clsCnf.___AlarmBachNumber = false;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___AlarmBachNumber))) clsCnf.___AlarmBachNumber = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___AlarmBachNumber)]);
-                clsCnf.___ETypeSaveOrder = EnTypeSaveOrder.مرجوعه;
+                clsCnf.___ETypeSaveOrder = EnTypeSaveOrder.فقط_جداول_سفارشات;
                 // The in-memory field ___ETypeSaveOrder is loaded from the column named after
                 // cnf.EShopTypeSaveOrder. The names differ, so the lookup must stay on the cnf
                 // property.
@@ -497,7 +497,7 @@ namespace DataBaseControlers
                 // type takes its date from the server".
                 clsCnf.BIDateFromSarver = clsMath.val_int(EnBIDateFromSarver.هیچکدام);
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.BIDateFromSarver))) clsCnf.BIDateFromSarver = clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.BIDateFromSarver)]);
-                clsCnf.___ETypeSaveOrderAllOnlyTasvieh = EnTypeSaveOrderAllOnlyTasvieh.خريد;
+                clsCnf.___ETypeSaveOrderAllOnlyTasvieh = EnTypeSaveOrderAllOnlyTasvieh.همه_سفارشات;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShopTypeSaveOrderAllOnlyTasvieh))) clsCnf.___ETypeSaveOrderAllOnlyTasvieh = (EnTypeSaveOrderAllOnlyTasvieh)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShopTypeSaveOrderAllOnlyTasvieh)]);
                 try
                 {
@@ -543,9 +543,9 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ECompulsoryAccountDetailR))) clsCnf.___ECompulsoryAccountDetailR = (EnCompulsoryAccountDetailR)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ECompulsoryAccountDetailR)]);
                 clsCnf.___EShowhideHesabInPhonBook = EnShowhideHesabInPhonBook.نمایش_ندهد;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShowhideHesabInPhonBook))) clsCnf.___EShowhideHesabInPhonBook = (EnShowhideHesabInPhonBook)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShowhideHesabInPhonBook)]);
-                clsCnf.___LavelAfloatOptional = EnLavelAfloatOptional.يك_سطح_آخر;
+                clsCnf.___LavelAfloatOptional = EnLavelAfloatOptional.اختیاری;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.LavelAfloatOptional))) clsCnf.___LavelAfloatOptional = (EnLavelAfloatOptional)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.LavelAfloatOptional)]);
-                clsCnf.___repetitiveChekNumber = EnRepetitiveChekNumber.سراسری;
+                clsCnf.___repetitiveChekNumber = EnRepetitiveChekNumber.چک_دریافتی_تکراری_نباشد;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.RepetitiveChekNumber))) clsCnf.___repetitiveChekNumber = (EnRepetitiveChekNumber)clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.RepetitiveChekNumber)]);
                 // Stemp holds the column text. DBNull converts to an empty string, so an empty
                 // value keeps the default assigned just before: null for the birth-date settings,
@@ -557,7 +557,7 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubAlarmBirthDate))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubAlarmBirthDate)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.ClienteleClubAlarmBirthDate = clsMath.val_Byte(Stemp); }
                 clsCnf.ClienteleClubGroupID = 0;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubGroupID))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubGroupID)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.ClienteleClubGroupID = clsMath.val_int(Stemp); }
-                clsCnf.EClienteleClubFormType = EnClienteleClubFormType.تسويه_حساب_با_بارکد;
+                clsCnf.EClienteleClubFormType = EnClienteleClubFormType.هیچکدام;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubFormType))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.ClienteleClubFormType)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.EClienteleClubFormType = (EnClienteleClubFormType)clsMath.val_int(Stemp); }
                 clsCnf.SetPriceInListKala = 0;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.SetPriceInListKala))) { Stemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.SetPriceInListKala)].ToString(); if (!string.IsNullOrEmpty(Stemp)) clsCnf.SetPriceInListKala = clsMath.val_int(Stemp); }
@@ -642,7 +642,7 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => clsCnf.AddressListCala))) { var Btemp = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => clsCnf.AddressListCala)]); clsCnf.AddressListCala = Btemp; }
                 clsCnf.Number_sh_san_f = false;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => clsCnf.Number_sh_san_f))) { var Btemp = clsMath.val_bool(dt.Rows[0][clsStaticFunction.GetPropertName(() => clsCnf.Number_sh_san_f)]); clsCnf.Number_sh_san_f = Btemp; }
-                clsCnf.EEShopSyncGroupKala = EnEShopSyncGroupKala.کالا_به_انتخاب_همسان;
+                clsCnf.EEShopSyncGroupKala = EnEShopSyncGroupKala.هیچکدام;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.EShopSyncGroupKala))) { var Btemp = clsMath.val_int(dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.EShopSyncGroupKala)]); clsCnf.EEShopSyncGroupKala = (EnEShopSyncGroupKala)Btemp; }
                 clsCnf.___startDateDoreh_UnEditable = string.Empty;
                 // A DBNull value is turned into an empty string explicitly, matching the default
@@ -650,10 +650,10 @@ namespace DataBaseControlers
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___startDateDoreh_UnEditable))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___startDateDoreh_UnEditable)]; clsCnf.___startDateDoreh_UnEditable = Otemp == DBNull.Value ? string.Empty : Otemp.ToString(); }
                 clsCnf.___endDateDoreh_UnEditable = string.Empty;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.___endDateDoreh_UnEditable))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.___endDateDoreh_UnEditable)]; clsCnf.___endDateDoreh_UnEditable = Otemp == DBNull.Value ? string.Empty : Otemp.ToString(); }
-                clsCnf.GozareshDafaterMali_TypeMerge = EnTypeMergeDafaterTejari.حساب;
+                clsCnf.GozareshDafaterMali_TypeMerge = EnTypeMergeDafaterTejari.بدون_تجمیع_همراه_با_شرح_سند;
                 // DBNull is tested before the cast, so a null cell gives the same default as a
                 // missing column.
-                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge)]; clsCnf.GozareshDafaterMali_TypeMerge = Otemp == DBNull.Value ? EnTypeMergeDafaterTejari.حساب : (EnTypeMergeDafaterTejari)Otemp; }
+                if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeMerge)]; clsCnf.GozareshDafaterMali_TypeMerge = Otemp == DBNull.Value ? EnTypeMergeDafaterTejari.بدون_تجمیع_همراه_با_شرح_سند : (EnTypeMergeDafaterTejari)Otemp; }
                 clsCnf.GozareshDafaterMali_TypeHesab = EnTypeHesab.معین;
                 if (dt.Columns.Contains(clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeHesab))) { var Otemp = dt.Rows[0][clsStaticFunction.GetPropertName(() => objCnf.GozareshDafaterMali_TypeHesab)]; clsCnf.GozareshDafaterMali_TypeHesab = Otemp == DBNull.Value ? EnTypeHesab.معین : (EnTypeHesab)Otemp; }
                 clsCnf.GozareshDafaterMali_WithSanadEf = false;

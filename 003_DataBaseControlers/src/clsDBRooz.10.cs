@@ -20,11 +20,11 @@ namespace DataBaseControlers
             List<ClsViewTempReportSanadBI> _result;
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, DBName);
 
-            // The account must have the ramzdari_nashode bit set in its WebReportStatus flags, and
+            // The account must have the گردش_حساب_قابل_مشاهده_باشد bit set in its WebReportStatus flags, and
             // the voucher must have a user entry of type systemi.
             var rz = from p in db.roozs
                      join t in db.traking_roozs on p.RecordID equals t.RecordID
-                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.ramzdari_nashode)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.systemi)).Select(ru => ru.San_no).Contains(p.San_no) && p.code == CodeHesab && t.TrakingNumber > TrakingNumber
+                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.گردش_حساب_قابل_مشاهده_باشد)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.systemi)).Select(ru => ru.San_no).Contains(p.San_no) && p.code == CodeHesab && t.TrakingNumber > TrakingNumber
                      orderby t.TrakingNumber
                      select new ClsViewTempReportSanadBI()
                      {

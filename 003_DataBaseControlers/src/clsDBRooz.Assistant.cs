@@ -26,7 +26,7 @@ namespace DataBaseControlers
             // account's own number is applied after reading.
             var rz = from p in db.roozs
                      join t in db.traking_roozs on p.RecordID equals t.RecordID
-                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.ramzdari_nashode)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.systemi)).Select(ru => ru.San_no).Contains(p.San_no)
+                     where ((int)p.hesab.WebReportStatus & clsMath.val_intEnum(EnWebReportStatus.گردش_حساب_قابل_مشاهده_باشد)) > 0 && db.roozusers.Where(ru => ru.TypeSabt == clsMath.val_intEnum(EnUserTypeSabt.systemi)).Select(ru => ru.San_no).Contains(p.San_no)
                            && ListCode.Contains(p.code) && t.TrakingNumber > MinTraking
                            && (p.ID_Level1 == IDVisitor || p.ID_Level2 == IDVisitor || p.ID_Level3 == IDVisitor)
                      select new ClsViewTempReportSanadBI()

@@ -32,7 +32,7 @@ namespace DataBaseControlers
             // Timestamps from here on measure each stage. TimeRes gets milliseconds for each stage
             // and seconds for the total.
             TimeSpan StartTime = new TimeSpan(System.DateTime.Now.Ticks);
-            List<stockholder> ListStockHolder = obj_Q.select(0, EnStockHolderTypeBlock.Groups, null, false);
+            List<stockholder> ListStockHolder = obj_Q.select(0, EnStockHolderTypeBlock.non, null, false);
            
             
             TimeSpan EndListStockHolder = new TimeSpan(System.DateTime.Now.Ticks);

@@ -22,8 +22,8 @@ namespace DataBaseControlers
                     (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Vorod) && p.amat == clsMath.val_intEnum(EnTypeAmanati.Amanati)) ? (MAMND ? true : false) :
                     ((p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.PishForosh) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.CancelPishForosh)) && p.amat == clsMath.val_intEnum(EnTypeAmanati.PishFrosh)) ? (PF ? true : false) :
                     ((p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.PishKharid) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.CancelPishKharid)) && p.amat == clsMath.val_intEnum(EnTypeAmanati.PishKharid)) ? (PKH ? true : false) :
-                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Khoroj) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorForoosh)) ? (p.Tasir == 1 ? true : false) :
-                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Vorod) || p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.FaktorKharid)) ? (p.Tasir == 1 ? true : false) : true)).ToList();
+                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Khoroj)) ? (p.Tasir == 1 ? true : false) :
+                    (p.Vo_kh == clsMath.val_intEnum(EnVo_Kh.Vorod)) ? (p.Tasir == 1 ? true : false) : true)).ToList();
             #endregion
             return result;
         }
@@ -35,7 +35,7 @@ namespace DataBaseControlers
             // enclosing query must name the tables "title" and "cnf", and cnf must supply the ___
             // flag columns.
             string s_Result = " (case when title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.Khoroj) +
-        " And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.Amanati) + " then cnf.___EMADNM \n      else (case when title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Vorod) + " And title.amat =" + clsMath.val_intEnum(EnTypeAmanati.Amanati) + " then cnf.___KMAMND \n\t\t  else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.PishForosh) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.CancelPishForosh) + " )\n\t\t\t\tAnd title.amat = " + clsMath.val_intEnum(EnTypeAmanati.PishFrosh) + " then cnf.___KPF " + "\n\t\t\t   else  (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.PishKharid) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.CancelPishKharid) + ")\n\t\t\t\t\t\t  And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.PishKharid) + "  then cnf.___EPKH \n\t\t\t\t    else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Khoroj) + " or title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.FaktorForoosh) + " )then title.Tasir \n\t\t\t\t\t   else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Vorod) + " or title.Vo_kh =" + clsMath.val_intEnum(EnVo_Kh.FaktorKharid) + ")then title.Tasir \n\t\t\t\t\t   else 1 end)\n\t\t\t\t\t   end)\n\t\t\t\t    end)\n\t\t\t   end)\n\t\t  end)\n\t end)=1";
+        " And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.Amanati) + " then cnf.___EMADNM \n      else (case when title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Vorod) + " And title.amat =" + clsMath.val_intEnum(EnTypeAmanati.Amanati) + " then cnf.___KMAMND \n\t\t  else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.PishForosh) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.CancelPishForosh) + " )\n\t\t\t\tAnd title.amat = " + clsMath.val_intEnum(EnTypeAmanati.PishFrosh) + " then cnf.___KPF " + "\n\t\t\t   else  (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.PishKharid) + " or title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.CancelPishKharid) + ")\n\t\t\t\t\t\t  And title.amat = " + clsMath.val_intEnum(EnTypeAmanati.PishKharid) + "  then cnf.___EPKH \n\t\t\t\t    else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Khoroj) + " )then title.Tasir \n\t\t\t\t\t   else (case when (title.Vo_kh = " + clsMath.val_intEnum(EnVo_Kh.Vorod) + ")then title.Tasir \n\t\t\t\t\t   else 1 end)\n\t\t\t\t\t   end)\n\t\t\t\t    end)\n\t\t\t   end)\n\t\t  end)\n\t end)=1";
 
             #endregion
             return s_Result;

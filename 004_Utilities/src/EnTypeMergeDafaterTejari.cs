@@ -9,6 +9,5 @@ namespace Utilities
         , تجمیع_در_یک_سند
         , تجمیع_روزانه
         , تجمیع_ماهانه,
-        حساب,  // added: name the callers use, no declared counterpart
     }
 }

@@ -9,7 +9,6 @@ namespace Utilities
         level2,
         level3,
         Level,  // added: name the callers use, no declared counterpart
-        AfloatHesab,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>

@@ -28,7 +28,6 @@ namespace Utilities
     {
         غیر_قابل_تغییر = 1,
         قابل_تغییر = 2,
-        خاتمه = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region CheckOperation
@@ -339,7 +338,6 @@ namespace Utilities
         هیچکدام = 0,
         اختیاری = 1,
         اجباری = 2,
-        يك_سطح_آخر = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region TgHesabTafsil
@@ -348,7 +346,6 @@ namespace Utilities
         non = 0,
         چک_دریافتی_تکراری_نباشد = 1,
         چک_دریافتی_تکراری_باشد = 2,
-        سراسری = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
     #region EnKalaTT

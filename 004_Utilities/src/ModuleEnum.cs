@@ -30,9 +30,6 @@ namespace Utilities
         فقط_جداول_سفارشات,
         جداول_سفارشات_و_فاکتور,
         فقط_فاکتور = 4,
-        Orders = 5,  // added: name the callers use, no declared counterpart
-        Tasvieh = 6,  // added: name the callers use, no declared counterpart
-        مرجوعه = 7,  // added: name the callers use, no declared counterpart
     }
 
     public enum EnTypeSaveOrderAllOnlyTasvieh
@@ -40,7 +37,6 @@ namespace Utilities
         هیچکدام,
         همه_سفارشات,
         فقط_سفارشات_تسویه_شده,
-        خريد,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -356,12 +352,7 @@ namespace Utilities
         PishKharid,
         CancelPishForosh,
         CancelPishKharid,
-        FaktorKharid,  // added: name the callers use, no declared counterpart
-        FaktorForoosh,  // added: name the callers use, no declared counterpart
-        Freezed,  // added: name the callers use, no declared counterpart
         HarakatInternal,  // added: name the callers use, no declared counterpart
-        StoreConversionP,  // added: name the callers use, no declared counterpart
-        StoreConversionPSh,  // added: name the callers use, no declared counterpart
         فاکتور_فروش_پس_گرفته_از_خریدار,  // added: name the callers use, no declared counterpart
         فاکتور_خرید_پس_فرستاده_به_عرضه_کننده,  // added: name the callers use, no declared counterpart
         Anbardari,  // added: name the callers use, no declared counterpart
@@ -410,7 +401,6 @@ namespace Utilities
         قابل_مشاهده_نباشد,
         گردش_حساب_قابل_مشاهده_باشد,
         کاردکس_اشخاص_قابل_مشاهده_باشد = 4,
-        ramzdari_nashode = 8,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>

@@ -68,7 +68,6 @@ namespace Utilities
         non = 0,
         فعال = 1,
         مسدود = 2,
-        Groups = 3,  // added: name the callers use, no declared counterpart
     }
     //------
     public enum EnStoreType

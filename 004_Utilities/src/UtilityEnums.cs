@@ -192,7 +192,6 @@ namespace Utilities
         non = 0,
         بدون_چک = 1,
         با_چک = 2,
-        salmali = 3,  // added: name the callers use, no declared counterpart
     }
     /// <summary>
     /// Only تائید_شده and رد_شده follow a powers-of-two pattern, and 3 is unused. Combining values
@@ -265,7 +264,6 @@ namespace Utilities
         هیچکدام = 0,
         ارسال_به_فروشگاه = 1,
         ارسال_نشود_به_فروشگاه = 2,
-        کالا_به_انتخاب_همسان = 3,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>
@@ -613,14 +611,12 @@ namespace Utilities
         هیچکدام = 0,
         با_جزئیات = 1,
         بدون_جزئیات = 2,
-        تسويه_حساب_با_بارکد = 3,  // added: name the callers use, no declared counterpart
     }
     public enum ENDefineType
     {
         هیچکدام = 0,
         تعریف_اتوماتیک = 1,
         تعریف_توسط_کاربر = 2,
-        برداشت = 3,  // added: name the callers use, no declared counterpart
     }
     #endregion
 

@@ -144,8 +144,5 @@ namespace Utilities
         همه_چک_ها = -1,
         فقط_چک_های_همین_دوره = 0,
         فقط_چک_های_دوره_قبل = 1,
-        _علی_الرغم_تفاوت_صاحب_چک_و_واگذار_كننده_چک = 2,  // added: name the callers use, no declared counterpart
-        _فقط_چک_های_تغییر_يافته = 3,  // added: name the callers use, no declared counterpart
-        _چک_هاي_تغییر_یافته = 4,  // added: name the callers use, no declared counterpart
     }
 }

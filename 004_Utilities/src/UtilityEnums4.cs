@@ -164,7 +164,7 @@ namespace Utilities
     /// <summary>
     /// Members are implicit from non = 0 to E = 7.
     /// </summary>
-    public enum EnD_P { non, D, P, G, A, B, C, E, DarPar /* added: names the callers use, no declared counterpart */ }
+    public enum EnD_P { non, D, P, G, A, B, C, E }
 
     public enum ENShowMessageSabtClub
     {

@@ -11,8 +11,6 @@ namespace Utilities
         ایستگاه_اول = 1,
         ایستگاه_میانی = 2,
         ایستگاه_آخر = 3,
-        Masrafi = 4,  // added: name the callers use, no declared counterpart
-        Tolidi = 5,  // added: name the callers use, no declared counterpart
     }
     public enum EnServiceStartTime
     {

@@ -143,12 +143,6 @@ namespace Utilities
         فروش_سامانه_مودیان = 45,
         برگشت_از_فروش_سامانه_مودیان = 46,
         ابطال_سامانه_مودیان = 47,
-        TederadTolid = 48,  // added: name the callers use, no declared counterpart
-        WorkStations = 49,  // added: name the callers use, no declared counterpart
-        TedadMasrafMeterBarayeTolidMahsoolMaghtarNaGand = 50,  // added: name the callers use, no declared counterpart
-        MasarefFaree = 51,  // added: name the callers use, no declared counterpart
-        Factor = 52,  // added: name the callers use, no declared counterpart
-        پرداختی_مصالح_قبل_از_سند_سنگ = 53,  // added: name the callers use, no declared counterpart 
     }
 
 

@@ -278,7 +278,7 @@ namespace DataBaseControlers.Class.F_Cost
             var db = clsDAL.SetLinqTransaction();
             IQueryable<decimal> lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(db,
                                                                                    EnTitleOperationType.بهای_تمام_شده,
-                                                                                   EnTitleType.Factor, WorkStationID);
+                                                                                   EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, WorkStationID);
 
             // Time price per work station; when ListCostDomainID is non-empty, only products that
             // appear on factor lines in those cost domains are counted, and only where

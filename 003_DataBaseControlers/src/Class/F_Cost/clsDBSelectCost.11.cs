@@ -30,7 +30,7 @@ namespace DataBaseControlers.Class.F_Cost
             for (int i = 1; i <= ListViewCost.Count; i++)
             {
                 clsViewCostDomain domain = ListViewCost[i - 1];
-                var domainCost = selectSumPriceFactor(new List<long?>() { domain.ID }, "", "", EnTitleType.پرداختی_مصالح_قبل_از_سند_سنگ, WorkStationID);
+                var domainCost = selectSumPriceFactor(new List<long?>() { domain.ID }, "", "", EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده, WorkStationID);
                 // DomainDayCount must be set here, before the three calls below use it.
                 domain.DomainDayCount = selectSumFactorDayCount("", "", WorkStationID, domain.ID);
                 var ListViewCostKalaMasrafi = SelectViewCostKalaMasrafi("", "", domain.DomainDayCount, new List<long?>() { domain.ID }, WorkStationID, EnTitleType.تنظیمات_مصرف_مستقیم_مواد_در_بهای_تمام_شده, DB);

@@ -35,7 +35,7 @@ namespace DataBaseControlers.Class.F_Cost
                     lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(
                             db,
                             EnTitleOperationType.بهای_تمام_شده,
-                            EnTitleType.Factor,
+                            EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده,
                             parentWorkStationID
                             ) };
 

@@ -26,8 +26,8 @@ namespace DataBaseControlers.Class.F_Cost
 
             List<clsViewZayatStonInLineDomain> Result = new List<clsViewZayatStonInLineDomain> { };
             List<clsViewCostDomain> ListDomain = new clsDBCostDomain().SelectCostDomain(CostDomain_ID);
-            List<clsViewCostWorkStation> ListMasrafiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.Masrafi);
-            List<clsViewCostWorkStation> ListTolidiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.Tolidi);
+            List<clsViewCostWorkStation> ListMasrafiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.ایستگاه_اول);
+            List<clsViewCostWorkStation> ListTolidiWorkStation = new clsDBCostWorkStation().SelectCostWorkStation(-1, -1, EnEnCostWorkStationType.ایستگاه_آخر);
             // Each domain gets one candidate row per goter value in this list.
             List<int> ListGoter              = new List<int> { 2 , 3 , 4};
             // Radif advances for every candidate row, including rows later dropped by the filter,
@@ -87,7 +87,7 @@ namespace DataBaseControlers.Class.F_Cost
                 foreach (clsViewCostWorkStation WorkStation in ListWorkStation)
                 {
                     // Consuming workstations get no rows of their own here.
-                    if (WorkStation.EWorkStationType != EnEnCostWorkStationType.Masrafi)
+                    if (WorkStation.EWorkStationType != EnEnCostWorkStationType.ایستگاه_اول)
                     {
                         foreach (int goter in ListGoter)
                         {
@@ -104,7 +104,7 @@ namespace DataBaseControlers.Class.F_Cost
                             // Consumption is read at the same workstation under its own title
                             // type. The domain method above reads it from a separate consuming
                             // workstation instead.
-                            tav.MeterSangMasrafi = selectSumTedadFactor(string.Empty, string.Empty, WorkStation.ID, EnTitleType.TedadMasrafMeterBarayeTolidMahsoolMaghtarNaGand, new List<long?> { domain.ID }, goter);
+                            tav.MeterSangMasrafi = selectSumTedadFactor(string.Empty, string.Empty, WorkStation.ID, EnTitleType.تنظیمات_تفکیک_در_بهای_تمام_شده, new List<long?> { domain.ID }, goter);
                             tav.MeterSangTolidi = selectSumTedadFactor(string.Empty, string.Empty, WorkStation.ID, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, new List<long?> { domain.ID }, goter);
 
 

@@ -19,7 +19,7 @@ namespace DataBaseControlers.Class.F_Cost
             decimal DailyCapacity = new clsDBCostEstimateKalaMasrafi().GetDailyPrice(WorkStationID);
 
 
-            var lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, EnTitleOperationType.بهای_تمام_شده, EnTitleType.TederadTolid, WorkStationID);
+            var lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, WorkStationID);
 
             var query = from f in DB.factors
                         join t in DB.titles

@@ -43,7 +43,7 @@ namespace DataBaseControlers.Class.F_Cost
             #endregion
 
             #region Calculate Real
-            IQueryable<decimal> lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, Utilities.EnTitleOperationType.بهای_تمام_شده, Utilities.EnTitleType.WorkStations, WorkStationID);
+            IQueryable<decimal> lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(DB, Utilities.EnTitleOperationType.بهای_تمام_شده, Utilities.EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, WorkStationID);
             var lstMasraf = from f in DB.factors
                             join t in DB.titles on f.kh_for equals t.Code
                             where lstCnfTitle.Contains(t.Code)

@@ -23,7 +23,7 @@ namespace DataBaseControlers.Class.F_Cost
         internal double GetTotalPriceKalaMasrafi(long CostDomain_ID, decimal CodeHesabControl)
         {
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
-            List<decimal> lstCnfTitle1 = new clsDBCnfTitle().GetQueryableCode(DB, EnTitleOperationType.بهای_تمام_شده, EnTitleType.MasarefFaree, 0).ToList();
+            List<decimal> lstCnfTitle1 = new clsDBCnfTitle().GetQueryableCode(DB, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_مصرف_غیرمستقیم_مواد_در_بهای_تمام_شده, 0).ToList();
             List<decimal> lstCnfTitle2 = new clsDBCnfTitle().GetQueryableCode(DB, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_ضایعات_در_بهای_تمام_شده, 0).ToList();
             double x = 0;
             // Materialized so that Contains becomes an IN list in the later query.
