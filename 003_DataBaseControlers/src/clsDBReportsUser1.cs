@@ -179,7 +179,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "5";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.HBankSanad, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اسناد_دریافتنی, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "MBes";
@@ -194,7 +194,7 @@ namespace DataBaseControlers
             rwDataReportsUser2["NameReport"] = "« سرمایه »";
             rwDataReportsUser2["Radif"] = "6";
             rwDataReportsUser2["TypeRadif"] = "HF";
-            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.SNBPardakhetSanad, null);
+            rwDataReportsUser2["CodeHesab"] = objCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.اسناد_پرداختنی, null);
             rwDataReportsUser2["Onvan"] = "";
             rwDataReportsUser2["A"] = "MBed";
             rwDataReportsUser2["B"] = "MBes";

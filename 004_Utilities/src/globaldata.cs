@@ -841,8 +841,6 @@ namespace Utilities
         KargozariVamCredit = 104,
         KargozariVamProfit = 105,
         BNMojoodiKhadamat = 106,  // added: name the callers use, no declared counterpart
-        HBankSanad = 107,  // added: name the callers use, no declared counterpart
-        SNBPardakhetSanad = 108,  // added: name the callers use, no declared counterpart
         BNMojoodiSanadDaryaftKartBank = 109,  // added: name the callers use, no declared counterpart
         CodeBargashtBaMasrafCalaExistInFactorTolid = 110,  // added: name the callers use, no declared counterpart
     }
