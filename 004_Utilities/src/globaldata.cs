@@ -143,12 +143,6 @@ namespace Utilities
         فروش_سامانه_مودیان = 45,
         برگشت_از_فروش_سامانه_مودیان = 46,
         ابطال_سامانه_مودیان = 47,
-        TederadTolid = 48,  // added: name the callers use, no declared counterpart
-        WorkStations = 49,  // added: name the callers use, no declared counterpart
-        TedadMasrafMeterBarayeTolidMahsoolMaghtarNaGand = 50,  // added: name the callers use, no declared counterpart
-        MasarefFaree = 51,  // added: name the callers use, no declared counterpart
-        Factor = 52,  // added: name the callers use, no declared counterpart
-        پرداختی_مصالح_قبل_از_سند_سنگ = 53,  // added: name the callers use, no declared counterpart 
     }
 
 
@@ -177,8 +171,6 @@ namespace Utilities
         non = 0,
         حساب_سهام = 1,
         حساب_خرید = 2,
-        Code_Hesab_Cost_share = 3,  // added: name the callers use, no declared counterpart
-        CodeEghtesad = 4,  // added: name the callers use, no declared counterpart
     }
 
     //-----
@@ -849,8 +841,6 @@ namespace Utilities
         KargozariVamCredit = 104,
         KargozariVamProfit = 105,
         BNMojoodiKhadamat = 106,  // added: name the callers use, no declared counterpart
-        HBankSanad = 107,  // added: name the callers use, no declared counterpart
-        SNBPardakhetSanad = 108,  // added: name the callers use, no declared counterpart
         BNMojoodiSanadDaryaftKartBank = 109,  // added: name the callers use, no declared counterpart
         CodeBargashtBaMasrafCalaExistInFactorTolid = 110,  // added: name the callers use, no declared counterpart
     }
