@@ -414,7 +414,7 @@ namespace Facets
                                                     "inner join sys.tables tbl on obj.parent_object_id = tbl.object_id " +
                                                     "WHERE obj.type in (N'PK') " +
                                                     "AND tbl.name = @tblName"
-                                                    , false, true, null, null, true, Utilities.EnAdapterfillMode.AllOther,
+                                                    , false, true, null, null, true, Utilities.EnAdapterfillMode.جدول,
                                                     new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@tblName", (object)tableName ?? DBNull.Value) });
 
 

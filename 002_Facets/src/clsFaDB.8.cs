@@ -166,10 +166,10 @@ namespace Facets
                 UStruct.Message = "تصحیح نحوه ثبت سند ";
                 UStruct.TableName = "title";
                 UStruct.FieldName = "hassanadtype";
-                // Recomputes hassanadtype only when the update log flags that field as needing an
-                // update. This keeps the step from overwriting values on a database that already
-                // has the column filled.
-                bool B = ListLogMessage.Any(z => z.Type == clsMath.val_intEnum(UpdateMessageType.NeedUpdate) && z.TblName.ToLower() == "title".ToLower() && z.FieldName.ToLower() == "hassanadtype".ToLower());
+                // Recomputes hassanadtype only when the update log shows that field was just added.
+                // This keeps the step from overwriting values on a database that already has the
+                // column filled.
+                bool B = ListLogMessage.Any(z => z.Type == clsMath.val_intEnum(UpdateMessageType.AddField) && z.TblName.ToLower() == "title".ToLower() && z.FieldName.ToLower() == "hassanadtype".ToLower());
                 if (B)
                 {
                     // A title is statistical when either counterparty code is 0 and Bargg is
@@ -181,7 +181,7 @@ namespace Facets
                 UStruct.Message = "تصحیح بدهکار بستانکار ";
                 UStruct.TableName = "title";
                 UStruct.FieldName = "firstSecend";
-                B = ListLogMessage.Where(p => p.Type == clsMath.val_intEnum(UpdateMessageType.NeedUpdate) && p.TblName.ToLower() == "title".ToLower() && p.FieldName.ToLower() == "firstSecend".ToLower()).Any();
+                B = ListLogMessage.Where(p => p.Type == clsMath.val_intEnum(UpdateMessageType.AddField) && p.TblName.ToLower() == "title".ToLower() && p.FieldName.ToLower() == "firstSecend".ToLower()).Any();
                 if (B)
                 {
                     // firstSecend comes from the old codes. C_bbb=1 or C_sss=2 means first, and

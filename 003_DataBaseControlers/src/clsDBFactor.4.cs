@@ -118,7 +118,7 @@ namespace DataBaseControlers
                 SetLevelCodeKF(Ds_Factor, Title, true);
                 ClsDBSelectsLevel DBSelectLevel = new ClsDBSelectsLevel();
                 Utilities.clsUTLevelAfloat ULevelAfloat = new Utilities.clsUTLevelAfloat();
-                List<int> Mode_levelItem = new List<int>() { clsMath.val_intEnum(EnlevelItem.Level) };
+                List<int> Mode_levelItem = new List<int>() { clsMath.val_intEnum(EnlevelItem.code) };
                 List<byte> Mode_TypeAfloat = new List<byte>() { clsMath.val_byteEnum(EnTypeAfloat.Visitor)};
                 List<ViewLevelAfloatHesabTitle> lstLevelAfloatHesabTitle = DBSelectLevel.slectViewLevelAfloatHesabTitle(Convert.ToDecimal(((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).code_kf)
                     , Title_Code, EnLevel.non, EnlevelItem.non, 0, null, EnSelModeLevel.non, EnSelModeLevel.non

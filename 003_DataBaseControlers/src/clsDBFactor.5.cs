@@ -134,7 +134,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                                                                                                                                 EnLevel.non, EnlevelItem.non, 0,
                                                                                                                                 tmpLstRadif: null,
                                                                                                                                 depmenra: EnSelModeLevel.non, kalara_01: EnSelModeLevel.non, prsnra: EnSelModeLevel.non,
-                                                                                                                                listtypeafloat: new System.Collections.Generic.List<byte>() { clsMath.val_byteEnum(Utilities.EnTypeAfloat.Visitor) }, listlevelitem: new System.Collections.Generic.List<int>() { clsMath.val_intEnum(Utilities.EnlevelItem.Level) });
+                                                                                                                                listtypeafloat: new System.Collections.Generic.List<byte>() { clsMath.val_byteEnum(Utilities.EnTypeAfloat.Visitor) }, listlevelitem: new System.Collections.Generic.List<int>() { clsMath.val_intEnum(Utilities.EnlevelItem.code) });
         if (DT_slectLevel.Count > 0)
         {
             ViewLevelAfloatHesabTitle VLAFH = null;

@@ -265,7 +265,6 @@ namespace Utilities
         ,
         خطا=28,
         هشدار=29,
-        NeedUpdate = 30,  // added: name the callers use, no declared counterpart
         
     }
     public enum TypeAmelBazaryab

@@ -8,7 +8,6 @@ namespace Utilities
         level1,
         level2,
         level3,
-        Level,  // added: name the callers use, no declared counterpart
     }
 
     /// <summary>

@@ -61,7 +61,6 @@ namespace Utilities
     {
         جدول = 1,
         شما = 2,
-        AllOther = 3,  // added: name the callers use, no declared counterpart
     }
     public enum EnBarcodeAlarm
     {
