@@ -92,6 +92,7 @@ namespace ZendeDor.Sync
                                     EditProduct(ListItemSync, ServerDate, backgroundWorker1);
                                     break;
                                 case EnSyncRowVersion.ProductDelete:
+                                    DeleteProduct(ListItemSync, ServerDate, backgroundWorker1);
                                     break;
                                 case EnSyncRowVersion.lblInvQOr:
                                     SetQuantity(ListItemSync, ServerDate, backgroundWorker1);
@@ -310,12 +311,13 @@ namespace ZendeDor.Sync
                                         PostProduct PostDelW02 = new PostProduct();
                                         PostDelW02.Delete(UpdateP, Dto.Language, Dto.serialUsr, Dto.DepoCodeU);
                                         // RemoveAt inside a forward loop shifts the next item into
-                                        // index i, and i++ then skips it, so two failing items in
-                                        // a row leave the second one unchecked.
+                                        // index i, so i is stepped back after the removal and that
+                                        // item is checked as well.
                                         listProductEdit.Update.RemoveAt(i);
                                     }
                                     else
                                         listProductEdit.Update.RemoveAt(i);
+                                    i--;
                                 }
                                 else if (listProductEdit.Update[i].Code == 409)
                                 {
@@ -562,6 +564,7 @@ namespace ZendeDor.Sync
                                                 }
                                                 else
                                                     listProductSetQty.Update.RemoveAt(j);
+                                                j--;
                                             }
                                         }
                                     }
