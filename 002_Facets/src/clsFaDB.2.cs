@@ -678,7 +678,7 @@ namespace Facets
 
         /// <summary>
         /// Counts case-insensitive matches of the column in the given period database, so 0 means
-        /// absent. The connection is never closed here.
+        /// absent. The connection is closed before returning.
         /// </summary>
         public int ExistColumn(string salmali, string tableName, string ColumnName)
         {
@@ -688,7 +688,8 @@ namespace Facets
             string strSql = "select count(syscolumns.name) from syscolumns inner join sys.tables ON syscolumns.id = sys.tables.object_id " +
                  "Where lower(sys.tables.name) = N'" + SqlLiteralText(tableName.ToLower()) + "' AND lower(syscolumns.name) = N'" + SqlLiteralText(ColumnName.ToLower()) + "'";
 
-            SqlConnection cn = new SqlConnection(DataBaseControlers.clsDAL.con.ConnectionString);
+            using (SqlConnection cn = new SqlConnection(DataBaseControlers.clsDAL.con.ConnectionString))
+            {
           cn.Open();
 
             SqlCommand cmd;
@@ -698,6 +699,7 @@ namespace Facets
 
             cmd.CommandText = strSql;
             rslt = clsMath.val_int(cmd.ExecuteScalar());
+            }
 
            
 
