@@ -18,6 +18,31 @@ namespace Facets
 {
     public partial class clsFaDB
     {
+        private static string StripOuterParentheses(string value)
+        {
+            string s = (value ?? "").Trim();
+            while (s.Length >= 2 && s[0] == '(' && s[s.Length - 1] == ')')
+            {
+                int depth = 0;
+                bool inQuote = false;
+                bool wraps = true;
+                for (int i = 0; i < s.Length - 1; i++)
+                {
+                    char c = s[i];
+                    if (c == '\'') inQuote = !inQuote;
+                    else if (!inQuote)
+                    {
+                        if (c == '(') depth++;
+                        else if (c == ')') depth--;
+                    }
+                    if (depth == 0) { wraps = false; break; }
+                }
+                if (!wraps) break;
+                s = s.Substring(1, s.Length - 2).Trim();
+            }
+            return s;
+        }
+
         public string GetChangeCommand(int mode, string tableName, string FieldName, DataRow drNew, DataRow drCurr, bool setIdentity)
         {
             // Mode 1 builds an ADD of a new column; any other mode builds an ALTER COLUMN on an
@@ -50,10 +75,10 @@ namespace Facets
                 // would fail on those rows.
                 if (drNew["anul"].ToString() != "1" && drNew["defaultval"].ToString() != "")
                 {
-                    // The parentheses of the stored default are stripped, so "((0))" becomes 0.
+                    // The outer parentheses of the stored default are stripped, so "((0))" becomes 0.
                     // The row is matched by the current column name, because a renamed column
                     // still has its old name in the table.
-                    string strPreSetting = "UPDATE " + tableName + " SET [" + drCurr["name"].ToString() + "]=" + drNew["defaultval"].ToString().Replace("(", "").Replace(")", "") + " WHERE [" + drCurr["name"].ToString() + "] IS NULL";
+                    string strPreSetting = "UPDATE " + tableName + " SET [" + drCurr["name"].ToString() + "]=" + StripOuterParentheses(drNew["defaultval"].ToString()) + " WHERE [" + drCurr["name"].ToString() + "] IS NULL";
                     // This UPDATE is executed at once, before the caller runs the ALTER command
                     // returned below.
                     clsDAL._DoCommand(strPreSetting);
