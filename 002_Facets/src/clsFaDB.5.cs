@@ -84,7 +84,7 @@ namespace Facets
                 // This is the reverse check: any user table in the database that is not defined in
                 // dsTable is listed for deletion, including tables created outside this program.
                 IEnumerable<DataTable> dr = from rs in lstTableFor.OfType<DataTable>()
-                                            where rs.TableName == drExistTable["name"].ToString()
+                                            where string.Equals(rs.TableName, drExistTable["name"].ToString(), StringComparison.CurrentCultureIgnoreCase)
                                             select rs;
 
                 if (!dr.Any())
