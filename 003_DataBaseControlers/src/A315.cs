@@ -109,7 +109,7 @@ namespace DataBaseControlers
 
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, DBName);
             clsUTCommon utCommon = new clsUTCommon();
-            string txtSumSelectColomnName = utCommon.SetTotalOperation<clsViewVoucher>(lstColumnTotalOperation, false);
+            string txtSumSelectColomnName = utCommon.SetTotalOperation<clsViewBIChekDaftar>(lstColumnTotalOperation, false);
 
             IQueryable<clsViewBIChekDaftar> ViewTable = Order_Direction.OrderByDynamic(db.chekdaftars
                 .Join(db.traking_chekdaftars, cd => cd.RecordID, tcd => tcd.RecordID, (cd, tcd) => new clsViewBIChekDaftar
