@@ -174,7 +174,7 @@ namespace DataBaseControlers.Class.F_Cost
             {
                 result = db.costestimatesarbars.Where(p => CostWorkStation_ID > 0
                                                                ? p.costproduct.CostWorkStation_ID == CostWorkStation_ID
-                                                               : true).Select(p => (decimal)p.YearPrice).Sum();
+                                                               : true).Select(p => p.YearPrice).Sum() ?? 0;
             }
             return result;
         }
