@@ -118,10 +118,8 @@ namespace DataBaseControlers.Class.F_Cost
             , long costProductID=0)
         {
             Func<costmachineryinteruptioncostproduct, bool> func =
-                p => ((machineryInteruptionID == 0) ||
-                    (p.MachineryInteruptionID == machineryInteruptionID 
-                    && costProductID ==0) 
-                    || (p.CostProduct_ID == costProductID));
+                p => ((machineryInteruptionID == 0 || p.MachineryInteruptionID == machineryInteruptionID)
+                    && (costProductID == 0 || p.CostProduct_ID == costProductID));
 
             return func;
         }
