@@ -49,8 +49,9 @@ INSERT INTO [dbo].[costpricekala2]
             clsDAL._DoCommand(cmd, false, true);
         }
         /// <summary>
-        /// Every listed column is overwritten, so an omitted price becomes 0 and an omitted
-        /// PriceList_ID becomes NULL rather than keeping its stored value. RecordID is not written.
+        /// Every listed column is overwritten, so an omitted price becomes 0 and an omitted code or
+        /// PriceList_ID becomes NULL rather than keeping its stored value; an omitted CostDomain_ID
+        /// (NOT NULL) keeps it. RecordID is not written.
         /// </summary>
         public void Update(int ID , decimal? code_cala = null, int? code_cala2 = null, long? costDomainID = null, decimal? price_for = null, decimal? price_for2 = null, decimal? price_for3 = null, decimal? price_for4 = null, decimal? consumerPrice = null, decimal? consumerPrice2 = null, decimal? consumerPrice3 = null, Utilities.EnPriceKala2_PriceType EPriceType = Utilities.EnPriceKala2_PriceType.قیمت_کالا2, int? PriceList_ID = null, Guid? RecordID = null)
         {
@@ -71,7 +72,7 @@ UPDATE [dbo].[costpricekala2]
       ,[PriceType] = {10}
       ,[PriceList_ID] = {11}
  WHERE ID = {12}",
-        code_cala, code_cala2 == 0 ?"NULL" : code_cala2.ToString(), costDomainID, price_for ?? 0 , price_for2 ?? 0, price_for3 ?? 0,
+        code_cala == null ? "NULL" : code_cala.ToString(), code_cala2 == null || code_cala2 == 0 ?"NULL" : code_cala2.ToString(), costDomainID == null ? "[CostDomain_ID]" : costDomainID.ToString(), price_for ?? 0 , price_for2 ?? 0, price_for3 ?? 0,
         price_for4 ?? 0, consumerPrice ?? 0, consumerPrice2 ?? 0, consumerPrice3 ?? 0, Utilities.clsMath.val_byteEnum(EPriceType),
         PriceList_ID == null ? "null" : PriceList_ID.Value.ToString(),ID);
             clsDAL._DoCommand(cmd, false, true);
