@@ -72,7 +72,8 @@ INSERT INTO [dbo].[costpricekala2]
 
 
         /// <summary>
-        /// Every listed column is rewritten. Omitted prices become 0 and an omitted PriceType
+        /// Every listed column is rewritten, except that omitted code_cala, code_cala2 and costDomainID
+        /// keep their stored values. Omitted prices become 0 and an omitted PriceType
         /// becomes KharidFi, so stored values are not kept. RecordID is accepted but never written.
         /// </summary>
         public void Update(int ID, decimal? code_cala = null, int? code_cala2=null, long? costDomainID = null,
@@ -96,9 +97,9 @@ UPDATE [dbo].[costpricekala2]
       ,[PriceType] = {10}
       ,[PriceList_ID] = {11}
  WHERE ID = {12}"
-              , code_cala
-              , code_cala2 == 0 ? "NULL" : code_cala2.ToString()
-              , costDomainID
+              , code_cala == null ? "[code_cala]" : code_cala.Value.ToString()
+              , code_cala2 == null ? "[Code_Cala2]" : code_cala2 == 0 ? "NULL" : code_cala2.Value.ToString()
+              , costDomainID == null ? "[CostDomain_ID]" : costDomainID.Value.ToString()
               , price_for == null ? 0 : price_for
               , price_for2 == null ? 0 : price_for2
               , price_for3 == null ? 0 : price_for3
