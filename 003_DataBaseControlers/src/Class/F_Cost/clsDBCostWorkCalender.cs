@@ -213,12 +213,12 @@ public long SelectSaat(string azTarikh, string taTarikh)
                 z._21 +
                 z._22 +
                 z._23);
-    Result = Query.FirstOrDefault();
+    Result = Query.ToList().Sum(x => (long)x);
     return Result;
 }
 /// <summary>
-/// Counts worked days, meaning days with any nonzero slot, between two inclusive date strings. Only
-/// the first year group is returned, and 0 if none match.
+/// Counts worked days, meaning days with any nonzero slot, between two inclusive date strings, over
+/// every year in the range, and 0 if none match.
 /// </summary>
 public long SelectRooz(string azTarikh, string taTarikh)
 {
@@ -253,7 +253,7 @@ public long SelectRooz(string azTarikh, string taTarikh)
                 z._21 +
                 z._22 +
                 z._23 > 0?1:0);
-    Result = Query.FirstOrDefault();
+    Result = Query.ToList().Sum(x => (long)x);
     return Result;
 }
     }
