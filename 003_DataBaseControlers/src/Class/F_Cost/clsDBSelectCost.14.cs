@@ -53,7 +53,7 @@ namespace DataBaseControlers.Class.F_Cost
                     // For example, 10 m³ consumed and 8 m³ produced give 2 m³ of waste and 20
                     // percent.
                     tav.MeterSangZayat = tav.MeterSangMasrafi - tav.MeterSangTolidi;
-                    tav.PercentZayat   = tav.MeterSangZayat * 100 / tav.MeterSangMasrafi;
+                    tav.PercentZayat   = tav.MeterSangMasrafi != 0 ? tav.MeterSangZayat * 100 / tav.MeterSangMasrafi : 0;
                     tav.Radif = Radif++;
                     // Rows with no consumed and no produced quantity are left out.
                     if (tav.MeterSangTolidi + tav.MeterSangMasrafi > 0) Result.Add(tav);
@@ -109,7 +109,7 @@ namespace DataBaseControlers.Class.F_Cost
 
 
                             tav.MeterSangZayat = tav.MeterSangMasrafi - tav.MeterSangTolidi;
-                            tav.PercentZayat = tav.MeterSangZayat * 100 / tav.MeterSangMasrafi;
+                            tav.PercentZayat = tav.MeterSangMasrafi != 0 ? tav.MeterSangZayat * 100 / tav.MeterSangMasrafi : 0;
                             tav.Radif = Radif++;
                             if (tav.MeterSangTolidi + tav.MeterSangMasrafi > 0) Result.Add(tav);
                         }
