@@ -5,7 +5,7 @@ using System.Data.Linq;
 
 namespace DataBaseControlers.Class.F_Cost
 {
-    public class clsDBSelectCost
+    public partial class clsDBSelectCost
     {
         /// <summary>
         /// Returns one row per entry in DayOfWeekName, then one weekly-average row. Every row
