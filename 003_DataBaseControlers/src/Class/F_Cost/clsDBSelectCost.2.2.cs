@@ -6,15 +6,15 @@ using Utilities.FUT_Cost;
 
 namespace DataBaseControlers.Class.F_Cost
 {
-    public class clsDBSelectCost
+    public partial class clsDBSelectCost
     {
         public List<clsViewComparisonProdactCapacityAndProdactInDay> selectViewComparisonHazinehCapacityAndUseInDay(string date , LinqDataBaseDataContext DB = null)
         {
             if (DB == null) DB = clsDAL.SetLinqTransaction();
 
-            string fromDate;
-            string ToDate;
-            clsUtDateTime.GetFirstLastDateOfWeekDay(out fromDate, out ToDate, clsCnf.___ECalendarType, date);
+            string fromDate = "";
+            string ToDate = "";
+            clsUtDateTime.GetFirstLastDateOfWeekDay(ref fromDate, ref ToDate, clsCnf.___ECalendarType, date);
 
             var lst = new List<clsViewComparisonProdactCapacityAndProdactInDay>();
 
