@@ -21,11 +21,11 @@ namespace DataBaseControlers.Class.F_Cost
             }
             clsUtDateTime.GetFirstLastDateOfWeekDay(ref fromDate, ref ToDate, clsCnf.___ECalendarType, date);
             List<clsViewComparisonProdactCapacityAndProdactInDay> list = new List<clsViewComparisonProdactCapacityAndProdactInDay>();
-            // Each cost table needs at least one row; otherwise Sum gives null and .Value throws.
+            // A cost table with no rows contributes 0 to the total.
             decimal dailyCapacity = Math.Round(new clsUTCostDomain().CalculateCapacityMount((from z in DB.costestimatemozds
-                                                                                             select z.DailyPrice).Sum().Value + (from z in DB.costestimatesarbars
-                                                                                                                                 select z.DailyPrice).Sum().Value + (from z in DB.costestimatekalamasrafis
-                                                                                                                                                                     select z.DailyPrice).Sum().Value));
+                                                                                             select z.DailyPrice).Sum().GetValueOrDefault() + (from z in DB.costestimatesarbars
+                                                                                                                                 select z.DailyPrice).Sum().GetValueOrDefault() + (from z in DB.costestimatekalamasrafis
+                                                                                                                                                                     select z.DailyPrice).Sum().GetValueOrDefault()));
             IQueryable<rooz> IQuer = from f in DB.roozs
                                      where (fromDate.Length == 0 ? true : f.roozheader.date.CompareTo(fromDate) >= 0)
                                         && (ToDate.Length == 0 ? true : f.roozheader.date.CompareTo(ToDate) <= 0)
