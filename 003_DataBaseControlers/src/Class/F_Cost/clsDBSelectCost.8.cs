@@ -158,7 +158,7 @@ namespace DataBaseControlers.Class.F_Cost
                 // hours worked. For example, 50,000 per hour × 8 hours = 400,000.
                 decimal DailyCapacity = new clsDBCostEstimateSarbar().GetTimePrice(ViewCostWorkStation.ID, ListCostDomainID);
                 decimal DailyPrice = DailyCapacity * viewCost.TimeCount;
-                ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G3", "سربار", clsMath.val_double3(viewCost.MablagSarbar), DailyPrice));
+                ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G4", "سربار", clsMath.val_double3(viewCost.MablagSarbar), DailyPrice));
 
               
                 // The labour rate is rounded to a whole amount before it is multiplied by the
