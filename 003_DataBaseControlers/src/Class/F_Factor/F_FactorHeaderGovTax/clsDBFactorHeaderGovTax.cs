@@ -56,8 +56,15 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             if (tb != null)
             {
                 factorheadergovtax fscha = new factorheadergovtax();
+                fscha.ParentFactorHeaderGovTaxID = ParentFactorHeaderGovTaxID == 0 ? null : ParentFactorHeaderGovTaxID;
                 fscha.kh_for = kh_for;
                 fscha.factor = factor;
+                fscha.TaxBillID = string.Empty;
+                fscha.TaxBillReferenceNumber = string.Empty;
+                fscha.TaxBillUID = string.Empty;
+                fscha.TaxBillPacketType = string.Empty;
+                fscha.TaxBillStatus = string.Empty;
+                fscha.TaxBillInquiryDate = string.Empty;
                 fscha.TaxBillPattern = clsMath.val_byteEnum(EGovTaxPattern);
                 fscha.TaxBillSubject = clsMath.val_byteEnum(EGovTaxSubject);
                 fscha.TaxBillType = clsMath.val_byteEnum(EGovTaxType);
@@ -148,7 +155,7 @@ namespace DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
         public long ExistTaxeSerial(decimal  kh_for, decimal factor, long TaxeSerial)
         {
             object result = null;
-            string DBStr = @" select TaxeSerial from [dbo].[factorheadergovtax]  where [TaxeSerial] = " + TaxeSerial + @" And [kh_for] != " + kh_for + @" And  [factor] != " + factor;
+            string DBStr = @" select TaxeSerial from [dbo].[factorheadergovtax]  where [TaxeSerial] = " + TaxeSerial + @" And Not ([kh_for] = " + kh_for + @" And  [factor] = " + factor + @")";
             clsDAL._DoScalar(ref result, DBStr);
             return clsMath.val_long(result);
         }
