@@ -33,7 +33,8 @@ namespace DataBaseControlers.Class.F_Factor.Price
 
             foreach (ParameterInfo parameter in parameters)
             {
-                parameterInstances.Add(parameter.ParameterType);
+                KeyValuePair<Utilities.EnTypePrice, Type> registered = dependencyMap.FirstOrDefault(p => parameter.ParameterType.IsAssignableFrom(p.Value));
+                parameterInstances.Add(registered.Value != null ? Resolve(registered.Key) : Activator.CreateInstance(parameter.ParameterType));
             }
 
             return constructor.Invoke(parameterInstances.ToArray());
