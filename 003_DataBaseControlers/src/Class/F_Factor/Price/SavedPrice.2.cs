@@ -69,7 +69,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
             // for CodeKala is taken, in no set order.
             if (Price == null)
                 Price = L.anbars.Where(p => p.code_cala == this.CodeKala).Select(p => ETypePrice == EnTypePrice.قيمت_نقد_فروش ? p.price_for : ETypePrice == EnTypePrice.قيمت_روال_فروش ? p.price_for2 : ETypePrice == EnTypePrice.قيمت_مدت_فروش ? p.price_for3 : ETypePrice == EnTypePrice.قيمت_دیگر_فروش ? p.price_for4 : ETypePrice == EnTypePrice.قیمت_مصرف_کننده ? p.ConsumerPrice : ETypePrice == EnTypePrice.قیمت_مصرف_کننده2 ? p.ConsumerPrice2 : ETypePrice == EnTypePrice.قیمت_مصرف_کننده3 ? p.ConsumerPrice3 : ETypePrice == EnTypePrice.قيمت_خريد ? p.price_kh : (decimal)0).ToList().FirstOrDefault();
-            return (double)Price.Value;
+            return (double)Price.GetValueOrDefault();
         }
     }
 }
