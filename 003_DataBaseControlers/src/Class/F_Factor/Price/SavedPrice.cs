@@ -53,9 +53,9 @@ namespace DataBaseControlers.Class.F_Factor.Price
 
                 Price = price_to;
             }
-            // Throws InvalidOperationException if Price is still null here. The decimal to double
+            // Yields 0 if Price is still null here. The decimal to double
             // conversion can drop precision on long values.
-            return (double)Price.Value;
+            return (double)(Price ?? 0);
         }
 
         private decimal? price_for = null;
