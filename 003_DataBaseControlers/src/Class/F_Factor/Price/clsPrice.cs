@@ -55,6 +55,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                 double MjTemp = 0;
                 foreach (ListSubKala item in lstSubKala)
                 {
+                    MjTemp = 0;
                     if (item.ttedd > 0)
                     {
                         // An 'R' in MasrafSsett turns on reval pricing, but reval is passed as 0,
@@ -70,7 +71,7 @@ namespace DataBaseControlers.Class.F_Factor.Price
                     // Zend components were priced with the whole line quantity, so MjTemp is
                     // already the full cost. Other components were priced per unit and are scaled
                     // here by quantity times per-unit usage. Components with ttedd <= 0 skip the
-                    // lookup but still add the MjTemp left from the previous component.
+                    // lookup and add nothing.
                     Mjmoz += item.BahaType == clsMath.val_intEnum(PricePatternType.Zend) ? MjTemp : Tedad*clsMath.val_double(item.ttedd)*MjTemp;
                 }
                 // Labour (mozd) and overhead (sarbar) are per unit, so this is the unit cost.
