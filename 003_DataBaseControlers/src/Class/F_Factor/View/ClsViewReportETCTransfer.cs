@@ -45,6 +45,8 @@ namespace DataBaseControlers.Class.F_Factor.View
             this.price = price;
             this.Takhfif = Takhfif;
             this.MaliatAvarez = MaliatAvarez;
+            this.code_kf = code_kf;
+            this.kh_for = kh_for;
         }
 
         /// <summary>
@@ -76,6 +78,7 @@ namespace DataBaseControlers.Class.F_Factor.View
             this.Takhfif = Takhfif;
             this.MaliatAvarez = MaliatAvarez;
             this.OtherePrice = 0;
+            this.kh_for = kh_for;
         }
 
         private string _date;
