@@ -82,8 +82,8 @@ namespace DataBaseControlers.Class.F_GoodsAttribute
                                 select p;
             }
 
-            // If neither tb nor entitySet is given, myIEnumerable stays null.
-            foreach (var item in myIEnumerable)
+            // If neither tb nor entitySet is given, myIEnumerable stays null and no row is updated.
+            foreach (var item in myIEnumerable ?? Enumerable.Empty<goodsattribute>())
             {
                 // Each field is written only when its value differs, so unchanged rows are not
                 // marked as modified.
