@@ -169,7 +169,7 @@ namespace DataBaseControlers.Class.F_GoodsAttribute
 
         internal List<goodsattributetype> Select(int ID, EntitySet<goodsattributetype> entitySet = null, LinqDataBaseDataContext db = null)
         {
-            Func<goodsattributetype, bool> expression = GetExpression(ID);
+            Func<goodsattributetype, bool> expression = GetExpression(ID: ID);
             IEnumerable<goodsattributetype> items = null;
             if (entitySet == null)
             {
