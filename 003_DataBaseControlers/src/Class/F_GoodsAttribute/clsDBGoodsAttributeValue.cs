@@ -86,7 +86,7 @@ namespace DataBaseControlers.Class.F_GoodsAttribute
             // Rows are matched on AttribID and code_cala only, so every detail row of that
             // attribute and product receives the new values.
             Func<goodsattributevalue, bool> expression = GetExpression(AttribID, 0, code_cala);
-            IEnumerable<goodsattributevalue> items = null;
+            IEnumerable<goodsattributevalue> items = Enumerable.Empty<goodsattributevalue>();
 
 
             if (tb != null)
