@@ -25,6 +25,7 @@ namespace DataBaseControlers.Class.F_ReportBargKhorojKala
 
         public void Delete(int BargKhorojKalaID, LinqDataBaseDataContext DB)
         {
+            bool ownsDB = DB == null;
             if (DB == null) DB = new LinqDataBaseDataContext();
                 var bry = DB.reportbargkhorojkaladetails.Where(p => p.BargKhorojKalaID == BargKhorojKalaID).ToList();
                 foreach (var item in bry)
@@ -32,6 +33,11 @@ namespace DataBaseControlers.Class.F_ReportBargKhorojKala
                     // This only marks the row for deletion; nothing is removed until SubmitChanges
                     // runs on this same context.
                     DB.reportbargkhorojkaladetails.DeleteOnSubmit(item);
+                }
+                if (ownsDB)
+                {
+                    DB.SubmitChanges();
+                    DB.Dispose();
                 }
            
         }
