@@ -29,9 +29,10 @@ namespace DataBaseControlers.Class.F_ReportBargKhorojKala
 
         public void Delete(int BargKhorojKalaID, LinqDataBaseDataContext DB)
         {
-            // Only queues deletes for every detail of this BargKhorojKalaID. SubmitChanges on the
-            // same context applies them.
-            if (DB == null)
+            // Queues deletes for every detail of this BargKhorojKalaID. SubmitChanges on the
+            // same context applies them; without a DB, a private context is used and submitted here.
+            bool ownDB = DB == null;
+            if (ownDB)
                 DB = new LinqDataBaseDataContext();
             var List = DB.reportbargkhorojkaladetails.Where(
                 p => p.BargKhorojKalaID == BargKhorojKalaID).ToList();
@@ -39,6 +40,8 @@ namespace DataBaseControlers.Class.F_ReportBargKhorojKala
             {
                 DB.reportbargkhorojkaladetails.DeleteOnSubmit(row);
             }
+            if (ownDB)
+                DB.SubmitChanges();
         }
     }
 }
