@@ -114,7 +114,7 @@ namespace DataBaseControlers.Class.F_Tel
                     }
                 }
 
-                else
+                else if (tb == null)
                 {
                     // This statement writes every column: a ParentID of 0 becomes null and a
                     // Tel_ID of 0 is stored as 0, while the in-memory paths keep the stored values
@@ -196,14 +196,14 @@ namespace DataBaseControlers.Class.F_Tel
                 foreach (var item in InsertAlltb.telrelations)
                 {
                     if (item.ID > 0)
-                        p.ID = Update(
+                        Update(
                             item.ID,
                             item.tel_Id == 0 ? MaxTelID : item.tel_Id,
                             item.parentID == 0 ? p.ID : item.parentID,
                             tb);
                     else
                         Insert(
-                            item.ID,
+                            item.ID == 0 ? System.Math.Max(GetMaxID(null, p.telrelations), p.ID + 1) : item.ID,
                             item.tel_Id == 0 ? MaxTelID : item.tel_Id,
                             item.parentID == 0 ? p.ID : item.parentID,
                             null, tb != null ? p.telrelations : null);
