@@ -31,7 +31,7 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 {
                     return
                         (Utilities.clsMath.val_int(ResponseMessageStatusCode) == Utilities.clsMath.val_intEnum(Utilities.EnWooCommerceFunctionResultCode.success)) &&
-                        (Utilities.clsMath.val_int(ContentStatusCode) == Utilities.clsMath.val_intEnum(Utilities.EnWooCommerceFunctionResultCode.failed));
+                        (Utilities.clsMath.val_int(ContentStatusCode) != Utilities.clsMath.val_intEnum(Utilities.EnWooCommerceFunctionResultCode.failed));
                 }
             }
         }      
