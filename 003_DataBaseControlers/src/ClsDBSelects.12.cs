@@ -135,7 +135,7 @@ namespace DataBaseControlers
                     "  " + (exp.ToStringNull() == string.Empty ? "" : "And " + exp) + " " + (pTol > 0 ? " And factor.tull=" + pTol : "") +
                     "" + (pArz > 0 ? " And factor.arzz=" + pArz : "") + "" + (pGhotr > 0 ? " And factor.gotr=" + pGhotr : "") + "" + (pBaste > 0 ? " And factor.Baste=" + pBaste : "") +
                     " GROUP BY " + (WithCode_Cala ? "factor.mem4, factor.code_cala, anbar.name,anbar.vahed " : " type.Code, type.name ") + ",factor.price,factorheader.date ,factor.modat ,factor.factor ,factor.kh_for ,title.name,kamun,barname,Typecalc" +
-                    "" + (WithCodeShakhs ? ",factor.code_kf , hesab.onvan, hesab.mem, hesab.Mobile1, hesab.Mobile2, hesab.fax, hesab.tel  " : "") + "" +
+                    "" + (WithCodeShakhs || WithCodeK_F ? ",factor.code_kf , hesab.onvan, hesab.mem, hesab.Mobile1, hesab.Mobile2, hesab.fax, hesab.tel  " : "") + "" +
                     "" + (WithCala2 ? ",(case when factor.code_kkk='0' or factor.code_kkk=''then ''else factor.code_kkk end),rang.sshhr " : "") + "" +
                     "" + (WithTol ? ",factor.tull" : "") + "" + (WithArz ? ",factor.arzz" : "") + "" +
                     "" + (WithGhotr ? ",factor.gotr" : "") + "" + (WithTedad ? ",factor.tedad" : "") + "" +
