@@ -97,7 +97,8 @@ namespace DataBaseControlers
 
             // Month is taken from characters 5–6 of the header date. Balance is debit minus
             // credit.
-            var result = tt.Where(h => !ListTypeSanadEkh.Contains(h.rh.TypeSanad) && ListCodeKol.Contains(h.r.kol) && h.rh.date.Substring(0, Year.ToString().Length).CompareTo(Year) == 0)
+            string strYear = Year.ToString();
+            var result = tt.Where(h => !ListTypeSanadEkh.Contains(h.rh.TypeSanad) && ListCodeKol.Contains(h.r.kol) && (Year == 0 || h.rh.date.Substring(0, strYear.Length) == strYear))
                            .GroupBy(p => new { Month = p.r.roozheader.date.Substring(5, 2), CodeHesab = p.r.code }, p => p.r).Select(grp => new
                            {
                                Month = grp.Key.Month,
@@ -108,8 +109,7 @@ namespace DataBaseControlers
 
             // ToList runs the grouped query. The exact account-code filter is then applied in
             // memory, and an empty code list lets every code through.
-            var res2 = result.ToList().Where(p => (Year == 0 || p.Month.StartsWith(Year.ToString())) &&
-                                                 (ListCode.Count == 0 || ListCode.Contains(p.CodeHesab))).ToList();
+            var res2 = result.ToList().Where(p => (ListCode.Count == 0 || ListCode.Contains(p.CodeHesab))).ToList();
             foreach (var itemSood in listItem)
             {
 
