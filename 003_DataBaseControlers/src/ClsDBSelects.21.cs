@@ -191,8 +191,8 @@ namespace DataBaseControlers
                         }
                     }
 
-                    // Column totals are computed here, after every price is set, and only in the
-                    // cost modes.
+                    // In the cost modes, column totals are computed here, after every price is
+                    // set.
                     UTCommon.SetTotalOperationValue(query.AsQueryable(), selectMojoudiTotalOperation, PageIndex, lstColumnTotalOperation);
                 }
 
@@ -305,6 +305,10 @@ namespace DataBaseControlers
                     #endregion
                 }
             }
+
+            // The other modes get their column totals here, once the price lookup is done.
+            if (PriceMode != EnPriceMode.میانگین_موزون && PriceMode != EnPriceMode.الگو)
+                UTCommon.SetTotalOperationValue(query.AsQueryable(), selectMojoudiTotalOperation, PageIndex, lstColumnTotalOperation);
 
             #endregion
             #endregion
