@@ -24,7 +24,7 @@ namespace DataBaseControlers
             string SQLQuery =
 
                 @"select codeVisitor, nameVisitor, codeStreet, nameStreet, tedadFactor, sumTedad,sumBaste,foroush, bargForoush, takhfif, bargTakhfif, maliyat, bargMaliyat, naghd, naghd2, chek, mab as chek2, pos, 
-                                 foroush-takhfif+maliyat-naghd-chek-pos+(bargForoush-bargTakhfif+bargMaliyat) as mandehFactor from
+                                 foroush-takhfif+maliyat-naghd-chek-pos-(bargForoush-bargTakhfif+bargMaliyat) as mandehFactor from
                                 ( select idVisitor, codeVisitor, nameVisitor, idStreet, codeStreet, nameStreet,
                                                 count(Distinct San_no) as tedadFactor,
                                                 sum(case when typeCodeHesab = " + clsMath.val_intEnum(EnTypeCodeHesab.مبلغ_بدهکار_فروش) + @" then bedeh else 0 end) as foroush,
