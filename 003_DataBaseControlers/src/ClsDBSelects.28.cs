@@ -102,6 +102,7 @@ namespace DataBaseControlers
                 Where bargg in (" + clsMath.val_byteEnum(Utilities.bargg.Factor) + "," + clsMath.val_byteEnum(Utilities.bargg.PishFactor) + @")
                 AND " + expSubStation + @" and " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + expCodeGorouhKala + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
                 AND " + (expLevelAfloat != "" ? expLevelAfloat : " 1=1 ") + @"
+                AND " + (azFactor != 0 ? "factorheader.factor >= " + azFactor + " and factorheader.factor <= " + taFactor + " " : "factorheader.date >= N'" + (azTarikh ?? "").Replace("'", "''") + "' and factorheader.date <= N'" + (taTarikh ?? "").Replace("'", "''") + "' ") + @"
                 ) as factor LEFT OUTER JOIN (select anbar.code_cala, anbar.name, anbar.fanni, anbar.type_code from anbar )as anbar 
                 ON factor.code_cala = anbar.code_cala LEFT OUTER JOIN (select type.code, type.name from type )as type 
                 ON type.code = anbar.type_code LEFT OUTER JOIN (select code, onvan,opn, tel, Mobile1 from viewhesab ) as hesab ON factor.code_kf = hesab.code
@@ -122,7 +123,7 @@ namespace DataBaseControlers
                 from dbo.factor join dbo.factorheader 
                 on factor.kh_for=factorheader.kh_for
                 And factor.factor=factorheader.factor 
-                Where bargg=" + clsMath.val_byteEnum(Utilities.bargg.ParentFactor) + @" AND " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + (ListCodeGorouhKala.Any() ? (!new clsUtAnbar().IsGroupCala(ListCodeGorouhKala.First()) ? " code_cala " : "left(rtrim(ltrim(str(code_cala))),4) ") + " in (" + string.Join(",", ListCodeGorouhKala) + ")" : " 1=1 ") + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
+                Where bargg=" + clsMath.val_byteEnum(Utilities.bargg.ParentFactor) + @" AND " + expSubStation + @" AND " + expKh_for + @" and " + (codeHesab > 0 ? "code_kf = " + codeHesab : " 1=1 ") + @" AND " + (ListCodeGorouhKala.Any() ? (!new clsUtAnbar().IsGroupCala(ListCodeGorouhKala.First()) ? " code_cala " : "left(rtrim(ltrim(str(code_cala))),4) ") + " in (" + string.Join(",", ListCodeGorouhKala) + ")" : " 1=1 ") + @" AND " + (codeKala2 > 0 ? "code_kkk = " + codeKala2 : " 1=1 ") + @" AND " + (codeAnbar > 0 ? "anbar = " + codeAnbar : " 1=1 ") + @"
                 AND " + (expLevelAfloat != "" ? expLevelAfloat : " 1=1 ")+ @"
                 AND " + (azFactor != 0 ? "factorheader.factor >= " + azFactor + " and factorheader.factor <= " + taFactor + " " : "date >= N'" + (azTarikh ?? "").Replace("'", "''") + "' and date <= N'" + (taTarikh ?? "").Replace("'", "''") + "' ") + @"
                 ) as factor LEFT OUTER JOIN (select anbar.code_cala, anbar.name, anbar.fanni, anbar.type_code from anbar )as anbar 
@@ -134,8 +135,8 @@ namespace DataBaseControlers
                 LEFT OUTER JOIN " + typeof(View_LevelAfloatWithOutTel).Name + " as level1 " + @" ON factor.ID_Level1 = level1.IDLevelAfloat
                 LEFT OUTER JOIN " + typeof(View_LevelAfloatWithOutTel).Name + " as level2 " + @" ON factor.ID_Level2 = level2.IDLevelAfloat
                 LEFT OUTER JOIN " + typeof(View_LevelAfloatWithOutTel).Name + " as level3 " + @" ON factor.ID_Level3 = level3.IDLevelAfloat
-                Where " + (User_ID > 1 && User_ID != null ? " charindex(N',"+User_ID+@",',hesab.OPN)=0 " : " 1=1 ") + @"
-                And " + (User_ID > 1 && User_ID != null ? " charindex(N',"+User_ID+@",',hesabVisitor.OPN)=0 " : " 1=1 ") + @") f2 ";
+                Where " + (User_ID > 1 && User_ID != null ? " charindex(N',"+User_ID+@",',isnull(hesab.OPN,0))=0 " : " 1=1 ") + @"
+                And " + (User_ID > 1 && User_ID != null ? " charindex(N',"+User_ID+@",',isnull(hesabVisitor.OPN,0))=0 " : " 1=1 ") + @") f2 ";
 
             bool IsLeft = false;
             DataTable retDt1 = new DataTable();
@@ -150,7 +151,7 @@ namespace DataBaseControlers
             expSql = @"select ROW_NUMBER() over(order by f1.Id_level1, f1.Id_level2, f1.Id_level3, f2.Id_level1, f2.Id_level2, f2.Id_level3) as radif, f1.nameLevelAfloat1, f1.nameLevelAfloat2, f1.nameLevelAfloat3, f1.codeConcat1, f1.codeConcat2, f1.codeConcat3, f1.Id_level1, f1.Id_level2, f1.Id_level3, f1.date, f1.Onvan, f1.tel, f1.Mobile1 Mobile, f1.code_cala, f1.NameKala, f1.fanni, f1.sshhr, f1.mem4, f1.tedad, f1.baste, f1.price, f1.takkh, f1.maliatAvarez, f1.priceKol, f1.sh_san_f, f1.mem, f1.onvanVisitor, f1.mem5, f1.sharhh, f1.sharhh2,
 f2.nameLevelAfloat1 nameLevelAfloat12, f2.nameLevelAfloat2 nameLevelAfloat22, f2.nameLevelAfloat3 nameLevelAfloat32, f2.codeConcat1 codeConcat12, f2.codeConcat2 codeConcat22, f2.codeConcat3 codeConcat32, f2.Id_level1 Id_level12, f2.Id_level2 Id_level22, f2.Id_level3 Id_level32, f2.date date2, f2.Onvan Onvan2, f2.tel tel2, f2.Mobile1 Mobile2, f2.code_cala code_cala2, f2.NameKala NameKala2, f2.fanni fanni2, f2.sshhr sshhr2, f2.mem4 mem42, f2.tedad tedad2, f2.baste baste2, f2.price price2, f2.takkh takkh2, f2.maliatAvarez maliatAvarez2, f2.priceKol priceKol2, f2.sh_san_f sh_san_f2, f2.mem mem2, f2.onvanVisitor onvanVisitor2, f2.mem5 mem52, f2.sharhh sharhh_2, f2.sharhh2 sharhh2_2
 from " + expSqlF1 + ((IsLeft == IsRight) ? "Full " : (IsLeft ? "Left " : "Right ")) + @"OUTER JOIN " + expSqlF2 + @"
-on f1.ID_Level1=f2.ID_Level1 and f1.ID_Level2=f2.ID_Level2 and f1.ID_Level3=f2.ID_Level3 and f1.code_cala=f2.code_cala where " + (IsLeft ? @" f1.code_cala <> 0 " : @" 1=1 ") + @" and " + (IsRight ? @" f2.code_cala <> 0 " : @" 1=1 ") + @"
+on f1.ID_Level1=f2.ID_Level1 and f1.ID_Level2=f2.ID_Level2 and f1.ID_Level3=f2.ID_Level3 and f1.code_cala=f2.code_cala where " + (IsLeft ? @" (f1.code_cala is null or f1.code_cala <> 0) " : @" 1=1 ") + @" and " + (IsRight ? @" (f2.code_cala is null or f2.code_cala <> 0) " : @" 1=1 ") + @"
 order by f1.Id_level1, f1.Id_level2, f1.Id_level3, f2.Id_level1, f2.Id_level2, f2.Id_level3 ";
 
             DataTable retDt = new DataTable();
