@@ -148,10 +148,10 @@ namespace DataBaseControlers
             && (ListTitleCode.Count() > 0 ? ListTitleCode.Contains(p.kh_for) : true)
             && (ESanadType == EnSanadType.هیچکدام ? true : (p.TypeSanad == clsMath.val_intEnum(ESanadType)))
 
-            && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level1) || ListIDLevel3.Contains(p.ID_Level1)) : true)
-            && (ListIDLevel2.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level2)) : true)
-            && (ListIDLevel3.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level3)) : true)
-            && (ListIDLevel3.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level3)) : true)
+            && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel1.Contains(p.ID_Level2) || ListIDLevel1.Contains(p.ID_Level3)) : true)
+            && (ListIDLevel2.Count > 0 ? (ListIDLevel2.Contains(p.ID_Level1) || ListIDLevel2.Contains(p.ID_Level2) || ListIDLevel2.Contains(p.ID_Level3)) : true)
+            && (ListIDLevel3.Count > 0 ? (ListIDLevel3.Contains(p.ID_Level1) || ListIDLevel3.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level3)) : true)
+            && (ListIDLevel3.Count > 0 ? (ListIDLevel3.Contains(p.ID_Level1) || ListIDLevel3.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level3)) : true)
             && (WithoutESanadType.Count > 0 ? !WithoutESanadType.Contains((int)p.TypeSanad) : true)
 
             && (OnlyAnnex == null ? true : (p.recIndex > 0 == OnlyAnnex))
@@ -189,6 +189,11 @@ namespace DataBaseControlers
 
                     TypeSanad = p.TypeSanad,
                     onvanTypeSanad = p.onvanTypeSanad,
+
+                    HesabIsLoch = p.HesabIsLoch,
+                    HesabIsHide = p.HesabIsHide,
+                    IDSubstation = p.IDSubstation,
+                    Checked = p.Checked,
                }).OrderByDynamic(ListOrderby).AsQueryable();
             // Totals are computed over the whole filtered and sorted set before paging, so column
             // totals cover every matching row and not just the returned page. Move paging above
