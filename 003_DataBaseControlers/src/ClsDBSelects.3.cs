@@ -63,7 +63,7 @@ namespace DataBaseControlers
 
                 // The opening balance goes in as a first entry dated at the range start, so it is
                 // weighted from that date.
-                if (mandehHesab > 0)
+                if (mandehHesab != 0)
                     ListHesabSanad.Insert(0, new { code = VHesab.code, Mandeh = mandehHesab, date = yof.AzTarikh, onvan = " ", hesabIsLoch = (bool?)false });
 
 
