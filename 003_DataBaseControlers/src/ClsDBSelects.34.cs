@@ -363,7 +363,7 @@ namespace DataBaseControlers
      p.Input + p.Output_ > 0 ? (p.Takkh + p.TakkhHF) / (decimal)(p.Input + p.Output_) :
      0) +
      clsMath.val_double(AvamelApType == ApplyAvamelType.Hazf ? 0 :
-     TakhApType == ApplyAvamelType.Pcent ? (p.Input + p.Output_ > 0 ? (clsMath.val_double(p.MablagRadifiAvamel) / (p.Input + p.Output_)) :
+     AvamelApType == ApplyAvamelType.Pcent ? (p.Input + p.Output_ > 0 ? (clsMath.val_double(p.MablagRadifiAvamel) / (p.Input + p.Output_)) :
      0) : 0) +
      clsMath.val_double(KerAnamApType == ApplyAvamelType.Hazf ? 0 :
     KerAnamApType == ApplyAvamelType.Pcent && p.TashimKerAnam != clsMath.val_intEnum(EnTashim.تسهیم_شود) ? 0 :
