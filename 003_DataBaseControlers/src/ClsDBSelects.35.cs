@@ -47,7 +47,10 @@ namespace DataBaseControlers
                     cls.BestanCareer = item.GardeshCareerBestan;
                     cls.BedehMandehAvalDore = item.MandehBedeh;
                     if (cls.BedehMandehAvalDore < 0)
+                    {
                         cls.BestanMandehAvalDore = -(cls.BedehMandehAvalDore);
+                        cls.BedehMandehAvalDore = 0;
+                    }
                     // Before-period turnover is netted into the debit side. Starting from
                     // MandehBedeh 200 with before-period debit 50 and credit 400, this gives 200 +
                     // 50 - 400 = -150, which the next block moves to the credit side as 150.
@@ -162,8 +165,11 @@ namespace DataBaseControlers
                     clsViewSoldalin10Column cls = new clsViewSoldalin10Column();
                     cls.BedehCareer = item.BedehCareer;
                     cls.BestanCareer = item.BestanCareer;
-                    cls.BedehMandehAvalDore = item.BedehMandehAvalDore;
-                    cls.BestanMandehAvalDore = item.BestanMandehAvalDore;
+                    cls.BedehMandehAvalDore = item.BedehMandehAvalDore > 0 ? item.BedehMandehAvalDore : 0;
+                    cls.BestanMandehAvalDore = item.BestanMandehAvalDore > 0 ? item.BestanMandehAvalDore : 0;
+                    decimal mandeh = item.BedehMandehAvalDore + item.BedehCareer - item.BestanCareer;
+                    cls.MandehBedehCareer = mandeh > 0 ? mandeh : 0;
+                    cls.MandehBestanCareer = mandeh < 0 ? -mandeh : 0;
                     cls.CodeHesab = item.code;
                     cls.NameHesab = item.onvan;
                     result.Add(cls);
@@ -317,7 +323,7 @@ namespace DataBaseControlers
                         // back from it. For example, 3 units at 12.5 give 37.5, floored to 37, so
                         // Price is 37 / 3 = 12.333…. With no matching price row, PriceKol stays 0.
                         PriceKol = query.Any() ? Math.Floor(Utilities.clsMath.val_Decimal(t.Tedad) * query.First()) : PriceKol;
-                        Price = PriceKol / Utilities.clsMath.val_Decimal(t.Tedad);
+                        Price = Utilities.clsMath.val_Decimal(t.Tedad) == 0 ? 0 : PriceKol / Utilities.clsMath.val_Decimal(t.Tedad);
                         t.PriceKol = PriceKol;
                         t.Price = Price;
                     }
@@ -426,7 +432,7 @@ namespace DataBaseControlers
                         ).Select(p => Utilities.clsMath.val_Decimal(p["MPrice"]));
 
                         PriceKol = query.Any() ? Math.Floor(Utilities.clsMath.val_Decimal(t.Tedad) * query.First()) : PriceKol;
-                        Price = PriceKol / Utilities.clsMath.val_Decimal(t.Tedad);
+                        Price = Utilities.clsMath.val_Decimal(t.Tedad) == 0 ? 0 : PriceKol / Utilities.clsMath.val_Decimal(t.Tedad);
                         t.PriceKol = PriceKol;
                         t.Price = Price;
                     }
