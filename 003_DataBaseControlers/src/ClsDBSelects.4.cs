@@ -271,15 +271,15 @@ namespace DataBaseControlers
             }
             else { throw new Exception(clsFenvoTia.GetNameESetrr(ESetrr)); }
 
-            // Only JeriyanNaghdi filters by balance sign and keeps locked accounts. The list kinds
-            // drop locked accounts, and the Mandeh kinds sort by the period amount instead of the
-            // overall one.
+            // Every kind filters by balance sign, the Mandeh kinds by the sign of the period
+            // amount as well; only JeriyanNaghdi keeps locked accounts. The Mandeh kinds sort by
+            // the period amount instead of the overall one.
             if (ESetrr == EnSetrr.JeriyanNaghdi)
                 ListView = ListView.Where(p => ListEBedBes.Contains(p.EBedBes)).OrderByDescending(p => p.MablagBedBes).ToList();
             else if (ESetrr == EnSetrr.ListBedehkaran || ESetrr == EnSetrr.ListBestankaran)
-                ListView = ListView.Where(p => clsMath.val_intEnum(p.IsLockHesab) == clsMath.val_intEnum(EnBool.False)).OrderByDescending(p => p.MablagBedBes).ToList();
+                ListView = ListView.Where(p => ListEBedBes.Contains(p.EBedBes) && clsMath.val_intEnum(p.IsLockHesab) == clsMath.val_intEnum(EnBool.False)).OrderByDescending(p => p.MablagBedBes).ToList();
             else if (ESetrr == EnSetrr.ListMandehBedehkaran || ESetrr == EnSetrr.ListMandehBestankaran)
-                ListView = ListView.Where(p => clsMath.val_intEnum(p.IsLockHesab) == clsMath.val_intEnum(EnBool.False)).OrderByDescending(p => p.MablagBedBesModate).ToList();
+                ListView = ListView.Where(p => ListEBedBes.Contains(p.EBedBes) && ListEBedBesModat.Contains(p.EBedBesModat) && clsMath.val_intEnum(p.IsLockHesab) == clsMath.val_intEnum(EnBool.False)).OrderByDescending(p => p.MablagBedBesModate).ToList();
 
 
             #region Test Time - 9
