@@ -39,6 +39,7 @@ namespace DataBaseControlers
                      where ((kol > 0) ? (h.kol == kol) : true)
                      && ((AzTarikh != "") ? r.date.CompareTo(AzTarikh) >= 0 : true)
                      && ((TaTarikh != "") ? r.date.CompareTo(TaTarikh) <= 0 : true)
+                     orderby r.kol, r.date
 
                      select new viewGardeshHesabKol() { Date = r.date, code = r.kol, onvan = h.onvan, Bedeh = r.bedeh, Bestan = r.bestan, Opn = h.opn });
 
