@@ -133,7 +133,7 @@ namespace DataBaseControlers
                 t.PriceKol = prices.Any() ? Math.Floor(clsMath.val_Decimal(t.Tedad) * prices.First()) : t.PriceKol;
                 // The unit price is taken back from the floored total, so it can differ from the
                 // row price. In the example above it becomes 31/3 = 10.333… rather than 10.5.
-                t.Price = t.PriceKol / clsMath.val_Decimal(t.Tedad);
+                t.Price = t.Tedad == 0d ? 0 : t.PriceKol / clsMath.val_Decimal(t.Tedad);
             }
 
             private bool MatchesPriceRow(DataRow p, clsViewMojoudiAdvance t, string kala2Column, string serialColumn)
