@@ -33,7 +33,7 @@ namespace DataBaseControlers
                                                Authenticity = grp.Key.Authenticity
                                            }).ToList();
             if (ESynopsisShares == EnSynopsisShares.OnlyValue)
-                ListViewSynopsisShares_ = (from p in ListViewSynopsisShares_ where p.ManCountShare == 0 select p).ToList();
+                ListViewSynopsisShares_ = (from p in ListViewSynopsisShares_ where p.ManCountShare != 0 select p).ToList();
             else if (ESynopsisShares == EnSynopsisShares.بستن_سهام)
                 ListViewSynopsisShares_ = (from p in ListViewSynopsisShares_
                                            where !(from z in ListViewSynopsisShares group z by z.ID into grp where grp.Sum(s => s.countIn - s.countOut) == 0 select grp.Key).Contains(p.ID)
