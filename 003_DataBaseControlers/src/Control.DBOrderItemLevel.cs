@@ -86,7 +86,7 @@ namespace DataBaseControlers
         internal void Update(Guid OldRecordID,   Guid? RecordID = null,
                                                              Guid? OrderItemID = null, long ID_Level = 0, EnLevel ELevel = EnLevel.non, EntitySet<ordersitemlevel> entitySet = null, LinqDataBaseDataContext db = null)
         {
-            Func<ordersitemlevel, bool> expression = GetExpression(RecordID: OldRecordID, OrderItemID: OrderItemID, ELevel: ELevel, ID_Level: ID_Level);
+            Func<ordersitemlevel, bool> expression = GetExpression(RecordID: OldRecordID);
             IEnumerable<ordersitemlevel> queryOrdersItemLevel = null;
             if (entitySet == null)
             {
@@ -104,6 +104,7 @@ namespace DataBaseControlers
             // caller submits the context.
             foreach (ordersitemlevel Item in queryOrdersItemLevel)
             {
+                if (RecordID != null && RecordID != Item.RecordID) Item.RecordID = (Guid)RecordID;
                 if (OrderItemID != null && OrderItemID != Item.OrderItemID) Item.OrderItemID = (Guid)OrderItemID;
                 if (ID_Level != 0 && Item.ID_Level != ID_Level) Item.ID_Level = ID_Level;
                 if (ELevel != EnLevel.non && Item.Level != clsMath.val_byteEnum(ELevel)) Item.Level = clsMath.val_byteEnum(ELevel);
