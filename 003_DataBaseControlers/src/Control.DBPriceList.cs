@@ -38,12 +38,12 @@ namespace DataBaseControlers
         public void Update(int OldListID,int ListID, string ListName, EnPriceList_ListType EListType, String FromDate, string ToDate)
         {
             string Exec = @"UPDATE [dbo].[pricelist]
-                              SET [ID] = ID
-                                 ,[ListName] = '" + EscapeSql(ListName) + @"'
+                              SET [ID] = " + ListID + @"
+                                 ,[ListName] = N'" + EscapeSql(ListName) + @"'
                                  ,[ListType] = " + clsMath.val_intEnum(EListType) +
-                                @" ,[FromDate] = '" + EscapeSql(FromDate) +
-                                 @"'  ,[ToDate] = '" + EscapeSql(ToDate) +
-                             @"' WHERE [ID] = " + ListID;
+                                @" ,[FromDate] = N'" + EscapeSql(FromDate) +
+                                 @"'  ,[ToDate] = N'" + EscapeSql(ToDate) +
+                             @"' WHERE [ID] = " + OldListID;
             clsDAL._DoCommand(Exec);
         }
 
