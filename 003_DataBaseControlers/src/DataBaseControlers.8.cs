@@ -136,12 +136,12 @@ namespace DataBaseControlers
         public bool InsertToTblChartSeries(int ChartID, string Series, byte ShowLegend, byte LegendLocation, string XValue, string YValue, byte ColorType, byte PaternType, int FirstColor, int SecondColor, int BorderColor, byte BorderStyle, byte BorderWidth, int ShadowColor, byte ShadowDepth, byte XAxisLocation, byte YAxisLocation, string XTable, string YTable, ColumnFormat XValueFormat, ColumnFormat YValueFormat, string XTitle, string YTitle)
         {
             string _query = "INSERT INTO [dbo].[tblChartSeries]( [ChartID] ,[Series] ,[ShowLegend] ,[LegendLocation] ,[XValue] ,[YValue] ,[ColorType] ,[PaternType] ,[FirstColor] ,[SecondColor] ,[BorderColor] ,[BorderStyle] ,[BorderWidth] ,[ShadowColor] ,[ShadowDepth] ,[XAxisLocation] ,[YAxisLocation] ,[XTable] ,[YTable],[XValueFormat],[YValueFormat],[XTitle] ,[YTitle])VALUES ( "
-+ ChartID + ",'" + clsSqlText.Escape(Series) + "',"
-+ ShowLegend + "," + LegendLocation + ",'" + clsSqlText.Escape(XValue) + "','" + clsSqlText.Escape(YValue) + "',"
++ ChartID + ",N'" + clsSqlText.Escape(Series) + "',"
++ ShowLegend + "," + LegendLocation + ",N'" + clsSqlText.Escape(XValue) + "',N'" + clsSqlText.Escape(YValue) + "',"
 + ColorType + "," + PaternType + "," + FirstColor + "," + SecondColor + ","
 + BorderColor + "," + BorderStyle + "," + BorderWidth + "," + ShadowColor + ","
-+ ShadowDepth + "," + XAxisLocation + "," + YAxisLocation + ",'" + clsSqlText.Escape(XTable) + "','"
-+ clsSqlText.Escape(YTable) + "'," + clsMath.val_intEnum(XValueFormat) + "," + clsMath.val_intEnum(YValueFormat) + ",'" + clsSqlText.Escape(XTitle) + "','" + clsSqlText.Escape(YTitle) + "')";
++ ShadowDepth + "," + XAxisLocation + "," + YAxisLocation + ",N'" + clsSqlText.Escape(XTable) + "',N'"
++ clsSqlText.Escape(YTable) + "'," + clsMath.val_intEnum(XValueFormat) + "," + clsMath.val_intEnum(YValueFormat) + ",N'" + clsSqlText.Escape(XTitle) + "',N'" + clsSqlText.Escape(YTitle) + "')";
 
             clsDAL._DoCommand(_query, false, true);
             // Success is judged only by clsDAL.err being empty. An update or delete that matches
@@ -156,7 +156,7 @@ namespace DataBaseControlers
             // Rows are matched on ChartID plus the current Series name, which lets the series be
             // renamed to new_Series.
             string _query = "UPDATE [dbo].[tblChartSeries] SET "
-         + "[ChartID]=" + ChartID
+         + "[ChartID]=" + new_ChartID
          + ",[Series]=N'" + clsSqlText.Escape(new_Series)
          + "',[ShowLegend]=" + ShowLegend
          + ",[LegendLocation]=" + LegendLocation
@@ -191,7 +191,7 @@ namespace DataBaseControlers
         public bool DeleteTblChartSeries(int ChartID, string Series)
         {
             // ChartID together with Series picks out the row to remove.
-            string _query = "DELETE FROM tblChartSeries WHERE [ChartID]= " + ChartID + " AND [Series]='" + clsSqlText.Escape(Series) + "'";
+            string _query = "DELETE FROM tblChartSeries WHERE [ChartID]= " + ChartID + " AND [Series]=N'" + clsSqlText.Escape(Series) + "'";
             clsDAL._DoCommand(_query, false, true);
             if (clsDAL.err == string.Empty)
                 return true;
