@@ -44,7 +44,7 @@ namespace DataBaseControlers
             , Decimal? ShomareAkhar = null)
             
         {
-            string s = "UPDATE DasteChek SET" + (codeBank.HasValue ? " CodeBank =" + codeBank : "CodeBank=CodeBank") +
+            string s = "UPDATE DasteChek SET" + (codeBank.HasValue ? " CodeBank =" + codeBank : " CodeBank=CodeBank") +
                        (Serial != null ? " ,Serial = N'" + SqlText(Serial) + "'" : "") +
                        (DateDaryaft != null ? " ,DateDaryaft = N'" + SqlText(DateDaryaft) + "'" : "") +
                        (ShomareHesab != null ? " ,ShomareHesab = N'" + SqlText(ShomareHesab) + "'" : "") +
