@@ -855,6 +855,8 @@ namespace DataBaseControlers
                                         err = string.Empty;
                                         con.Open();
                                         hasError = false;
+                                        retVal = true;
+                                        isError = false;
                                     }
                                     catch (SqlException innnerEx)
                                     {
@@ -1022,7 +1024,8 @@ namespace DataBaseControlers
                     if (BusyUser.ToString() == string.Empty || BusyUser.ToString() == CurrentUsers.UserName)
                     {
                         // The row is stamped with the trimmed user name through a parameter.
-                        _DoCommand("Update " + tableName + " with(HoldLOck) SET  BusyUser=@BusyUser where " + filedLock + " = " + codeLock, ShowException, ThrowException, new ArrayList { "@BusyUser", CurrentUsers.UserName.Trim() });
+                        if (!_DoCommand("Update " + tableName + " with(HoldLOck) SET  BusyUser=@BusyUser where " + filedLock + " = " + codeLock, ShowException, ThrowException, new ArrayList { "@BusyUser", CurrentUsers.UserName.Trim() }))
+                            return false;
                     }
                     else if (BusyUser.ToStringNull(true) != CurrentUsers.UserName)
                     {
