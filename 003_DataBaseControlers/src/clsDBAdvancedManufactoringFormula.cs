@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using Utilities;
 using System.Collections.Generic;
 namespace DataBaseControlers
@@ -10,9 +11,9 @@ namespace DataBaseControlers
     {
         public void Insert(string NameFormul, decimal code_cala, decimal Mozd, decimal Sarbar, bool? DefaultFormul = null)
         {
-            // The new code is GetMax() at build time. The decimals are embedded through their
+            // The new code is GetMax() at build time. The decimals are embedded in their invariant
             // string form, and DefaultFormul is written only when given.
-            string str= "INSERT INTO AdvancedManufactoringFormula(CodeFormul, NameFormul, code_cala,Mozd,Sarbar" + (DefaultFormul != null ? ",DefaultFormul" : "") + ") VALUES ( " + GetMax() + ",N'" + (NameFormul ?? "").Replace("'", "''") + "'," + code_cala + "," + Mozd + "," + Sarbar + (DefaultFormul != null ? "," + clsMath.val_intBool(DefaultFormul) : "") + ")";
+            string str= "INSERT INTO AdvancedManufactoringFormula(CodeFormul, NameFormul, code_cala,Mozd,Sarbar" + (DefaultFormul != null ? ",DefaultFormul" : "") + ") VALUES ( " + GetMax() + ",N'" + (NameFormul ?? "").Replace("'", "''") + "'," + code_cala.ToString(CultureInfo.InvariantCulture) + "," + Mozd.ToString(CultureInfo.InvariantCulture) + "," + Sarbar.ToString(CultureInfo.InvariantCulture) + (DefaultFormul != null ? "," + clsMath.val_intBool(DefaultFormul) : "") + ")";
             clsDAL._DoCommand(str);
             
         }
@@ -40,7 +41,7 @@ namespace DataBaseControlers
                 string str = "";
                 // Every field is prefixed with a comma and the first one is removed afterwards.
                 // With both Old values set, both conditions must match.
-                str = str + (NameFormul != string.Empty ? ",NameFormul=N'" + (NameFormul ?? "").Replace("'", "''") + "'" : "") + (code_cala > 0 ? ",code_cala=" + code_cala : "") + (Mozd != null ? ",Mozd=" + Mozd : "") + (Sarbar != null ? ",Sarbar=" + Sarbar : "") + (DefaultFormul != null ? ",DefaultFormul=" + clsMath.val_intBool(DefaultFormul) : "")
+                str = str + (NameFormul != string.Empty ? ",NameFormul=N'" + (NameFormul ?? "").Replace("'", "''") + "'" : "") + (code_cala > 0 ? ",code_cala=" + code_cala : "") + (Mozd != null ? ",Mozd=" + Mozd.Value.ToString(CultureInfo.InvariantCulture) : "") + (Sarbar != null ? ",Sarbar=" + Sarbar.Value.ToString(CultureInfo.InvariantCulture) : "") + (DefaultFormul != null ? ",DefaultFormul=" + clsMath.val_intBool(DefaultFormul) : "")
                     + " WHERE 1=1 " + (OldCodeFormul > 0 ? " and CodeFormul=" + OldCodeFormul : "") + (Oldcode_cala > 0 ? " and code_cala=" + Oldcode_cala : "");
                 str = "UPDATE [dbo].[AdvancedManufactoringFormula] SET " + str.Remove(0, 1);
                 clsDAL._DoCommand(str);
