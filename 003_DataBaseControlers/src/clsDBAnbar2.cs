@@ -13,12 +13,12 @@ namespace DataBaseControlers
             long IDLevelAfloat, byte TypeTedad, byte TypeFormul, double wazn, long CodeFormul = 0)
         {
             string _sqlCommand;
-            // Numbers are joined into the SQL with the current culture's formatting. A culture
-            // that uses a comma as its decimal separator would turn a double such as 1.5 into
+            // Numbers are joined into the SQL directly. The doubles are formatted with the invariant
+            // culture, so a culture that uses a comma as its decimal separator cannot turn 1.5 into
             // "1,5" and shift the VALUES list.
             _sqlCommand = "INSERT INTO [dbo].[anbar2] ([cod_a],[cod_b],[ttedd],[pprii],[khdm],[hazineh],[point],[IDLevelAfloat] ,[TypeTedad],[TypeFormul],[wazn],[CodeFormul]) " +
-                "VALUES ( " + cod_a + "," + cod_b + "," + ttedd + "," + pprii + "," + khdm + "," + hazineh + "," + point + "," + IDLevelAfloat + "," +
-                TypeTedad + "," + TypeFormul + "," + wazn + "," + CodeFormul + ")";
+                "VALUES ( " + cod_a + "," + cod_b + "," + ttedd.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + pprii.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + khdm + "," + hazineh + "," + point + "," + IDLevelAfloat + "," +
+                TypeTedad + "," + TypeFormul + "," + wazn.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + CodeFormul + ")";
 
             clsDAL._DoCommand(_sqlCommand, false);
         }
@@ -34,8 +34,8 @@ namespace DataBaseControlers
                   (cod_a == null ? "" : ",[cod_a]=" + cod_a)
                 + (cod_b == null ? "" : ",[cod_b]=" + cod_b)
 
-                + (ttedd == null ? "" : ",[ttedd]=" + ttedd)
-                + (pprii == null ? "" : ",[pprii]=" + pprii)
+                + (ttedd == null ? "" : ",[ttedd]=" + ttedd.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+                + (pprii == null ? "" : ",[pprii]=" + pprii.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 
                 + (khdm == null ? "" : ",[khdm]=" + khdm)
                 + (hazineh == null ? "" : ",[hazineh]=" + hazineh)
@@ -46,7 +46,7 @@ namespace DataBaseControlers
                 + (TypeTedad == null ? "" : ",[TypeTedad]= " + TypeTedad)
                 + (TypeFormul == null ? "" : ",[TypeFormul]= " + TypeFormul)
 
-                + (wazn == null ? "" : ",[wazn]= " + wazn);
+                + (wazn == null ? "" : ",[wazn]= " + wazn.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
             // "1=1" lets each filter be appended as " AND ..." without a first-item case. With all
             // old keys and CodeFormul null, every row in anbar2 is updated.
