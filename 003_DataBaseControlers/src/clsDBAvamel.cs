@@ -21,7 +21,7 @@ namespace DataBaseControlers
 
             string s = "insert into avamel(ID, Bed_Code, Bes_Code, Type,Name,Value,AvType,CanChange,Olav,IsEjbari,IsBeTafkik,TypeBazaryab,TypeMaliat,TypeCodeBedeh,TypeCodeBestan,Tashim,TypeTashim,CanChangeLevel,OnlyThisKala) " +
                 "VALUES (" + ID + "," + Bed_Code + "," + Bes_Code + "," + clsMath.val_intEnum(Type) +
-                "," + "N'" + Name.Trim().Replace("'", "''") + "'" + "," + Value + "," + clsMath.val_intEnum(AvType) 
+                "," + "N'" + Name.Trim().Replace("'", "''") + "'" + "," + Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + clsMath.val_intEnum(AvType) 
                 + "," + (CanChange ? 1 : 0) + "," + Olav+ "," + (IsEjbari?1:0) + "," + (IsBeTafkik?1:0)
                 + "," + clsMath.val_intEnum(TypeBazaryab) + "," + clsMath.val_intEnum(TypeMaliat) + "," + clsMath.val_intEnum(TypeCodeBedeh) + "," + clsMath.val_intEnum(TypeCodeBestan) + "," 
                 + (Tashim ? 1 : 0) + "," + clsMath.val_intEnum(TashimType) + "," + (CanChangeLevel ? 1 : 0) + "," + clsMath.val_intEnum(OnlyThisKala) +
@@ -36,7 +36,7 @@ namespace DataBaseControlers
         {
             clsDBCommon cls = new clsDBCommon();
             string s = "UPDATE avamel SET ID = " + NewID + ", Bed_Code = " + Bed_Code + ", Bes_Code=" + Bes_Code +
-                ", Type = " + (int)Type + ", Name = N'" + (Name ?? "").Replace("'", "''") + "', Value = " + Value + ", AvType = " +
+                ", Type = " + (int)Type + ", Name = N'" + (Name ?? "").Replace("'", "''") + "', Value = " + Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", AvType = " +
                      clsMath.val_intEnum(AvType) + ",CanChange=" + (CanChange ? 1 : 0) + ", Olav=" + Olav + ", IsEjbari=" + (IsEjbari?1:0)
                      + ",IsBeTafkik=" + (IsBeTafkik? 1 : 0) + ",TypeBazaryab=" + clsMath.val_intEnum(TypeBazaryab) +
                      ",TypeMaliat=" + clsMath.val_intEnum(TypeMaliat) + ",TypeCodeBedeh=" + clsMath.val_intEnum(TypeCodeBedeh) +
