@@ -241,13 +241,17 @@ namespace DataBaseControlers
                                    false,
                                     _LinqDataBaseDataContext);
 
-                                // CustomerID changes only when the ledger insert succeeds.
-                                // Otherwise it keeps the value sent by the client, and the check
-                                // below decides whether the account detail is written.
+                                // CustomerID takes the ledger ID when the ledger insert succeeds.
+                                // Otherwise it is set to zero, so the check below reports the
+                                // customer and the account detail is not written.
                                 if (Tuple_HesabTel.Item1)
                                 {
                                     /// حسابهای معین در قسمت ثبت فاکتور در هنگام ثبت مشتری دستی اضافه میشود
                                     objaccountdetail.CustomerID = (long)Tuple_HesabTel.Item3;
+                                }
+                                else
+                                {
+                                    objaccountdetail.CustomerID = 0;
                                 }
 
                                 #endregion
