@@ -96,7 +96,7 @@ namespace DataBaseControlers
             salMali = new clsUTDataBase().correctDBName(salMali);
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: salMali);
             clsUTCommon cls = new clsUTCommon();
-            string strTotalOp = cls.SetTotalOperation<ViewDeletedTraking>(lstColumnTotalOperation);
+            string strTotalOp = cls.SetTotalOperation<viewBarcode>(lstColumnTotalOperation);
             // This is an inner join, so a barcode with no traking_barcodes row for its RecordID is
             // never listed.
             IQueryable<viewBarcode> qur = (from b in db.barcodes
