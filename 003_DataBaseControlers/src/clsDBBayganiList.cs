@@ -20,10 +20,10 @@ namespace DataBaseControlers
             new clsDemo().IsDemo(EnSetrr.Baygani);
             if (dtbl != null)
             {
-                // ID 0 means assign one: the highest stored ID plus one, so a maximum of 41 gives
-                // 42.
+                // ID 0 means assign one: the highest ID stored or already in dtbl plus one, so a
+                // maximum of 41 gives 42.
                 if (ID == 0)
-                    ID = getMaxID() + 1;
+                    ID = Math.Max(getMaxID(), dtbl.Where(p => p.RowState != DataRowState.Deleted).Select(p => p.ID).DefaultIfEmpty(0).Max()) + 1;
                 TaldeTor.bayganilistRow row = dtbl.NewbayganilistRow();
                 row.ID = ID;
                 row.ChkTemplate_ID = ChkTemplate_ID;
@@ -107,12 +107,12 @@ namespace DataBaseControlers
                 // Unlike the in-memory branch, every column is set here and newID is not used. A
                 // null Title, Date or Type becomes an empty string.
                 string sql = "UPDATE [dbo].[BayganiList] SET [ChkTemplate_ID] = "
-                     + ChkTemplate_ID + ",[Title] = N'"
+                     + (ChkTemplate_ID == null ? "[ChkTemplate_ID]" : ChkTemplate_ID.ToString()) + ",[Title] = N'"
                      + SqlText(Title) + "',[Date] = N'"
                      + SqlText(Date) + "',[Type] = N'" + SqlText(Type) + "',"
-                     + "[User_ID]=" + User_ID + ",[StatusType]=" + clsMath.val_byteEnum(StatusType) + ",[telId] ="
+                     + "[User_ID]=" + (User_ID == null ? "[User_ID]" : User_ID.ToString()) + ",[StatusType]=" + clsMath.val_byteEnum(StatusType) + ",[telId] ="
                      + ((telId == null) ? "NULL" : telId.ToString())
-                     + ",[baygani]=" + baygani
+                     + ",[baygani]=" + (baygani == null ? "[baygani]" : baygani.ToString())
                      + " WHERE [ID]=" + ID;
                 clsDAL._DoCommand(sql,
     isTransaction: false,
@@ -229,8 +229,9 @@ namespace DataBaseControlers
             var query = from p in _DB.bayganilists
                         where p.ChkTemplate_ID == ChkTemplate_ID && p.telId == telId
                         select p;
-            if (query.ToList().First().ID > 0)
-                res = query.ToList().First().ID;
+            var first = query.ToList().FirstOrDefault();
+            if (first != null && first.ID > 0)
+                res = first.ID;
             return res;
         }
 
