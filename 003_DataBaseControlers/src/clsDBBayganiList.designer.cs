@@ -29,7 +29,7 @@ namespace DataBaseControlers
             if (dtbl != null)
             {
                 if (ID == 0)
-                    ID = this.getMaxID() + 1;
+                    ID = Math.Max(this.getMaxID(), dtbl.Where(p => p.RowState != System.Data.DataRowState.Deleted).Select(p => p.ID).DefaultIfEmpty(0).Max()) + 1;
                 TaldeTor.bayganilistRow dr = dtbl.NewbayganilistRow();
                 dr.ID = ID;
                 dr.ChkTemplate_ID = ChkTemplate_ID;
@@ -98,7 +98,15 @@ namespace DataBaseControlers
             }
             else
             {
-                string q = "UPDATE [dbo].[BayganiList] SET [ChkTemplate_ID] = " + ChkTemplate_ID + ",[Title] = N'" + SqlText(Title) + "',[Date] = N'" + SqlText(Date) + "',[Type] = N'" + SqlText(Type) + "',[User_ID]=" + User_ID + ",[StatusType]=" + Utilities.clsMath.val_byteEnum(StatusType) + ",[telId] =" + (telId == null ? "NULL" : telId.ToString()) + ",[baygani]=" + baygani + " WHERE [ID]=" + ID;
+                string q = "UPDATE [dbo].[BayganiList] SET [telId] =" + (telId == null ? "NULL" : telId.ToString())
+                    + (ChkTemplate_ID == null ? "" : ",[ChkTemplate_ID] = " + ChkTemplate_ID)
+                    + (Title == null ? "" : ",[Title] = N'" + SqlText(Title) + "'")
+                    + (Date == null ? "" : ",[Date] = N'" + SqlText(Date) + "'")
+                    + (Type == null ? "" : ",[Type] = N'" + SqlText(Type) + "'")
+                    + (User_ID == null ? "" : ",[User_ID]=" + User_ID)
+                    + (StatusType == null ? "" : ",[StatusType]=" + Utilities.clsMath.val_byteEnum(StatusType))
+                    + (baygani == null ? "" : ",[baygani]=" + baygani)
+                    + " WHERE [ID]=" + ID;
                 clsDAL._DoCommand(q);
             }
         }
@@ -212,8 +220,9 @@ namespace DataBaseControlers
                 .Where(p => p.ChkTemplate_ID == ChkTemplate_ID && p.telId == telId);
 
 
-            if (q.ToList().First().ID > 0)
-                somerows = q.ToList().First().ID;
+            var first = q.FirstOrDefault();
+            if (first != null && first.ID > 0)
+                somerows = first.ID;
 
             return somerows;
         }
