@@ -105,7 +105,7 @@ namespace DataBaseControlers
 
                 foreach (TaldeTor.bayganivalueRow r2 in r)
                 {
-                    if (r2.ID != ID) r2.ID = ID;
+                    if (r2.ID != newID) r2.ID = newID;
                     if (r2.BayganiList_ID != BayganiList_ID) r2.BayganiList_ID = BayganiList_ID;
                     if (r2.ChktxtBox_ID != ChktxtBox_ID) r2.ChktxtBox_ID = ChktxtBox_ID;
                     if (r2.Value != Value) r2.Value = Value;
