@@ -107,8 +107,8 @@ namespace DataBaseControlers
                 foreach (TaldeTor.bayganivalueRow bayganivalueRow in query)
                     {
 
-                        if (bayganivalueRow.ID != ID)
-                            bayganivalueRow.ID = ID;
+                        if (bayganivalueRow.ID != newID)
+                            bayganivalueRow.ID = newID;
                         if (bayganivalueRow.BayganiList_ID != BayganiList_ID)
                             bayganivalueRow.BayganiList_ID = BayganiList_ID;
                         if (bayganivalueRow.ChktxtBox_ID != ChktxtBox_ID)
