@@ -89,7 +89,7 @@ namespace DataBaseControlers
             {
                 // A replaced row is queued with no property name, so every mapped column is
                 // copied.
-                OriginalList[Items.IndexOf(Items[index])] = item;
+                OriginalList[OriginalList.IndexOf(Items[index])] = item;
                 base.SetItem(index, item);
                 UpdateOnSubmit(item,null);
             }
@@ -137,6 +137,8 @@ namespace DataBaseControlers
                         UpdateOnSubmit(Items[e.NewIndex],e.PropertyDescriptor==null?null:e.PropertyDescriptor.Name);
                     }
                 }
+                else if (e.ListChangedType == ListChangedType.ItemChanged)
+                    UpdateOnSubmit(Items[e.NewIndex],e.PropertyDescriptor==null?null:e.PropertyDescriptor.Name);
                 // A fresh snapshot is taken after every event, including Reset and Add, so the
                 // next event sees the view as it is now.
                 OldItems = new List<BiometriPropertiesSet>();
@@ -199,7 +201,8 @@ namespace DataBaseControlers
                     obj.HygieneStatus=biometriProperties.HygieneStatus;
                     // The new ID is also written back to the bound row, so later updates and
                     // deletes look up the same database row.
-                    biometriProperties.ID=GetMaxID()+1;
+                    int pendingMaxID = linqDataBase.GetChangeSet().Inserts.OfType<biometri>().Select(p => p.ID).DefaultIfEmpty(0).Max();
+                    biometriProperties.ID=Math.Max(GetMaxID(), pendingMaxID)+1;
                     obj.ID=biometriProperties.ID;
                     // Only mapped values are copied. Display names such as ID_Level1_Name and
                     // anbar_Name and the fish counts are not stored here.
@@ -241,7 +244,7 @@ namespace DataBaseControlers
             {
                 if (linqDataBase != null)
                 {
-                    if (linqDataBase.biometris.Select(a => a.ID == biometriProperties.ID).Count() > 0)
+                    if (linqDataBase.biometris.Where(a => a.ID == biometriProperties.ID).Count() > 0)
                     {
                         // With a property name, only the first matching column is copied and the
                         // method returns. Any other name, including display-only properties such
@@ -520,12 +523,12 @@ namespace DataBaseControlers
             [DisplayName("وضعیت آب")]
             public EnWaterStatus WaterStatus_Name
             {
-                // The enum is built from the nullable backing byte, so reading it needs
-                // WaterStatus to hold a value.
-                get { return (EnWaterStatus)Enum.ToObject(typeof(EnWaterStatus), _WaterStatus); }
+                // The enum is built from the nullable backing byte; a WaterStatus with no value
+                // reads as 0.
+                get { return (EnWaterStatus)Enum.ToObject(typeof(EnWaterStatus), _WaterStatus.GetValueOrDefault()); }
                 set
                 {
-                    if ((EnWaterStatus)Enum.ToObject(typeof(EnWaterStatus), _WaterStatus) != value)
+                    if ((EnWaterStatus)Enum.ToObject(typeof(EnWaterStatus), _WaterStatus.GetValueOrDefault()) != value)
                     {
                         // Writes the backing byte directly, so only "WaterStatus_Name" is raised,
                         // not "WaterStatus".
@@ -570,10 +573,10 @@ namespace DataBaseControlers
             [DisplayName("وضعیت هوا")]
             public EnWeatherStatus WeatherStatus_Name
             {
-                get { return (EnWeatherStatus)Enum.ToObject(typeof(EnWeatherStatus), _WeatherStatus); }
+                get { return (EnWeatherStatus)Enum.ToObject(typeof(EnWeatherStatus), _WeatherStatus.GetValueOrDefault()); }
                 set
                 {
-                    if ((EnWeatherStatus)Enum.ToObject(typeof(EnWeatherStatus), _WeatherStatus) != value)
+                    if ((EnWeatherStatus)Enum.ToObject(typeof(EnWeatherStatus), _WeatherStatus.GetValueOrDefault()) != value)
                     {
                         // Writes the backing byte directly, so only "WeatherStatus_Name" is
                         // raised.
@@ -595,10 +598,10 @@ namespace DataBaseControlers
             [DisplayName("وضعیت بهداشت")]
             public EnHygieneStatus HygieneStatus_Name
             {
-                get { return (EnHygieneStatus)Enum.ToObject(typeof(EnHygieneStatus), _HygieneStatus); }
+                get { return (EnHygieneStatus)Enum.ToObject(typeof(EnHygieneStatus), _HygieneStatus.GetValueOrDefault()); }
                 set
                 {
-                    if ((EnHygieneStatus)Enum.ToObject(typeof(EnHygieneStatus), _HygieneStatus) != value)
+                    if ((EnHygieneStatus)Enum.ToObject(typeof(EnHygieneStatus), _HygieneStatus.GetValueOrDefault()) != value)
                     {
                         // Writes the backing byte directly, so only "HygieneStatus_Name" is
                         // raised.
@@ -749,7 +752,7 @@ namespace DataBaseControlers
             }
             protected override void SetItem(int index, FishTransferPropertiesSet item)
             {
-                OriginalList[Items.IndexOf(Items[index])] = item;
+                OriginalList[OriginalList.IndexOf(Items[index])] = item;
                 base.SetItem(index, item);
             }
             protected override void RemoveItem(int index)
@@ -757,6 +760,11 @@ namespace DataBaseControlers
                 // Removed from the full list first, while Items[index] still names this row.
                 OriginalList.Remove(Items[index]);
                 base.RemoveItem(index);
+            }
+            protected override void ClearItems()
+            {
+                base.ClearItems();
+                OriginalList.Clear();
             }
             protected override void OnListChanged(ListChangedEventArgs e)
             {
@@ -935,7 +943,7 @@ namespace DataBaseControlers
             }
             protected override void SetItem(int index, FishFeedingPropertiesSet item)
             {
-                OriginalList[Items.IndexOf(Items[index])] = item;
+                OriginalList[OriginalList.IndexOf(Items[index])] = item;
                 base.SetItem(index, item);
             }
             protected override void RemoveItem(int index)
@@ -943,6 +951,11 @@ namespace DataBaseControlers
                 // Removed from the full list first, while Items[index] still names this row.
                 OriginalList.Remove(Items[index]);
                 base.RemoveItem(index);
+            }
+            protected override void ClearItems()
+            {
+                base.ClearItems();
+                OriginalList.Clear();
             }
             protected override void OnListChanged(ListChangedEventArgs e)
             {
