@@ -85,7 +85,7 @@ namespace DataBaseControlers
 
             if (tb != null)
             {
-                var itm = (from p in tb.Where(p => exp.Invoke(p))
+                var itm = (from p in tb.AsEnumerable().Where(exp)
                            select p);
 
                 foreach (var p in itm)
@@ -123,8 +123,8 @@ namespace DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction(null, null, "");
             #endregion
-            // Invoking the Func inside the lambda filters in memory after all bon rows are loaded.
-            var itm = from p in db.bons.Where(p => exp.Invoke(p))
+            // Passing the Func to Where filters in memory after all bon rows are loaded.
+            var itm = from p in db.bons.AsEnumerable().Where(exp)
                       select p;
 
             return itm.ToList();
