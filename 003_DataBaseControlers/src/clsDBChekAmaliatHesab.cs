@@ -95,7 +95,8 @@ namespace DataBaseControlers
             {
             long recIndex = 0;
             var lst = SelectInTB(0, string.Empty, 0, 0, 0, 0, tb);
-            var LstrecIndex = lst.Where(p => p.recIndex < 0).Select(p => p.recIndex);
+            var LstrecIndex = lst.Where(p => p.recIndex < 0).Select(p => p.recIndex)
+                .Concat(tb.Context.GetChangeSet().Inserts.OfType<chekamaliathesab>().Where(p => p.recIndex < 0).Select(p => p.recIndex));
 
             if (LstrecIndex.Any())
                 recIndex = LstrecIndex.Min();
@@ -142,7 +143,7 @@ namespace DataBaseControlers
                     if (row.doreh != doreh)
                         row.doreh = doreh;
 
-                    if (Amaliat != 0 && row.Amaliat != Amaliat)
+                    if (Amaliat != null && Amaliat != 0 && row.Amaliat != Amaliat)
                         row.Amaliat = (byte)Amaliat;
 
                     if (RadifAmaliat != 0 && row.RadifAmaliat != RadifAmaliat)
@@ -174,7 +175,7 @@ namespace DataBaseControlers
                     if (row.doreh != doreh)
                         row.doreh = doreh;
 
-                    if (Amaliat != 0 && row.Amaliat != Amaliat)
+                    if (Amaliat != null && Amaliat != 0 && row.Amaliat != Amaliat)
                         row.Amaliat = (byte)Amaliat;
 
                     if (RadifAmaliat != 0 && row.RadifAmaliat != RadifAmaliat)
@@ -199,9 +200,9 @@ namespace DataBaseControlers
                 clsDBCommon dbc = new clsDBCommon();
                 //Set Command For Update
                 string SetCommand = "" + (radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch) +
-                                        (d_p != string.Empty ? ",[d_p] = N'" + EscapeSqlText(d_p) + "' " : "") +
+                                        (!string.IsNullOrEmpty(d_p) ? ",[d_p] = N'" + EscapeSqlText(d_p) + "' " : "") +
                                         (doreh == 0 ? "" : ",[Doreh] =" + doreh) +
-                                        (Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat) +
+                                        (Amaliat == null || Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat) +
                                         (RadifAmaliat == 0 ? "" : ",[RadifAmaliat] = " + RadifAmaliat) +
                                         (CodeHesab == 0 ? "" : ",[CodeHesab] =" + CodeHesab + " ") +
                                         (TypeRadif == 0 ? "" : ",[TypeRadif] =" + TypeRadif + " ") +
@@ -240,9 +241,9 @@ namespace DataBaseControlers
                     }
                 }
 
-            if (DTchekAmaliatHesab != null)
+            else if (DTchekAmaliatHesab != null)
                 {
-                var Rows = DTchekAmaliatHesab.Where(p => p.RowState != DataRowState.Deleted && p.radif_ch == radif_ch && p.doreh == doreh && p.d_p == d_p && p.Amaliat == Amaliat && p.RadifAmaliat == RadifAmaliat && p.TypeRadif == TypeRadif).ToList();
+                var Rows = DTchekAmaliatHesab.Where(p => p.RowState != DataRowState.Deleted && p.radif_ch == radif_ch && p.doreh == doreh && p.d_p == d_p && (Amaliat == null || p.Amaliat == Amaliat) && p.RadifAmaliat == RadifAmaliat && p.TypeRadif == TypeRadif).ToList();
 
                 foreach (DstFactor.chekamaliathesabRow row in Rows)
                     {
@@ -490,7 +491,7 @@ namespace DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, DBName);
             clsUTCommon utCommon = new clsUTCommon();
 
-            string TotalOperation = utCommon.SetTotalOperation<clsViewVoucher>(lstColumnTotalOperation, false);
+            string TotalOperation = utCommon.SetTotalOperation<clsViewBIChekAmaliatHesab>(lstColumnTotalOperation, false);
 
             var q = (from cah in db.chekamaliathesabs
                      join tcah in db.traking_chekamaliathesabs on cah.RecordID equals tcah.RecordID
