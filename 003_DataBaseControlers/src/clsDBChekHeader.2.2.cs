@@ -135,7 +135,10 @@ namespace DataBaseControlers
 
             }
             else
-                NumberMax = ResultInBuffer.Count == 0 ? ShomareAval : (ResultInBuffer.Max(z => z.Item1) + 1);
+            {
+                var FreeInRange = NumberEqCurent.Where(p => !ResultInBuffer.Any(z => z.Item1 == p));
+                NumberMax = ResultInBuffer.Count == 0 ? ShomareAval : (FreeInRange.Any() ? FreeInRange.Min() : -1);
+            }
 
 
 
