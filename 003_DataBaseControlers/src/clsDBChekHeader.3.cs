@@ -203,7 +203,7 @@ namespace DataBaseControlers
 
             if (DstBodySanad != null && DstBodySanad.chekheader != null)
             {
-                var Chekes = new clsDBChekHeader().SelectInDT(DstBodySanad.chekheader);
+                var Chekes = new clsDBChekHeader().SelectInDT(DstBodySanad.chekheader).Where(c => c.RowState != System.Data.DataRowState.Deleted).ToList();
 
                 var EAmaliatChek = new clsDBChekAmaliatHesab().selectInDT(DstBodySanad.chekamaliathesab);
 
@@ -214,7 +214,7 @@ namespace DataBaseControlers
                            on new { p.radif_ch, p.d_p, p.doreh } equals new { h.radif_ch, h.d_p, h.doreh }
                            where (p.code_bank == code_bank && p.sh_hesab == curentChek.sh_hesab &&
                            p.chek_Serial == curentChek.chek_Serial &&
-                           p.number == curentChek.number && (whitOutBargasht == false ||
+                           p.number == curentChek.number && p.recIndex != curentChek.recIndex && (whitOutBargasht == false ||
                                h.Amaliat != clsMath.val_intEnum(EnAmaliatChek.برگشت)))
                            select p;
 
