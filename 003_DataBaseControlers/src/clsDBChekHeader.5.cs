@@ -6,7 +6,7 @@ using Utilities;
 using OperationControlers;
 namespace DataBaseControlers
 {
-    public class clsDBChekHeader
+    public partial class clsDBChekHeader
     {
         /// <summary>
         /// Returns the cheques whose bank code, account number and serial equal the book's and
