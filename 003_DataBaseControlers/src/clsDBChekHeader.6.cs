@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace DataBaseControlers
 {
-    public class clsDBChekHeader
+    public partial class clsDBChekHeader
     {
         /// <summary>
         /// Sums mablag over the cheques that pass every given filter.
