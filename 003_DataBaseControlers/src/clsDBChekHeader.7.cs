@@ -42,6 +42,9 @@ namespace DataBaseControlers
                     ElectronicCheck=ElectronicCheck
                 };
 
+                if (ChequeID.HasValue)
+                    RowInsert.ChequeID = ChequeID.Value;
+                RowInsert.sharhSanadOverplus = sharhSanadOverplus;
                 tb.InsertOnSubmit(RowInsert);
             }
             else if (dtchekheader != null)
@@ -230,7 +233,7 @@ namespace DataBaseControlers
                 var rows = this.SelectInTB(radif_ch, d_p, doreh, tb);
                 if(!rows.Any())
                     rows= this.SelectInTB(radif_ch, d_p, doreh, null, tb.Context.GetChangeSet().Inserts.OfType<Entities.chekheader>());
-                foreach (var row in rows)
+                foreach (var row in rows.Where(p => Event_ID == 0 || p.Event_ID == Event_ID))
                 {
                     tb.DeleteOnSubmit(row);
                 }
