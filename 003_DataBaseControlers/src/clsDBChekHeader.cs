@@ -156,7 +156,9 @@ namespace DataBaseControlers
             if (tb != null)
             {
                 var ltbc = SelectInTB(radif_ch, d_p, doreh, tb);
+                if (Event_ID != 0) { ltbc = ltbc.Where(p => p.Event_ID == Event_ID); }
                 if (!ltbc.Any()) { ltbc = SelectInTB(radif_ch, d_p, doreh, null, tb.Context.GetChangeSet().Inserts.OfType<DataBaseControlers.chekheader>()); }
+                if (Event_ID != 0 && ltbc != null) { ltbc = ltbc.Where(p => p.Event_ID == Event_ID); }
                 foreach (var tbc in ltbc)
                 {
                     tb.DeleteOnSubmit(tbc);
