@@ -191,7 +191,7 @@ namespace DataBaseControlers
             {
                 clsDBCommon dcm = new clsDBCommon();
                 string UPrecIndex = radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch;
-                UPrecIndex = UPrecIndex + (d_p != string.Empty ? ",[d_p] = N'" + SqlEscape(d_p) + "' " : "");
+                UPrecIndex = UPrecIndex + (!string.IsNullOrEmpty(d_p) ? ",[d_p] = N'" + SqlEscape(d_p) + "' " : "");
                 UPrecIndex = UPrecIndex + (doreh == 0 ? "" : ",[Doreh] =" + doreh);
                 UPrecIndex = UPrecIndex + (Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat);
                 UPrecIndex = UPrecIndex + (RadifAmaliat == 0 ? "" : ",[RadifAmaliat] = " + RadifAmaliat);
@@ -393,7 +393,7 @@ namespace DataBaseControlers
 
             clsUTCommon clsuTCommon = new clsUTCommon();
             var _linqext = clsDAL.SetLinqTransaction(DBName: DBName);
-            var TotalOperationSelect = clsuTCommon.SetTotalOperation<clsViewVoucher>(lstColumnTotalOperation);
+            var TotalOperationSelect = clsuTCommon.SetTotalOperation<clsViewBIChekLevel>(lstColumnTotalOperation);
 
             #endregion
 
@@ -445,7 +445,7 @@ namespace DataBaseControlers
       [chekamaliathesab].[Amaliat]= [cheklevel].[Amaliat]  And
       [chekamaliathesab].[RadifAmaliat]= [cheklevel].[RadifAmaliat]  And
       [chekamaliathesab].[TypeRadif]= [cheklevel].[TypeRadif]  And
-      [chekamaliathesab].[CodeHesab] = " + codeHesab + " )";
+      [chekamaliathesab].[CodeHesab] = " + (codeHesab.HasValue ? codeHesab.ToString() : "[chekamaliathesab].[CodeHesab]") + " )";
 
             clsDAL._DoCommand(CommandText, false, true, null, null);
         }
