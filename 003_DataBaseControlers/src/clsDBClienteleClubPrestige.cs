@@ -49,8 +49,8 @@ namespace DataBaseControlers
                 object idinserted = new object();
                 // The OUTPUT clause captures the identity the database assigns, which becomes the
                 // returned object's ID; quotes in the date are doubled, while the numeric values
-                // are written in their default string form.
-                clsDAL._DoScalar(ref idinserted, @"declare @T table(ID bigint ); INSERT INTO [dbo].[clienteleclubPrestige] ([DatePrestige],[TypePrestige],[valuePrestige],[PatternID],[Tel_ID])   OUTPUT INSERTED.ID into @T VALUES ( N'" + (datePrestige ?? "").Replace("'", "''") + @"'," + Utilities.clsMath.val_intEnum(ETypePrestige) + @"," + valuePrestige + @"," + PatternID + @"," + Tel_ID + @") select * from @T ");
+                // are written in their invariant-culture string form.
+                clsDAL._DoScalar(ref idinserted, @"declare @T table(ID bigint ); INSERT INTO [dbo].[clienteleclubPrestige] ([DatePrestige],[TypePrestige],[valuePrestige],[PatternID],[Tel_ID])   OUTPUT INSERTED.ID into @T VALUES ( N'" + (datePrestige ?? "").Replace("'", "''") + @"'," + Utilities.clsMath.val_intEnum(ETypePrestige) + @"," + valuePrestige.ToString(System.Globalization.CultureInfo.InvariantCulture) + @"," + PatternID + @"," + Tel_ID + @") select * from @T ");
 
                 o.ID= Utilities.clsMath.val_int(idinserted);
             }
@@ -148,7 +148,7 @@ namespace DataBaseControlers
             double res = 0;
             // Grouping by a constant gives one group, or none when no row matches, in which case
             // the result stays 0.
-            var sum = (from p in DTclienteleclubprestige.AsEnumerable().Where(p=>p.TypePrestige==Utilities.clsMath.val_intEnum(ETypePrestige))                          
+            var sum = (from p in DTclienteleclubprestige.AsEnumerable().Where(p=>p.RowState != System.Data.DataRowState.Deleted && p.TypePrestige==Utilities.clsMath.val_intEnum(ETypePrestige))                          
                        group p by 1 into grp                   
                        select grp.Sum(z=>z.ValuePrestige)).ToList();
             if (sum.Any()) res = sum.First();
