@@ -85,11 +85,10 @@ namespace DataBaseControlers
         public void Delete(int id,bool OnleyWithoutChild=false)
         {
             // An id of 0 or less drops the ID filter, so together with OnleyWithoutChild false the
-            // whole table is deleted. With the flag, only patterns not referenced by either detail
+            // whole table is deleted. With the flag, only patterns not referenced by the detail
             // table are removed.
             clsDAL._DoCommand(" delete from [dbo].[clienteleclubprestigepattern] where 1=1 " + (id > 0 ? " And ID=" + id : "")
-                +(OnleyWithoutChild==true?" And ID Not in ( SELECT [PatternDetailID]FROM [dbo].["+typeof(clienteleclubprestigepatterndetailanbar).Name+"]  union " +
-                        " SELECT [PatternDetailID]FROM [dbo].["+typeof(clienteleclubprestigepatterndetailtype).Name+"] )":""));
+                +(OnleyWithoutChild==true?" And ID Not in ( SELECT [PatternID]FROM [dbo].["+typeof(clienteleclubprestigepatterndetail).Name+"] )":""));
         }
 
         /// <summary>
