@@ -6,6 +6,7 @@ using System.Data.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace DataBaseControlers
 {
@@ -23,7 +24,7 @@ namespace DataBaseControlers
             if(tb==null)
             {
                 clsDAL._DoCommand("INSERT INTO [dbo]." + "[clienteleclubprestigepatterndetail] " + "([ID],[PatternID],[DetailType],[ProcedureType],[FromValue],[ToValue],[TypeValue],[PercentPriceValue],[ReagentValue],[RecordID]) VALUES ( "
-                    + id + "," + patternID + "," + clsMath.val_byteEnum(detailType) + "," + clsMath.val_byteEnum(procedureType) + "," + fromValue + "," + toValue + "," + clsMath.val_byteEnum(typeValue) + "," + percentPriceValue + "," + ReagentValue + ",'" + RecordID + "')");
+                    + id + "," + patternID + "," + clsMath.val_byteEnum(detailType) + "," + clsMath.val_byteEnum(procedureType) + "," + fromValue.ToString(CultureInfo.InvariantCulture) + "," + toValue.ToString(CultureInfo.InvariantCulture) + "," + clsMath.val_byteEnum(typeValue) + "," + percentPriceValue.ToString(CultureInfo.InvariantCulture) + "," + ReagentValue.ToString(CultureInfo.InvariantCulture) + ",'" + RecordID + "')");
             }
             else
             {
@@ -70,11 +71,11 @@ namespace DataBaseControlers
                 UF += (patternID == null ? "" : ",PatternID=" + patternID);
                 UF += (detailType == null ? "" : ",DetailType=" + clsMath.val_intEnum(detailType));
                 UF += (procedureType == null ? "" : ",ProcedureType=" + clsMath.val_intEnum(procedureType));
-                UF += (fromValue == null ? "" : ",FromValue=" + fromValue);
-                UF += (toValue == null ? "" : ",ToValue=" + toValue);
+                UF += (fromValue == null ? "" : ",FromValue=" + fromValue.Value.ToString(CultureInfo.InvariantCulture));
+                UF += (toValue == null ? "" : ",ToValue=" + toValue.Value.ToString(CultureInfo.InvariantCulture));
                 UF += (typeValue == null ? "" : ",TypeValue=" + clsMath.val_intEnum(typeValue));
-                UF += (percentPriceValue == null ? "" : ",PercentPriceValue=" + percentPriceValue);
-                UF += (ReagentValue == null ? "" : ",ReagentValue=" + ReagentValue);
+                UF += (percentPriceValue == null ? "" : ",PercentPriceValue=" + percentPriceValue.Value.ToString(CultureInfo.InvariantCulture));
+                UF += (ReagentValue == null ? "" : ",ReagentValue=" + ReagentValue.Value.ToString(CultureInfo.InvariantCulture));
                 UF += " where [ID]=" + OldID;
 
                 clsDAL._DoCommand("UPDATE [dbo].[clienteleclubprestigepatterndetail] SET " + UF.Remove(0, 1));
