@@ -55,7 +55,7 @@ using DataBaseControlers;
         {
             DataTable tblValue = new DataTable();
             // A zero argument adds no filter for that column.
-            clsDAL._Select(ref tblValue, "SELECT * FROM clienteleclubprestigepatterndetailtype where 1=1 " + (patternDetailID == 0 ? "" : " AND PatternDetailID=" + patternDetailID) + ((type_code == 0 ? "" : " AND Code_Cala=" + type_code)));
+            clsDAL._Select(ref tblValue, "SELECT * FROM clienteleclubprestigepatterndetailtype where 1=1 " + (patternDetailID == 0 ? "" : " AND PatternDetailID=" + patternDetailID) + ((type_code == 0 ? "" : " AND type_code=" + type_code)));
             return tblValue;
         }
     }
