@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Linq;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Transactions;
 using Utilities;
@@ -55,9 +56,9 @@ namespace DataBaseControlers
                          "   [CCP_ID],[kh_for],[factor],[UsePrice]) " +
                          " VALUES ( " +
                                     CCP_ID + "," +
-                                    kh_for + "," +
-                                    factor + "," +
-                                    UsePrice + ")";
+                                    kh_for.ToString(CultureInfo.InvariantCulture) + "," +
+                                    factor.ToString(CultureInfo.InvariantCulture) + "," +
+                                    UsePrice.ToString(CultureInfo.InvariantCulture) + ")";
 
                     clsDAL._DoCommand(qry);
                 }
@@ -126,7 +127,7 @@ namespace DataBaseControlers
 
             // An empty dataset gives 0, so the first locally added row gets ID -1 when withDecc is
             // set.
-            List<long> IDs = dtClienteleclubprestigefactorHeader.GroupBy(p => 1).Select(grp => grp.Min(z => z.ID)).ToList();
+            List<long> IDs = dtClienteleclubprestigefactorHeader.Where(p => p.RowState != DataRowState.Deleted).GroupBy(p => 1).Select(grp => grp.Min(z => z.ID)).ToList();
             if (IDs.Any())
             {
                 res = IDs.First();
