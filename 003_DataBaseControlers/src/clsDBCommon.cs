@@ -333,7 +333,7 @@ namespace DataBaseControlers
             if (ChekVam && objChangeSaveFactor.objChangeVam != null && objChangeSaveFactor.objChangeVam.oldIDVam != objChangeSaveFactor.objChangeVam.IDVam)
             {
                 clsDBTitle objClsDBTitle = new clsDBTitle();
-                title Title = objClsDBTitle.GetTitle(Math.Abs(objChangeSaveFactor.ObjChangeFactor.Kh_for));
+                title Title = objChangeSaveFactor.ObjChangeFactor != null ? objClsDBTitle.GetTitle(Math.Abs(objChangeSaveFactor.ObjChangeFactor.Kh_for)) : null;
                 Message = (new clsUTVamDarPar()).GetTopicIDVam(objChangeSaveFactor.objChangeVam.EDarParVam) + objChangeSaveFactor.objChangeVam.oldIDVam + " به " + objChangeSaveFactor.objChangeVam.IDVam + " تغییر کرد ";
                 ListChange.Add(Message);
             }
