@@ -24,7 +24,7 @@ namespace DataBaseControlers
             if (lstColumnTotalOperation == null) lstColumnTotalOperation = new List<clsColumnTotalOperation>();
 
             clsUTCommon UTCommon = new clsUTCommon();
-            string TotalQuery = UTCommon.SetTotalOperation<viewListBedBes>(lstColumnTotalOperation, false);
+            string TotalQuery = UTCommon.SetTotalOperation<concourse>(lstColumnTotalOperation, false);
 
             // Without a caller's context a new one is opened for DBName; with one, the query joins
             // the caller's transaction.
