@@ -75,7 +75,8 @@ namespace DataBaseControlers
         #region عملیات کلید دیتابیس امنیتی
         public bool CreateFennotroDBMasterKey(string SalMali)
         {
-            SqlConnection con1 = new SqlConnection(clsDAL.con.ConnectionString);
+            using (SqlConnection con1 = new SqlConnection(clsDAL.con.ConnectionString))
+            {
             // The existence check is qualified with the target database, and USE switches to it
             // before CREATE, so the key is only created once per database. An empty SalMali uses
             // the current database.
@@ -84,6 +85,7 @@ namespace DataBaseControlers
             // through USE.
             if (con1.State == ConnectionState.Closed) con1.Open();
             cmmInsert.ExecuteNonQuery();
+            }
             return true;
         }
 
