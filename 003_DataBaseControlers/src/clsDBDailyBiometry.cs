@@ -120,7 +120,7 @@ namespace DataBaseControlers
                           FormState.New,
                           user,
                           newSh_TTL,
-                          ENSetDefaultMode.Tolid);
+                          ENSetDefaultMode.Masraf);
 
                     (dstFactorTolid.HFactor.Rows[0] as DstFactor.HFactorRow).ID_Level2 = (int)Period_ID;
                     (dstFactorMasraf.HFactor.Rows[0] as DstFactor.HFactorRow).ID_Level2 = (int)Period_ID;
