@@ -115,7 +115,7 @@ namespace DataBaseControlers
 
         public void CorrectName(DstFactor.BFactorDataTable temp)
         {
-            foreach (DstFactor.BFactorRow dr in temp.Where(p => p.codeKalaFactor > 1 && p.sharhStarFactor != "" && p.nameKalaFactor.Contains(p.sharhStarFactor)))
+            foreach (DstFactor.BFactorRow dr in temp.Where(p => p.codeKalaFactor > 1 && p.sharhStarFactor != "" && p.nameKalaFactor.Length > p.sharhStarFactor.Length && p.nameKalaFactor.EndsWith(p.sharhStarFactor)))
             {
                 // Cuts the description plus one separator character from the end. For example,
                 // "Bolt M8 red" with "red" (3 characters) loses 4 characters and becomes "Bolt
@@ -201,7 +201,7 @@ namespace DataBaseControlers
             foreach (DstFactor.BFactorRow dr in dtFactor)
             {
                 // Rows that do not allow a change keep their existing Porsant.
-                if (dr.CanChangePorsant)
+                if (dr.RowState != DataRowState.Deleted && dr.CanChangePorsant)
                 {
                     double _talSharhKalaMalComplet = db.porsant(
                         clsMath.val_double(dr.priceVahedFactor),
