@@ -431,7 +431,7 @@ namespace DataBaseControlers
                                 factorno = ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).factor;                                                       
                             Order.Factor_No = factorno;
                             int sannano = 0;
-                            if (ChangeSave.ObjChangeFactor != null)
+                            if (ChangeSave.ObjChangeSanad != null)
                                 sannano = ChangeSave.ObjChangeSanad.NewSanad;
                             else
                                 sannano = ((DstFactor.HFactorRow)Ds_Factor.HFactor.Rows[0]).san_no;                            
