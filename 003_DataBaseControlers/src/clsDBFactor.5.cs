@@ -434,7 +434,7 @@ public bool SaveOrders(Utilities.EnCalendarType CalendarType, clsOrders Order, d
                     num_factor = ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).factor;
                 Order.Factor_No = num_factor;
                 int num_san_fac = 0;
-                if (DT_changeSave.ObjChangeFactor != null)
+                if (DT_changeSave.ObjChangeSanad != null)
                     num_san_fac = DT_changeSave.ObjChangeSanad.NewSanad;
                 else
                     num_san_fac = ((DstFactor.HFactorRow)DtSt_Faktor.HFactor.Rows[0]).san_no;
