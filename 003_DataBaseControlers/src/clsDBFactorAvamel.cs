@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq.Expressions;
 using System.Linq;
 using System.Data;
@@ -62,8 +63,8 @@ namespace DataBaseControlers
             }
             else
             {
-                // The numbers are joined into the SQL text as they are, so doubles use the current
-                // culture's ToString. Only Sharh has its quotes doubled.
+                // The numbers are joined into the SQL text as they are, with doubles written in the
+                // invariant culture. Only Sharh has its quotes doubled.
                 string _sql_ = "INSERT INTO factoravamel " +
                            "([Event_ID] " +
                            ",[Event_Row]" +
@@ -84,12 +85,12 @@ namespace DataBaseControlers
                            ", " + Avamel_ID +
                            ", " + factor_factor +
                            ", " + factor_kh_for +
-                           ", " + value +
-                           ", " + mablagh +
+                           ", " + value.ToString(CultureInfo.InvariantCulture) +
+                           ", " + mablagh.ToString(CultureInfo.InvariantCulture) +
                            ", " + Bed_Code +
                            ", " + Bes_Code +
                            ", " + Type +
-                           ", " + DefaultValue +
+                           ", " + DefaultValue.ToString(CultureInfo.InvariantCulture) +
                            ", N'" + (Sharh ?? "").Replace("'", "''") + "', " +
                            (code_cala > 0 ? code_cala.ToString() : "NULL") +
                 ")";
@@ -116,14 +117,14 @@ namespace DataBaseControlers
                         ",Avamel_ID=" + Avamel_ID +
                         ",factor_factor=" + factor_factor +
                         ",factor_kh_for=" + factor_kh_for +
-                        ",value=" + value +
-                        ",mablagh=" + mablagh +
+                        ",value=" + value.ToString(CultureInfo.InvariantCulture) +
+                        ",mablagh=" + mablagh.ToString(CultureInfo.InvariantCulture) +
                         ",Bed_Code= " + Bed_Code +
                         ",Bes_Code=" + Bes_Code +
                         ",Type=" + Type +
-                        ",DefaultValue=" + DefaultValue +
+                        ",DefaultValue=" + DefaultValue.ToString(CultureInfo.InvariantCulture) +
                         ",Sharh=N'" + (Sharh ?? "").Replace("'", "''") + "'" +
-                        ",code_cala=" + code_cala +
+                        ",code_cala=" + code_cala.ToString(CultureInfo.InvariantCulture) +
                         " WHERE Avamel_ID=" + OldAvamel_ID + " AND factor_factor=" + Oldfactor_factor + " AND factor_kh_for=" + Oldfactor_kh_for;
 
             clsDAL._DoCommand(_sql_);
@@ -262,8 +263,8 @@ namespace DataBaseControlers
                             {
                                 // A prefix match on the decimal text. For example, prefix 12
                                 // matches codes 12, 125 and 1207. A code shorter than the prefix
-                                // makes Substring throw.
-                                if (bfaktor.codeKalaFactor.ToString().Substring(0, _first_code_kala.ToString().Length) == _first_code_kala.ToString())
+                                // does not match.
+                                if (bfaktor.codeKalaFactor.ToString().StartsWith(_first_code_kala.ToString(), StringComparison.Ordinal))
                                 {
                                     clsUTCommon clsUTCommon = new clsUTCommon();
                                     double TedadVahed;
@@ -338,7 +339,7 @@ namespace DataBaseControlers
                         {
                             foreach (DstFactor.BFactorRow BFactor in dstFactor.BFactor.Rows)
                             {
-                                if (BFactor.codeKalaFactor == fa.Code_cala)
+                                if (BFactor.RowState != DataRowState.Deleted && BFactor.codeKalaFactor == fa.Code_cala)
                                 {
                                     DstFactor.factoravamelradifiRow newRow = dstFactor.factoravamelradifi.NewfactoravamelradifiRow();
                                     newRow.Avamel_ID = fa.Amel_ID;
@@ -359,7 +360,7 @@ namespace DataBaseControlers
                             {
                                 if (BFactor.codeKalaFactor > 1)
                                 {
-                                    if (BFactor.codeKalaFactor.ToString().Substring(0, _first_code_kala.ToString().Length) == _first_code_kala.ToString())
+                                    if (BFactor.codeKalaFactor.ToString().StartsWith(_first_code_kala.ToString(), StringComparison.Ordinal))
                                     {
                                         DstFactor.factoravamelradifiRow newRow = dstFactor.factoravamelradifi.NewfactoravamelradifiRow();
                                         newRow.Avamel_ID = fa.Amel_ID;
@@ -412,7 +413,7 @@ namespace DataBaseControlers
                             {
                                 // Unlike the prefix branch, which needs a code above 1, this
                                 // branch takes every line with a code above 0.
-                                if (BFactor.codeKalaFactor > 0)
+                                if (BFactor.RowState != DataRowState.Deleted && BFactor.codeKalaFactor > 0)
                                 {
                                     DstFactor.factoravamelradifiRow newRow = dstFactor.factoravamelradifi.NewfactoravamelradifiRow();
                                     newRow.Avamel_ID = fa.Amel_ID;
