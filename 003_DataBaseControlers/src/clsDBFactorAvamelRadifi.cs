@@ -28,7 +28,7 @@ namespace DataBaseControlers
             else
             {
                 clsDBCommon db = new clsDBCommon();
-                string sql = "INSERT INTO factoravamelradifi ([Event_ID] ,[Event_Row],ID,Avamel_ID,factor_factor,factor_kh_for,factor_radif ,mablagh )" + "VALUES(" + Event_ID + ", " + EventRow + ", " + ID + ", " + Avamel_ID + ", " + factor_factor + ", " + factor_kh_for + ", " + factor_radif + ", " + mablagh + ")";
+                string sql = "INSERT INTO factoravamelradifi ([Event_ID] ,[Event_Row],ID,Avamel_ID,factor_factor,factor_kh_for,factor_radif ,mablagh )" + "VALUES(" + Event_ID + ", " + EventRow + ", " + ID + ", " + Avamel_ID + ", " + factor_factor + ", " + factor_kh_for + ", " + factor_radif + ", " + mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
                 clsDAL._DoCommand(sql);
             }
         }
@@ -37,7 +37,7 @@ namespace DataBaseControlers
         {
             clsDBCommon db = new clsDBCommon();
             // The row is found by Old_ID, so the ID itself can be changed in the same call.
-            string sql = "UPDATE factoravamelradifi SET [Event_ID]= " + Event_ID + ",[Event_Row]=" + EventRow + ",[ID]=" + ID + ",Avamel_ID=" + Avamel_ID + ",factor_factor=" + factor_factor + ",factor_kh_for=" + factor_kh_for + ",factor_radif=" + factor_radif + ",mablagh=" + mablagh + " WHERE ID=" + Old_ID;
+            string sql = "UPDATE factoravamelradifi SET [Event_ID]= " + Event_ID + ",[Event_Row]=" + EventRow + ",[ID]=" + ID + ",Avamel_ID=" + Avamel_ID + ",factor_factor=" + factor_factor + ",factor_kh_for=" + factor_kh_for + ",factor_radif=" + factor_radif + ",mablagh=" + mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE ID=" + Old_ID;
             clsDAL._DoCommand(sql);
         }
 
