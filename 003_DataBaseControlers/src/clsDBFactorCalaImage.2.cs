@@ -62,13 +62,13 @@ namespace DataBaseControlers
             DstFactor.factorcalaimageRow row = null;
             if (tb != null) 
             {
-                var TB = SelectInTB(kh_for, factor, radif, CalaImage_ID, tb);
+                var TB = SelectInTB(oldkh_for, oldfactor, oldradif, oldCalaImage_ID, tb);
                 // Queries on a LINQ to SQL table read the database, so rows queued by
                 // InsertOnSubmit are not seen until SubmitChanges. This second search looks
                 // through the pending inserts of the change set instead.
                 if (!TB.Any())
                 {
-                    TB = SelectInTB(kh_for, factor, radif, CalaImage_ID,null,
+                    TB = SelectInTB(oldkh_for, oldfactor, oldradif, oldCalaImage_ID,null,
                                    tb.Context.GetChangeSet().Inserts.OfType<factorcalaimage>() 
                                     );
                 }
@@ -236,7 +236,7 @@ namespace DataBaseControlers
 
                            , false, true
                         );
-            dt = (DstFactor.calaimageDataTable)TableTmp;
+            dt.Load(TableTmp.CreateDataReader());
             return dt;
         }
 
