@@ -119,7 +119,7 @@ namespace DataBaseControlers
             if (tb != null)
             {
                 IQueryable<factorheaderbon> query =
-                    tb.Where(p => exp(p));
+                    tb.ToList().Where(p => exp(p)).AsQueryable();
 
                 foreach (factorheaderbon p in query)
                 {
@@ -158,7 +158,7 @@ namespace DataBaseControlers
             var exp1 = GetExpression(ID, Bon_ID, kh_for, factor, EType);
 
             IQueryable<factorheaderbon> query1 =
-                db.factorheaderbons.Where(p => exp1(p));
+                db.factorheaderbons.AsEnumerable().Where(p => exp1(p)).AsQueryable();
 
             return query1.ToList();
         }
