@@ -123,10 +123,10 @@ namespace DataBaseControlers
             IEnumerable<factorroozh> result = null;
             if (tb != null)
             {
-                // A null, zero or negative key adds no filter here, because a comparison with a
-                // null int? is false. A negative kh_for therefore matches all rows rather than
-                // only the return links.
-                result = tb.Where(p => (kh_for > 0 ? p.kh_for == kh_for : true) &&
+                // A null or zero kh_for, or a null, zero or negative factor or san_no, adds no
+                // filter here, because a comparison with a null int? is false. A negative kh_for
+                // matches only the return links.
+                result = tb.Where(p => (kh_for != null && kh_for != 0 ? p.kh_for == kh_for : true) &&
                 (factor > 0 ? p.factor == factor : true) &&
                 (san_no > 0 ? p.san_no == san_no : true));
 
@@ -134,7 +134,7 @@ namespace DataBaseControlers
 
             if ((result == null || !result.Any()) && itbl != null)
             {
-                result = itbl.Where(p => (kh_for == null || kh_for <= 0 || p.kh_for == kh_for) && (factor == null || factor <= 0 || p.factor == factor) && (san_no == null || san_no <= 0 || p.san_no == san_no));
+                result = itbl.Where(p => (kh_for == null || kh_for == 0 || p.kh_for == kh_for) && (factor == null || factor <= 0 || p.factor == factor) && (san_no == null || san_no <= 0 || p.san_no == san_no));
             }
             return result;
         }
@@ -213,10 +213,10 @@ namespace DataBaseControlers
                     var tbNormal = dstFactor.factorroozh.Where(p => p.RowState != DataRowState.Deleted && (p.kh_for < 0));
                     if (tbNormal.Any())
                     {
-                        // The first negative row supplies the old key, read from its Original
-                        // version if it was already modified. Update then rewrites every row
+                        // The first negative row supplies the old key, read from its current
+                        // values. Update then rewrites every row
                         // matching that key.
-                        dbClass.Update(oldkh_for: Utilities.clsMath.val_int(tbNormal.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, tbNormal.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current]), oldfactor: Utilities.clsMath.val_int(tbNormal.First()[dstFactor.factorroozh.factorColumn.ColumnName, tbNormal.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current]), oldsan_no: Utilities.clsMath.val_int(tbNormal.First()[dstFactor.factorroozh.san_noColumn.ColumnName, tbNormal.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current]), kh_for: -Title_Code, factor: dstFactor.HFactor[0].factor, san_no: dstFactor.HFactor[0].san_no, dstFactor: dstFactor, Event_ID: -1);
+                        dbClass.Update(oldkh_for: Utilities.clsMath.val_int(tbNormal.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, DataRowVersion.Current]), oldfactor: Utilities.clsMath.val_int(tbNormal.First()[dstFactor.factorroozh.factorColumn.ColumnName, DataRowVersion.Current]), oldsan_no: Utilities.clsMath.val_int(tbNormal.First()[dstFactor.factorroozh.san_noColumn.ColumnName, DataRowVersion.Current]), kh_for: -Title_Code, factor: dstFactor.HFactor[0].factor, san_no: dstFactor.HFactor[0].san_no, dstFactor: dstFactor, Event_ID: -1);
                     }
                     else
                     {
@@ -228,7 +228,7 @@ namespace DataBaseControlers
                 var tb = dstFactor.factorroozh.Where(p => p.RowState != DataRowState.Deleted && (p.kh_for > 0));
                 if (tb.Any())
                 {
-                    dbClass.Update(oldkh_for: Utilities.clsMath.val_int(tb.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, tb.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current]), oldfactor: Utilities.clsMath.val_int(tb.First()[dstFactor.factorroozh.factorColumn.ColumnName, tb.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current]), oldsan_no: Utilities.clsMath.val_int(tb.First()[dstFactor.factorroozh.san_noColumn.ColumnName, tb.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current]), kh_for: Title_Code, factor: dstFactor.HFactor[0].factor, san_no: dstFactor.HFactor[0].san_no, dstFactor: dstFactor, Event_ID: -1);
+                    dbClass.Update(oldkh_for: Utilities.clsMath.val_int(tb.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, DataRowVersion.Current]), oldfactor: Utilities.clsMath.val_int(tb.First()[dstFactor.factorroozh.factorColumn.ColumnName, DataRowVersion.Current]), oldsan_no: Utilities.clsMath.val_int(tb.First()[dstFactor.factorroozh.san_noColumn.ColumnName, DataRowVersion.Current]), kh_for: Title_Code, factor: dstFactor.HFactor[0].factor, san_no: dstFactor.HFactor[0].san_no, dstFactor: dstFactor, Event_ID: -1);
                 }
                 else
                 {
