@@ -172,8 +172,9 @@ namespace DataBaseControlers
 
 
         /// <summary>
-        /// A null or non-positive key matches everything, because comparing null with "&gt; 0"
-        /// gives false. This returns null when neither source is given.
+        /// A null or non-positive factor or san_no, or a null or zero kh_for, matches everything; a
+        /// negative kh_for matches only the return links. This returns null when neither source is
+        /// given.
         /// </summary>
         private static IEnumerable<factorroozh> SelectInTB(int? kh_for = null, int? factor = null, int? san_no = null, 
             Table<factorroozh> tb = null, IEnumerable<factorroozh> itbl = null)
@@ -185,7 +186,7 @@ namespace DataBaseControlers
             {
                 q = from p in tb
                     where
-                        (kh_for > 0 ? p.kh_for == kh_for : true) &&
+                        (kh_for != null && kh_for != 0 ? p.kh_for == kh_for : true) &&
                         (factor > 0 ? p.factor == factor : true) &&
                         (san_no > 0 ? p.san_no == san_no : true) 
                     select p;
@@ -197,7 +198,7 @@ namespace DataBaseControlers
             {
                 q = (from p in itbl
                      where
-                         (kh_for > 0 ? p.kh_for == kh_for : true) &&
+                         (kh_for != null && kh_for != 0 ? p.kh_for == kh_for : true) &&
                          (factor > 0 ? p.factor == factor : true) &&
                          (san_no > 0 ? p.san_no == san_no : true)
                      select p);
@@ -347,8 +348,9 @@ namespace DataBaseControlers
                     if (q2.Any())
                     {
                         var rw2 = q2.First();
-                        // For a modified row, the Original values are passed as the old keys.
-                        var rw2Version = rw2.RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current;
+                        // The row's current values are the old keys, as the dataset path of
+                        // Update compares them with the current values.
+                        var rw2Version = DataRowVersion.Current;
                         // With tb null and a dataset given, Update takes the dataset path. Only
                         // the first matching row is used as the old key.
                         dbFactorRoozH.Update(clsMath.val_int(rw2[dstFactor.factorroozh.kh_forColumn.ColumnName, rw2Version]),
@@ -371,7 +373,7 @@ namespace DataBaseControlers
                 if (q.Any())
                 {
                     var rw = q.First();
-                    var rwVersion = rw.RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current;
+                    var rwVersion = DataRowVersion.Current;
                     dbFactorRoozH.Update(clsMath.val_int(rw[dstFactor.factorroozh.kh_forColumn.ColumnName, rwVersion]),
                         clsMath.val_int(rw[dstFactor.factorroozh.factorColumn.ColumnName, rwVersion]),
                         clsMath.val_int(rw[dstFactor.factorroozh.san_noColumn.ColumnName, rwVersion]),
