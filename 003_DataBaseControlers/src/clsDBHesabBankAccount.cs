@@ -94,7 +94,7 @@ namespace DataBaseControlers
                 foreach (var item in ListDeleteHesabBankAccount)
                 {
                     var _item = item;
-		    delete(_item.BankAccount ,_item.CodeHesab ,null ,null );
+		    clsDAL._DoCommand("delete from hesabbankaccount where RecordID=@RecordID", false, true, new System.Collections.ArrayList { "@RecordID", _item.RecordID });
                 }
 
             if (ListUpdateHesabBankAccount != null)
