@@ -64,7 +64,7 @@ VALUES (" + User_ID + "," + Code_Hesab + "," + EHidenLock.val_byteEnum() + ")";
             var hesab = db.hesabs
                         .Where(h => h.opn.Length > 0
                         && (UserID == 0
-                        || h.opn.IndexOf("," + UserID + ",") > 0))
+                        || h.opn.IndexOf("," + UserID + ",") >= 0))
                     .Select(h => new { ItemName = h.onvan, Code = (long)h.code, h.opn })
                     .ToList();
 
@@ -116,7 +116,7 @@ VALUES (" + User_ID + "," + Code_Hesab + "," + EHidenLock.val_byteEnum() + ")";
             var hesab = db.hesabs
                         .Where(h => h.tel2.Length > 0
                         && (UserID == 0
-                        || h.tel2.IndexOf("," + UserID + ",") > 0))
+                        || h.tel2.IndexOf("," + UserID + ",") >= 0))
                     .Select(h => new { ItemName = h.onvan, Code = (long)h.code, h.tel2 })
                     .ToList();
 
