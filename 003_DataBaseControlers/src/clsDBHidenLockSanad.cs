@@ -206,11 +206,10 @@ namespace DataBaseControlers
                 //عنومان هایی که عنومان تایید شده ندارند
                 else if (!withTitle.Value)
                 {
-                    // Keeps codes shorter than five digits or negative, plus long codes lacking a
-                    // known prefix or a known title. A code of exactly five digits fits neither
-                    // branch and is dropped.
+                    // Keeps codes of five digits or fewer or negative, plus long codes lacking a
+                    // known prefix or a known title.
                     result = result.Where(h =>
-                       !(h.Code.ToString().Length >= 5 && h.Code >= 0)
+                       !(h.Code.ToString().Length > 5 && h.Code >= 0)
                         ||
                        (h.Code.ToString().Length > 5
                          && (!ListSetrrCode.Any(z => h.Code.ToString().Substring(0, z.Length) == z)
