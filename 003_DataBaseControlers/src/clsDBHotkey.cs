@@ -11,7 +11,7 @@ namespace DataBaseControlers
             string str = "insert into hotkey" +
                 "(SetrrCode, name, keys, Sharh" +
                 " ) VALUES (" +
-                SetrrCode + ",N'" + (name ?? "").Replace("'", "''") + "',N'" + (keys ?? "").Replace("'", "''") + "',N'" + Sharh.Replace("'", "''") + "')";
+                SetrrCode + ",N'" + (name ?? "").Replace("'", "''") + "',N'" + (keys ?? "").Replace("'", "''") + "',N'" + (Sharh ?? "").Replace("'", "''") + "')";
             clsDAL._DoCommand(str, false, true, null, null, null, true, null);
         }
         
