@@ -413,9 +413,9 @@ namespace DataBaseControlers
         {
             LinqDataBaseDataContext db = (LinqDataBaseDataContext)clsDAL.SetLinqTransaction();
             var Level3Levels = from p in db.levelafloats
-                               where (clsStaticFunction.ToStringNull(LAfloat.Level3, true) != string.Empty ? clsStaticFunction.ToStringNull(p.Level3, true) == clsStaticFunction.ToStringNull(LAfloat.Level3, true) : true)
-                               && (clsStaticFunction.ToStringNull(LAfloat.Level2, true) != string.Empty ? clsStaticFunction.ToStringNull(p.Level2, true) == clsStaticFunction.ToStringNull(LAfloat.Level2, true) : true)
-                               && (clsStaticFunction.ToStringNull(LAfloat.Level1, true) != string.Empty ? clsStaticFunction.ToStringNull(p.Level1, true) == clsStaticFunction.ToStringNull(LAfloat.Level1, true) : true)
+                               where (clsStaticFunction.ToStringNull(LAfloat.Level3, true) != string.Empty ? p.Level3.Trim() == clsStaticFunction.ToStringNull(LAfloat.Level3, true) : true)
+                               && (clsStaticFunction.ToStringNull(LAfloat.Level2, true) != string.Empty ? p.Level2.Trim() == clsStaticFunction.ToStringNull(LAfloat.Level2, true) : true)
+                               && (clsStaticFunction.ToStringNull(LAfloat.Level1, true) != string.Empty ? p.Level1.Trim() == clsStaticFunction.ToStringNull(LAfloat.Level1, true) : true)
                                && (LAfloat.CodeAfloat != 0 ? p.CodeAfloat == LAfloat.CodeAfloat : true)
                                && (LAfloat.TAfloat != 0 ? p.TAfloat == LAfloat.TAfloat : true)
                                && p.IDLevelAfloat != LAfloat.IDLevelAfloat
