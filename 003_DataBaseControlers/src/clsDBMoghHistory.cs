@@ -519,11 +519,11 @@ namespace DataBaseControlers
             List<chekheader> lstRes = new List<chekheader>();
             LinqDataBaseDataContext _db = clsDAL.SetLinqTransaction(null, null, "");
 
-            IQueryable<roozlog> lsRooz = _db.roozlogs.Where(p => p.Event_ID == Event_ID && p.Event_Row == -1);
+            IQueryable<chekheaderlog> lsRooz = _db.chekheaderlogs.Where(p => p.Event_ID == Event_ID && p.Event_Row == -1);
 
             if (lsRooz.Any())
             {
-                foreach (roozlog fl in lsRooz)
+                foreach (chekheaderlog fl in lsRooz)
                 {
                     chekheader f = new chekheader();
                     clsStaticFunction.CopyIfExist(fl, f);
@@ -822,6 +822,10 @@ namespace DataBaseControlers
                     {
                         lstEventChane.Add(lastEvent_ID);
                         i++;
+                    }
+                    else
+                    {
+                        break;
                     }
                 }
                 else
