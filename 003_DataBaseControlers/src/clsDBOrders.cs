@@ -74,12 +74,12 @@ namespace DataBaseControlers
             if(lstOrders==null)
                 lstOrders = new List<Guid>();
 
-            if (tb != null)
+            if (tb != null || es != null)
             {
                 // A null OldRecordID matches every row. A value of 255 in OldERegistrationBy or
                 // ERegistrationBy means "not given". Null arguments leave their fields unchanged.
                 foreach (order row in
-                    from p in tb
+                    from p in (tb != null ? tb : es.AsQueryable())
                     where
                     (
                     (((OldRecordID == null) ? (true) : (true))
@@ -93,7 +93,7 @@ namespace DataBaseControlers
                     if (OrderDate != null) row.OrderDate = OrderDate;
                     if (StatusApproved != null) row.StatusApproved = (byte)StatusApproved;
                     if (StoreCode != null) row.StoreCode = (byte)StoreCode;
-                    if(OrderDiscount!=null) row.OrderDiscount = (byte)OrderDiscount;
+                    if(OrderDiscount!=null) row.OrderDiscount = (double)OrderDiscount;
                     if (ERegistrationBy != (EnOrderSendAs)255) row.registrationBy = clsMath.val_byteEnum(ERegistrationBy);
                     if (CustomerName != null) row.CustomerName = (string)CustomerName;
                     if(Order_No!=null) row.Order_No = (int)Order_No;
@@ -230,6 +230,9 @@ namespace DataBaseControlers
             IEnumerable<order> ltb = SelectInTB(tb, null);
             if (ltb != null && ltb.Any())
                 maxOrderNO = ltb.Max(p => p.Order_No)> maxOrderNO ? ltb.Max(p => p.Order_No) : maxOrderNO;
+            if (tb != null)
+                foreach (order p in tb.Context.GetChangeSet().Inserts.OfType<order>())
+                    if (p.Order_No > maxOrderNO) maxOrderNO = p.Order_No;
 
             ltb = SelectInTB(null, es);
             if (ltb != null)
