@@ -81,8 +81,8 @@ namespace DataBaseControlers
             )
         {
             #region فیلتر جستجو
-            // RecordID is accepted but passed as null, so rows are never filtered by it.
-            var exp = GetExpression(null, OrderRecordID, kh_for, factor);
+            // RecordID is passed through, so rows are filtered by it when given.
+            var exp = GetExpression(RecordID, OrderRecordID, kh_for, factor);
             #endregion
             var q = db.ordersfactors.Where(exp).Select(p => p);
             return q.ToList();
@@ -93,8 +93,8 @@ namespace DataBaseControlers
             #region تراکنش لینک تو سیکوئل
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             #endregion
-            // This counts rows in orders, not in ordersfactors.
-            return db.orders.Count();
+            // This counts rows in ordersfactors.
+            return db.ordersfactors.Count();
         }
     }
 }
