@@ -112,7 +112,7 @@ namespace DataBaseControlers
                                Guid? RecordID = null,
                                                    Guid? OrdersFactorRecordID = null)
         {
-            Func<ordersitemfactor, bool> exp = GetExpression(null, OrdersFactorRecordID, null);
+            Func<ordersitemfactor, bool> exp = GetExpression(RecordID, OrdersFactorRecordID, null);
 
             // As in Delete, all rows are loaded before the filter is applied.
             var q = from p in (IEnumerable<ordersitemfactor>)db.ordersitemfactors
@@ -124,7 +124,7 @@ namespace DataBaseControlers
         public int Count()
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
-            return db.orders.Count();
+            return db.ordersitemfactors.Count();
         }
 
     }
