@@ -76,6 +76,8 @@ namespace DataBaseControlers
                 p => (lstIDs.Count == 0 ? true : lstIDs.Contains(p.ID))
                     &&
                     (WithoutID.Count == 0 ? true : !WithoutID.Contains(p.ID))
+                    &&
+                    (Code == null ? true : p.CodeCala == Code)
                 );
 
             return qry.ToList();
