@@ -41,7 +41,7 @@ namespace DataBaseControlers
         {
             string str =
                     "INSERT INTO [dbo].[PriceKala2] " +
-                           "([Code_Cala],[Code_Cala2],[price_for],[price_for2],[price_for3],[price_for4],[ConsumerPrice],PriceType " +
+                           "([Code_Cala],[Code_Cala2],[price_for],[price_for2],[price_for3],[price_for4],[ConsumerPrice],[ConsumerPrice2],[ConsumerPrice3],PriceType " +
                            ",PriceList_ID " +
                            ",RecordID " +
                            ") VALUES (" +
@@ -52,6 +52,8 @@ namespace DataBaseControlers
                         price_for3 + "," +
                         price_for4 + "," +
                         ConsumerPrice + "," +
+                        ConsumerPrice2 + "," +
+                        ConsumerPrice3 + "," +
                         clsMath.val_intEnum(EPriceType) + "," +
                         (!PriceList_ID.HasValue ? "null" : PriceList_ID.ToString()) +
                         ",'" + (!RecordID.HasValue ? System.Guid.NewGuid().ToString() : RecordID.ToString()) +
