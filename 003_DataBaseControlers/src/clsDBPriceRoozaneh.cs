@@ -3,16 +3,17 @@ namespace DataBaseControlers
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Globalization;
     using System.Linq;
 
     public class clsDBPriceRoozaneh
     {
         public int Insert(string date, double price)
         {
-            // The date is quoted with embedded apostrophes doubled, but the price is concatenated
-            // using the current culture's number format, so a culture with a comma decimal
-            // separator would produce a malformed VALUES list.
-            string str = "INSERT INTO [dbo].[priceroozaneh]( [date],[price])VALUES(N'" + (date ?? string.Empty).Replace("'", "''") + "'," + price + ")";
+            // The date is quoted with embedded apostrophes doubled, and the price is concatenated
+            // using the invariant culture's number format, so the VALUES list always uses a
+            // period as its decimal separator.
+            string str = "INSERT INTO [dbo].[priceroozaneh]( [date],[price])VALUES(N'" + (date ?? string.Empty).Replace("'", "''") + "'," + price.ToString(CultureInfo.InvariantCulture) + ")";
             clsDAL._DoCommand(str, false, true, null, null, null, true, new int?());
             // Returns the count that clsDAL left in its shared rowsEffected field after the
             // command ran.
@@ -66,7 +67,7 @@ namespace DataBaseControlers
         {
             // Every row carrying this date is updated, so a duplicated date changes all of its
             // rows and the return value counts them.
-            string str = "UPDATE [dbo].[priceroozaneh] SET [price] = " + price + " WHERE [date] = N'" + (InDate ?? string.Empty).Replace("'", "''") + "'";
+            string str = "UPDATE [dbo].[priceroozaneh] SET [price] = " + price.ToString(CultureInfo.InvariantCulture) + " WHERE [date] = N'" + (InDate ?? string.Empty).Replace("'", "''") + "'";
             clsDAL._DoCommand(str, false, true, null, null, null, true, new int?());
             return clsDAL.rowsEffected;
         }
