@@ -98,7 +98,8 @@ namespace DataBaseControlers
 
             // A zero or null filter argument means that filter is not applied; minRadif and
             // maxRadif bound the row number inclusively.
-            _result = roozDataTable.Where(p => (san_no == 0 || p.san_no == san_no)
+            _result = roozDataTable.Where(p => p.RowState != System.Data.DataRowState.Deleted
+                                            && (san_no == 0 || p.san_no == san_no)
                                             && (Bedeh == null || p.bede == Bedeh)
                                             && (Bestan == null || p.best == Bestan)
                                              && (radif == 0 || p.radif == radif)
@@ -154,8 +155,8 @@ namespace DataBaseControlers
         {
             if (DstBodySanad != null)
             {
-                // With every filter left at its default, this returns all rows of the table,
-                // sorted by voucher then row.
+                // With every filter left at its default, this returns all non-deleted rows of the
+                // table, sorted by voucher then row.
                 System.Collections.Generic.List<DstFactor.roozRow> ListRowRooz = SelectInDT(DstBodySanad.rooz);
                 int i = 1;
                 decimal prevSan_no = 0;
@@ -183,7 +184,7 @@ namespace DataBaseControlers
             }
             else if (tb != null)
             {
-                var ListRowRooz = SelectInTB(sanad, 0, tb, null);
+                var ListRowRooz = SelectInTB(sanad, 0, tb, null).OrderBy(p => p.San_no).ThenBy(p => p.Radif).ToList();
 
                 int i = 1;
                 decimal prevSan_no = 0;
@@ -194,9 +195,8 @@ namespace DataBaseControlers
                         prevSan_no = Row.San_no;
                         i = 1;
                     }
-                    // The database branch renumbers in whatever order the query yields, with no
-                    // explicit sort by voucher and row; the restart at 1 only happens when San_no
-                    // changes, so rows of one voucher must arrive together.
+                    // The database branch renumbers in voucher then row order; the restart at 1
+                    // only happens when San_no changes, so rows of one voucher must arrive together.
                     if (Row.Radif != i)
                         Update(clsMath.val_intN(Row.San_no), clsMath.val_intN(Row.San_no), clsMath.val_intN(i), null, null, null, null
                                     , Event_ID: -1
