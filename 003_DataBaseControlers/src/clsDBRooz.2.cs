@@ -76,8 +76,8 @@ namespace DataBaseControlers
                             // check mode.
                             double sumKala = 0, sumPrice = 0;
 
-                            // Child rows whose parent_radif differs from this product's radif.
-                            foreach (var aicf in dstFactorChild.BFactor.Where(p => p.parent_radif != kala.radif))
+                            // Child rows whose parent_radif equals this product's radif.
+                            foreach (var aicf in dstFactorChild.BFactor.Where(p => p.parent_radif == kala.radif))
                             {
                                 DstFactor.BFactorRow item = aicf;
                                 // Child quantities use m_title settings and product quantities use
@@ -375,7 +375,7 @@ namespace DataBaseControlers
 
                             // Uses the same parent_radif filter as Ttoll 1, but there is no second
                             // pass over rows whose parent_radif is 0.
-                            foreach (var aicf in dstFactorChild.BFactor.Where(p => p.parent_radif != kala.radif))
+                            foreach (var aicf in dstFactorChild.BFactor.Where(p => p.parent_radif == kala.radif))
                             {
                                 DstFactor.BFactorRow item = aicf;
                                 double tedad = clsMath.val_double(utc.GetTedad(item.tedadFactor, item.tullFactor, item.arzzFactor,
