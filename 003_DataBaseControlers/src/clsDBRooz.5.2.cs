@@ -41,7 +41,7 @@ namespace DataBaseControlers
             {
                 code_takh = _Title.C_takh > 0 ? _Title.C_takh : _Title.Bargg == 2 ? clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید) : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_فروش);
             }
-            else if (_Title.Vo_kh == 6)
+            else if (_Title.Vo_kh == 6 && _Title.Bargg != 1 && _Title.Bargg != 3)
             {
                 // Vo_kh 6 falls back to Takhfifat_kol when the title has no own discount account.
                 code_takh = _Title.C_takh > 0 ? _Title.C_takh : clDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.تخفیفات_خرید);
