@@ -122,10 +122,10 @@ namespace DataBaseControlers
                                     _mab += _tedad * l_p.priceVahedFactor;
                                 }
                             }
-                            // This second pass covers child rows whose parent_radif is 0, and it
-                            // does not filter on codeKalaFactor. A row that passes both filters is
-                            // credited twice, once in each loop.
-                            foreach (DstFactor.BFactorRow pp in dstFactorChild.BFactor.Where(_p => _p.parent_radif == 0))
+                            // This second pass covers child rows whose parent_radif is 0 and that
+                            // have no positive codeKalaFactor, so rows already credited in the
+                            // loop above are not credited again here.
+                            foreach (DstFactor.BFactorRow pp in dstFactorChild.BFactor.Where(_p => _p.parent_radif == 0 && _p.codeKalaFactor <= 0))
                             {
                                 double _tedad = _ut.GetTedad(
                                     pp.tedadFactor, pp.tullFactor, pp.arzzFactor, pp.masahatFactor,
