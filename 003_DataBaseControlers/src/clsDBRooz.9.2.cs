@@ -20,9 +20,11 @@ namespace DataBaseControlers
             // A zero or negative amount produces no lines and reports no missing account.
             if (Round > 0)
             {
-                // The missing-account message is raised only when both rounding accounts are zero,
-                // so setting either one lets posting go ahead.
-                if (_Title.RoundHesabUp == 0 && _Title.RoundHesabDown == 0)
+                // The missing-account message is raised when both rounding accounts are zero, or
+                // when the account that RoundType posts to is zero.
+                if ((_Title.RoundHesabUp == 0 && _Title.RoundHesabDown == 0)
+                    || (RoundType == EnRoundType.گرد_به_پائین && _Title.RoundHesabUp == 0)
+                    || (RoundType == EnRoundType.گرد_به_بالا && _Title.RoundHesabDown == 0))
                     lstCodeHesabZero.Add("گرد کردن _ " + UtilitiesMessage.گرد_کردن_فاکتور);
                 else if (!onlyChek)
                 {
