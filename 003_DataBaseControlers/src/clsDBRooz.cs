@@ -27,6 +27,8 @@ namespace DataBaseControlers
             // read it, though the lookup runs in both modes.
             long nCodeTakh = 0;
             clsDBCnfHesab dbCnfHEsab = new clsDBCnfHesab();
+            // Set after the first discounted group, so item stock rows are written only once.
+            bool kalaDone = false;
 
 
 
@@ -317,12 +319,11 @@ namespace DataBaseControlers
 
                         }
 
-                        // This item loop sits inside the group loop, so each discounted item's
-                        // stock row is written once per discounted group, with that group's level
-                        // values. With two discounted groups, every item with a positive
-                        // SumTakhfif gets two stock credit rows.
+                        // This item loop sits inside the group loop, but each discounted item's
+                        // stock row is written only with the first discounted group, taking that
+                        // group's level values.
                         foreach (var c in from p in qkala
-                                          where p.SumTakhfif > 0
+                                          where p.SumTakhfif > 0 && !kalaDone
                                           select p)
                         {
 
@@ -394,7 +395,7 @@ namespace DataBaseControlers
                         // crediting code_kf with the group total, so the item rows take the lower
                         // row numbers.
                         foreach (var c in from p in qkala
-                                          where p.SumTakhfif > 0
+                                          where p.SumTakhfif > 0 && !kalaDone
                                           select p)
                         {
                             if (c.CodeMojodi == 0)
@@ -489,10 +490,10 @@ namespace DataBaseControlers
 
                         }
 
-                        // As with Bargg 2, this runs once per discounted group and takes its level
-                        // values from the current group.
+                        // As with Bargg 2, this runs only with the first discounted group and takes
+                        // its level values from that group.
                         foreach (var h in from p in qkala
-                                          where p.SumTakhfif > 0
+                                          where p.SumTakhfif > 0 && !kalaDone
                                           select p)
                         {
 
@@ -515,6 +516,7 @@ namespace DataBaseControlers
                     }
                 }
 
+                kalaDone = true;
             }
 
         }
