@@ -27,8 +27,8 @@ namespace DataBaseControlers
                 ArrayList ListOfValue = new ArrayList();
                 ListOfValue.Add("@AnnexName");
                 ListOfValue.Add(AnnexName ?? string.Empty);
-                // When Annex is null, no @Annex parameter is added, although the SQL still refers
-                // to @Annex.
+                // When Annex is null, no @Annex parameter is added and the SQL writes NULL in its
+                // place.
                 if (Annex != null)
                 {
                     ListOfValue.Add("@Annex");
@@ -36,7 +36,7 @@ namespace DataBaseControlers
                 }
                 // ID, san_no and Radif are written into the SQL text. The name and the file data
                 // go in as parameters.
-                clsDAL._DoCommand("INSERT INTO [roozannex]([ID] ,[san_no] ,[Radif] ,[AnnexName] ,[Annex] ) VALUES (" + ID + ", "+ san_no +", "+ Radif +", @AnnexName ,@Annex ) ", false, true, ListOfValue);
+                clsDAL._DoCommand("INSERT INTO [roozannex]([ID] ,[san_no] ,[Radif] ,[AnnexName] ,[Annex] ) VALUES (" + ID + ", "+ san_no +", "+ Radif +", @AnnexName ," + (Annex != null ? "@Annex" : "NULL") + " ) ", false, true, ListOfValue);
             }
         }
 
@@ -45,14 +45,14 @@ namespace DataBaseControlers
             if (tb != null)
             {
                 var selInTB = SelectInTB(OldID, tb, null);
-                // The pending inserts are searched by the new ID, not by OldID.
-                if (!selInTB.Any()) selInTB = SelectInTB(ID, null, tb.Context.GetChangeSet().Inserts.OfType<roozannex>());
+                // The pending inserts are searched by OldID.
+                if (!selInTB.Any()) selInTB = SelectInTB(OldID, null, tb.Context.GetChangeSet().Inserts.OfType<roozannex>());
                 foreach (var U in selInTB)
                 {
-                    // Changing the ID changes the primary key of a tracked entity. Radif is not
-                    // updated on this path.
+                    // Changing the ID changes the primary key of a tracked entity.
                     if (U.ID != ID) U.ID = ID;
                     if (U.San_no != san_no) U.San_no = san_no;
+                    if (U.Radif != Radif) U.Radif = Radif;
                     if (U.AnnexName != AnnexName) U.AnnexName = AnnexName;
                     // Byte arrays are compared by reference here, so an equal copy still counts as
                     // a change.
@@ -62,7 +62,7 @@ namespace DataBaseControlers
             else
             {
                 // Radif is written as a quoted Unicode string, while Insert writes it as a number.
-                string strQuery = "UPDATE [roozannex] SET [ID] = " + ID + ",[san_no] = " + san_no + ",[Radif] = N'" + Radif + "' ,[AnnexName] = @AnnexName,[Annex] = @Annex WHERE  ID = " + OldID;
+                string strQuery = "UPDATE [roozannex] SET [ID] = " + ID + ",[san_no] = " + san_no + ",[Radif] = N'" + Radif + "' ,[AnnexName] = @AnnexName,[Annex] = " + (Annex != null ? "@Annex" : "NULL") + " WHERE  ID = " + OldID;
                 ArrayList ListOfValue = new ArrayList();
                 ListOfValue.Add("@AnnexName");
                 ListOfValue.Add(AnnexName ?? string.Empty);
