@@ -619,7 +619,7 @@ select username,id from users where id= @BusyUser";
             {
                 string res =
                     DstBodySanad.roozheader.Any()
-                        ? DstBodySanad.roozheader.Max(p => p.date)
+                        ? DstBodySanad.roozheader.Min(p => p.date)
                         : clsPublicUtilityVariable.cur_date;
                 return res;
             }
@@ -854,9 +854,9 @@ select username,id from users where id= @BusyUser";
 
 
                              " when " + (clsMath.val_intEnum(EnTypeCodeHesab.FrkhrAsnsNaghd)) +
-                             " then " + (clsMath.val_intEnum(EnTypeCodeHesab.FrAsnsGhesti)) +
-                             " when " + (clsMath.val_intEnum(EnTypeCodeHesab.FrkhrAsnsGhest)) +
                              " then " + (clsMath.val_intEnum(EnTypeCodeHesab.FrAsnsNaghd)) +
+                             " when " + (clsMath.val_intEnum(EnTypeCodeHesab.FrkhrAsnsGhest)) +
+                             " then " + (clsMath.val_intEnum(EnTypeCodeHesab.FrAsnsGhesti)) +
 
 
                              " end" +
