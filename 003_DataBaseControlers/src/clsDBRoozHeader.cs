@@ -618,7 +618,7 @@ namespace DataBaseControlers
             else
             {
                 string date = (from p in DstBodySanad.roozheader select p.date).Any()
-                    ? (from p in DstBodySanad.roozheader select p.date).Max()
+                    ? (from p in DstBodySanad.roozheader select p.date).Min()
                     : clsPublicUtilityVariable.cur_date;
                 return date;
             }
