@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Linq;
 using System.Data.OleDb;
+using System.Globalization;
 using System.Linq;
 using System.Transactions;
 using System.Windows.Forms;
@@ -47,9 +48,9 @@ namespace DataBaseControlers
                 if (tb == null)
                 {
                     string q = "INSERT INTO [roozheadergrouplevel] ([IDLevelAfloat],[San_no],[Status],[TypeGroupLevel],[PerValue1],[PerValue2],[Event_ID],[Event_Row]) VALUES ("
-                    + IDLevelAfloat + "," + san_no + "," + clsMath.val_byteEnum(EStatusGroupLevel) + "," + clsMath.val_byteEnum(ETypeGroupLevel) + "," + PerValue1 + "," + PerValue2 + "," + Event_ID + "," + Event_Row + ")";
+                    + IDLevelAfloat + "," + san_no + "," + clsMath.val_byteEnum(EStatusGroupLevel) + "," + clsMath.val_byteEnum(ETypeGroupLevel) + "," + PerValue1.ToString(CultureInfo.InvariantCulture) + "," + PerValue2.ToString(CultureInfo.InvariantCulture) + "," + Event_ID + "," + Event_Row + ")";
                     // Values are concatenated into the SQL text. The decimal and double parts
-                    // therefore go through the current culture's ToString.
+                    // are written in the invariant culture.
                     clsDAL._DoCommand(q, false, true);
                 }
                 else
@@ -131,8 +132,8 @@ namespace DataBaseControlers
             }
             else
             {
-                string q = "UPDATE [roozheadergrouplevel]  SET [IDLevelAfloat] = IDLevelAfloat ,[San_no] =" + san_no + ",[Status] =" + clsMath.val_byteEnum(EStatusGroupLevel) + ",[TypeGroupLevel] =" + clsMath.val_byteEnum(ETypeGroupLevel)
-                + ",[PerValue1] =" + PerValue1 + ",[PerValue2] =" + PerValue2 + ",[Event_ID] =" + Event_ID + ",[Event_Row] =" + Event_Row + "WHERE recIndex =" + OldRecIndex;
+                string q = "UPDATE [roozheadergrouplevel]  SET [IDLevelAfloat] =" + IDLevelAfloat + ",[San_no] =" + san_no + ",[Status] =" + clsMath.val_byteEnum(EStatusGroupLevel) + ",[TypeGroupLevel] =" + clsMath.val_byteEnum(ETypeGroupLevel)
+                + ",[PerValue1] =" + (PerValue1 == null ? "[PerValue1]" : PerValue1.Value.ToString(CultureInfo.InvariantCulture)) + ",[PerValue2] =" + (PerValue2 == null ? "[PerValue2]" : PerValue2.Value.ToString(CultureInfo.InvariantCulture)) + ",[Event_ID] =" + Event_ID + ",[Event_Row] =" + Event_Row + "WHERE recIndex =" + OldRecIndex;
                 clsDAL._DoCommand(q, false, true);
             }
         }
