@@ -59,7 +59,7 @@ namespace DataBaseControlers
                     // Rows already deleted are skipped, because reading fields of a deleted
                     // DataRow throws.
                     var Sanad = DstBodySanad.roozuser.Where(p => p.RowState != DataRowState.Deleted && (san_no > 0 ? p.san_no == san_no : true) &&
-                        (userID > 0 ? p.userID == userID : true) && (TypeSabt > 0 ? p.TypeSabt == TypeSabt : true));
+                        (userID > 0 ? p.userID == userID : true) && (TypeSabt > 0 ? p.TypeSabt == TypeSabt : true)).ToList();
 
                     foreach (DstFactor.roozuserRow r in Sanad)
                     {
@@ -79,9 +79,9 @@ namespace DataBaseControlers
                     }
                     else
                     {
-                        IEnumerable<roozuser> LinqQuery = SelectInTB(san_no, TypeSabt, DB.roozusers, null);
+                        IEnumerable<roozuser> LinqQuery = SelectInTB(san_no, userID, TypeSabt, DB.roozusers, null);
                         if (!LinqQuery.Any())
-                            LinqQuery = SelectInTB(san_no, TypeSabt, null, DB.GetChangeSet().Inserts.OfType<roozuser>());
+                            LinqQuery = SelectInTB(san_no, userID, TypeSabt, null, DB.GetChangeSet().Inserts.OfType<roozuser>());
                         foreach (roozuser s in LinqQuery)
                             DB.roozusers.DeleteOnSubmit(s);
                     }
@@ -342,6 +342,16 @@ namespace DataBaseControlers
                 else if (((SelectedRowsForSabt != null && SelectedRowsForSabt.Length != 0) || (querySanad != null && querySanad.Count() != 0)) && i == User.TypeSabt)
                 {
                     //Update
+                    if (DstBodySanad == null && TB == null)
+                    {
+                        foreach (roozuser s in querySanad.ToList())
+                        {
+                            if (s.userID != User.ID) s.userID = User.ID;
+                            if (Utilities.clsStaticFunction.ToStringNull(s.Time) != Time) s.Time = Time;
+                            if (Utilities.clsStaticFunction.ToStringNull(s.Date) != Date) s.Date = Date;
+                        }
+                    }
+                    else
                      Update(san_no, i, san_no, User.ID, Time, i, Date, Event_ID, 0, null, DstBodySanad == null ? null :DstBodySanad.roozuser, TB , User.UserName);
                 }
             }
