@@ -73,8 +73,8 @@ namespace DataBaseControlers
                     u.Event_Row = 0;
 
                     u.SMSService_ID = SMSService_ID;
-                    // The cast narrows to byte, so only list IDs from 0 to 255 keep their value.
-                    u.BayganiList_ID = (byte)BayganiList_ID;
+                    // The list ID is stored as given, with its full range kept.
+                    u.BayganiList_ID = BayganiList_ID;
 
                 }
             }
@@ -106,7 +106,9 @@ namespace DataBaseControlers
             if (tb != null)
             {
                 IQueryable<smsservicebaygani> query =
-                    tb.Where(p => exp(p));
+                    tb.Where(p =>
+                    (SMSService_ID == null ? true : p.SMSService_ID == SMSService_ID)
+                    && (BayganiList_ID == null ? true : p.BayganiList_ID == BayganiList_ID));
 
                 foreach (smsservicebaygani p in query)
                 {
