@@ -24,14 +24,14 @@ namespace DataBaseControlers
 
         public void Insert(string Sharh ,decimal Code , Enssharh Essharh, long etebar, string point, long Event_ID, int Event_Row, string title)
         {
-            string commandText = "insert into ssharh(sshhr, Code, t_cc, etebar,point,title) VALUES (N'" + EscapeSql(Sharh) + "'," + Code + ",N'" +Essharh + "'," + etebar + "," + point +",N'" + EscapeSql(title) +"')";
+            string commandText = "insert into ssharh(sshhr, Code, t_cc, etebar,point,Event_ID,Event_Row,title) VALUES (N'" + EscapeSql(Sharh) + "'," + Code + ",N'" +Essharh + "'," + etebar + ",N'" + EscapeSql(point) + "'," + Event_ID + "," + Event_Row + ",N'" + EscapeSql(title) +"')";
             clsDAL._DoCommand(commandText);
 
         }
 
         public void Update(string oldSharh, int oldCode, Enssharh oldEssharh, string Sharh, int Code, Enssharh Essharh, long etebar, string point, long Event_ID, int Event_Row, string title)
         {
-            string commandText = "UPDATE ssharh SET sshhr = N'" + EscapeSql(Sharh) + "' ,code = " + Code + ",t_cc = N'" +Essharh + "',etebar = " + etebar + ",point = " + point + ",Event_ID =" + Event_ID + ",Event_Row = " + Event_Row + ",title = N'" + EscapeSql(title) + "' WHERE sshhr=N'" + EscapeSql(oldSharh) + "' And code =" + oldCode + " And t_cc=N'" + clsStaticFunction.ToStringNull(oldEssharh) + "' ";
+            string commandText = "UPDATE ssharh SET sshhr = N'" + EscapeSql(Sharh) + "' ,code = " + Code + ",t_cc = N'" +Essharh + "',etebar = " + etebar + ",point = N'" + EscapeSql(point) + "',Event_ID =" + Event_ID + ",Event_Row = " + Event_Row + ",title = N'" + EscapeSql(title) + "' WHERE sshhr=N'" + EscapeSql(oldSharh) + "' And code =" + oldCode + " And t_cc=N'" + clsStaticFunction.ToStringNull(oldEssharh) + "' ";
             clsDAL._DoCommand(commandText);
 
         }
@@ -150,7 +150,7 @@ namespace DataBaseControlers
         }
         public void SelectSyneKar(Enssharh Essharh, ref DataTable dtSynehKar, string code = "")
         {
-            clsDAL._Select(ref dtSynehKar, "SELECT code, sshhr,RecordID FROM ssharh WHERE " + (code != "" ? " code = " + code + " and " : "") + "T_CC='" + Essharh.ToString() + "' order by Code");
+            clsDAL._Select(ref dtSynehKar, "SELECT code, sshhr,RecordID FROM ssharh WHERE " + (code != "" ? " code = N'" + EscapeSql(code) + "' and " : "") + "T_CC='" + Essharh.ToString() + "' order by Code");
         }
 
         public DataTable ChartMogSynehKar(string DBName, string SalMali, string Filter)
