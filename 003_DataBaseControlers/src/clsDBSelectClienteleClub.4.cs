@@ -139,7 +139,7 @@ namespace DataBaseControlers
             if (WithMonth && WithYear) { startIndex = 0; length = 10; }
             else if (!WithMonth && !WithYear) { startIndex = 7; length = 3; }
             else if (WithMonth && !WithYear) { startIndex = 4; length = 6; }
-            else { }
+            else { startIndex = 0; length = 4; }
             if (!string.IsNullOrEmpty(FromBirthDate) || !string.IsNullOrEmpty(ToBirthDate))
             {
                 if (!string.IsNullOrEmpty(FromBirthDate)) visibaleExpression = objLinq.CombainExpressions<TFClienteleClubCustomerResult, bool>(
