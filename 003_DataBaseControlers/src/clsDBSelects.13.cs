@@ -190,6 +190,8 @@ group by
                       ShomareAval = p.ShomareAval,
                       CountBarggChek = p.CountBarggChek,
                       CountChekPar = p.CountChekPar,
+                      recIndex = p.recIndex,
+                      RowNumber = p.RowNumber,
                   }).ToList();
 
                     existsNewDastChek = true;
