@@ -130,9 +130,9 @@ namespace DataBaseControlers
                 else if (codd_1.ToString().Length > clsCnf.tpl1 && codd_1.ToString().Length <= clsCnf.tpl1 + clsCnf.tpl2)
                 {
 
-                    pardakht_dryaft_string += " AND kol >= " + codd_1.ToString().Substring(0, clsCnf.tpl1) + " AND moin >= " + codd_1.ToString().Substring(clsCnf.tpl1, codd_1.ToString().Length - clsCnf.tpl1);
+                    pardakht_dryaft_string += " AND (kol > " + codd_1.ToString().Substring(0, clsCnf.tpl1) + " OR (kol = " + codd_1.ToString().Substring(0, clsCnf.tpl1) + " AND moin >= " + codd_1.ToString().Substring(clsCnf.tpl1, codd_1.ToString().Length - clsCnf.tpl1) + "))";
 
-                    hasbTradeCodeMappingBank += " AND kol >= " + codd_1.ToString().Substring(0, clsCnf.tpl1) + " AND moin >= " + codd_1.ToString().Substring(clsCnf.tpl1, codd_1.ToString().Length - clsCnf.tpl1);
+                    hasbTradeCodeMappingBank += " AND (kol > " + codd_1.ToString().Substring(0, clsCnf.tpl1) + " OR (kol = " + codd_1.ToString().Substring(0, clsCnf.tpl1) + " AND moin >= " + codd_1.ToString().Substring(clsCnf.tpl1, codd_1.ToString().Length - clsCnf.tpl1) + "))";
                 }
                 else
                 {
@@ -151,9 +151,9 @@ namespace DataBaseControlers
                 else if (codd_2.ToString().Length > clsCnf.tpl1 && codd_2.ToString().Length <= clsCnf.tpl1 + clsCnf.tpl2)
                 {
 
-                    pardakht_dryaft_string += " AND kol <= " + codd_2.ToString().Substring(0, clsCnf.tpl1) + " AND moin <= " + codd_2.ToString().Substring(clsCnf.tpl1, codd_2.ToString().Length - clsCnf.tpl1);
+                    pardakht_dryaft_string += " AND (kol < " + codd_2.ToString().Substring(0, clsCnf.tpl1) + " OR (kol = " + codd_2.ToString().Substring(0, clsCnf.tpl1) + " AND moin <= " + codd_2.ToString().Substring(clsCnf.tpl1, codd_2.ToString().Length - clsCnf.tpl1) + "))";
 
-                    hasbTradeCodeMappingBank += " AND kol <= " + codd_2.ToString().Substring(0, clsCnf.tpl1) + " AND moin <= " + codd_2.ToString().Substring(clsCnf.tpl1, codd_2.ToString().Length - clsCnf.tpl1);
+                    hasbTradeCodeMappingBank += " AND (kol < " + codd_2.ToString().Substring(0, clsCnf.tpl1) + " OR (kol = " + codd_2.ToString().Substring(0, clsCnf.tpl1) + " AND moin <= " + codd_2.ToString().Substring(clsCnf.tpl1, codd_2.ToString().Length - clsCnf.tpl1) + "))";
                 }
                 else
                 {
@@ -253,7 +253,7 @@ namespace DataBaseControlers
             if (ESetrr == EnSetrr.Moin_ChackListAmargarChack || ESetrr == EnSetrr.Tafzili_ChackListAmargarChack)
             {
                 var query = outTable.AsEnumerable()
-                        .Where(r => r.Field<string>("laghv") == "1");
+                        .Where(r => r.Table.Columns.Contains("laghv") && r.Field<string>("laghv") == "1");
 
                 foreach (DataRow row in query)
                 {
@@ -267,7 +267,7 @@ namespace DataBaseControlers
                 if (ESetrr == EnSetrr.Tafzili_ChackListAmargarChack)
                 {
                     var query1 = outTable.AsEnumerable()
-                       .Where(r => r.Field<string>("modnevisi") == "1");
+                       .Where(r => r.Table.Columns.Contains("modnevisi") && r.Field<string>("modnevisi") == "1");
 
                     foreach (DataRow row in query1)
                     {
