@@ -135,6 +135,7 @@ namespace DataBaseControlers
                 ListEBedBesModat.Add(clsMath.val_byteEnum(EnBedBes.Bestan));
             }
             else throw new Exception(clsFenvoTia.GetNameESetrr(ESetrr));
+            listX = listX.Where(p => (ListEBedBes.Count > 0 ? ListEBedBes.Contains((byte)p.EBedBes) : true) && (ListEBedBesModat.Count > 0 ? ListEBedBesModat.Contains((byte)p.EBedBesModat) : true)).ToList();
 
             // Trial balance reports sort by the period balance; the other types sort by the total
             // balance, largest first.
