@@ -13,9 +13,10 @@ namespace DataBaseControlers
         public int insert(string Name, string FatherName, string DateMembership, string Emission, string Office, EnStockHolderTypeBlock EStockHolderTypeBlock, double? Authenticity, System.Data.Linq.Table<stockholder> tb)
         {
             var ins = new stockholder();
-            // The ID is one more than the largest stored ID. Rows queued by earlier inserts in
-            // this batch are not counted, so two inserts before a submit get the same ID.
-            ins.ID = GetMaxID() + 1;
+            // The ID is one more than the largest ID, counting both stored rows and rows queued
+            // by earlier inserts in this batch.
+            var pendingMaxID = tb.Context.GetChangeSet().Inserts.OfType<stockholder>().Select(p => p.ID).DefaultIfEmpty(0).Max();
+            ins.ID = System.Math.Max(GetMaxID(), pendingMaxID) + 1;
             ins.Name = Name;
             ins.FatherName = FatherName;
             ins.DateMembership = DateMembership;
