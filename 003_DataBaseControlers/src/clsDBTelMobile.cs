@@ -121,7 +121,7 @@ namespace DataBaseControlers
             }
             else if (dtbl != null)
             {
-                var selMobile = dtbl.Where(p => p.RowState != DataRowState.Deleted && p.ID == oldID);
+                var selMobile = dtbl.Where(p => p.RowState != DataRowState.Deleted && p.tel_Id == oldTelID && p.ID == oldID);
 
                 foreach (var tele in selMobile)
                 {
