@@ -53,14 +53,15 @@ namespace DataBaseControlers
                     Result = insert(Event_ID, maxTelId, ETypePhone, IDPhone, codeCity, Phone, tb);
                 }
                 else
-                    upDate(Event_ID, maxTelId, oldETypePhone, IDPhone, ETypePhone, codeCity, Phone, tb);
+                    Result = upDate(Event_ID, maxTelId, oldETypePhone, IDPhone, ETypePhone, codeCity, Phone, tb);
             }
             else if (oldIDPhone != 0 && Phone == string.Empty)
             {
                 Result = Delete(Event_ID, maxTelId, oldETypePhone, oldIDPhone, tb);
-                // Steps the caller's running counter back so the next insert reuses the freed
-                // slot.
-                IDPhone = IDPhone - 1;
+                // Steps the caller's running counter back when the removed phone held the last
+                // issued ID, so the next insert reuses the freed slot.
+                if (IDPhone == oldIDPhone)
+                    IDPhone = IDPhone - 1;
             }
             return Result;
         }
@@ -187,7 +188,7 @@ namespace DataBaseControlers
             }
             else if (dtbl != null)
             {
-                foreach (TaldeTor.telphoneRow drr in dtbl.Where<TaldeTor.telphoneRow>(p => p.RowState != DataRowState.Deleted && p.ID == oldID && (ETypePhone == 0 || p.Type == Utilities.clsMath.val_byteEnum(ETypePhone))))
+                foreach (TaldeTor.telphoneRow drr in dtbl.Where<TaldeTor.telphoneRow>(p => p.RowState != DataRowState.Deleted && p.tel_Id == oldTel_ID && p.ID == oldID && (oldETypePhone == 0 || p.Type == Utilities.clsMath.val_byteEnum(oldETypePhone))).ToList())
                 {
                     if (CodeCity != null && drr.CodeCity != CodeCity)
                     {
