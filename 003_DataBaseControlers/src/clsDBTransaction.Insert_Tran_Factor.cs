@@ -310,10 +310,10 @@ namespace DataBaseControlers
             if (drwFactor.Length > 0)
             {
                 // The stock check runs only when the title setting has no 'n', has 'N' (or 'X'
-                // with composite goods given) at an index above 0, and the document removes goods
+                // with composite goods given) anywhere in it, and the document removes goods
                 // from stock.
                 if (Title.Ssett.IndexOf('n') < 0 &&
-                    (Title.Ssett.IndexOf('N') > 0 || (lstKalaTarkibi != null && Title.Ssett.IndexOf('X') > 0)) &&
+                    (Title.Ssett.IndexOf('N') > -1 || (lstKalaTarkibi != null && Title.Ssett.IndexOf('X') > -1)) &&
                     new clsUTCommon().IsKhoroj(Title.Vo_kh, Title.amat, EnVOKHType.Mode1))
                 {
                     ViewLevelAfloat objViewLevelAfloat1 = new ViewLevelAfloat();
