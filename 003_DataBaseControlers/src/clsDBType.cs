@@ -106,7 +106,7 @@ namespace DataBaseControlers
         //-------------------------------------------------------------------
         public void UpdateSaghfeKharid(int code, double? SaghfeKharid)
         {
-            String SQL = "UPDATE type SET [SaghfeKharid]=" + SaghfeKharid +
+            String SQL = "UPDATE type SET [SaghfeKharid]=" + (SaghfeKharid.HasValue ? SaghfeKharid.Value.ToString("R", CultureInfo.InvariantCulture) : "NULL") +
                 " WHERE code = " + code;
             clsDAL._DoCommand(SQL);
         }
