@@ -49,7 +49,9 @@ namespace DataBaseControlers
             // name.
             string OldSalMali = objDBDB.correctDBName(oldSalmali);
             // Copies whole rows with Select *, so both databases need the same column order; an
-            // empty list leaves "in ()" in the text.
+            // empty list copies nothing.
+            if (ListTypeLevelAfloat.Count == 0)
+                return;
             string Query = "INSERT INTO typelevelafloat  Select * from "+OldSalMali +".dbo.typelevelafloat where IDType in ("+string.Join(",",ListTypeLevelAfloat.Select(z=>z.IDType).ToList())+")";
             DBNew.ExecuteCommand(Query);
         }
