@@ -733,8 +733,8 @@ namespace DataBaseControlers
         {
 
             clsDAL._DoCommand("ALTER LOGIN [sa] WITH DEFAULT_DATABASE=[master], DEFAULT_LANGUAGE=[us_english], CHECK_EXPIRATION=OFF, CHECK_POLICY=OFF ");
-            string strSQL = "ALTER LOGIN [" + loginName + "] WITH PASSWORD=N'" + new clsUtUsers().CreateSaPassword() +
-              (oldPass != string.Empty ? "' OLD_PASSWORD=N'" + oldPass + "'" : "");
+            string strSQL = "ALTER LOGIN [" + loginName + "] WITH PASSWORD=N'" + new clsUtUsers().CreateSaPassword() + "'" +
+              (oldPass != string.Empty ? " OLD_PASSWORD=N'" + EscapeSql(oldPass) + "'" : "");
             clsDAL._DoCommand(strSQL);
 
             return true;
