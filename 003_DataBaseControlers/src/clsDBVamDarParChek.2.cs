@@ -235,8 +235,8 @@ namespace DataBaseControlers
             Mablag = 0; Count = 0; EDarParVam = 0;
             Utilities.clsUTChekHeader objUTChekHeader = new Utilities.clsUTChekHeader();
 
-            var queryresult = DstBodySanad.VamDarParChek.Join(
-                DstBodySanad.chekheader,
+            var queryresult = DstBodySanad.VamDarParChek.Where(VC => VC.RowState != DataRowState.Deleted).Join(
+                DstBodySanad.chekheader.Where(C => C.RowState != DataRowState.Deleted),
                 VC => new { VC.radif_ch, VC.d_p, VC.doreh }, C => new { C.radif_ch, C.d_p, C.doreh }, (VC, C) => new { VC, C }
                 ).Where(a => ListEnD_P.Contains(objUTChekHeader.GetED_P(a.VC.d_p))).Select(a => new { C = a.C, TypeVam = a.VC.TypeVam }).ToList();
 
