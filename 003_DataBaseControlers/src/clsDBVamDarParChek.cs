@@ -165,7 +165,7 @@ namespace DataBaseControlers
 
 
 
-                foreach (DstFactor.VamDarParChekRow lst in qry)
+                foreach (DstFactor.VamDarParChekRow lst in qry.ToList())
                     lst.Delete();
 
                 return;
@@ -187,7 +187,7 @@ namespace DataBaseControlers
         {
             string strWhere = "";
             strWhere += IDVam > 0 ? ((strWhere != "") ? " And " : "") + "IDVam =" + IDVam : "";
-            strWhere += TypeVam > 0 ? ((strWhere != "") ? " And " : "") + " TypeVam=" + TypeVam : " 1=1 ";
+            strWhere += TypeVam > 0 ? ((strWhere != "") ? " And " : "") + " TypeVam=" + TypeVam : ((strWhere != "") ? " And " : "") + " 1=1 ";
             strWhere += radif_ch != 0 ? ((strWhere != "") ? " And " : "") + " radif_ch =" + radif_ch : "";
             strWhere += d_p != string.Empty ? ((strWhere != "") ? " And " : "") + " d_p = N'" + EscapeSqlText(d_p) + "'" : "";
             strWhere += doreh > 0 ? ((strWhere != "") ? " And " : "") + " doreh =" + doreh : "";
@@ -247,7 +247,7 @@ namespace DataBaseControlers
 
 
 
-            var d2 = (from VC in DstBodySanad.VamDarParChek
+            var d2 = (from VC in DstBodySanad.VamDarParChek.Where(r => r.RowState != DataRowState.Deleted)
                       join C in DstBodySanad.chekheader
                           on new { VC.radif_ch, VC.d_p, VC.doreh } equals new { C.radif_ch, C.d_p, C.doreh }
                       select new { VC, C })
