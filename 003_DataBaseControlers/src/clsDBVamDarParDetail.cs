@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Data.Linq;
 using System.Collections;
 using Utilities;
@@ -53,9 +54,9 @@ namespace DataBaseControlers
             else
             {
                 // A null date is written as an empty string. Quotes are doubled so the text stays
-                // inside the N'' literal. The decimals are joined using the current culture's
+                // inside the N'' literal. The decimals are joined using the invariant culture's
                 // format.
-                string sql = "INSERT INTO [VamDarParDetail] ([MablagGest],[dateGhest],[IDVam],[TypeVam],[RadifVam],[BusyUser],[MablagDarPar]) VALUES(" + MablagGest + ",N'" + (dateGhest ?? "").Replace("'", "''") + "'," + IDVam + "," + TypeVam + "," + RadifVam + "," + BusyUser + "," + MablagDarPar + ")";
+                string sql = "INSERT INTO [VamDarParDetail] ([MablagGest],[dateGhest],[IDVam],[TypeVam],[RadifVam],[BusyUser],[MablagDarPar]) VALUES(" + MablagGest.ToString(CultureInfo.InvariantCulture) + ",N'" + (dateGhest ?? "").Replace("'", "''") + "'," + IDVam + "," + TypeVam + "," + RadifVam + "," + BusyUser + "," + MablagDarPar.ToString(CultureInfo.InvariantCulture) + ")";
                 clsDAL._DoCommand(sql);
             }
         }
@@ -131,12 +132,12 @@ namespace DataBaseControlers
                 // The SQL path only puts a column in SET when its value was supplied. BusyUser is
                 // set only when it is above zero.
                 string sql = "UPDATE [VamDarParDetail] SET [IDVam] =" + IDVam +
-                                (MablagGest != null ? ",[MablagGest] =" + MablagGest : "") +
+                                (MablagGest != null ? ",[MablagGest] =" + MablagGest.Value.ToString(CultureInfo.InvariantCulture) : "") +
                                 (dateGhest != null ? ",[dateGhest] = N'" + dateGhest.Replace("'", "''") + "'" : "") +
                                 ",[TypeVam] =" + TypeVam +
                                 ",[RadifVam] =" + RadifVam +
                                 (BusyUser > 0 ? ",[BusyUser] =" + BusyUser : "") +
-                                (MablagDarPar != null ? ",[MablagDarPar] =N'" + MablagDarPar + "'" : "") +
+                                (MablagDarPar != null ? ",[MablagDarPar] =N'" + MablagDarPar.Value.ToString(CultureInfo.InvariantCulture) + "'" : "") +
                          " WHERE IDVam =" + oldIDVam + " And TypeVam=" + oldTypeVam + " And RadifVam =" + oldRadifVam;
 
 
