@@ -27,7 +27,7 @@ namespace DataBaseControlers
                 // TypeCode goes; a CodeHesab of 0 likewise drops the account filter and deletes
                 // all accounts of the loan.
                 string sql = "DELETE FROM [VamDarParHesab] WHERE TypeCode = " + ETypeCodeDarParHesab + " And IDVam = " + IDVam +
-               (TypeVam != (byte)Utilities.EnTypeCodeDarParHesab.esterdadi ? " And TypeVam = " + TypeVam : "") +
+               (ETypeCodeDarParHesab != (byte)Utilities.EnTypeCodeDarParHesab.esterdadi ? " And TypeVam = " + TypeVam : "") +
                (CodeHesab != 0 ? " And CodeHesab = " + CodeHesab : "");
 
                 DataBaseControlers.clsDAL._DoCommand(sql);
@@ -110,17 +110,18 @@ namespace DataBaseControlers
             }
             else
             {
-                // A null old value becomes empty text here, which leaves the WHERE clause with
-                // nothing after the equals sign.
+                // A null old value drops its condition here, so it matches any value as in the
+                // dataset branch.
                 string sql = "UPDATE [VamDarParHesab] SET " +
                     "[TypeCode] =" + ETypeCodeDarParHesab +
                    ",[IDVam] =" + IDVam +
                    ",[TypeVam] =" + TypeVam +
                    ",[CodeHesab] =" + CodeHesab +
-               " WHERE TypeCode =" + oldETypeCodeDarParHesab +
-                " And IDVam =" + oldIDVam +
-                " And TypeVam =" + oldTypeVam +
-                " And CodeHesab =" + oldCodeHesab;
+               " WHERE 1 = 1" +
+                (oldETypeCodeDarParHesab != null ? " And TypeCode =" + oldETypeCodeDarParHesab : "") +
+                (oldIDVam != null ? " And IDVam =" + oldIDVam : "") +
+                (oldTypeVam != null ? " And TypeVam =" + oldTypeVam : "") +
+                (oldCodeHesab != null ? " And CodeHesab =" + oldCodeHesab : "");
                 DataBaseControlers.clsDAL._DoCommand(sql);
             }
         }
