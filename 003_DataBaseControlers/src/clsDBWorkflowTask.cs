@@ -24,8 +24,8 @@ namespace DataBaseControlers
             res.Name = Name;
             res.Description = Description;
             // -1 is the "no receiver" marker and leaves the column unset; a null argument also
-            // passes this check, and .Value then throws InvalidOperationException.
-            if (ReceiverUser_ID != -1) res.ReceiverUser_ID = ReceiverUser_ID.Value;
+            // leaves it unset.
+            if (ReceiverUser_ID != null && ReceiverUser_ID != -1) res.ReceiverUser_ID = ReceiverUser_ID.Value;
             res.OtherUser = OtherUser;
             // Unlike ReceiverUser_ID, -1 leaves this unset and null is stored as null, so no
             // exception.
