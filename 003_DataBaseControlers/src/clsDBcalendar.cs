@@ -129,6 +129,8 @@ namespace DataBaseControlers
                 // The context is put on clsDAL.tn so that both SubmitChanges calls below commit or
                 // roll back together.
                 DataBaseControlers.clsDAL._BeginTransaction(true, true, IsolationLevel.ReadCommitted, null);
+                try
+                {
                 linqDataBase.Transaction = DataBaseControlers.clsDAL.tn;
                 clsDB_parameter lDB_Parameter = new clsDB_parameter();
                 clsDB_PersonalDay lDB_PersonalDay = new clsDB_PersonalDay();
@@ -267,8 +269,6 @@ namespace DataBaseControlers
                 }
                 //*****************************************************************************************************
 
-                try
-                {
                     linqDataBase.SubmitChanges();
 
                     // Re-inserts go in a second submit, so the deletions from the first submit are
