@@ -56,6 +56,12 @@ namespace DataBaseControlers
                         itm.Serial = Serial;
                 }
             }
+            else if (es != null)
+            {
+                foreach (var itm in es.Where(p => OldRecordID == null || p.RecordID == OldRecordID))
+                    if (Serial != null && itm.Serial != Serial)
+                        itm.Serial = Serial;
+            }
         }
         #endregion
 
