@@ -112,7 +112,7 @@ namespace DataBaseControlers
                     }
                     else
                     {
-                        DataRow[] dataRows = _publicationMonitor.EnumLogReaderAgent().Tables[0].Select("subscriber_db = " + subscriptionDbName);
+                        DataRow[] dataRows = _publicationMonitor.EnumLogReaderAgent().Tables[0].Select("subscriber_db = '" + subscriptionDbName + "'");
                         if (dataRows.Length > 0)
                         {
                             clsMonitor.PublisherAgentInformation temp = new clsMonitor.PublisherAgentInformation();
@@ -149,7 +149,7 @@ namespace DataBaseControlers
                     }
                     else
                     {
-                        DataRow[] dataRows = _publicationMonitor.EnumSnapshotAgent().Tables[0].Select("subscriber_db = " + subscriptionDbName);
+                        DataRow[] dataRows = _publicationMonitor.EnumSnapshotAgent().Tables[0].Select("subscriber_db = '" + subscriptionDbName + "'");
                         if (dataRows.Length > 0)
                         {
                             clsMonitor.PublisherAgentInformation temp = new clsMonitor.PublisherAgentInformation();
