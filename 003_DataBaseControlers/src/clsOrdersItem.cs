@@ -469,6 +469,7 @@ namespace DataBaseControlers
     /// One serial entry of an order line. Radif here is decimal while clsOrdersItem.Radif is int,
     /// so copying between them needs a conversion.
     /// </summary>
+    [Serializable]
     public class clsSerial
     {
         Guid recordID;
