@@ -74,6 +74,10 @@ namespace DataBaseControlers
                 clsReplicationPublicMethods.ReportProgressAndGetCancel(80, "ساخت snapshot", "", false, worker, e);
                 publication.GeneratingInitialSnapshot();
             }
+            else
+            {
+                result = false;
+            }
 
             clsMonitor clsConnection = new clsMonitor(worker, e, publicationDbName, _publisherDeviceName);
             if (clsConnection.IsPublicationMonitorExists)
