@@ -82,6 +82,7 @@ namespace DataBaseControlers
 
                     TransPublication publication = new TransPublication();
                     publication.Name = _publicationName;
+                    publication.DatabaseName = _publicationDbName;
 
                     publication.ConnectionContext = publisherConnection;
 
@@ -377,8 +378,8 @@ namespace DataBaseControlers
 
                         foreach (TransSubscription subscription in publication.TransSubscriptions)
                         {
-                            if (subscription.SubscriptionDBName == _subscriptionDbName
-                                && subscription.SubscriberName == _subscriberName)
+                            if (string.Equals(subscription.SubscriptionDBName, _subscriptionDbName, StringComparison.OrdinalIgnoreCase)
+                                && string.Equals(subscription.SubscriberName, _subscriberName, StringComparison.OrdinalIgnoreCase))
                             {
                                 subscription.Remove();
                             }
