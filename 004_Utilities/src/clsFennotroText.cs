@@ -209,7 +209,14 @@ namespace Utilities
             XDocument XConfigFile;
             if (File.Exists(pathConfigText))
             {
-                XConfigFile = XDocument.Load(pathConfigText, LoadOptions.SetLineInfo);
+                try
+                {
+                    XConfigFile = XDocument.Load(pathConfigText, LoadOptions.SetLineInfo);
+                }
+                catch (System.Xml.XmlException)
+                {
+                    XConfigFile = new XDocument(new XDeclaration("1.0", "utf-8", null));
+                }
             }
             else
             {
