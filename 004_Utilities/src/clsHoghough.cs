@@ -183,6 +183,12 @@ namespace Utilities
             // Null, empty or blank input is treated as zero hours.
             st = string.IsNullOrEmpty(st) || string.IsNullOrWhiteSpace(st) ? "0" : st.Trim();
             #endregion
+            string mos0 = "";
+            if (st[0] == '-')
+            {
+                mos0 = "-";
+                st = st.Remove(0, 1);
+            }
             double d2 = 0;
             int d1 = 0;
             if (st.IndexOf('.') > -1)
@@ -206,12 +212,12 @@ namespace Utilities
             {
                 ss += "0";
             }
-            ss = ss + d1.ToString() + ":";
+            ss = mos0 + ss + d1.ToString() + ":";
 
-            // The "##" format prints nothing for zero, so a whole number of hours ends with a bare
+            // The minute format prints nothing for zero, so a whole number of hours ends with a bare
             // colon, as in "008:". Rounding can give 60 minutes: 0.999 hours gives "000:60" and
             // does not carry into the hours.
-            return (ss + clsMath.val_Decimal(Math.Round(d2 * 60)).ToString("##"));
+            return (ss + clsMath.val_Decimal(Math.Round(d2 * 60)).ToString("00;-00;#"));
 
         }
         #region 04/05/93 محدودیت برای افزودن پرسنل
