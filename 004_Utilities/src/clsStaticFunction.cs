@@ -38,7 +38,7 @@ namespace Utilities
             
             for (int i = txt.Length - 1; i >= 0; i--)
             {
-                if ((byte)txt[i] >= 48 && (byte)txt[i] <= 57)//number
+                if (txt[i] >= '0' && txt[i] <= '9')//number
                     temp += txt[i];
                 else
                     break;
@@ -188,7 +188,7 @@ namespace Utilities
                     foreach (PropertyDescriptor prop in props)
                     {
                         // Check whether property type is value type or not
-                        if (!prop.PropertyType.IsEnum && (prop.PropertyType.IsValueType || typeof(string).Equals(prop.PropertyType) || typeof(Binary).Equals(prop.PropertyType)))
+                        if ((!prop.PropertyType.IsEnum || WithEnum) && (prop.PropertyType.IsValueType || typeof(string).Equals(prop.PropertyType) || typeof(Binary).Equals(prop.PropertyType)))
                         {
                             row[prop.Name] = typeof(Binary).Equals(prop.PropertyType) ? ((Binary)prop.GetValue(item) != null ? ((Binary)prop.GetValue(item)).ToArray() : (object)DBNull.Value) : prop.GetValue(item) == null ? DBNull.Value : prop.GetValue(item);
                         }
@@ -215,7 +215,7 @@ namespace Utilities
                 string NameDest = item.Name.ToLower();
                 if (FieldNames != null && FieldNames.ContainsKey(NameDest))
                 {
-                    NameDest = FieldNames[NameDest];    
+                    NameDest = FieldNames[NameDest].ToLower();    
                 }
                 ToG = dst.GetType().GetProperties().Where(p=>p.Name.ToLower() == NameDest );
                 var ToGtag1 = src.GetType().GetProperty(item.Name);
@@ -402,9 +402,9 @@ namespace Utilities
         }
         public static T GetEnumFromName<T>(this string EnumName)
         {
-           // Spaces are replaced before " / ", so " / " has already become "_/_" and never maps
+           // " / " is replaced before spaces, so it maps
            // back to 'é'.
-           return (T)Enum.Parse(typeof(T), EnumName.Replace(' ', '_').Replace(" / ", "é"));
+           return (T)Enum.Parse(typeof(T), EnumName.Replace(" / ", "é").Replace(' ', '_'));
         }
 
 
