@@ -52,7 +52,7 @@ namespace Utilities
                 return "";
             else
                 if(startInd + len - 1 > st.Length)
-                    return st.Substring(startInd - 1);
+                    return st.Substring(Math.Max(startInd, 1) - 1);
                 else
                 {
                     // A start below 1 becomes 1 and the length is kept, so substr("abcdef", 0, 3)
