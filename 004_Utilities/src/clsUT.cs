@@ -860,8 +860,8 @@ namespace Utilities
     public class clsFileAccessControl
     {
         /// <summary>
-        /// Gives AccountName full control through a new FileSecurity that holds that single allow
-        /// rule. A missing file does nothing. Any exception is swallowed, so the caller gets no
+        /// Gives AccountName full control by adding a single allow rule to the file's existing
+        /// FileSecurity. A missing file does nothing. Any exception is swallowed, so the caller gets no
         /// sign of failure.
         /// </summary>
         public void AddAccessControl(string FullFileName, string AccountName)
@@ -871,7 +871,7 @@ namespace Utilities
 
                 if (File.Exists(FullFileName))
                 {
-                    System.Security.AccessControl.FileSecurity fileSec = new System.Security.AccessControl.FileSecurity();
+                    System.Security.AccessControl.FileSecurity fileSec = File.GetAccessControl(FullFileName);
                     fileSec.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(AccountName, System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
                     File.SetAccessControl(FullFileName, fileSec);
                 }
