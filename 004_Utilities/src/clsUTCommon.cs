@@ -442,20 +442,20 @@ namespace Utilities
             if (arrCode.Count == 0) return " 1=2 ";
             if (arrCode.Count == 1 && clsMath.val_long(arrCode[0]) == 0) return " 1=2 ";
 
-            bool started = false;
             string result = "(";
             foreach (long code in arrCode)
             {
                 string op = "";
-                if (!started) started = true; else op = " or ";
+                if (result != "(") op = " or ";
                 int length = code.ToString().Length;
-                // A code shorter than tpl1 digits matches neither branch and adds nothing, yet
-                // 'started' is already set, so the next code still receives its " or ".
+                // A code shorter than tpl1 digits matches neither branch and adds nothing, so
+                // the next code receives an " or " only if an earlier code was written.
                 if (length == clsCnf.tpl1 || length > clsCnf.tpl1 && length <= clsCnf.tpl1 + clsCnf.tpl2)
                     result = result + op + " LEFT(" + nameCol + ", " + length + ") = " + code;
                 else if (length > clsCnf.tpl1 + clsCnf.tpl2)
                     result = result + op + " " + nameCol + " = " + code;
             }
+            if (result == "(") return " 1=2 ";
             result += ")";
             return result;
         }
@@ -918,7 +918,7 @@ namespace Utilities
 
         public string GetExpPriceKol(string titleName = "title", string FactorName = "factor")
         {
-            return "(case when " + titleName + ".N_factor<>'fac_sang' then [dbo].[Rounding](" + FactorName + ".tedad*" + FactorName + ".price)else [dbo].[Rounding](" + GetTedad(factorName: "factor", TitleName: "title") + "*" + FactorName + ".price) end)";
+            return "(case when " + titleName + ".N_factor<>'fac_sang' then [dbo].[Rounding](" + FactorName + ".tedad*" + FactorName + ".price)else [dbo].[Rounding](" + GetTedad(factorName: FactorName, TitleName: titleName) + "*" + FactorName + ".price) end)";
         }
 
         public string GetExpSelectFactorSum(string factorsum, string DBName = "")
