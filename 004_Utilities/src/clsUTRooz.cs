@@ -232,13 +232,13 @@ namespace Utilities
                             {
                                 case EnD_P.D:
                                     // After a bounced received cheque, collection is posted in
-                                    // numbered steps. Only debit step 1 and debit step 4 get a
+                                    // numbered steps. Only debit step 1 and credit step 4 get a
                                     // type here, and every other combination stays non.
                                     if(OldAmaliat==EnAmaliatChek.برگشت_چک_دریافتی)
                                     {
                                         if (BedBes==EnBedBes.Bedeh&&step==1)
                                             x = EnTypeCodeHesab.SanCBankVosoulChekDarBed;
-                                        else if (BedBes==EnBedBes.Bedeh&&step==4)
+                                        else if (BedBes==EnBedBes.Bestan&&step==4)
                                             x = EnTypeCodeHesab.SanTHesVosoulChekDarBes;
                                     }
                                     else
