@@ -92,8 +92,9 @@ namespace DataBaseControlers.Class.F_Tel
         }
         /// <summary>
         /// Updates the root row if its ID is above 0, otherwise inserts it, then does the same for
-        /// each child. A tel_Id of 0 takes MaxTelID, and the first child with a parentID of 0 takes
-        /// the root's ID. Without a table, every write runs as SQL at once.
+        /// each child. A tel_Id of 0 takes MaxTelID, and a child with a parentID of 0 takes the
+        /// root's ID; a new child's ID follows the root's, which may not be in the database yet.
+        /// Without a table, every write runs as SQL at once.
         /// </summary>
         public void InsertUpdate(long MaxTelID, telrelation InsertAlltb, System.Data.Linq.Table<telrelation> tb)
         {
@@ -106,9 +107,9 @@ namespace DataBaseControlers.Class.F_Tel
                 foreach (var item in InsertAlltb.telrelations)
                 {
                     if (item.ID > 0)
-                        sp.ID = Update(item.ID, item.tel_Id == 0 ? MaxTelID : item.tel_Id, item.parentID == 0 ? sp.ID : item.parentID, tb, null);
+                        Update(item.ID, item.tel_Id == 0 ? MaxTelID : item.tel_Id, item.parentID == 0 ? sp.ID : item.parentID, tb, null);
                     else
-                        Insert(item.ID, item.tel_Id == 0 ? MaxTelID : item.tel_Id, item.parentID == 0 ? sp.ID : item.parentID, null, tb != null ? sp.telrelations : null);
+                        Insert(item.ID == 0 ? System.Math.Max(GetMaxID(null, sp.telrelations), sp.ID + 1) : item.ID, item.tel_Id == 0 ? MaxTelID : item.tel_Id, item.parentID == 0 ? sp.ID : item.parentID, null, tb != null ? sp.telrelations : null);
                 }
         }
         public telrelation NewItem(long ID, long? ParentID, long Tel_ID)
