@@ -114,7 +114,10 @@ namespace DataBaseControlers
                 NumberMax = w.Any() ? w.Min() : -1;
             }
             else
-                NumberMax = DTNumber.Count == 0 ? ShomareAval : (DTNumber.Max(z => z.Item1) + 1);
+            {
+                var FreeInRange = listRemain.Where(z => !DTNumber.Any(p => p.Item1 == z));
+                NumberMax = DTNumber.Count == 0 ? ShomareAval : (FreeInRange.Any() ? FreeInRange.Min() : -1);
+            }
 
 
             Tuple<decimal, int> q = (from p in DTNumberNSP.Union(DTNumber)
