@@ -11,6 +11,26 @@ namespace Tests
     /// </summary>
     public class ControllersCoreChekTests
     {
+        // D12: a cheque book is updated with its bank kept when no new bank is given.
+        [Fact]
+        public void ChequeBookUpdateKeepsItsBank()
+        {
+            bool check = clsDAL.DALchekConnect;
+            SqlConnection con = clsDAL.con;
+            try
+            {
+                clsDAL.DALchekConnect = false;
+                clsDAL.con = new SqlConnection();
+                Assert.ThrowsAny<System.Exception>(() => new clsDBDasteChek().UPDATE(11, "4455", "A", Serial: "B"));
+                Assert.StartsWith("UPDATE DasteChek SET CodeBank=CodeBank ,Serial = N'B' WHERE CodeBank = 11", clsDAL.CurrCode);
+            }
+            finally
+            {
+                clsDAL.DALchekConnect = check;
+                clsDAL.con = con;
+            }
+        }
+
         // D12: a cheque operation, its row type and its link to voucher row 3 of voucher 120 are
         // queued with the cheque's key.
         [Fact]

@@ -164,6 +164,21 @@ namespace Tests
             Assert.Equal(0, ctl.selectEn(null, EnStockHolderTypeHesab.حساب_خرید, list, 13).ID_StockHolder);
         }
 
+        // D14: the holders' summary with "only value" keeps the holders who still hold shares.
+        [Fact]
+        public void ShareSummaryOnlyValueKeepsHoldersWithShares()
+        {
+            var rows = new System.Collections.Generic.List<ViewSynopsisShares>
+            {
+                new ViewSynopsisShares { ID = 1, fullname = "A", CostShare = 1000, countIn = 10, countOut = 10 },
+                new ViewSynopsisShares { ID = 2, fullname = "B", CostShare = 1000, countIn = 5 },
+            };
+
+            ViewSynopsisShares kept = new ClsDBStock().selectSynopsisShares(rows, EnSynopsisShares.OnlyValue).Single();
+            Assert.Equal(2, kept.ID);
+            Assert.Equal(5000m, kept.ManCostShare);
+        }
+
         // D10: the production formula of an invoice row is queued on the context; kept in the
         // invoice's DataSet instead, it is found there by its key, moved and deleted.
         [Fact]

@@ -101,6 +101,33 @@ namespace Tests
             Assert.Equal("alter TABLE tellog add [Event_After] bigint default((-1)) NOT NULL ", fa.GetChangeCommand(1, "tellog", "Event_After", fa.dsTable.Tables["tellog"].Select("name='Event_After'")[0], null, false));
         }
 
+        // F3: a column made NOT NULL first gets its default in the rows that hold NULL, a function
+        // default such as getdate() as a call.
+        [Fact]
+        public void ColumnMadeNotNullIsFilledWithItsDefault()
+        {
+            var fa = new clsFaDB();
+            DataTable table = fa.dsTable.Tables.Cast<DataTable>().First(t => t.Select("name='DateTraking'").Length > 0);
+            DataRow designed = table.Select("name='DateTraking'")[0];
+            DataRow current = table.NewRow();
+            current.ItemArray = designed.ItemArray;
+            current["anul"] = "1";
+            bool check = DataBaseControlers.clsDAL.DALchekConnect;
+            var con = DataBaseControlers.clsDAL.con;
+            try
+            {
+                DataBaseControlers.clsDAL.DALchekConnect = false;
+                DataBaseControlers.clsDAL.con = new System.Data.SqlClient.SqlConnection();
+                Assert.ThrowsAny<System.Exception>(() => fa.GetChangeCommand(2, table.TableName, "DateTraking", designed, current, false));
+                Assert.Equal("UPDATE " + table.TableName + " SET [DateTraking]=getdate() WHERE [DateTraking] IS NULL", DataBaseControlers.clsDAL.CurrCode);
+            }
+            finally
+            {
+                DataBaseControlers.clsDAL.DALchekConnect = check;
+                DataBaseControlers.clsDAL.con = con;
+            }
+        }
+
         // F4: the fiscal-year database script and the checks made before an attach.
         [Fact]
         public void FiscalYearDatabaseScriptAndAttachChecks()

@@ -54,6 +54,17 @@ namespace Tests
             Assert.EndsWith("from selfac order by code_kf ", sql);
         }
 
+        // D11: what a visitor's customers still owe takes the returned sales off.
+        [Fact]
+        public void VisitorSalesBalanceTakesOffTheReturns()
+        {
+            string sql;
+            RunUnconnected(() => new ClsDBSelects().selectkholaseForoushBazaryabBtafkik(Utilities.EnCalendarType.شمسی, "1402/01/01", "1402/12/29",
+                0, 0, 10101, "", "", new List<long>(), new List<long>(), new List<long>()), out sql);
+
+            Assert.Contains("foroush-takhfif+maliyat-naghd-chek-pos-(bargForoush-bargTakhfif+bargMaliyat) as mandehFactor", sql);
+        }
+
         // D11: filters left at zero or empty stay out of the query, and a quote in a date is doubled.
         [Fact]
         public void SalesSummaryQueryLeavesOutEmptyFiltersAndEscapesDates()
