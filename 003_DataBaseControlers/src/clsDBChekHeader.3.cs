@@ -218,18 +218,12 @@ namespace DataBaseControlers
                                h.Amaliat != clsMath.val_intEnum(EnAmaliatChek.برگشت)))
                            select p;
 
+                // The current row itself, by recIndex, is left out above, so any match is a duplicate.
                 if (res1.Any())
                 {
-                    // A match that is the current row itself, by recIndex, is not a duplicate.
-                    if (res1.First().recIndex == curentChek.recIndex)
-                    {
-                    }
-                    else
-                    {
-                        ListMessage.Add("شماره " + res1.First().number + " تکراری است");
-                        ListMessage.Add("چک شماره " + res1.First().number + " قبلأ ثبت شده است");
-                        Ex = true;
-                    }
+                    ListMessage.Add("شماره " + res1.First().number + " تکراری است");
+                    ListMessage.Add("چک شماره " + res1.First().number + " قبلأ ثبت شده است");
+                    Ex = true;
                 }
             }
 
