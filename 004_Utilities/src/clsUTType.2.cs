@@ -172,7 +172,7 @@ namespace Utilities
 
 
 
-                        Expression right = Expression.Constant(Convert.ChangeType(val, dt));
+                        Expression right = Expression.Constant(Convert.ChangeType(val, Nullable.GetUnderlyingType(dt) ?? dt), dt);
                         Expression LessCombi = null;
 
                         switch (item.EOperator)
@@ -211,11 +211,11 @@ namespace Utilities
 
                                 break;
                             case EnOperator.NULL:
-                                LessCombi = Expression.Equal(left, Expression.Constant(""));
+                                LessCombi = IsNullExpression(left, dt);
 
                                 break;
                             case EnOperator.NotNULL:
-                                LessCombi = Expression.NotEqual(left, Expression.Constant(""));
+                                LessCombi = Expression.Not(IsNullExpression(left, dt));
 
                                 break;
 
@@ -252,6 +252,15 @@ namespace Utilities
                 return Expression.Lambda<Func<T, bool>>(body, parameter);
             }
         }
+        private static Expression IsNullExpression(Expression left, Type dt)
+        {
+            if (dt == typeof(string))
+                return Expression.OrElse(Expression.Equal(left, Expression.Constant(null, dt)), Expression.Equal(left, Expression.Constant("")));
+            if (dt.IsValueType && Nullable.GetUnderlyingType(dt) == null)
+                return Expression.Constant(false);
+            return Expression.Equal(left, Expression.Constant(null, dt));
+        }
+
         public Expression<Func<T, bool>> GetExpSubStation(byte? IDSubstation)
         {
 
@@ -340,7 +349,11 @@ namespace Utilities
                         {
 
                             case EnOperator.Contain:
-                                LessCombi = (clsStaticFunction.ToStringNull(item.TableName, true) == string.Empty ? "" : item.TableName + ".") + item.ColumnName + " like" + "'%" + val + "%'";
+                                LessCombi = (clsStaticFunction.ToStringNull(item.TableName, true) == string.Empty ? "" : item.TableName + ".") + item.ColumnName + " like" + " N'%" + val + "%'";
+
+                                break;
+                            case EnOperator.UnContain:
+                                LessCombi = (clsStaticFunction.ToStringNull(item.TableName, true) == string.Empty ? "" : item.TableName + ".") + item.ColumnName + " not like" + " N'%" + val + "%'";
 
                                 break;
                             case EnOperator.Equals:
@@ -364,7 +377,7 @@ namespace Utilities
 
                                 break;
                             case EnOperator.Unequal:
-                                LessCombi = (item.TableName == string.Empty ? "" : item.TableName + ".") + item.ColumnName + " <> " + (NeedQuotations ? "N'" : "") + val + (NeedQuotations ? "'" : "");
+                                LessCombi = (clsStaticFunction.ToStringNull(item.TableName, true) == string.Empty ? "" : item.TableName + ".") + item.ColumnName + " <> " + (NeedQuotations ? "N'" : "") + val + (NeedQuotations ? "'" : "");
 
                                 break;
                             case EnOperator.NULL:
