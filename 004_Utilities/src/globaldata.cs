@@ -1286,8 +1286,9 @@ namespace Utilities
                     return EnSqlType.image;
                 case "timestamp":
                     return EnSqlType.timestamp;
-                // EnSqlType.varbinary has no string case, so "varbinary" ends up here along with
-                // every other unlisted name.
+                case "varbinary":
+                    return EnSqlType.varbinary;
+                // Every unlisted name ends up here.
                 default:
                     // Unknown type names throw instead of returning a default, so callers must
                     // catch this or pass only the names listed above.
@@ -1297,8 +1298,7 @@ namespace Utilities
         //--------------------
         public static string GetPersianName(EnStatusApproved enStatusApproved)
         {
-            // EnStatusApproved.رد_شده has no case and gets the empty string, just like undefined
-            // values do.
+            // Undefined values get the empty string.
             switch (enStatusApproved)
             {
                 case EnStatusApproved.سفارش_جدید:
@@ -1307,6 +1307,8 @@ namespace Utilities
                     return "تائید شده";
                 case EnStatusApproved.معلق:
                     return "معلق";
+                case EnStatusApproved.رد_شده:
+                    return "رد شده";
                 case EnStatusApproved.انصراف:
                     return "انصراف";
                 // همه (0x0400) is outside the other status bits, so it can stand for "all
