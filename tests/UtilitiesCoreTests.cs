@@ -49,6 +49,30 @@ namespace Tests
             Assert.Empty(fields);
         }
 
+        public class Party
+        {
+            public string Name { get; set; }
+            public long? Tafsili { get; set; }
+        }
+
+        // U1: a report's search fields filter its rows: "does not contain" gives a condition of its
+        // own in the where clause, and a nullable column is matched by value and by null.
+        [Fact]
+        public void SearchFieldsFilterNotContainingAndNullableColumns()
+        {
+            var notContaining = new clsSearchField { ColumnName = "sharh", EColumnDataType = EnColumnDataType.@string, EOperator = EnOperator.UnContain, ColumnValue = new List<object> { "چک" } };
+            Assert.Equal("sharh not like N'%چک%'", new FilterSearch().GetWherePredicatedS(new List<clsSearchField> { notContaining }));
+
+            var rows = new[] { new Party { Name = "a", Tafsili = 7 }, new Party(), new Party { Name = "c", Tafsili = 8 } }.AsQueryable();
+            var byValue = new clsSearchField { ColumnName = "Tafsili", EOperator = EnOperator.Equals, ColumnValue = new List<object> { 7 } };
+            Assert.Equal("a", rows.Where(new FilterSearch<Party>().GetWherePredicate(new List<clsSearchField> { byValue })).Single().Name);
+            foreach (string column in new[] { "Name", "Tafsili" })
+            {
+                var noValue = new clsSearchField { ColumnName = column, EOperator = EnOperator.NULL, ColumnValue = new List<object> { 0 } };
+                Assert.Null(rows.Where(new FilterSearch<Party>().GetWherePredicate(new List<clsSearchField> { noValue })).Single().Tafsili);
+            }
+        }
+
         [Fact]
         public void UndefinedMenuCodesFallBackToTheirPrefix()
         {
