@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 9, D15 and D18: the BI assistants' report dispatch (clsDBBI.GetReport) as the
+    /// The BI assistants' report dispatch (clsDBBI.GetReport) as the
     /// dashboard calls it, the web assistant's club customers, and the SMS gateway of a sender line.
     /// </summary>
     public class AssistantTests
@@ -25,7 +25,7 @@ namespace Tests
             return new clsDBBIDashboard().GetDashboardReport(out dt, out messages, ref totals, "1402", reportCode, fields, new List<clsOrderby>(), 10, 1, EnSumData.SumData);
         }
 
-        // D15: a dashboard report with its account key goes through GetReport to the voucher select,
+        // A dashboard report with its account key goes through GetReport to the voucher select,
         // which opens its data context; without a server that fails and comes back as the message.
         [Fact]
         public void DashboardReportIsDispatchedToItsSelectAsFarAsTheServer()
@@ -51,7 +51,7 @@ namespace Tests
             }
         }
 
-        // D15: a report code the licence does not name, and a complex report without its account,
+        // A report code the licence does not name, and a complex report without its account,
         // are refused before any database work.
         [Fact]
         public void UnknownReportAndMissingAccountAreRefused()
@@ -67,7 +67,7 @@ namespace Tests
             Assert.Equal(0, dt.Rows.Count);
         }
 
-        // D15: an order item rewritten by the assistant save changes only the values it is given.
+        // An order item rewritten by the assistant save changes only the values it is given.
         [Fact]
         public void OrderItemUpdateWritesOnlyTheGivenValues()
         {
@@ -87,7 +87,7 @@ namespace Tests
             Assert.Equal("4", row.code_rang);
         }
 
-        // D15: the invoice step of an assistant's order save (SaveServiceFactor, whose shared
+        // The invoice step of an assistant's order save (SaveServiceFactor, whose shared
         // transaction needs the server, hands its invoice to SaveSpeedFactor on the transaction's
         // context): an edited quick invoice keeps the number it was loaded under and goes as far as
         // the server (the title's charges); the failure comes back in e and as false.
@@ -127,7 +127,7 @@ namespace Tests
             return list;
         }
 
-        // D15: the web assistant's club customers (saveAccountDetail): a customer with a good mobile
+        // The web assistant's club customers (saveAccountDetail): a customer with a good mobile
         // goes, in its own transaction, as far as the server (its event number); the failure comes
         // back as that customer's message with the exception text, and as false.
         [Fact]
@@ -157,7 +157,7 @@ namespace Tests
             }
         }
 
-        // D15: without a club group nothing is tried and no message is given; a bad mobile is
+        // Without a club group nothing is tried and no message is given; a bad mobile is
         // reported and skipped before any database work.
         [Fact]
         public void WebAssistantNeedsAClubGroupAndSkipsABadMobile()
@@ -185,7 +185,7 @@ namespace Tests
             }
         }
 
-        // D18: the gateway of a sender line is its four-digit prefix, after the country code.
+        // The gateway of a sender line is its four-digit prefix, after the country code.
         [Fact]
         public void SmsGatewayIsTheLinePrefix()
         {

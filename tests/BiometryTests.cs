@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// D25 fish-farm biometry without a server: clsDBBiometri's period-goods lookup builds its
+    /// Fish-farm biometry without a server: clsDBBiometri's period-goods lookup builds its
     /// stock query and hands it to clsDAL, which records it in CurrCode before the unconnected
     /// command fails.
     /// </summary>
@@ -20,7 +20,7 @@ namespace Tests
             return (List<ViewKalaCodeMojodiWithDate>)m.Invoke(null, new object[] { period, pool });
         }
 
-        // D25: the goods of a period in a pool: stock per item and second code with its first date,
+        // The goods of a period in a pool: stock per item and second code with its first date,
         // the period and pool going to the server as parameters.
         [Fact]
         public void PeriodGoodsOfAPoolQueryTheStockWithTheFirstDate()
@@ -50,7 +50,7 @@ namespace Tests
             }
         }
 
-        // D25: a biometry list is filled from the biometri table of the context it is given and
+        // A biometry list is filled from the biometri table of the context it is given and
         // keeps that context for its writes: with no server the fill's read, and an added row's
         // read of the last ID before it is queued, fail at the unset connection.
         [Fact]
@@ -62,7 +62,7 @@ namespace Tests
             Assert.Throws<InvalidOperationException>(() => list.Add(new clsDBBiometri.BiometriPropertiesSet()));
         }
 
-        // D25: without both a period and a pool there is nothing to ask the server (a query would
+        // Without both a period and a pool there is nothing to ask the server (a query would
         // throw here, with no server).
         [Fact]
         public void NoPeriodOrPoolGivesAnEmptyListWithoutAQuery()

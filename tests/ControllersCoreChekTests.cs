@@ -6,12 +6,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6, D12/D4: cheque operations and their voucher links through a data context that is
+    /// Cheque operations and their voucher links through a data context that is
     /// never opened; rows are read back from GetChangeSet().
     /// </summary>
     public class ControllersCoreChekTests
     {
-        // D12: a cheque book is updated with its bank kept when no new bank is given.
+        // A cheque book is updated with its bank kept when no new bank is given.
         [Fact]
         public void ChequeBookUpdateKeepsItsBank()
         {
@@ -31,7 +31,7 @@ namespace Tests
             }
         }
 
-        // D12: a cheque operation, its row type and its link to voucher row 3 of voucher 120 are
+        // A cheque operation, its row type and its link to voucher row 3 of voucher 120 are
         // queued with the cheque's key.
         [Fact]
         public void ChequeOperationAndVoucherLinkAreQueued()

@@ -6,11 +6,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6, D23: the trial-edition limits of clsDemo stay in force (lock values set in memory).
+    /// The trial-edition limits of clsDemo stay in force (lock values set in memory).
     /// </summary>
     public class ControllersCoreDemoTests
     {
-        // D23: until a lock is read the edition is the trial, and a blocked feature is refused
+        // Until a lock is read the edition is the trial, and a blocked feature is refused
         // with the purchase message.
         [Fact]
         public void TrialEditionRefusesABlockedFeature()

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6, D7: choosing an account's fixed detail level from its level settings (in memory).
+    /// Choosing an account's fixed detail level from its level settings (in memory).
     /// </summary>
     public class ControllersCoreLevelTests
     {
@@ -15,7 +15,7 @@ namespace Tests
             return new ViewLevelAfloatHesabTitle { ELevel = (byte)level, IDLevelAfloat = id, TAfloat = 3, CodeAfloat = code, Level1 = level1, Level2 = "", Level3 = "", CodeHesab = 110101 };
         }
 
-        // D7: the most specific setting of the asked level wins; a level without a setting gives
+        // The most specific setting of the asked level wins; a level without a setting gives
         // an empty row.
         [Fact]
         public void FixedLevelIsTheMostSpecificSettingOfThatLevel()

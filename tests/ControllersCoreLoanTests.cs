@@ -6,11 +6,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6, D13: the profit of a loan's instalment schedule (clsDBVamDarPar.SoudVamDarPar).
+    /// The profit of a loan's instalment schedule (clsDBVamDarPar.SoudVamDarPar).
     /// </summary>
     public class ControllersCoreLoanTests
     {
-        // D13: a cash loan's profit follows the instalment count and days; a brokerage fee follows
+        // A cash loan's profit follows the instalment count and days; a brokerage fee follows
         // the percent; a guarantee takes the fixed fee; a kind without a rule is refused.
         [Fact]
         public void LoanProfitFollowsTheInstalmentSchedule()

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6 controllers (connection, settings, titles, invoice serials) without a server: the
+    /// Controllers (connection, settings, titles, invoice serials) without a server: the
     /// data context is built but never opened; rows are read back from GetChangeSet().
     /// </summary>
     public class ControllersCoreTests
@@ -19,7 +19,7 @@ namespace Tests
             return new LinqDataBaseDataContext(new SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True"));
         }
 
-        // D1: clsDAL builds the connection string from the settings and the data context over it
+        // ClsDAL builds the connection string from the settings and the data context over it
         // names the same server and database.
         [Fact]
         public void ConnectionStringAndDataContextFollowTheSettings()
@@ -37,7 +37,7 @@ namespace Tests
             Assert.Equal(System.Data.ConnectionState.Closed, db.Connection.State);
         }
 
-        // D2: a default account of a role is read from the loaded settings list; a role without
+        // A default account of a role is read from the loaded settings list; a role without
         // one answers false with an empty view.
         [Fact]
         public void DefaultAccountOfARoleComesFromTheLoadedList()
@@ -58,7 +58,7 @@ namespace Tests
             Assert.Equal(0m, view.Hesab_Code);
         }
 
-        // D6: full_Title copies a title row into the invoice settings, converting numbers and enums.
+        // Full_Title copies a title row into the invoice settings, converting numbers and enums.
         [Fact]
         public void FullTitleCopiesTheTitleRowIntoTheSettings()
         {
@@ -72,7 +72,7 @@ namespace Tests
             Assert.Equal(EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد, st.TypeShowLevel1);
         }
 
-        // D8: an invoice row's serial is queued on the context with the invoice's values.
+        // An invoice row's serial is queued on the context with the invoice's values.
         [Fact]
         public void InvoiceSerialIsQueuedOnTheContext()
         {

@@ -7,12 +7,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6, D5: a voucher header and its rows written through a data context that is never
+    /// A voucher header and its rows written through a data context that is never
     /// opened; the rows are read back from GetChangeSet().
     /// </summary>
     public class ControllersCoreVoucherTests
     {
-        // D5: header 120 and a balanced pair of rows are queued with their amounts and event.
+        // Header 120 and a balanced pair of rows are queued with their amounts and event.
         [Fact]
         public void VoucherHeaderAndRowsAreQueued()
         {
@@ -33,7 +33,7 @@ namespace Tests
             Assert.All(rows, r => Assert.Equal(-1, r.Event_Row));
         }
 
-        // D5: given cheque links, only the voucher rows of the linked cheques' events are selected.
+        // Given cheque links, only the voucher rows of the linked cheques' events are selected.
         [Fact]
         public void RowsAreSelectedByLinkedChequeEvents()
         {

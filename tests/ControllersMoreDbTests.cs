@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 9 controllers through a data context that is never opened: rows are queued and read
+    /// Controllers through a data context that is never opened: rows are queued and read
     /// back from GetChangeSet(), never submitted.
     /// </summary>
     public class ControllersMoreDbTests
@@ -19,7 +19,7 @@ namespace Tests
             return new LinqDataBaseDataContext(new SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True"));
         }
 
-        // D15: an order's title and delivery detail are queued on the context with their values.
+        // An order's title and delivery detail are queued on the context with their values.
         [Fact]
         public void OrderTitleAndDetailAreQueuedOnTheContext()
         {
@@ -40,7 +40,7 @@ namespace Tests
             Assert.Equal("North", detail.ZoneName);
         }
 
-        // D10: a barcode pattern item is queued as a new row (Event_Row -1); without a table it is only returned.
+        // A barcode pattern item is queued as a new row (Event_Row -1); without a table it is only returned.
         [Fact]
         public void BarcodePatternItemIsQueuedAsNewRow()
         {
@@ -57,7 +57,7 @@ namespace Tests
             Assert.Equal(78, loose.Event_ID);
         }
 
-        // D16: a sales rep is registered with the commission type and value given.
+        // A sales rep is registered with the commission type and value given.
         [Fact]
         public void VisitorIsRegisteredWithItsCommission()
         {
@@ -71,7 +71,7 @@ namespace Tests
             Assert.Equal(2.5, row.PorsantValue);
         }
 
-        // D17: the club points an invoice earns and their invoice line are queued together.
+        // The club points an invoice earns and their invoice line are queued together.
         [Fact]
         public void ClubPointsForAnInvoiceAreQueued()
         {
@@ -90,7 +90,7 @@ namespace Tests
             Assert.Equal(12000, line.UsePrice);
         }
 
-        // D21: a CRM note is queued only when a table is given.
+        // A CRM note is queued only when a table is given.
         [Fact]
         public void CrmNoteIsQueuedOnlyWithATable()
         {
@@ -106,7 +106,7 @@ namespace Tests
             Assert.Null(loose.txt);
         }
 
-        // D26: the tax office connection settings are queued with the rows-to-skip rule.
+        // The tax office connection settings are queued with the rows-to-skip rule.
         [Fact]
         public void TaxSettingsAreQueuedWithTheirValues()
         {
@@ -121,7 +121,7 @@ namespace Tests
             Assert.Equal((byte)EnDoNotSendRowsInGovTax.ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود, row.DoNotSendRowsWithoutPriceAndID);
         }
 
-        // D19: a new mobile of a phone-book entry takes the next number and is queued; the same
+        // A new mobile of a phone-book entry takes the next number and is queued; the same
         // insert into the phone book's DataSet adds a row there instead.
         [Fact]
         public void NewMobileOfAPhoneBookEntryTakesTheNextNumber()
@@ -143,7 +143,7 @@ namespace Tests
             Assert.Equal("09351234567", dst.telmobile.Single().Mobile);
         }
 
-        // D14: a shareholder's account is queued under its type, and picked out of a list by type
+        // A shareholder's account is queued under its type, and picked out of a list by type
         // and holder (an empty account when none matches).
         [Fact]
         public void ShareholderAccountIsQueuedAndFoundByType()
@@ -164,7 +164,7 @@ namespace Tests
             Assert.Equal(0, ctl.selectEn(null, EnStockHolderTypeHesab.حساب_خرید, list, 13).ID_StockHolder);
         }
 
-        // D14: the holders' summary with "only value" keeps the holders who still hold shares.
+        // The holders' summary with "only value" keeps the holders who still hold shares.
         [Fact]
         public void ShareSummaryOnlyValueKeepsHoldersWithShares()
         {
@@ -179,7 +179,7 @@ namespace Tests
             Assert.Equal(5000m, kept.ManCostShare);
         }
 
-        // D10: the production formula of an invoice row is queued on the context; kept in the
+        // The production formula of an invoice row is queued on the context; kept in the
         // invoice's DataSet instead, it is found there by its key, moved and deleted.
         [Fact]
         public void InvoiceRowFormulaIsQueuedOrKeptInTheDataSet()

@@ -6,12 +6,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// D28 change history: the event filter text and the names the history shows for events,
+    /// Change history: the event filter text and the names the history shows for events,
     /// without a server.
     /// </summary>
     public class ControllersMoreHistoryTests
     {
-        // D28: the event filter skips an empty bound or user.
+        // The event filter skips an empty bound or user.
         [Fact]
         public void EventFilterSkipsEmptyBounds()
         {
@@ -24,7 +24,7 @@ namespace Tests
             Assert.Equal("dbo.tblevents.User_ID = 42", history.GetCondUser(42));
         }
 
-        // D28: a cheque operation is named with its deleted/edited/new prefix.
+        // A cheque operation is named with its deleted/edited/new prefix.
         [Fact]
         public void ChequeOperationEventsAreNamedWithTheirPrefix()
         {

@@ -6,12 +6,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// D22 payroll: the days of a month a payroll formula counts, worked out from the Persian
+    /// Payroll: the days of a month a payroll formula counts, worked out from the Persian
     /// calendar without a server.
     /// </summary>
     public class ControllersMorePayrollTests
     {
-        // D22: the days of a payroll month, all of them or only its Fridays.
+        // The days of a payroll month, all of them or only its Fridays.
         [Fact]
         public void PayrollMonthDaysAndFridays()
         {
@@ -20,7 +20,7 @@ namespace Tests
             Assert.Equal(new[] { 4, 11, 18, 25 }, clsDBHoghough.GetDaysInMounth(relationDetail.جمعه, 1402, 1));
         }
 
-        // D22: hours as the clock strings worked hours are compared by: two-digit minutes, so they
+        // Hours as the clock strings worked hours are compared by: two-digit minutes, so they
         // sort in time order, and a negative balance keeps its sign.
         [Fact]
         public void HoursBecomeClockStringsThatCompareInOrder()

@@ -7,12 +7,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 9 print settings through a data context that is never opened: rows are queued and
+    /// Print settings through a data context that is never opened: rows are queued and
     /// read back from GetChangeSet(), never submitted.
     /// </summary>
     public class ControllersMorePrintTests
     {
-        // D8: a person's default invoice print setting is queued with its detail row (prices not
+        // A person's default invoice print setting is queued with its detail row (prices not
         // rounded, A4); the ID counters given by ref are counted up, not read again.
         [Fact]
         public void DefaultPrintSettingIsQueuedWithItsDetail()

@@ -6,12 +6,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// D18 SMS templates: the preview text a pattern gives from the sample values of its message
+    /// SMS templates: the preview text a pattern gives from the sample values of its message
     /// type, without a server.
     /// </summary>
     public class ControllersMoreSmsTests
     {
-        // D18: the placeholders found in a pattern are replaced by the samples of its message type.
+        // The placeholders found in a pattern are replaced by the samples of its message type.
         [Fact]
         public void InvoicePatternPreviewShowsTheSampleValues()
         {

@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 9 controllers (prices, orders, tax...) without a server: SQL text is checked as
+    /// Controllers (prices, orders, tax...) without a server: SQL text is checked as
     /// built, in-memory rules for their result. The data context tests are in ControllersMoreDbTests.
     /// </summary>
     public class ControllersMoreTests
@@ -22,7 +22,7 @@ namespace Tests
         class CashPrice : IPrice { public double GetPrice() { return 1000; } }
         class WebPrice : IPrice { public double GetPrice() { return 1200; } }
 
-        // D9: the Resolver builds the strategy registered for a price type.
+        // The Resolver builds the strategy registered for a price type.
         [Fact]
         public void ResolverBuildsTheStrategyRegisteredForThePriceType()
         {
@@ -48,7 +48,7 @@ namespace Tests
             Assert.Throws<ArgumentException>(() => resolver.Register<WebPrice>(EnTypePrice.قيمت_نقد_فروش));
         }
 
-        // D15: orders carried to a new year are those with an item still not approved.
+        // Orders carried to a new year are those with an item still not approved.
         [Fact]
         public void CarryForwardSqlSelectsOrdersWithItemsNotApproved()
         {
@@ -101,7 +101,7 @@ namespace Tests
             protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { con.Sent.Add(this); return new DataTable().CreateDataReader(); }
         }
 
-        // D14: the shareholder lookup and SetEtebar ask for the holders' share accounts by a
+        // The shareholder lookup and SetEtebar ask for the holders' share accounts by a
         // declared account type (the one the holders' accounts are stored with).
         [Fact]
         public void ShareholderLookupAndCreditAskForTheShareAccountType()
@@ -130,7 +130,7 @@ namespace Tests
                 Convert.ToInt32(c.Parameters[Regex.Match(c.CommandText, @"\[TypeHesab\] = (@p\d+)").Groups[1].Value].Value)));
         }
 
-        // D26: commercial books lines are checked voucher by voucher before export.
+        // Commercial books lines are checked voucher by voucher before export.
         [Fact]
         public void CommercialBooksCheckReportsEachUnbalancedVoucherOnce()
         {

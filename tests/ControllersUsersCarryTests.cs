@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6, D3 (users) and D4 (carry forward to a new fiscal year): a user written through a
+    /// Users and carry forward to a new fiscal year: a user written through a
     /// data context that is never opened, and the cheques carried into the opening voucher's
     /// DataSet.
     /// </summary>
@@ -19,7 +19,7 @@ namespace Tests
             return new LinqDataBaseDataContext(new SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True"));
         }
 
-        // D3: a new user is queued with its name, passwords, active flag and station setting.
+        // A new user is queued with its name, passwords, active flag and station setting.
         [Fact]
         public void UserInsertIsQueued()
         {
@@ -35,7 +35,7 @@ namespace Tests
             Assert.Equal("0912", u.UserMobile);
         }
 
-        // D3: without a context the user goes into the given list at the given place; an
+        // Without a context the user goes into the given list at the given place; an
         // inactive user keeps isActive false.
         [Fact]
         public void UserInsertIntoListAtIndex()
@@ -59,7 +59,7 @@ namespace Tests
             };
         }
 
-        // D4: the received cheques of an account summary row are carried into the new year's
+        // The received cheques of an account summary row are carried into the new year's
         // opening voucher (header, operation, operation type and voucher link per cheque); a
         // cheque of another account stays behind, and without updateRooz the amounts stay.
         [Fact]
@@ -85,7 +85,7 @@ namespace Tests
             Assert.Equal(1000m, bed);
         }
 
-        // D4: a paid cheque is carried on the credit side of its account, and not on the debit side.
+        // A paid cheque is carried on the credit side of its account, and not on the debit side.
         [Fact]
         public void PaidChequeIsCarriedOnTheCreditSideOnly()
         {
@@ -107,7 +107,7 @@ namespace Tests
             Assert.Empty(carry(EnBedBes.Bedeh).chekheader);
         }
 
-        // D4: with no summary row for the account nothing is carried.
+        // With no summary row for the account nothing is carried.
         [Fact]
         public void SummaryOfOtherSideCarriesNothing()
         {

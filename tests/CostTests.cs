@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// D20 cost accounting through a data context that is never opened: rows are queued and read
+    /// Cost accounting through a data context that is never opened: rows are queued and read
     /// back from GetChangeSet().
     /// </summary>
     public class CostTests
@@ -18,7 +18,7 @@ namespace Tests
             return new LinqDataBaseDataContext(new SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True"));
         }
 
-        // D20: a work station of the production line and its sub-station shares are queued on the context.
+        // A work station of the production line and its sub-station shares are queued on the context.
         [Fact]
         public void WorkStationAndItsSettingAreQueuedOnTheContext()
         {

@@ -7,12 +7,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// D20 the unit-cost arithmetic of clsDBSelectCost (one square metre of stone per thickness) on
+    /// The unit-cost arithmetic of clsDBSelectCost (one square metre of stone per thickness) on
     /// given figures; no database is read.
     /// </summary>
     public class CostUnitTests
     {
-        // D20: a block-cutting station: 100/40/10 m² of thickness 2/3/4 from 900,000 of blocks and 600,000 of other costs.
+        // A block-cutting station: 100/40/10 m² of thickness 2/3/4 from 900,000 of blocks and 600,000 of other costs.
         [Fact]
         public void UnitCostOfStonePerThicknessAtTheFirstStation()
         {
@@ -32,7 +32,7 @@ namespace Tests
             Assert.Equal(2.5m, cost.CalculateMoadelTonGateKup(30, 12));
         }
 
-        // D20: a later station prices each thickness by its own consumed stone, with no weights.
+        // A later station prices each thickness by its own consumed stone, with no weights.
         [Fact]
         public void LaterStationPricesEachThicknessOnItsOwn()
         {
@@ -49,7 +49,7 @@ namespace Tests
             Assert.Throws<Exception>(() => cost.CalculatePriceStonVahedSang(100, 40, 10, priceByThickness, type, 5));
         }
 
-        // D20: nothing produced or no stone price gives 0, never a division by zero or a bare conversion cost.
+        // Nothing produced or no stone price gives 0, never a division by zero or a bare conversion cost.
         [Fact]
         public void NoProductionOrNoStonePriceGivesZero()
         {

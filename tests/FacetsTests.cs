@@ -10,7 +10,7 @@ namespace Tests
 {
     public class FacetsTests
     {
-        // F1: the designed table _group (entity DataBaseControlers._group) scripted as T-SQL.
+        // The designed table _group (entity DataBaseControlers._group) scripted as T-SQL.
         [Fact]
         public void ScriptCreateTableWritesTheDesignedColumnsAndKey()
         {
@@ -22,7 +22,7 @@ namespace Tests
                 fa.scriptCreatePrimaryKey("_group"));
         }
 
-        // F1: every designed table scripts as a CREATE TABLE with its columns; the helper tables are none of them.
+        // Every designed table scripts as a CREATE TABLE with its columns; the helper tables are none of them.
         [Fact]
         public void EveryDesignedTableScriptsWithItsColumns()
         {
@@ -32,7 +32,7 @@ namespace Tests
             Assert.False(fa.dsTable.Tables.Contains("TableColumnSetting"));
         }
 
-        // F2: the tables the program seeds without an entity are designed with the columns their seeding writes.
+        // The tables the program seeds without an entity are designed with the columns their seeding writes.
         [Fact]
         public void CompareListsNoSeededColumnToDelete()
         {
@@ -55,7 +55,7 @@ namespace Tests
             }
         }
 
-        // F2: a column changed, one added and one deleted between the designed table and the database.
+        // A column changed, one added and one deleted between the designed table and the database.
         [Fact]
         public void FindFieldAndFindDeletedFieldsReportTheDifferences()
         {
@@ -81,7 +81,7 @@ namespace Tests
             Assert.Single(fa.GetListTableFor(log, UpdateMessageType.DeleteFields));
         }
 
-        // F3: the ALTER text the upgrade runs for a column of the designed table.
+        // The ALTER text the upgrade runs for a column of the designed table.
         [Fact]
         public void GetChangeCommandAddsOrAltersAColumn()
         {
@@ -92,7 +92,7 @@ namespace Tests
             Assert.Equal("numeric(18,2)", fa.GetTypeColumn("numeric", 18.2));
         }
 
-        // F3: a NOT NULL column added to a table with rows carries a default: the log default the code gives, else the zero value.
+        // A NOT NULL column added to a table with rows carries a default: the log default the code gives, else the zero value.
         [Fact]
         public void GetChangeCommandAddsANotNullColumnWithADefault()
         {
@@ -101,7 +101,7 @@ namespace Tests
             Assert.Equal("alter TABLE tellog add [Event_After] bigint default((-1)) NOT NULL ", fa.GetChangeCommand(1, "tellog", "Event_After", fa.dsTable.Tables["tellog"].Select("name='Event_After'")[0], null, false));
         }
 
-        // F3: a column made NOT NULL first gets its default in the rows that hold NULL, a function
+        // A column made NOT NULL first gets its default in the rows that hold NULL, a function
         // default such as getdate() as a call.
         [Fact]
         public void ColumnMadeNotNullIsFilledWithItsDefault()
@@ -128,7 +128,7 @@ namespace Tests
             }
         }
 
-        // F4: the fiscal-year database script and the checks made before an attach.
+        // The fiscal-year database script and the checks made before an attach.
         [Fact]
         public void FiscalYearDatabaseScriptAndAttachChecks()
         {
@@ -150,7 +150,7 @@ namespace Tests
             File.Delete(dir + "Acc1403_log.LDF");
         }
 
-        // F5: a seeding step that cannot reach the server reports its failure on the hotkey table.
+        // A seeding step that cannot reach the server reports its failure on the hotkey table.
         [Fact]
         public void FullHotkeyReportsAFailedSeed()
         {
@@ -174,7 +174,7 @@ namespace Tests
             }
         }
 
-        // F6: the column settings of a designed table, with its filters.
+        // The column settings of a designed table, with its filters.
         [Fact]
         public void ListTableColumnSettingListsTheColumnsOfATable()
         {
@@ -194,7 +194,7 @@ namespace Tests
             Assert.Null(fa.ListTableColumnSetting(all, "nothere").ColumnName);
         }
 
-        // F6: the tel import settings list the columns the import asks for, with their captions.
+        // The tel import settings list the columns the import asks for, with their captions.
         [Fact]
         public void TelImportSettingsListTheImportableColumns()
         {

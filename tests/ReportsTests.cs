@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 7 reports and charts without a server: each job builds its SQL text and hands it to
+    /// Reports and charts without a server: each job builds its SQL text and hands it to
     /// clsDAL, which records it in CurrCode before the unconnected command fails.
     /// </summary>
     public class ReportsTests
@@ -32,7 +32,7 @@ namespace Tests
             }
         }
 
-        // D11: the sales summary report puts every filter it is given into its query.
+        // The sales summary report puts every filter it is given into its query.
         [Fact]
         public void SalesSummaryQueryCarriesTheFilters()
         {
@@ -54,7 +54,7 @@ namespace Tests
             Assert.EndsWith("from selfac order by code_kf ", sql);
         }
 
-        // D11: what a visitor's customers still owe takes the returned sales off.
+        // What a visitor's customers still owe takes the returned sales off.
         [Fact]
         public void VisitorSalesBalanceTakesOffTheReturns()
         {
@@ -65,7 +65,7 @@ namespace Tests
             Assert.Contains("foroush-takhfif+maliyat-naghd-chek-pos-(bargForoush-bargTakhfif+bargMaliyat) as mandehFactor", sql);
         }
 
-        // D11: filters left at zero or empty stay out of the query, and a quote in a date is doubled.
+        // Filters left at zero or empty stay out of the query, and a quote in a date is doubled.
         [Fact]
         public void SalesSummaryQueryLeavesOutEmptyFiltersAndEscapesDates()
         {
@@ -83,7 +83,7 @@ namespace Tests
             Assert.DoesNotContain("IDSubstation", sql);
         }
 
-        // D11: the marketer's sales detail filters by the visitor and street levels only when given.
+        // The marketer's sales detail filters by the visitor and street levels only when given.
         [Fact]
         public void MarketerSalesDetailFiltersByTheGivenLevels()
         {
@@ -95,7 +95,7 @@ namespace Tests
             Assert.Contains("GROUP BY f.codeKala, anbar.name order by f.codeKala", sql);
         }
 
-        // D29: a chart's settings are written to tblChart with the texts quoted and escaped.
+        // A chart's settings are written to tblChart with the texts quoted and escaped.
         [Fact]
         public void ChartSettingsAreInsertedIntoTblChart()
         {
@@ -107,7 +107,7 @@ namespace Tests
             Assert.Contains("VALUES ( 4,'Sales',2,1,'O''Neil sales',0,1,0,255,0,1,1,0,16777215,0,0,2,'Month','Rial','Tahoma','Tahoma',1)", sql);
         }
 
-        // D29: an update finds the chart by its old ID and may give it a new one.
+        // An update finds the chart by its old ID and may give it a new one.
         [Fact]
         public void ChartSettingsUpdateMovesTheRowToTheNewId()
         {
@@ -216,7 +216,7 @@ namespace Tests
             Assert.EndsWith("order by radif ", sql);
         }
 
-        // D11: with the second codes merged (one item under two second codes), the average-cost
+        // With the second codes merged (one item under two second codes), the average-cost
         // profit reads the item's movements in date order, not second code first.
         [Fact]
         public void MergedSecondCodesAreValuedInDateOrder()

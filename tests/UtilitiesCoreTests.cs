@@ -17,7 +17,7 @@ namespace Tests
             public string Name { get; set; }
         }
 
-        // U1: an instalment date moves by one Persian month for 29-31 days, else by days.
+        // An instalment date moves by one Persian month for 29-31 days, else by days.
         [Fact]
         public void InstalmentDatesMoveInThePersianCalendar()
         {
@@ -29,7 +29,7 @@ namespace Tests
             Assert.Equal("1402/08/10", d);
         }
 
-        // U1: a dashboard's date filter is taken only when each value is a day of the calendar
+        // A dashboard's date filter is taken only when each value is a day of the calendar
         // (1402 is no leap year, 1403 is); a bad date rejects the filter with a message.
         [Fact]
         public void DashboardDateFilterTakesOnlyDaysOfTheCalendar()
@@ -55,7 +55,7 @@ namespace Tests
             public long? Tafsili { get; set; }
         }
 
-        // U1: a report's search fields filter its rows: "does not contain" gives a condition of its
+        // A report's search fields filter its rows: "does not contain" gives a condition of its
         // own in the where clause, and a nullable column is matched by value and by null.
         [Fact]
         public void SearchFieldsFilterNotContainingAndNullableColumns()
@@ -86,7 +86,7 @@ namespace Tests
             Assert.Equal((EnSetrr)(-50103), clsFenvoTia.correctEnsetrr((EnSetrr)(-50103)));
         }
 
-        // U2: nothing in Utilities reads the dongle; a licence never read from it holds no tier, and
+        // Nothing in Utilities reads the dongle; a licence never read from it holds no tier, and
         // the floating-level count it allows is none.
         [Fact]
         public void UnreadLicenceAllowsNoFloatingLevels()
@@ -102,7 +102,7 @@ namespace Tests
             Assert.Equal("کاردکس کالا", clsFenvoTia.GetNameESetrr((Enum)EnSetrr.کاردکس_کالا));
         }
 
-        // U3: report totals are projected with Dynamic LINQ over the query.
+        // Report totals are projected with Dynamic LINQ over the query.
         [Fact]
         public void TotalsAreComputedWithDynamicLinq()
         {
@@ -127,7 +127,7 @@ namespace Tests
             Assert.Null(totals[0].Value);
         }
 
-        // U5: a log file is named by the Persian date and the time; removeOldFile clears earlier ones.
+        // A log file is named by the Persian date and the time; removeOldFile clears earlier ones.
         [Fact]
         public void LogFilesAreWrittenUnderTheStartupFolder()
         {

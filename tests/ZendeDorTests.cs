@@ -19,7 +19,7 @@ namespace Tests
         private static RestAPI Api(ShopServer shop)
             => new RestAPI(new OAuthToken("ck", "cs", "token", "tokenSecret", shop.Url));
 
-        // Z1: the REST client's create, update and delete against the shop.
+        // The REST client's create, update and delete against the shop.
         [Fact]
         public void RestApiCreateUpdateDeleteGiveTheShopsStatusAndBody()
         {
@@ -64,7 +64,7 @@ namespace Tests
             Assert.False(string.IsNullOrEmpty(none.Message));
         }
 
-        // Z2: categories, products and quantities through SyncWeb's channels.
+        // Categories, products and quantities through SyncWeb's channels.
         [Fact]
         public void SyncWebChannelsAddEditDeleteAndSetQuantityInTheShop()
         {
@@ -112,7 +112,7 @@ namespace Tests
             }
         }
 
-        // Z2: new customers and orders put into the shop come back as the program's rows.
+        // New customers and orders put into the shop come back as the program's rows.
         [Fact]
         public void NewCustomersAndOrdersComeBackFromTheShop()
         {
@@ -168,7 +168,7 @@ namespace Tests
             Assert.Null(sync.Product.viewBase.Result);
         }
 
-        // Z3: the all-in-one endpoint URL.
+        // The all-in-one endpoint URL.
         [Fact]
         public void WebMethodUrlNamesClassFunctionAndDate()
         {
@@ -178,7 +178,7 @@ namespace Tests
                 BaseWebMethodUrl.GetWebMethod("http://shop.test", EnClass.Orders, EnFunction.GetNewAllOrders, "2024-01-01"));
         }
 
-        // Z4: the sync error log.
+        // The sync error log.
         [Fact]
         public void WriteLogWritesOneLinePerCellToTheSyncLog()
         {
