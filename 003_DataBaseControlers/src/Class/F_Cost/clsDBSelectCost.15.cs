@@ -1,6 +1,0 @@
-namespace DataBaseControlers.Class.F_Cost
-{
-    public partial class clsDBSelectCost
-    {
-    }
-}
