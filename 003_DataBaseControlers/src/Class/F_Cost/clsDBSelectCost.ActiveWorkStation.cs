@@ -10,7 +10,7 @@ namespace DataBaseControlers.Class.F_Cost
 public partial class clsDBSelectCost
 {
 
-    struct bfs
+    struct WorkStationFilter
     {
         public List<Int64> child;
         public IQueryable<decimal> cnfTitleTolid;
@@ -24,7 +24,7 @@ public partial class clsDBSelectCost
         List<clsViewCostActiveWorkStation> temp, temp1, query;
         int i;
 
-        var _struct = new bfs 
+        var filter = new WorkStationFilter 
         {
             azTarikh = azTarikh,
             taTarikh = taTarikh ,
@@ -35,21 +35,21 @@ public partial class clsDBSelectCost
 
         if (db == null) db = clsDAL.SetLinqTransaction();
         var parentWorkStationID = new clsDBCostWorkStation().GetParentCostWorkStation(workStationID);
-        _struct.child = new clsDBCostWorkStation().GetChildCostWorkStation(workStationID);
+        filter.child = new clsDBCostWorkStation().GetChildCostWorkStation(workStationID);
         // A parent of zero means none, so the station's own titles are used.
         if (parentWorkStationID == 0) parentWorkStationID = workStationID;
         // With no children, only this station's invoices are read.
-        if (!_struct.child.Any()) _struct.child.Add(workStationID);
-        _struct.cnfTitleTolid = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, parentWorkStationID); 
-        _struct.cnfTitleKup = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده, parentWorkStationID); ;
+        if (!filter.child.Any()) filter.child.Add(workStationID);
+        filter.cnfTitleTolid = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, parentWorkStationID); 
+        filter.cnfTitleKup = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده, EnTitleType.تنظیمات_مصرف_کوپ_در_بهای_تمام_شده, parentWorkStationID); ;
 
         // Dates are compared as strings, inclusive at both ends, so both bounds and stored dates
         // must share one fixed-width, sortable format.
         temp = (from fhSang in db.factorheaders
-                where (_struct.child.Contains((long)fhSang.CostWorkStation_ID  ))&&
-                (fhSang.date.CompareTo(_struct.azTarikh) >= 0) &&
-                    (fhSang.date.CompareTo(_struct.taTarikh) <= 0) &&
-                    (_struct.cnfTitleTolid.Contains ( Math.Abs( fhSang.kh_for  )))
+                where (filter.child.Contains((long)fhSang.CostWorkStation_ID  ))&&
+                (fhSang.date.CompareTo(filter.azTarikh) >= 0) &&
+                    (fhSang.date.CompareTo(filter.taTarikh) <= 0) &&
+                    (filter.cnfTitleTolid.Contains ( Math.Abs( fhSang.kh_for  )))
                 join fSang in db.factors on new { fhSang.kh_for, fhSang.factor } equals new { fSang.kh_for, factor = fSang.factor1 }
                 select new { fhSang = fhSang, fSang = fSang })
                     .GroupBy(
@@ -68,7 +68,7 @@ public partial class clsDBSelectCost
         // Only headers with sh_ttl above zero are taken, so any other serial never pairs.
         temp1 = (from fhKup in db.factorheaders
                  where (fhKup.sh_ttl  > 0 )&&
-                         _struct.cnfTitleKup.Contains (Math.Abs ( fhKup.kh_for) )
+                         filter.cnfTitleKup.Contains (Math.Abs ( fhKup.kh_for) )
                  join fKup in db.factors on new { fhKup.kh_for, fhKup.factor } equals new { fKup.kh_for, factor = fKup.factor1 }
                  select new { fhKup = fhKup, fKup = fKup })
                     .GroupBy(
