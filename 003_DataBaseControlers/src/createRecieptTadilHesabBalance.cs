@@ -1,5 +1,0 @@
-using System.Data.Linq;
-
-namespace DataBaseControlers
-{
-}
