@@ -12,7 +12,7 @@ namespace Tests
     /// data context that is never opened, and the cheques carried into the opening voucher's
     /// DataSet.
     /// </summary>
-    public class ControllersUsersCarryTests
+    public class UsersCarryForwardTests
     {
         static LinqDataBaseDataContext Db()
         {

@@ -8,7 +8,7 @@ namespace Tests
     /// <summary>
     /// The profit of a loan's instalment schedule (clsDBVamDarPar.SoudVamDarPar).
     /// </summary>
-    public class ControllersCoreLoanTests
+    public class LoanTests
     {
         // A cash loan's profit follows the instalment count and days; a brokerage fee follows
         // the percent; a guarantee takes the fixed fee; a kind without a rule is refused.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class StubsAreaTests
+    public class DongleTests
     {
         [Fact]
         public void DongleCheckReportsNoDongle()

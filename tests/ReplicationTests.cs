@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class StubsAreaReplicationTests
+    public class ReplicationTests
     {
         [Fact]
         public void InitialSnapshotGoesToTheSnapshotAgentOfThePublisher()

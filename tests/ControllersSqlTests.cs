@@ -15,9 +15,9 @@ namespace Tests
 {
     /// <summary>
     /// Controllers (prices, orders, tax...) without a server: SQL text is checked as
-    /// built, in-memory rules for their result. The data context tests are in ControllersMoreDbTests.
+    /// built, in-memory rules for their result. The data context tests are in ControllersDataContextTests.
     /// </summary>
-    public class ControllersMoreTests
+    public class ControllersSqlTests
     {
         class CashPrice : IPrice { public double GetPrice() { return 1000; } }
         class WebPrice : IPrice { public double GetPrice() { return 1200; } }

@@ -12,7 +12,7 @@ namespace Tests
     /// Controllers (connection, settings, titles, invoice serials) without a server: the
     /// data context is built but never opened; rows are read back from GetChangeSet().
     /// </summary>
-    public class ControllersCoreTests
+    public class ControllersTests
     {
         static LinqDataBaseDataContext NewContext()
         {

@@ -9,7 +9,7 @@ namespace Tests
     /// SMS templates: the preview text a pattern gives from the sample values of its message
     /// type, without a server.
     /// </summary>
-    public class ControllersMoreSmsTests
+    public class SmsTemplateTests
     {
         // The placeholders found in a pattern are replaced by the samples of its message type.
         [Fact]

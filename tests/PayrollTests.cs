@@ -9,7 +9,7 @@ namespace Tests
     /// Payroll: the days of a month a payroll formula counts, worked out from the Persian
     /// calendar without a server.
     /// </summary>
-    public class ControllersMorePayrollTests
+    public class PayrollTests
     {
         // The days of a payroll month, all of them or only its Fridays.
         [Fact]

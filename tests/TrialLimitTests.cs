@@ -8,7 +8,7 @@ namespace Tests
     /// <summary>
     /// The trial-edition limits of clsDemo stay in force (lock values set in memory).
     /// </summary>
-    public class ControllersCoreDemoTests
+    public class TrialLimitTests
     {
         // Until a lock is read the edition is the trial, and a blocked feature is refused
         // with the purchase message.

@@ -12,7 +12,7 @@ namespace Tests
     /// Controllers through a data context that is never opened: rows are queued and read
     /// back from GetChangeSet(), never submitted.
     /// </summary>
-    public class ControllersMoreDbTests
+    public class ControllersDataContextTests
     {
         static LinqDataBaseDataContext NewContext()
         {

@@ -10,7 +10,7 @@ namespace Tests
     /// Print settings through a data context that is never opened: rows are queued and
     /// read back from GetChangeSet(), never submitted.
     /// </summary>
-    public class ControllersMorePrintTests
+    public class PrintSettingTests
     {
         // A person's default invoice print setting is queued with its detail row (prices not
         // rounded, A4); the ID counters given by ref are counted up, not read again.

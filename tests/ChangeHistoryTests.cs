@@ -9,7 +9,7 @@ namespace Tests
     /// Change history: the event filter text and the names the history shows for events,
     /// without a server.
     /// </summary>
-    public class ControllersMoreHistoryTests
+    public class ChangeHistoryTests
     {
         // The event filter skips an empty bound or user.
         [Fact]

@@ -9,7 +9,7 @@ namespace Tests
     /// Cheque operations and their voucher links through a data context that is
     /// never opened; rows are read back from GetChangeSet().
     /// </summary>
-    public class ControllersCoreChekTests
+    public class ChequeTests
     {
         // A cheque book is updated with its bank kept when no new bank is given.
         [Fact]

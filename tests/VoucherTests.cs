@@ -10,7 +10,7 @@ namespace Tests
     /// A voucher header and its rows written through a data context that is never
     /// opened; the rows are read back from GetChangeSet().
     /// </summary>
-    public class ControllersCoreVoucherTests
+    public class VoucherTests
     {
         // Header 120 and a balanced pair of rows are queued with their amounts and event.
         [Fact]

@@ -8,7 +8,7 @@ namespace Tests
     /// <summary>
     /// Choosing an account's fixed detail level from its level settings (in memory).
     /// </summary>
-    public class ControllersCoreLevelTests
+    public class DetailLevelTests
     {
         static ViewLevelAfloatHesabTitle Row(EnLevel level, long id, int code, string level1)
         {
