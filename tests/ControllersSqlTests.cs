@@ -130,6 +130,59 @@ namespace Tests
                 Convert.ToInt32(c.Parameters[Regex.Match(c.CommandText, @"\[TypeHesab\] = (@p\d+)").Groups[1].Value].Value)));
         }
 
+        /// <summary>
+        /// The SQL a job hands to clsDAL, which records it in CurrCode before the unconnected
+        /// command fails.
+        /// </summary>
+        static string SqlOf(Action job)
+        {
+            bool check = clsDAL.DALchekConnect;
+            SqlConnection con = clsDAL.con;
+            try
+            {
+                clsDAL.DALchekConnect = false;
+                clsDAL.con = new SqlConnection();
+                Assert.ThrowsAny<Exception>(job);
+                return clsDAL.CurrCode;
+            }
+            finally
+            {
+                clsDAL.DALchekConnect = check;
+                clsDAL.con = con;
+            }
+        }
+
+        // A colour's weight and a cheque field's size reach the SQL with a decimal point under a
+        // culture that writes a decimal comma.
+        [Fact]
+        public void FractionalNumbersAreWrittenWithADecimalPointInAnyCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Contains("N'4',2.5,", SqlOf(() => new clsDBRang().insert("Red", 4, EnTypeLevelAfloatCala.هیچکدام, 2.5, 0, "", "", "")));
+                string sql = SqlOf(() => new clsDBTblChkTxtBox().InsertToTblChkTxtBox(5, 6, 7, 12.5f, 8.25f, "Tahoma", 1, 2, "x", 9.5f, 0, 0, "c"));
+                Assert.Contains("5,6,7,12.5,8.25,@FontName,1,2,@Text,9.5,0,0,@Code", sql);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        // A title update that is given only a name leaves the other columns, the unit names
+        // among them, as they are stored.
+        [Fact]
+        public void TitleUpdateLeavesTheColumnsItIsNotGiven()
+        {
+            string sql = SqlOf(() => new clsDBTitle().Update(900, 1, OldCode: 5, Name: "Sales"));
+
+            Assert.StartsWith("UPDATE [title] SET [Name] =N'Sales'", sql);
+            Assert.DoesNotContain("NameTedad", sql);
+            Assert.DoesNotContain("NameSharhRadifi", sql);
+        }
+
         // Commercial books lines are checked voucher by voucher before export.
         [Fact]
         public void CommercialBooksCheckReportsEachUnbalancedVoucherOnce()

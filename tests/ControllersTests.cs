@@ -72,6 +72,23 @@ namespace Tests
             Assert.Equal(EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد, st.TypeShowLevel1);
         }
 
+        class Item { public string Name { get; set; } }
+
+        // A list filter that keeps an earlier condition and adds another with "or" shows the
+        // rows of both conditions, not only those the earlier filter left.
+        [Fact]
+        public void ListFilterJoinedWithOrLooksAtTheWholeList()
+        {
+            var list = new Fennotro8BindingList<Item>(new List<Item> { new Item { Name = "abc" }, new Item { Name = "abd" }, new Item { Name = "xyz" } }, null);
+
+            list.Filter = "Name like '%ab%'@#$";
+            Assert.Equal(2, list.Count);
+            list.Filter = "Name like '%ab%' or Name like '%xy%'@#$";
+            Assert.Equal(new[] { "abc", "abd", "xyz" }, list.Select(i => i.Name).ToArray());
+            list.Filter = "Name like '%abc%'@#$";
+            Assert.Equal(new[] { "abc" }, list.Select(i => i.Name).ToArray());
+        }
+
         // An invoice row's serial is queued on the context with the invoice's values.
         [Fact]
         public void InvoiceSerialIsQueuedOnTheContext()

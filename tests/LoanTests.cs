@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DataBaseControlers;
 using Utilities;
 using Xunit;
@@ -23,6 +24,22 @@ namespace Tests
             Assert.Equal(0L, vam.SoudVamDarPar(EnDarParVam.Kargozari, EnDarParProfitType.مبلغ_کارمزد, 4, 30, 1000000, 2m));
             Assert.Equal(75000L, vam.SoudVamDarPar(EnDarParVam.Zamanat, EnDarParProfitType.مبلغ_کارمزد, 1, 30, 1000000, 75000m));
             Assert.Throws<Exception>(() => { vam.SoudVamDarPar(EnDarParVam.دریافت_وام, EnDarParProfitType.درصد_کارمزد, 1, 30, 1000000, 1m); });
+        }
+
+        // An instalment's link to its voucher keeps the paying user and the old-payment flag,
+        // whether it is queued on a context or added to the dataset.
+        [Fact]
+        public void InstalmentVoucherLinkKeepsItsUserAndOldPaymentFlag()
+        {
+            var db = new LinqDataBaseDataContext(new System.Data.SqlClient.SqlConnection("Data Source=127.0.0.1;Initial Catalog=AccTest;Integrated Security=True"));
+            new clsDBVamDarParDetailRooz().Insert(1, 7, 1, 2, 120, 3, "1402/02/01", null, 5, true, db.vamdarpardetailroozs);
+            var link = Assert.Single(db.GetChangeSet().Inserts.OfType<vamdarpardetailrooz>());
+            Assert.Equal(5, link.BusyUser);
+            Assert.True(link.isOldPayment);
+
+            var ds = new DstFactor { EnforceConstraints = false };
+            new clsDBVamDarParDetailRooz().Insert(1, 7, 1, 2, 120, 3, "1402/02/01", ds, 5, true);
+            Assert.True(ds.VamDarParDetailRooz.Single().isOldPayment);
         }
     }
 }

@@ -155,5 +155,19 @@ namespace Tests
             Assert.Equal(new[] { "امکان ثبت وجود ندارد", "در صورت وارد کردن شماره تلفن باید پیش شماره نیز وارد شود" }, mess);
             Assert.False(tel.IsValid(out mess, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""));
         }
+
+        // The rial remainder of a share profit and the bank debit of a partial instalment are
+        // posted under account types that can be told apart.
+        [Fact]
+        public void ShareRemainderAndPartialInstalmentHaveTheirOwnAccountTypes()
+        {
+            var rooz = new clsUTRooz();
+            EnTypeCodeHesab share = rooz.GetTypeCodeHesabAmaliat(BedBes: EnBedBes.Bestan, step: 2, EStockHolderBuy: EnStockHolderBuy.تقسیم_سود);
+            EnTypeCodeHesab bank = rooz.GetTypeCodeHesabAmaliat(EnD_P.A, EnAmaliatChek.وصول_چک_دریافتی, EnBedBes.Bedeh, OldAmaliat: EnAmaliatChek.وصول_چک_دریافتی);
+
+            Assert.Equal("بستانکار__مانده_ریالی_سود_سهام", share.ToString());
+            Assert.Equal("SanCBankPartParAghsatParBed", bank.ToString());
+            Assert.NotEqual((int)share, (int)bank);
+        }
     }
 }

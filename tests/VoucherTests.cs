@@ -50,5 +50,24 @@ namespace Tests
             Assert.Equal(new[] { 110201m }, rows.Select(r => r.code).ToArray());
             Assert.Equal(2, new clsDBRooz().SelectInDT(ds.rooz, 120).Count);
         }
+
+        // Renumbering a voucher's rows skips a deleted row and closes its gap.
+        [Fact]
+        public void RowsAreRenumberedAroundADeletedRow()
+        {
+            var ds = new DstFactor();
+            new clsDBRoozHeader().insert(120, "1402/01/15", 1, Guid.NewGuid(), roozheader: ds.roozheader);
+            new clsDBRooz().insert(120, 1, 110101, 500000, 0, "صندوق", 900, 1, Guid.NewGuid(), dtRooz: ds.rooz);
+            new clsDBRooz().insert(120, 2, 110201, 200000, 0, "بانک", 900, 2, Guid.NewGuid(), dtRooz: ds.rooz);
+            new clsDBRooz().insert(120, 3, 410101, 0, 700000, "فروش", 900, 3, Guid.NewGuid(), dtRooz: ds.rooz);
+            ds.AcceptChanges();
+            ds.rooz.Single(r => r.radif == 2).Delete();
+
+            new clsDBRooz().sortRadifInDT(ds);
+
+            var rows = new clsDBRooz().SelectInDT(ds.rooz, 120);
+            Assert.Equal(new[] { 1m, 2m }, rows.Select(r => r.radif).ToArray());
+            Assert.Equal(410101m, rows[1].code);
+        }
     }
 }

@@ -251,7 +251,9 @@ select " + (MergeChekInSanad ? "(case when COUNT(COUNTAmaliat)>1 then -1*(row_nu
             time = createTimeList("Page ", time);
             #endregion
 
-            mandeh -= oldMandeh;
+            // The balance before the start date is in the running total only when its row was
+            // added to the list.
+            if (withOldMandeh) mandeh -= oldMandeh;
 
             strTash = utRooz.strTash(mandeh);
             strMandeh = Utilities.clsStaticFunction.ToStringF(Math.Abs(mandeh), Utilities.ColumnFormat.Mims);

@@ -38,7 +38,7 @@ namespace DataBaseControlers
                              && (TaTarikh.Length == 10 ? f.factorheader.date.CompareTo(TaTarikh) <= 0 : true)
                              && (Code_Cala == 0 ? true : f.code_cala.CompareTo(Code_Cala) == 0 ? true : false)
                              && (CodeKala2 == 0 ? true : f.code_kkk.CompareTo(CodeKala2.ToString()) == 0 ? true : false)
-                             && (Code_Anbar == 0 ? true : f.code_cala.CompareTo((decimal)Code_Anbar) == 0 ? true : false)
+                             && (Code_Anbar == 0 ? true : f.anbar.CompareTo((decimal)Code_Anbar) == 0 ? true : false)
                              && (ListIDLevel1.Count > 0 ? ListIDLevel1.Contains((long)f.ID_Level1) || ListIDLevel1.Contains((long)f.ID_Level2) || ListIDLevel1.Contains((long)f.ID_Level3) : true) && (ListIDLevel2.Count > 0 ? ListIDLevel2.Contains((long)f.ID_Level1) || ListIDLevel2.Contains((long)f.ID_Level2) || ListIDLevel2.Contains((long)f.ID_Level3) : true) && (ListIDLevel3.Count > 0 ? ListIDLevel3.Contains((long)f.ID_Level1) || ListIDLevel3.Contains((long)f.ID_Level2) || ListIDLevel3.Contains((long)f.ID_Level3) : true) 
 
                              select new DataBaseControlers.Class.F_Factor.View.clsViewKartRyaliAnbar
@@ -61,7 +61,7 @@ namespace DataBaseControlers
                                       && (TaTarikh.Length == 10 ? f.factorheader.date.CompareTo(TaTarikh) <= 0 : true)
                                       && (Code_Cala == 0 ? true : f.code_cala.CompareTo(Code_Cala) == 0 ? true : false)
                                       && (CodeKala2 == 0 ? true : f.code_kkk.CompareTo(CodeKala2.ToString()) == 0 ? true : false)
-                                      && (Code_Anbar == 0 ? true : f.code_cala.CompareTo((decimal)Code_Anbar) == 0 ? true : false)
+                                      && (Code_Anbar == 0 ? true : f.anbar.CompareTo((decimal)Code_Anbar) == 0 ? true : false)
                                       && (ListIDLevel1.Count > 0 ? ListIDLevel1.Contains((long)f.ID_Level1) || ListIDLevel1.Contains((long)f.ID_Level2) || ListIDLevel1.Contains((long)f.ID_Level3) : true) && (ListIDLevel2.Count > 0 ? ListIDLevel2.Contains((long)f.ID_Level1) || ListIDLevel2.Contains((long)f.ID_Level2) || ListIDLevel2.Contains((long)f.ID_Level3) : true) && (ListIDLevel3.Count > 0 ? ListIDLevel3.Contains((long)f.ID_Level1) || ListIDLevel3.Contains((long)f.ID_Level2) || ListIDLevel3.Contains((long)f.ID_Level3) : true)
 
                                       select new DataBaseControlers.Class.F_Factor.View.clsViewKartRyaliAnbar

@@ -24,7 +24,7 @@ namespace DataBaseControlers
             var Anbars = (from a in db.anbars
                           where db.factors.Where(f => (TaTarikh.Length == 10 ? f.factorheader.date.CompareTo(TaTarikh) <= 0 : true)
                                                    && (Code_Cala == 0 ? true : f.code_cala.CompareTo(Code_Cala) == 0)
-                                                   && (Code_Anbar == 0 ? true : f.code_cala.CompareTo(Code_Anbar) == 0)
+                                                   && (Code_Anbar == 0 ? true : f.anbar.CompareTo((decimal)Code_Anbar) == 0)
                                                    && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(f.ID_Level1) || ListIDLevel1.Contains(f.ID_Level2) || ListIDLevel1.Contains(f.ID_Level3)) : true)
                                                    && (ListIDLevel2.Count > 0 ? (ListIDLevel2.Contains(f.ID_Level1) || ListIDLevel2.Contains(f.ID_Level2) || ListIDLevel2.Contains(f.ID_Level3)) : true)
                                                    && (ListIDLevel3.Count > 0 ? (ListIDLevel3.Contains(f.ID_Level1) || ListIDLevel3.Contains(f.ID_Level2) || ListIDLevel3.Contains(f.ID_Level3)) : true))

@@ -354,6 +354,7 @@ namespace DataBaseControlers
                 Dictionary<int, Expression<Func<T, bool>>> dicExp = new Dictionary<int, Expression<Func<T, bool>>>();
                 List<KeyValuePair<string, KeyValuePair<FilterOperand, string>>> dicFilCom = new List<KeyValuePair<string, KeyValuePair<FilterOperand, string>>>();
                 int exCounter = 1;
+                bool orFound = false;
                 // Each pass finds one comparison, turns it into an expression stored under a
                 // running number, and puts that number into the text in its place. For example,
                 // "(A = 1 and B like '%x%') or C > 2" becomes "(1 and 2) or 3". The order of the
@@ -489,6 +490,7 @@ namespace DataBaseControlers
                                 break;
                             }
                             and = false;
+                            orFound = true;
                         }
 
                         cur = innerMatch.Value;
@@ -524,8 +526,9 @@ namespace DataBaseControlers
                 // earlier condition has a matching new one on the same column text under the rules
                 // below, the rows now shown are filtered again instead of the full original list.
                 // For example, Name like '%ab%' followed by Name like '%abc%' narrows it. With no
-                // earlier conditions the flag stays true.
-                bool similarFilterCommandFound = true;
+                // earlier conditions the flag stays true. A new filter joined with "or" can widen
+                // the earlier one, so it always runs on the full list.
+                bool similarFilterCommandFound = !orFound;
                 using (var smlList = dicPreFilter.GetEnumerator())
                     while (smlList.MoveNext())
                     {

@@ -460,11 +460,11 @@ namespace DataBaseControlers
                                    && p.IDLevelAfloat != LAfloat.IDLevelAfloat
                                    select p.IDLevelAfloat;
 
-                ret = Level3Levels.FirstOrDefault();
+                ret = Level3Levels.Count();
 
             }
 
-            return 0;
+            return (int)ret;
         }
         public decimal GetCountLevel()
         {

@@ -47,8 +47,8 @@ namespace DataBaseControlers
         /// </summary>
         public void insert(string NameKala2, int CodeKala2, EnTypeLevelAfloatCala ETypeLevelAfloatCala, double WeightAverage, long Event_ID, string ProductionDate, string ExpiryDate, string AlarmDate)
         {
-            // WeightAverage is put into the SQL text through the current culture's number format.
-            string command = @"insert into rang (sshhr,code_rang,value, TypeAfloat, ProductionDate, ExpiryDate, AlarmDate) VALUES (N'" + EscapeSql(NameKala2) + @"',N'" + CodeKala2 + @"'," + WeightAverage + "," + clsMath.val_intEnum(ETypeLevelAfloatCala) + ",N'" + EscapeSql(ProductionDate) + "' ,N'" + EscapeSql(ExpiryDate) + "' ,N'" + EscapeSql(AlarmDate) + "')";
+            // WeightAverage is put into the SQL text with a decimal point, whatever the culture.
+            string command = @"insert into rang (sshhr,code_rang,value, TypeAfloat, ProductionDate, ExpiryDate, AlarmDate) VALUES (N'" + EscapeSql(NameKala2) + @"',N'" + CodeKala2 + @"'," + WeightAverage.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + clsMath.val_intEnum(ETypeLevelAfloatCala) + ",N'" + EscapeSql(ProductionDate) + "' ,N'" + EscapeSql(ExpiryDate) + "' ,N'" + EscapeSql(AlarmDate) + "')";
             bool _Error = false;
             bool ExecuteOnTransaction = true;
             clsDAL._DoCommand(command, _Error, ExecuteOnTransaction);
@@ -59,7 +59,7 @@ namespace DataBaseControlers
         /// </summary>
         public void update(int oldCodeKala2, string NameKala2, int CodeKala2, EnTypeLevelAfloatCala ETypeLevelAfloatCala, double WeightAverage, long Event_ID, string ProductionDate, string ExpiryDate, string AlarmDate)
         {
-            string command = @"UPDATE rang SET sshhr = N'" + EscapeSql(NameKala2) + @"', code_rang = N'" + CodeKala2 + @"', value = " + WeightAverage + ", Event_ID=" + Event_ID + ", TypeAfloat =" + clsMath.val_intEnum(ETypeLevelAfloatCala) + ",ProductionDate =N'" + EscapeSql(ProductionDate) + "',ExpiryDate =N'" + EscapeSql(ExpiryDate) + "',AlarmDate =N'" + EscapeSql(AlarmDate) + @"' WHERE code_rang = N'" + oldCodeKala2 + @"' ";
+            string command = @"UPDATE rang SET sshhr = N'" + EscapeSql(NameKala2) + @"', code_rang = N'" + CodeKala2 + @"', value = " + WeightAverage.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", Event_ID=" + Event_ID + ", TypeAfloat =" + clsMath.val_intEnum(ETypeLevelAfloatCala) + ",ProductionDate =N'" + EscapeSql(ProductionDate) + "',ExpiryDate =N'" + EscapeSql(ExpiryDate) + "',AlarmDate =N'" + EscapeSql(AlarmDate) + @"' WHERE code_rang = N'" + oldCodeKala2 + @"' ";
             bool _Error = false;
             bool ExecuteOnTransaction = true;
             clsDAL._DoCommand(command, _Error, ExecuteOnTransaction);

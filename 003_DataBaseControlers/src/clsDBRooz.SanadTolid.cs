@@ -79,10 +79,12 @@ namespace DataBaseControlers
                                                                         , EnSanadType.سند_فاکتور, default(int?)
                                                                         );
                     // An invoice that already has a komision_niroo voucher reuses that number, so
-                    // posting it again adds to the same voucher instead of opening a new one.
+                    // posting it again adds to the same voucher instead of opening a new one; its
+                    // new lines are numbered after the lines it already holds.
                     if (lstFactor.Count > 0)
                     {
                         _san_noT = (int)lstFactor[0].san_no;
+                        HesabCount = (int)(clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == _san_noT).Max(r => (decimal?)r.Radif) ?? 0);
                     }
                     else
                     {

@@ -183,13 +183,14 @@ namespace DataBaseControlers
                 Bedeh = Bedeh,
                 Bestan = Bestan,
             };
-            // A zero or null argument disables its filter. minRadif alone gives an open upper
+            // Deleted rows are left out, because their values cannot be read. A zero or null
+            // argument disables its filter. minRadif alone gives an open upper
             // bound, and maxRadif is ignored unless minRadif is set. A non-empty ListRowchekRooz
             // keeps only rows whose Event_ID appears as some cheque row's Event_ID. The result is ordered by
             // san_no, then radif, so each voucher's rows are consecutive; sortRadifInDT relies on
             // this.
             res = roozDataTable.Where
-                    (p =>
+                    (p => p.RowState != DataRowState.Deleted &&
                         (vars.san_no == 0 ? 1 == 1 : p.san_no == vars.san_no) &&
                         (vars.radif == 0 ? 1 == 1 : p.radif == vars.radif) &&
                         (vars.ListRowchekRooz == null || vars.ListRowchekRooz.Count == 0 ? 1 == 1 : vars.ListRowchekRooz.Where(pCheck => pCheck.Event_ID == p.Event_ID).Any() == true) &&
@@ -305,8 +306,8 @@ namespace DataBaseControlers
             // When both a DataSet and a Table are supplied, only the DataSet rows are renumbered.
             if (DstBodySanad != null)
             {
-                // With no filters, this returns every row, including Deleted ones, sorted by
-                // voucher and then by radif.
+                // With no filters, this returns every row that is not Deleted, sorted by voucher
+                // and then by radif.
                 rows = SelectInDT(DstBodySanad.rooz);
                 radif = 1;
                 San_noOlde = 0;

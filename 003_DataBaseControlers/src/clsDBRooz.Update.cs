@@ -150,8 +150,8 @@ public partial class clsDBRooz
         {
 
             // Rows are matched by the old keys, so radif and typeCodeHesab can themselves be
-            // changed on the match.
-            IEnumerable<DstFactor.roozRow> QrbAz = dtRooz.Where(wh => wh.san_no == OldSan_no && wh.radif == OldRadif && wh.typeCodeHesab == oldTypeCodeHesab.val_intEnum());
+            // changed on the match. Deleted rows, whose values cannot be read, are passed over.
+            IEnumerable<DstFactor.roozRow> QrbAz = dtRooz.Where(wh => wh.RowState != DataRowState.Deleted && wh.san_no == OldSan_no && wh.radif == OldRadif && wh.typeCodeHesab == oldTypeCodeHesab.val_intEnum());
             if (QrbAz.Any())
             {
                 DstFactor.roozRow Rw = QrbAz.First();

@@ -16,8 +16,7 @@ namespace DataBaseControlers
         /// Updates the [title] row whose [Code] equals OldCode, or every row when OldCode is null.
         /// Each option left at null is left out of the SET list and keeps its stored value. The
         /// exceptions are SMSTemplate, whose "leave unchanged" value is -1, and NameTedad and
-        /// NameSharhRadifi, whose "leave unchanged" value is the empty string. Only non-null
-        /// options become column assignments.
+        /// NameSharhRadifi, which the empty string leaves unchanged too.
         /// </summary>
         public void Update(long Event_ID, int Event_Row, int? OldCode = null,
            string Name = null, int? Code = null, int? Code_ser = null,
@@ -177,10 +176,8 @@ namespace DataBaseControlers
             _query += TypeVisibleCodeKFAddress == null ? "" : ",[TypeVisibleCodeKFAddress]=" + TypeVisibleCodeKFAddress;
             _query += TypeVisibleMobileRann == null ? "" : ",[TypeVisibleMobileRann]=" + TypeVisibleMobileRann;
             _query += firstSecend == null ? "" : ",[firstSecend]=" + firstSecend;
-            // Unlike the other options, NameTedad is skipped only when it equals the empty string.
-            // A null value, which is the default, is turned into '' by the ?? and written, so an
-            // ordinary call that leaves this argument out sets the column to an empty string.
-            _query += NameTedad == "" ? "" : ",[NameTedad]=N'" + (NameTedad ?? "").Replace("'", "''") + "'";
+            // NameTedad is skipped when it is null or the empty string.
+            _query += string.IsNullOrEmpty(NameTedad) ? "" : ",[NameTedad]=N'" + (NameTedad ?? "").Replace("'", "''") + "'";
             _query += AutoOpenFactor == null ? "" : ",[AutoOpenFactor]=" + AutoOpenFactor;
             _query += CalculateMojodi == null ? "" : ",[CalculateMojodi]=" + CalculateMojodi;
             _query += CalculateLevels == null ? "" : ",[CalculateLevels]=" + CalculateLevels;
@@ -237,9 +234,8 @@ namespace DataBaseControlers
             _query += NameTul == null ? "" : ",[NameTul]=N'" + NameTul.Replace("'", "''") + "'";
             _query += NameArz == null ? "" : ",[NameArz]=N'" + NameArz.Replace("'", "''") + "'";
             _query += TypeVisibleSharhRadifi == null ? "" : ",[TypeVisibleSharhRadifi]=" + TypeVisibleSharhRadifi;
-            // Same rule as NameTedad: only "" leaves [NameSharhRadifi] alone. Null, the default,
-            // writes an empty string into the column.
-            _query += NameSharhRadifi == "" ? "" : ",[NameSharhRadifi]=N'" + (NameSharhRadifi ?? "").Replace("'", "''") + "'";
+            // Same rule as NameTedad: null and "" leave [NameSharhRadifi] alone.
+            _query += string.IsNullOrEmpty(NameSharhRadifi) ? "" : ",[NameSharhRadifi]=N'" + (NameSharhRadifi ?? "").Replace("'", "''") + "'";
             _query += DefualtSabtMablage == null ? "" : ",[DefualtSabtMablage]=" + DefualtSabtMablage;
             // The parameter and column names differ here: TypeFanni is stored in
             // [TypeVisibleFanni].

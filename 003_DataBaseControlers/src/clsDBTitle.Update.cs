@@ -5,8 +5,8 @@ namespace DataBaseControlers
     {
         /// <summary>
         /// Writes one row of [title]. Each null argument leaves its column out of the SET list, so
-        /// that column keeps its stored value. Exceptions are NameTedad and NameSharhRadifi, which
-        /// are skipped on an empty string, and SMSTemplate, which is skipped on -1. At least one
+        /// that column keeps its stored value. NameTedad and NameSharhRadifi are skipped on an
+        /// empty string as well, and SMSTemplate is skipped on -1. At least one
         /// column must be supplied. Otherwise the text after SET begins with WHERE and the
         /// statement is not valid.
         /// </summary>
@@ -100,9 +100,8 @@ namespace DataBaseControlers
             _Sql += ((TypeVisibleCodeKFAddress == null) ? "" : ",[TypeVisibleCodeKFAddress]=" + TypeVisibleCodeKFAddress);
             _Sql += ((TypeVisibleMobileRann == null) ? "" : ",[TypeVisibleMobileRann]=" + TypeVisibleMobileRann);
             _Sql += ((firstSecend == null) ? "" : ",[firstSecend]=" + firstSecend);
-            // The test is against the empty string, not null. A null NameTedad is therefore
-            // written as N'' and clears the stored name. Only "" leaves the column unchanged.
-            _Sql += (NameTedad == "" ? "" : ",[NameTedad]=N'" + (NameTedad ?? "").Replace("'", "''") + "'");
+            // Both null and "" leave the column unchanged.
+            _Sql += (string.IsNullOrEmpty(NameTedad) ? "" : ",[NameTedad]=N'" + (NameTedad ?? "").Replace("'", "''") + "'");
             _Sql += ((AutoOpenFactor == null) ? "" : ",[AutoOpenFactor]=" + AutoOpenFactor);
             _Sql += ((CalculateMojodi == null) ? "" : ",[CalculateMojodi]=" + CalculateMojodi);
             _Sql += ((CalculateLevels == null) ? "" : ",[CalculateLevels]=" + CalculateLevels);
@@ -155,8 +154,8 @@ namespace DataBaseControlers
             _Sql += (NameTul == null ? "" : ",[NameTul]=N'" + NameTul.Replace("'", "''") + "'");
             _Sql += (NameArz == null ? "" : ",[NameArz]=N'" + NameArz.Replace("'", "''") + "'");
             _Sql += ((TypeVisibleSharhRadifi == null) ? "" : ",[TypeVisibleSharhRadifi]=" + TypeVisibleSharhRadifi);
-            // Same rule as NameTedad: null writes N'', and only an empty string skips the column.
-            _Sql += (NameSharhRadifi == "" ? "" : ",[NameSharhRadifi]=N'" + (NameSharhRadifi ?? "").Replace("'", "''") + "'");
+            // Same rule as NameTedad: null and an empty string skip the column.
+            _Sql += (string.IsNullOrEmpty(NameSharhRadifi) ? "" : ",[NameSharhRadifi]=N'" + (NameSharhRadifi ?? "").Replace("'", "''") + "'");
             _Sql += ((DefualtSabtMablage == null) ? "" : ",[DefualtSabtMablage]=" + DefualtSabtMablage);
             // The parameter name and the column name differ here: TypeFanni is written to
             // [TypeVisibleFanni].

@@ -39,6 +39,8 @@ namespace DataBaseControlers
                 R.dateVOsPar = dateVOsPar;
                 R.San_no = san_no;
                 R.Radif = Radif;
+                R.BusyUser = BusyUser;
+                R.isOldPayment = isOldPayment;
 
                 tb.InsertOnSubmit(R);
             }
@@ -52,6 +54,7 @@ namespace DataBaseControlers
                 row.dateVOsPar = dateVOsPar;
                 row.san_no = san_no;
                 row.Radif = Radif;
+                row.isOldPayment = isOldPayment;
                 DstBodySanad.VamDarParDetailRooz.Rows.Add(row);
             }
             else

@@ -3491,7 +3491,7 @@ namespace DataBaseControlers
             }
             else
             {
-                string str = "UPDATE _Parameter SET code=N'" + SqlText(paraNew) + "' Where code=N'" + SqlText(paraOld) + "'";
+                string str = "UPDATE _Parameter SET code=N'" + SqlText(paraNew) + "' Where (Sal = N'" + Sal + "') AND (Mah = N'" + Mah + "') and code=N'" + SqlText(paraOld) + "'";
                 clsDAL._DoCommand(str);
                 exchangeUpdate(Sal, Mah, paraOld, paraNew);
             }

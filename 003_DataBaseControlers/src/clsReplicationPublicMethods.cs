@@ -147,13 +147,9 @@ namespace DataBaseControlers
                                     newStatus = snapshotStatus.ToString();
                                 }
                             }
-                            if (!printed)
+                            if (ReportProgressAndGetCancel(0, "", newStatus, checkCancel, worker, e, ReplicationBackgroundWorkerProperties.ProgressBarStyle.Marquee))
                             {
-                                printed = true;
-                                if (ReportProgressAndGetCancel(0, "", newStatus, checkCancel, worker, e, ReplicationBackgroundWorkerProperties.ProgressBarStyle.Marquee))
-                                {
-                                    break;
-                                }
+                                break;
                             }
                         }
                         ReportProgressAndGetCancel(0, "", "Canceled", checkCancel, worker, e, ReplicationBackgroundWorkerProperties.ProgressBarStyle.Marquee);
@@ -305,14 +301,14 @@ namespace DataBaseControlers
                             fileStream.Close();
                         }
                     }
-                    ShareFolder(folderName, "etc", "");
+                    ShareFolder(folderName, "etc", "", true);
                 }
                 else
                 { result = false; }
                 return result;
             }
 
-            public static void ShareFolder(string path, string shareName, string description)
+            public static void ShareFolder(string path, string shareName, string description, bool administratorsOnly = false)
             {
                 using (ManagementClass managementClass = new ManagementClass(@"\\.\root\cimv2:Win32_Share"))
                 {
@@ -323,6 +319,21 @@ namespace DataBaseControlers
                     inputParameters["Description"] = description;
                     inputParameters["Type"] = 0; // 0 => Disk Drive
                     inputParameters["Access"] = null; // giving full access for all users
+                    if (administratorsOnly)
+                    {
+                        // A system folder (drivers\etc) is shared to the local Administrators group
+                        // (S-1-5-32-544) alone, who may change its files anyway.
+                        ManagementObject trustee = new ManagementClass("Win32_Trustee").CreateInstance();
+                        trustee["SIDString"] = "S-1-5-32-544";
+                        ManagementObject ace = new ManagementClass("Win32_ACE").CreateInstance();
+                        ace["AccessMask"] = 2032127; // full control
+                        ace["AceType"] = 0; // allow
+                        ace["Trustee"] = trustee;
+                        ManagementObject securityDescriptor = new ManagementClass("Win32_SecurityDescriptor").CreateInstance();
+                        securityDescriptor["ControlFlags"] = 4; // the DACL is present
+                        securityDescriptor["DACL"] = new object[] { ace };
+                        inputParameters["Access"] = securityDescriptor;
+                    }
 
                     ManagementBaseObject outputParameters = managementClass.InvokeMethod("create", inputParameters, null);
 

@@ -302,7 +302,8 @@ namespace Utilities
         بستانکار_عامل_خنثی_دائمی_به_قیمت_اضافه_شود = 996,
         /// <summary>
         /// Share codes from 997 pair odd debit with even credit up to 1008. The remainder codes
-        /// after them are credit only.
+        /// after them are credit only; the rial remainder takes 1111, as 1010 is the bank debit
+        /// of a partial instalment payment.
         /// </summary>
         بدهکار_خرید_سهام_اول_دوره = 997,
         بستانکار_خرید_سهام_اول_دوره = 998,
@@ -317,7 +318,7 @@ namespace Utilities
         بدهکار_تقسیم_سود_سهام = 1007,
         بستانکار__تقسیم_سود_سهام = 1008,
         بستانکار__مانده_سود_سهام = 1009,
-        بستانکار__مانده_ریالی_سود_سهام = 1010,
+        بستانکار__مانده_ریالی_سود_سهام = 1111,
         SanCBankPartParAghsatParBed = 1010,
         SanTHesPartParAghsatParBes = 1011,
         SanTHesPartVosoulAgsatDarBed = 1012,

@@ -16,9 +16,9 @@ namespace DataBaseControlers.Class.F_Cost
         public void Insert(System.Data.Linq.Table<costdomain> tb, string domainName)
         {
             costdomain tmpMenu = new costdomain();
-            // The new ID is the largest stored ID plus one. With IDs 1 to 7 stored the domain gets
-            // 8.
-            tmpMenu.ID = GetMax();
+            // The new ID is the largest stored or queued ID plus one. With IDs 1 to 7 stored the
+            // domain gets 8, and a second domain queued before the submit gets 9.
+            tmpMenu.ID = System.Math.Max(GetMax(), tb.Context.GetChangeSet().Inserts.OfType<costdomain>().Select(p => p.ID).DefaultIfEmpty(0).Max() + 1);
             tmpMenu.DomainName = domainName;
             tb.InsertOnSubmit(tmpMenu);
         }

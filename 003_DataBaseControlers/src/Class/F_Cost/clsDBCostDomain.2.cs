@@ -25,12 +25,12 @@ namespace DataBaseControlers.Class.F_Cost
         #region insert
         /// <summary>
         /// The ID is assigned here rather than by the database: one more than the highest ID now
-        /// stored.
+        /// stored or queued on the context.
         /// </summary>
         public void Insert(Table<costdomain> tb, string domainName)
         {
             costdomain item = new costdomain();
-            item.ID = GetMax();
+            item.ID = Math.Max(GetMax(), tb.Context.GetChangeSet().Inserts.OfType<costdomain>().Select(p => p.ID).DefaultIfEmpty(0).Max() + 1);
             item.DomainName = domainName;
             tb.InsertOnSubmit(item);
         }

@@ -46,11 +46,13 @@ namespace DataBaseControlers.Class.F_Cost
         /// Sums TimePrice (the material price of one produced unit) over the products of the work
         /// station. When ListCostDomainID is non-empty, only products produced in those cost domains
         /// count: their code appears on an invoice row whose kh_for, sign ignored, is a production
-        /// title of the station. An empty list applies no invoice filter.
+        /// title of the station. An empty list applies no invoice filter. A direct type other than
+        /// هیچ_کدام keeps only the rows of that type.
         /// </summary>
-        internal decimal GetTimePrice(long WorkStationID, List<long?> ListCostDomainID)
+        internal decimal GetTimePrice(long WorkStationID, List<long?> ListCostDomainID, EnDirectType EDirectType = EnDirectType.هیچ_کدام)
         {
             var db = clsDAL.SetLinqTransaction();
+            byte directType = clsMath.val_byteEnum(EDirectType);
             IQueryable<decimal> lstCnfTitle = new clsDBCnfTitle().GetQueryableCode(db, EnTitleOperationType.بهای_تمام_شده,
                 EnTitleType.تنظیمات_تولید_در_بهای_تمام_شده, WorkStationID);
             var result = db.costestimatekalamasrafis.Where(m => db.costproducts.Where(p =>
@@ -59,7 +61,8 @@ namespace DataBaseControlers.Class.F_Cost
                                                 .Select(f => f.code_cala).Contains(p.Code_cala)
                                     : true)
                                 && (WorkStationID > 0 ? p.CostWorkStation_ID == WorkStationID : true))
-                            .Select(p => p.ID).Contains(m.CostProduct_ID)).Select(m => m.TimePrice).Sum();
+                            .Select(p => p.ID).Contains(m.CostProduct_ID)
+                            && (EDirectType != EnDirectType.هیچ_کدام ? m.directType == directType : true)).Select(m => m.TimePrice).Sum();
             return result != null ? result.Value : (decimal)0;
         }
     }

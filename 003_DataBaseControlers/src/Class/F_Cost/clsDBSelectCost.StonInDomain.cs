@@ -167,11 +167,12 @@ namespace DataBaseControlers.Class.F_Cost
                 DailyPrice = DailyCapacity * viewCost.TimeCount;
                 ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G3", "میانگین دستمزد", clsMath.val_double3(viewCost.MablagMozd), DailyPrice));
 
-                DailyCapacity = new clsDBCostEstimateKalaMasrafi().GetTimePrice(ViewCostWorkStation.ID, ListCostDomainID);
+                DailyCapacity = new clsDBCostEstimateKalaMasrafi().GetTimePrice(ViewCostWorkStation.ID, ListCostDomainID, EnDirectType.مستقیم);
                 // Materials are estimated per unit produced, so this rate is multiplied by the
                 // produced count rather than by hours.
                 DailyPrice = DailyCapacity * clsMath.val_Decimal(viewCost.TedadTolid);
                 ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G1", "میانگین مواد مصرفی مستقیم", viewCost.MablagKalaMasrafi, DailyPrice));
+                DailyPrice = new clsDBCostEstimateKalaMasrafi().GetTimePrice(ViewCostWorkStation.ID, ListCostDomainID, EnDirectType.غیر_مستقیم) * clsMath.val_Decimal(viewCost.TedadTolid);
                 ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G2", "میانگین مواد مصرفی غیر مستقیم", viewCost.MablagKalaMasrafi2, DailyPrice));
               
             }
