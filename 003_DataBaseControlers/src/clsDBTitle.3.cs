@@ -177,7 +177,7 @@ namespace DataBaseControlers
             _query += TypeVisibleMobileRann == null ? "" : ",[TypeVisibleMobileRann]=" + TypeVisibleMobileRann;
             _query += firstSecend == null ? "" : ",[firstSecend]=" + firstSecend;
             // NameTedad is skipped when it is null or the empty string.
-            _query += string.IsNullOrEmpty(NameTedad) ? "" : ",[NameTedad]=N'" + (NameTedad ?? "").Replace("'", "''") + "'";
+            _query += string.IsNullOrEmpty(NameTedad) ? "" : ",[NameTedad]=N'" + NameTedad.Replace("'", "''") + "'";
             _query += AutoOpenFactor == null ? "" : ",[AutoOpenFactor]=" + AutoOpenFactor;
             _query += CalculateMojodi == null ? "" : ",[CalculateMojodi]=" + CalculateMojodi;
             _query += CalculateLevels == null ? "" : ",[CalculateLevels]=" + CalculateLevels;
@@ -235,7 +235,7 @@ namespace DataBaseControlers
             _query += NameArz == null ? "" : ",[NameArz]=N'" + NameArz.Replace("'", "''") + "'";
             _query += TypeVisibleSharhRadifi == null ? "" : ",[TypeVisibleSharhRadifi]=" + TypeVisibleSharhRadifi;
             // Same rule as NameTedad: null and "" leave [NameSharhRadifi] alone.
-            _query += string.IsNullOrEmpty(NameSharhRadifi) ? "" : ",[NameSharhRadifi]=N'" + (NameSharhRadifi ?? "").Replace("'", "''") + "'";
+            _query += string.IsNullOrEmpty(NameSharhRadifi) ? "" : ",[NameSharhRadifi]=N'" + NameSharhRadifi.Replace("'", "''") + "'";
             _query += DefualtSabtMablage == null ? "" : ",[DefualtSabtMablage]=" + DefualtSabtMablage;
             // The parameter and column names differ here: TypeFanni is stored in
             // [TypeVisibleFanni].

@@ -101,7 +101,7 @@ namespace DataBaseControlers
             _Sql += ((TypeVisibleMobileRann == null) ? "" : ",[TypeVisibleMobileRann]=" + TypeVisibleMobileRann);
             _Sql += ((firstSecend == null) ? "" : ",[firstSecend]=" + firstSecend);
             // Both null and "" leave the column unchanged.
-            _Sql += (string.IsNullOrEmpty(NameTedad) ? "" : ",[NameTedad]=N'" + (NameTedad ?? "").Replace("'", "''") + "'");
+            _Sql += (string.IsNullOrEmpty(NameTedad) ? "" : ",[NameTedad]=N'" + NameTedad.Replace("'", "''") + "'");
             _Sql += ((AutoOpenFactor == null) ? "" : ",[AutoOpenFactor]=" + AutoOpenFactor);
             _Sql += ((CalculateMojodi == null) ? "" : ",[CalculateMojodi]=" + CalculateMojodi);
             _Sql += ((CalculateLevels == null) ? "" : ",[CalculateLevels]=" + CalculateLevels);
@@ -155,7 +155,7 @@ namespace DataBaseControlers
             _Sql += (NameArz == null ? "" : ",[NameArz]=N'" + NameArz.Replace("'", "''") + "'");
             _Sql += ((TypeVisibleSharhRadifi == null) ? "" : ",[TypeVisibleSharhRadifi]=" + TypeVisibleSharhRadifi);
             // Same rule as NameTedad: null and an empty string skip the column.
-            _Sql += (string.IsNullOrEmpty(NameSharhRadifi) ? "" : ",[NameSharhRadifi]=N'" + (NameSharhRadifi ?? "").Replace("'", "''") + "'");
+            _Sql += (string.IsNullOrEmpty(NameSharhRadifi) ? "" : ",[NameSharhRadifi]=N'" + NameSharhRadifi.Replace("'", "''") + "'");
             _Sql += ((DefualtSabtMablage == null) ? "" : ",[DefualtSabtMablage]=" + DefualtSabtMablage);
             // The parameter name and the column name differ here: TypeFanni is written to
             // [TypeVisibleFanni].
