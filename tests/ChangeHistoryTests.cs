@@ -24,9 +24,10 @@ namespace Tests
             Assert.Equal("dbo.tblevents.User_ID = 42", history.GetCondUser(42));
         }
 
-        // A cheque operation is named with its deleted/edited/new prefix.
+        // A cheque operation is named with its deleted/edited/new prefix, any other event by its
+        // own type.
         [Fact]
-        public void ChequeOperationEventsAreNamedWithTheirPrefix()
+        public void EventsAreNamedByTheirChequeOperationOrType()
         {
             var dt = new DataTable();
             foreach (var c in new[] { "Event_Name", "Amaliat", "d_p", "Deleted", "Event_Row", "Event_Type" })
@@ -34,6 +35,8 @@ namespace Tests
             dt.Rows.Add(null, 1, "D", 1, 0, 0);
             dt.Rows.Add(null, 1, "D", 0, 0, 0);
             dt.Rows.Add(null, 1, "D", 0, -1, 0);
+            dt.Rows.Add(null, null, null, 0, 0, (int)EventTypes.هیچکدام);
+            dt.Rows.Add(null, null, null, 0, 0, (int)EventTypes.باز_کردن_قفل);
 
             new clsDBMoghHistory().SetEventName(ref dt);
 
@@ -41,6 +44,8 @@ namespace Tests
             Assert.Equal("حذف " + operation, dt.Rows[0]["Event_Name"]);
             Assert.Equal("اصلاح " + operation, dt.Rows[1]["Event_Name"]);
             Assert.Equal("ثبت " + operation, dt.Rows[2]["Event_Name"]);
+            Assert.Equal("هیچکدام", dt.Rows[3]["Event_Name"]);
+            Assert.Equal("باز کردن قفل", dt.Rows[4]["Event_Name"]);
         }
     }
 }

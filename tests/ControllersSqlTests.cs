@@ -134,7 +134,7 @@ namespace Tests
         /// The SQL a job hands to clsDAL, which records it in CurrCode before the unconnected
         /// command fails.
         /// </summary>
-        static string SqlOf(Action job)
+        internal static string SqlOf(Action job)
         {
             bool check = clsDAL.DALchekConnect;
             SqlConnection con = clsDAL.con;

@@ -89,6 +89,24 @@ namespace Tests
             Assert.Equal(new[] { "abc" }, list.Select(i => i.Name).ToArray());
         }
 
+        // A new filter runs on the rows shown only when it keeps within the earlier one: an
+        // equal value when it is the same, a prefix or suffix when it extends the earlier one.
+        [Fact]
+        public void ListFilterNarrowsOnlyWithinTheEarlierCondition()
+        {
+            var list = new Fennotro8BindingList<Item>(new List<Item> { new Item { Name = "ab" }, new Item { Name = "abc" }, new Item { Name = "cab" } }, null);
+
+            list.Filter = "Name like 'ab'@#$";
+            list.Filter = "Name like 'abc'@#$";
+            Assert.Equal(new[] { "abc" }, list.Select(i => i.Name).ToArray());
+            list.Filter = "Name like 'ab%'@#$";
+            list.Filter = "Name like 'cab%'@#$";
+            Assert.Equal(new[] { "cab" }, list.Select(i => i.Name).ToArray());
+            list.Filter = "Name like '%ab'@#$";
+            list.Filter = "Name like '%abc'@#$";
+            Assert.Equal(new[] { "abc" }, list.Select(i => i.Name).ToArray());
+        }
+
         // An invoice row's serial is queued on the context with the invoice's values.
         [Fact]
         public void InvoiceSerialIsQueuedOnTheContext()

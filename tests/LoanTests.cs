@@ -41,5 +41,21 @@ namespace Tests
             new clsDBVamDarParDetailRooz().Insert(1, 7, 1, 2, 120, 3, "1402/02/01", ds, 5, true);
             Assert.True(ds.VamDarParDetailRooz.Single().isOldPayment);
         }
+
+        // A link that Delete marks as deleted in the dataset is left out of the instalment sums.
+        [Fact]
+        public void DeletedInstalmentLinksAreLeftOutOfTheSums()
+        {
+            var ds = new DstFactor { EnforceConstraints = false };
+            var links = new clsDBVamDarParDetailRooz();
+            new clsDBVamDarParDetail().Insert(7, 1, 2, 100, "1402/02/01", ds, MablagDarPar: 100);
+            links.Insert(1, 7, 1, 2, 120, 3, "1402/02/01", ds);
+            links.Insert(2, 7, 1, 2, 121, 1, "1402/02/01", ds);
+            ds.AcceptChanges();
+            links.Delete(7, 1, 2, 121, null, ds);
+
+            Assert.Equal(100m, links.SumMablagInDS(ds));
+            Assert.Equal(1, links.GetCountInDS(ds));
+        }
     }
 }

@@ -156,6 +156,13 @@ namespace Tests
             Assert.False(tel.IsValid(out mess, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""));
         }
 
+        // Persian digits become Latin ones, and the spaces between them stay.
+        [Fact]
+        public void PersianDigitsBecomeLatinKeepingTheirSpaces()
+        {
+            Assert.Equal("12 34", new clsUTCommon().digi_lat("۱۲ ۳۴"));
+        }
+
         // The rial remainder of a share profit and the bank debit of a partial instalment are
         // posted under account types that can be told apart.
         [Fact]

@@ -51,6 +51,20 @@ namespace Tests
             Assert.Equal(2, new clsDBRooz().SelectInDT(ds.rooz, 120).Count);
         }
 
+        // A header update that is given no event keeps the event the header has.
+        [Fact]
+        public void HeaderUpdateWithoutAnEventKeepsItsEvent()
+        {
+            var ds = new DstFactor();
+            new clsDBRoozHeader().insert(120, "1402/01/15", 1, Guid.NewGuid(), Event_ID: 900, roozheader: ds.roozheader);
+            new clsDBRoozHeader().Update(120, 121, roozheader: ds.roozheader);
+
+            var header = ds.roozheader.Single();
+            Assert.Equal(121, header.san_no);
+            Assert.Equal(900, header.Event_ID);
+            Assert.DoesNotContain("[Event_ID]", ControllersSqlTests.SqlOf(() => new clsDBRoozHeader().Update(120, 121)));
+        }
+
         // Renumbering a voucher's rows skips a deleted row and closes its gap.
         [Fact]
         public void RowsAreRenumberedAroundADeletedRow()

@@ -324,13 +324,13 @@ namespace Facets
 
                 // Primary key columns are matched case-insensitively on table and column name, and
                 // marked with pkey = 1.
-                var query1= from p in dtPrimary.AsEnumerable() join t in tbl.AsEnumerable() on new { p1 = p["table_name"].ToString().ToLower(), p2 = p["column_name"].ToString().ToLower() } equals new { p1 = t.Field<string>("table_name").ToString().ToLower(), p2 = t.Field<string>("column_name").ToString().ToLower() } select t;
+                var query1= from p in dtPrimary.AsEnumerable() join t in tbl.AsEnumerable() on new { p1 = p["table_name"].ToString().ToLower(), p2 = p["column_name"].ToString().ToLower() } equals new { p1 = t.Field<string>("table_name").ToString().ToLower(), p2 = t.Field<string>("name").ToString().ToLower() } select t;
 
                 foreach (var item in query1)
                 {
                     item["pkey"] = 1;
                 }
-                var query12 = from p in dtPrimaryRefrance.AsEnumerable() join t in tbl.AsEnumerable() on new { p1 = p["table_name"].ToString().ToLower(), p2 = p["column_name"].ToString().ToLower() } equals new { p1 = t.Field<string>("table_name").ToString().ToLower(), p2 = t.Field<string>("column_name").ToString().ToLower() } select new { p1 = p["column_name"].ToString().ToLower(), p2 = p["FKName"].ToString(), p3 = p["tblr"].ToString(), p4 = p["colr"].ToString(), p5 = p["ua"].ToString(), p6 = p["da"].ToString() };
+                var query12 = from p in dtPrimaryRefrance.AsEnumerable() join t in tbl.AsEnumerable() on new { p1 = p["table_name"].ToString().ToLower(), p2 = p["column_name"].ToString().ToLower() } equals new { p1 = t.Field<string>("table_name").ToString().ToLower(), p2 = t.Field<string>("name").ToString().ToLower() } select new { p1 = p["column_name"].ToString().ToLower(), p2 = p["FKName"].ToString(), p3 = p["tblr"].ToString(), p4 = p["colr"].ToString(), p5 = p["ua"].ToString(), p6 = p["da"].ToString() };
 
                 foreach (var item in tbl.AsEnumerable())
                 {

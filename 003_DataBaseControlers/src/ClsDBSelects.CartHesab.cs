@@ -140,6 +140,8 @@ Where AMAT = " + Utilities.clsMath.val_intEnum(Utilities.EnTypeAmanati.None) + @
                     exp += strOr + "Left(code," + item.ToString().Length + ")= " + item;
                 else exp += strOr + "code = " + item;
             }
+            // An empty code list takes every code, as expId does above.
+            if (!flagCodesChok) exp += " 1=1 ";
             exp += ")";
 
             string expData2 = exp + expAzTarikh + expTaTarikh +

@@ -51,7 +51,7 @@ namespace DataBaseControlers
                              where " + expListID + @"
                         group by ViewVisitor.IDLevelAfloat, ViewVisitor.codeConcat, ViewVisitor.nameLevelAfloat, 
                                 ViewStreet.IDLevelAfloat, ViewStreet.codeConcat, ViewStreet.nameLevelAfloat,
-                                rooz.bedeh, rooz.bestan, rooz.typeCodeHesab, rooz.San_no
+                                rooz.bedeh, rooz.bestan, rooz.typeCodeHesab, rooz.San_no, rooz.Radif
                          ) fac1 group by codeVisitor, nameVisitor, codeStreet, nameStreet, idVisitor, idStreet ) as kol Left Outer Join 
                          (select IDLevelAfloat_L1_DarPar, IDLevelAfloat_L2_DarPar, sum(mablag ) as mab FRom [dbo].[TFViewAmaliatChek] (1,-1) t join roozheader r on r.san_no=t.san_nodarpar
                          Where t.D_P='" + EnD_P.D + @"' and t.factorDarPar=0 and "

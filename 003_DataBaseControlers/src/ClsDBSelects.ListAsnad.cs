@@ -80,6 +80,7 @@ namespace DataBaseControlers
             var SelectQuery = query.Select(p => new ViewListAsnad()
             {
                 recIndex = p.recindex,
+                ID = p.ID,
                 Code_hesab = p.code,
                 Bedeh = (double)p.bedeh,
                 Bestan = (double)p.bestan,
@@ -154,12 +155,13 @@ namespace DataBaseControlers
             && (ListIDLevel3.Count > 0 ? (ListIDLevel3.Contains(p.ID_Level1) || ListIDLevel3.Contains(p.ID_Level2) || ListIDLevel3.Contains(p.ID_Level3)) : true)
             && (WithoutESanadType.Count > 0 ? !WithoutESanadType.Contains((int)p.TypeSanad) : true)
 
-            && (OnlyAnnex == null ? true : (p.recIndex > 0 == OnlyAnnex))
+            && (OnlyAnnex == null ? true : (p.ID.HasValue == OnlyAnnex))
 
             ).OrderBy(p => p.date).ThenBy(p => p.San_no).ThenBy(p => p.recIndex)
             .Select(p => new ViewListAsnad()
                 {
                     recIndex = p.recIndex,
+                    ID = p.ID,
                     Code_hesab = p.Code_hesab,
                     Bedeh = p.HesabIsLoch == true ? Double.NaN : (double)p.Bedeh,
                     Bestan = p.HesabIsLoch == true ? Double.NaN : (double)p.Bestan,

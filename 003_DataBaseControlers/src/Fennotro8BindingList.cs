@@ -541,17 +541,17 @@ namespace DataBaseControlers
                                 break;
 
                             case FilterOperand.EndsWith:
-                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equals || a.Value.Key == FilterOperand.EndsWith) && a.Value.Value.Contains(smlFilterItem.Value.Value)))
+                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equals || a.Value.Key == FilterOperand.EndsWith) && a.Value.Value.EndsWith(smlFilterItem.Value.Value)))
                                     similarFilterCommandFound = false;
                                 break;
 
                             case FilterOperand.StartsWith:
-                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equals || a.Value.Key == FilterOperand.StartsWith) && a.Value.Value.Contains(smlFilterItem.Value.Value)))
+                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equals || a.Value.Key == FilterOperand.StartsWith) && a.Value.Value.StartsWith(smlFilterItem.Value.Value)))
                                     similarFilterCommandFound = false;
                                 break;
 
                             case FilterOperand.Equals:
-                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && a.Value.Key == FilterOperand.Equals && a.Value.Value.Contains(smlFilterItem.Value.Value)))
+                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && a.Value.Key == FilterOperand.Equals && a.Value.Value == smlFilterItem.Value.Value))
                                     similarFilterCommandFound = false;
                                 break;
 

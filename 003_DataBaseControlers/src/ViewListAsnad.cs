@@ -6,6 +6,7 @@ namespace DataBaseControlers
     public class ViewListAsnad
     {
         public long recIndex { get; set; }
+        public long? ID { get; set; }
         public decimal Code_hesab { get; set; }
         public double Bedeh { get; set; }
         public double Bestan { get; set; }

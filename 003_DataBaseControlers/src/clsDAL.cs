@@ -1142,25 +1142,26 @@ namespace DataBaseControlers
 
         /// <summary>
         /// Reserves the next event number inside the shared transaction. _BeginTransaction joins tn
-        /// when one is live, yet the commit or rollback below still acts on tn, so an outer
-        /// caller's transaction is finished here too. With CommitTn false the transaction stays
-        /// open for the caller.
+        /// when one is live; only a transaction started here is committed or rolled back here, so
+        /// an outer caller's transaction is left to that caller. With CommitTn false the
+        /// transaction stays open for the caller.
         /// </summary>
         public static long GetEvent(EventTypes EvtType, long User__ID, bool CommitTn = true, string DataBaseName = "")
         {
             long Event_ID = -1;
-            _BeginTransaction();
+            bool newTn = _BeginTransaction();
             try
             {
                 // ThrowException is left at false, so a failed insert shows up as -1 rather than
                 // as an exception. The max lookup still throws.
                 GetLastEvent(EvtType, ref Event_ID, User__ID, true, ShowException:false, DataBaseName: DataBaseName);
-                if (CommitTn)
+                if (CommitTn && newTn)
                     _CommitTransaction();
             }
             catch (Exception)
             {
-                _RollBackTransaction();
+                if (newTn)
+                    _RollBackTransaction();
                 throw;
             }
             return Event_ID;

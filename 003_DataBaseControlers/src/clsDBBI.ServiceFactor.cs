@@ -970,9 +970,10 @@ namespace DataBaseControlers
 
                                     drBody.Event_ID = LastIDRecord;
 
-                                    // Deletes every tozih row with recIndex 0 or less. This runs
-                                    // once per item, so rows added by the serial loop of an
-                                    // earlier item are deleted on the next pass.
+                                    // Each dataset serial row with recIndex 0 or less is passed to
+                                    // Delete without the dataset, so it runs as SQL, where stored
+                                    // recIndex values are positive; serials that the loop below
+                                    // added to the dataset for earlier items stay.
                                     var listtozih = DstFactor.tozih.Where(p => (p.recIndex <= 0)).Select(p => new { p.recIndex, p.radif }).ToList();
                                     foreach (var item in listtozih)
                                     {

@@ -40,10 +40,10 @@ namespace DataBaseControlers
             }
             else
             {
-                // With no table the row is staged on a fresh context that is discarded without a
-                // submit, so it is not stored.
+                // With no table the row is written at once through a fresh context.
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
                 db.crmattaches.InsertOnSubmit(p);
+                db.SubmitChanges();
             }
         }
         /// <summary>

@@ -82,12 +82,12 @@ namespace DataBaseControlers
                 var ResultInBufferAll = dbHeader.SelectInDT(DstBodySanad.chekheader);
                 var ChekAmaliat = dbAmaliat.selectInDT(DstBodySanad.chekamaliathesab, radif_ch: 0, d_p: "", doreh: 0, Amaliat: EnAmaliatChek.هیچکدام, CodeHesabBank: 0, type: 0, cheqCodeHesabBankKamel: null, radifList: ChekAmaliatList2);
 
-                // Buffered cheque rows are paired with their operation rows on radif_ch, d_p and
-                // doreh. Only rows whose operation is None are kept, so every buffered number
-                // carries status None.
+                // Buffered cheque rows of this account number and checkbook serial are paired with
+                // their operation rows on radif_ch, d_p and doreh. Only rows whose operation is None
+                // are kept, so every buffered number carries status None.
                 ResultInBuffer = (from p in ResultInBufferAll
                                   join h in ChekAmaliat on new { p.radif_ch, p.d_p, p.doreh } equals new { h.radif_ch, h.d_p, h.doreh }
-                                  where h.Amaliat == EnAmaliatChek.هیچکدام
+                                  where h.Amaliat == EnAmaliatChek.هیچکدام && Convert.ToString(p["sh_hesab"]) == sh_hesab && Convert.ToString(p["chek_Serial"]) == Serial
                                   select new Tuple<decimal, int>(p.number, (int)h.Amaliat)).ToList();
 
             }

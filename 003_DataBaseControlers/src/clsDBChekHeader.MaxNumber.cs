@@ -73,6 +73,7 @@ namespace DataBaseControlers
                               new { x1 = p.radif_ch, x2 = p.d_p, x3 = p.doreh }
                               equals new { x1 = h.radif_ch, x2 = h.d_p, x3 = h.doreh }
                             where (Utilities.EnAmaliatChek)h.Amaliat == Utilities.EnAmaliatChek.برگشت_چک_دریافتی
+                            && Convert.ToString(p["sh_hesab"]) == sh_hesab && Convert.ToString(p["chek_Serial"]) == Serial
                             select Tuple.Create(p.number, (int)h.Amaliat)).ToList();
             }
             //--------خوانش مورد مصرفی مربوط به چک های استفاده شده در دیگر فاکتور های غیر از فاکتور فعلی

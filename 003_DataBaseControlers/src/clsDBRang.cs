@@ -129,11 +129,11 @@ namespace DataBaseControlers
                     // The new grade's name embeds the weight as text.
                     r.sshhr = string.Format("ماهی {0} گرمی", value.ToString());
 
-                    // The next code is one past the largest existing code. Max throws on an empty
-                    // table, and int.Parse throws on any code that is not numeric. For example,
-                    // codes 1, 2 and 7 give 8.
+                    // The next code is one past the largest existing code, and 1 for an empty
+                    // table. int.Parse throws on any code that is not numeric. For example, codes
+                    // 1, 2 and 7 give 8.
                     var _LeveRanget = db.rangs.ToList();
-                    int code_rang = _LeveRanget.Max(m => int.Parse(m.code_rang)) + 1;
+                    int code_rang = _LeveRanget.Select(m => int.Parse(m.code_rang)).DefaultIfEmpty().Max() + 1;
                     r.code_rang = code_rang.ToString();
 
                     r.value = value;

@@ -368,8 +368,9 @@ namespace DataBaseControlers
             else if (tb != null)
             {
                 // Radif 0 means no row filter, and sanad 0 renumbers every voucher in the table.
-                // No in-memory fallback is passed.
-                LinqROW = SelectInTB(sanad, 0, tb, null);
+                // No in-memory fallback is passed. The rows are ordered by voucher then radif, so
+                // each voucher's rows come together.
+                LinqROW = SelectInTB(sanad, 0, tb, null).OrderBy(p => p.San_no).ThenBy(p => p.Radif).ToList();
                 radif = 1;
                 San_noOlde = 0;
 

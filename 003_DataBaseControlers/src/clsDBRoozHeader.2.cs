@@ -186,8 +186,8 @@ namespace DataBaseControlers
                     if (sharhSanad != null && tempRoozheader.sharhSanad != sharhSanad)
                         tempRoozheader.sharhSanad = sharhSanad;
 
-                    // The LINQ branch treats -1 as "leave Event_ID". The dataset branch uses 0 for
-                    // that, and the SQL branch always writes it.
+                    // -1 leaves Event_ID as it is here and in the SQL branch; the dataset branch
+                    // leaves it for 0 as well.
                     if (Event_ID != -1 && tempRoozheader.Event_ID != Event_ID)
                         tempRoozheader.Event_ID = Event_ID;
 
@@ -241,7 +241,7 @@ namespace DataBaseControlers
                     if (RoozheaderRow.BusyUser != BusyUser)
                         RoozheaderRow.BusyUser = BusyUser;
 
-                    if (Event_ID != 0)
+                    if (Event_ID != 0 && Event_ID != -1)
                         RoozheaderRow.Event_ID = Event_ID;
 
                     if (Event_Row != 0)
@@ -260,7 +260,7 @@ namespace DataBaseControlers
                                                        (sharhSanad == null ? " " : ",[sharhSanad] = N'" + SqlText(sharhSanad) + "' ") +
                                                        (vazz == null ? " " : ",[vazz] = " + vazz + " ") +
                                                        ",[BusyUser] = " + BusyUser +
-                                                       ",[Event_ID] = " + Event_ID + " ,[Event_Row] = " + Event_Row + " " +
+                                                       (Event_ID == -1 ? " " : ",[Event_ID] = " + Event_ID) + " ,[Event_Row] = " + Event_Row + " " +
                                                        (ESanadType == null ? " " : ",[TypeSanad] = " + ESanadType + " ") +
                                                        ((CostDomain_ID == 0) ? " " : ",[CostDomain_ID] = " + (CostDomain_ID > 0 ? CostDomain_ID.ToString() : "Null") + " ") +
                                                        "WHERE [san_no] = " + OldSan_no;

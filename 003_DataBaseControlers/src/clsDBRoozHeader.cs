@@ -250,9 +250,8 @@ namespace DataBaseControlers
                                 roozRow.TypeSanad = (byte)ESanadType;
                         if (roozRow.BusyUser != BusyUser)
                             roozRow.BusyUser = BusyUser;
-                        // In this branch only 0 skips the change, so the default Event_ID of -1 is
-                        // written to the row.
-                        if (Event_ID != 0)
+                        // 0 and the default -1 both leave the row's Event_ID as it is.
+                        if (Event_ID != 0 && Event_ID != -1)
                         roozRow.Event_ID = Event_ID;
                         if (Event_Row != 0)
                         roozRow.Event_Row = Event_Row;
@@ -265,14 +264,14 @@ namespace DataBaseControlers
                 else
                 {
                     #region by text
-                    // san_no, BusyUser, Event_ID and Event_Row are always written. CostDomain_ID 0
-                    // is skipped, and null or negative values store NULL. All rows with OldSan_no
-                    // are updated.
+                    // san_no, BusyUser and Event_Row are always written, and Event_ID unless it is
+                    // the default -1. CostDomain_ID 0 is skipped, and null or negative values store
+                    // NULL. All rows with OldSan_no are updated.
                     string Uqery = @"UPDATE [roozheader] SET [san_no] = " + san_no + @" " +
                              (date == null ? " " : @",[date] = N'" + SqlText(date) + "' ") +
                              (sharhSanad == null ? " " : @",[sharhSanad] = N'" + SqlText(sharhSanad) + "' ") +
                              (vazz != null ? (@",[vazz] = " + (int)vazz + @" ") : " ") + @",[BusyUser] = " + BusyUser +
-                             @",[Event_ID] = " + Event_ID + @" " + @",[Event_Row] = " + Event_Row + @" " +
+                             (Event_ID == -1 ? " " : @",[Event_ID] = " + Event_ID + @" ") + @",[Event_Row] = " + Event_Row + @" " +
                              (ESanadType != null ? (@",[TypeSanad] = " + ESanadType + @" ") : " ") +
                              (CostDomain_ID == 0 ? " " : (",[CostDomain_ID] = " + ((CostDomain_ID != null && CostDomain_ID > 0) ? CostDomain_ID.ToString() : "Null") + " ")) +
                              " WHERE [san_no] = " + OldSan_no;

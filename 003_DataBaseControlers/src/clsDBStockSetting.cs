@@ -10,20 +10,28 @@ namespace DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             clsDAL._BeginTransaction(true, true, System.Data.IsolationLevel.ReadCommitted, db);
             
-            // An ID of 0 means no settings record exists yet. Any other value edits the record
-            // with that ID.
-            if (ID == 0)
+            try
             {
-                Insert(CostShare,AnyShare,TODay,Concession,ProfitBuy,ProfitShare,coefficientAuthenticity, db.stocksettings);
-            }
-            else
-            {
-                update(ID,CostShare, AnyShare, TODay, Concession, ProfitBuy, ProfitShare, coefficientAuthenticity, db.stocksettings);
-            }
+                // An ID of 0 means no settings record exists yet. Any other value edits the record
+                // with that ID.
+                if (ID == 0)
+                {
+                    Insert(CostShare,AnyShare,TODay,Concession,ProfitBuy,ProfitShare,coefficientAuthenticity, db.stocksettings);
+                }
+                else
+                {
+                    update(ID,CostShare, AnyShare, TODay, Concession, ProfitBuy, ProfitShare, coefficientAuthenticity, db.stocksettings);
+                }
 
-            // Changes are queued on db and written only here, inside the transaction opened above.
-            db.SubmitChanges();
-            clsDAL._CommitTransaction(true, true);
+                // Changes are queued on db and written only here, inside the transaction opened above.
+                db.SubmitChanges();
+                clsDAL._CommitTransaction(true, true);
+            }
+            catch
+            {
+                clsDAL._RollBackTransaction(true, true);
+                throw;
+            }
             // This sets the return value to true on every path that reaches this point.
             faield = true;
             return faield;

@@ -361,8 +361,8 @@ namespace DataBaseControlers
         /// </summary>
         public decimal SumMablagInDS(DstFactor DstBodySanad)
         {
-            var rows = (from DR in DstBodySanad.VamDarParDetailRooz
-                        join R in DstBodySanad.VamDarParDetail on
+            var rows = (from DR in DstBodySanad.VamDarParDetailRooz.Where(p => p.RowState != DataRowState.Deleted)
+                        join R in DstBodySanad.VamDarParDetail.Where(p => p.RowState != DataRowState.Deleted) on
                             new { TypeVam = DR.TypeVam, IDVam = DR.IDVam, RadifVam = DR.RadifVam }
                             equals
                             new { TypeVam = R.TypeVam, IDVam = R.IDVam, RadifVam = R.RadifVam }
@@ -387,8 +387,8 @@ namespace DataBaseControlers
         /// </summary>
         public int GetCountInDS(DstFactor DstBodySanad)
         {
-            var rows = (from DR in DstBodySanad.VamDarParDetailRooz
-                        join R in DstBodySanad.VamDarParDetail on
+            var rows = (from DR in DstBodySanad.VamDarParDetailRooz.Where(p => p.RowState != DataRowState.Deleted)
+                        join R in DstBodySanad.VamDarParDetail.Where(p => p.RowState != DataRowState.Deleted) on
                             new { TypeVam = DR.TypeVam, IDVam = DR.IDVam, RadifVam = DR.RadifVam }
                             equals
                             new { TypeVam = R.TypeVam, IDVam = R.IDVam, RadifVam = R.RadifVam }
@@ -419,8 +419,8 @@ namespace DataBaseControlers
             Count = 0;
             EDarParVam = EnDarParVam.هیچکدام;
 
-            var rows = (from DR in DstBodySanad.VamDarParDetailRooz
-                        join R in DstBodySanad.VamDarParDetail on
+            var rows = (from DR in DstBodySanad.VamDarParDetailRooz.Where(p => p.RowState != DataRowState.Deleted)
+                        join R in DstBodySanad.VamDarParDetail.Where(p => p.RowState != DataRowState.Deleted) on
                             new { TypeVam = DR.TypeVam, IDVam = DR.IDVam, RadifVam = DR.RadifVam }
                             equals
                             new { TypeVam = R.TypeVam, IDVam = R.IDVam, RadifVam = R.RadifVam }
@@ -458,12 +458,12 @@ namespace DataBaseControlers
         }
         /// <summary>
         /// EnDarParVam.هیچکدام, an IDVam of 0 and a RadifVam of 0 each turn off their own filter.
-        /// Deleted rows are not excluded here.
+        /// Deleted rows are left out, because their values cannot be read.
         /// </summary>
         public List<DstFactor.VamDarParDetailRoozRow> selectDT(DstFactor.VamDarParDetailRoozDataTable vamDarParDetailRoozDataTable
             , EnDarParVam EDarParVam, int IDVam, int RadifVam)
         {
-            var rows = vamDarParDetailRoozDataTable.Where(p =>
+            var rows = vamDarParDetailRoozDataTable.Where(p => p.RowState != DataRowState.Deleted &&
                  (EDarParVam == EnDarParVam.هیچکدام || p.TypeVam == clsMath.val_intEnum(EDarParVam)) &&
                  (IDVam == 0 || p.IDVam == IDVam) &&
                         (RadifVam == 0 || p.RadifVam == RadifVam)

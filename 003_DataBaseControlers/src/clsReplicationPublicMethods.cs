@@ -155,10 +155,20 @@ namespace DataBaseControlers
                         ReportProgressAndGetCancel(0, "", "Canceled", checkCancel, worker, e, ReplicationBackgroundWorkerProperties.ProgressBarStyle.Marquee);
                         return ReturnStatus.Canceled;
                     }
-                    else if (!printed)
+                    else
                     {
+                        if (ReportProgressAndGetCancel(0, "", printed ? "" : "PublicationMonitor not Exists", checkCancel, worker, e, ReplicationBackgroundWorkerProperties.ProgressBarStyle.Marquee))
+                        {
+                            return ReturnStatus.Canceled;
+                        }
                         printed = true;
-                        ReportProgressAndGetCancel(0, "", "PublicationMonitor not Exists", checkCancel, worker, e, ReplicationBackgroundWorkerProperties.ProgressBarStyle.Marquee);
+                        // While waiting, the monitor is built again every 5 seconds, as in
+                        // CheckSubscriberStatus, until the publication exists.
+                        if (waitIfNoExist)
+                        {
+                            Thread.Sleep(5000);
+                            clsConnection = new clsMonitor(worker, e, publicationDbName, publisherDeviceName);
+                        }
                     }
                 } while (waitIfNoExist);
                 return ReturnStatus.NotExist;

@@ -52,13 +52,9 @@ namespace Utilities
     /// </summary>
     public enum EventTypes
     {
-        /// <summary>
-        /// هیچکدام and باز_کردن_قفل both equal -2, so a comparison with either matches the other.
-        /// Which name Enum.ToString gives for -2 is not fixed.
-        /// </summary>
         هیچکدام = -2,
         قفل = -1,
-        باز_کردن_قفل = -2,
+        باز_کردن_قفل = -5,
         حذف_اطلاعات = -3,
         بروزرسانی = -4,
         حذف_فاکتور = 0,

@@ -180,11 +180,11 @@ namespace Utilities
 /// <summary>
 /// startInd is 1-based and len characters are replaced by newSt, so a len of 0 inserts. The padding
 /// keeps the Substring calls in range. With len 0 the padding stays in the result, while len above
-/// 0 trims the tail. ("abcdef", 2, 2, "XY") gives "aXYdef".
+/// 0 leaves it out of the tail. ("abcdef", 2, 2, "XY") gives "aXYdef".
 /// </summary>
 public String STUFF(String st, int startInd, int len, String newSt)
 {
-
+    int stLength = st.Length;
     if (st.Length < len + startInd + newSt.Length)
     {
         st += new String(' ', startInd + len + newSt.Length - st.Length);
@@ -195,7 +195,7 @@ public String STUFF(String st, int startInd, int len, String newSt)
     }
     else
     {
-        return st.Substring(0, startInd - 1) + newSt + st.Substring(startInd - 1 + len).Trim();
+        return st.Substring(0, startInd - 1) + newSt + st.Substring(startInd - 1 + len, Math.Max(0, stLength - (startInd - 1 + len)));
     }
 }
 

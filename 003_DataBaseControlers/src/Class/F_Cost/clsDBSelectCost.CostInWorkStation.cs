@@ -43,7 +43,8 @@ namespace DataBaseControlers.Class.F_Cost
                 // per-day figure.
                 listView.Find(z => z.Code == 1 && z.TypeHazineh == (int)EnCostRelationHesabTypeHazineh.مواد_مصرفی).SetCostDomainPrice(domainCost / (double)domain.DomainDayCount, i);
 
-                listView.AddRange(ListViewCostKalaMasrafi.Where(p => p.CalaCode != 0).Select(p => new clsViewComparCostBetweenDomain
+                // A material that an earlier domain already added keeps its one row.
+                listView.AddRange(ListViewCostKalaMasrafi.Where(p => p.CalaCode != 0 && !listView.Exists(z => z.Code == p.CalaCode && z.TypeHazineh == (int)EnCostRelationHesabTypeHazineh._هزینه_های_استهلاک_ماشین_آلات_مجازی)).Select(p => new clsViewComparCostBetweenDomain
                 {
 
                     Code = p.CalaCode,

@@ -186,6 +186,9 @@ namespace DataBaseControlers.Class.F_Tel
                    InsertAlltb.tel_Id == 0 ? MaxTelID : InsertAlltb.tel_Id,
                    InsertAlltb.parentID,
                    tb, null);
+            // With a table, an existing root is taken from it, so the new children added to its
+            // entity set are tracked and saved.
+            if (InsertAlltb.ID > 0 && tb != null) p = tb.FirstOrDefault(z => z.ID == InsertAlltb.ID) ?? p;
 
 
 

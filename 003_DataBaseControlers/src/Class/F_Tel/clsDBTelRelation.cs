@@ -103,6 +103,9 @@ namespace DataBaseControlers.Class.F_Tel
                 sp.ID = Update(InsertAlltb.ID, InsertAlltb.tel_Id == 0 ? MaxTelID : InsertAlltb.tel_Id, InsertAlltb.parentID, tb, null);
             else
                 sp = Insert(InsertAlltb.ID, InsertAlltb.tel_Id == 0 ? MaxTelID : InsertAlltb.tel_Id, InsertAlltb.parentID, tb, null);
+            // With a table, an existing root is taken from it, so the new children added to its
+            // entity set are tracked and saved.
+            if (InsertAlltb.ID > 0 && tb != null) sp = tb.FirstOrDefault(p => p.ID == InsertAlltb.ID) ?? sp;
             if (InsertAlltb.telrelations != null)
                 foreach (var item in InsertAlltb.telrelations)
                 {
