@@ -72,7 +72,7 @@ namespace Tests
             Assert.Equal(EnTypeShowLevel.بر_اساس_کد_حساب_فاکتور_باشد, st.TypeShowLevel1);
         }
 
-        class Item { public string Name { get; set; } }
+        class Item { public string Name { get; set; } public int Code { get; set; } }
 
         // A list filter that keeps an earlier condition and adds another with "or" shows the
         // rows of both conditions, not only those the earlier filter left.
@@ -87,6 +87,8 @@ namespace Tests
             Assert.Equal(new[] { "abc", "abd", "xyz" }, list.Select(i => i.Name).ToArray());
             list.Filter = "Name like '%abc%'@#$";
             Assert.Equal(new[] { "abc" }, list.Select(i => i.Name).ToArray());
+            list.Filter = "(Name like '%ab%' and Name like '%c%') or (Name like '%x%' and Name like '%z%')@#$";
+            Assert.Equal(new[] { "abc", "xyz" }, list.Select(i => i.Name).ToArray());
         }
 
         // A new filter runs on the rows shown only when it keeps within the earlier one: an
@@ -105,6 +107,27 @@ namespace Tests
             list.Filter = "Name like '%ab'@#$";
             list.Filter = "Name like '%abc'@#$";
             Assert.Equal(new[] { "abc" }, list.Select(i => i.Name).ToArray());
+            list.Filter = "Name like '%ca%'@#$";
+            list.Filter = "Name < 'cab'@#$";
+            Assert.Equal(new[] { "ab", "abc" }, list.Select(i => i.Name).ToArray());
+        }
+
+        // A sort orders the rows shown on every key it is given, a row added under a filter
+        // among them.
+        [Fact]
+        public void ListSortOrdersTheShownRowsOnEveryKey()
+        {
+            var list = new Fennotro8BindingList<Item>(new List<Item> { new Item { Name = "b", Code = 2 }, new Item { Name = "a", Code = 2 }, new Item { Name = "c", Code = 1 } }, null);
+            var properties = System.ComponentModel.TypeDescriptor.GetProperties(typeof(Item));
+
+            list.ApplySort(new System.ComponentModel.ListSortDescriptionCollection(new[] {
+                new System.ComponentModel.ListSortDescription(properties["Code"], System.ComponentModel.ListSortDirection.Ascending),
+                new System.ComponentModel.ListSortDescription(properties["Name"], System.ComponentModel.ListSortDirection.Ascending) }));
+            Assert.Equal(new[] { "c", "a", "b" }, list.Select(i => i.Name).ToArray());
+            list.Filter = "Code > 1@#$";
+            list.Add(new Item { Name = "d", Code = 0 });
+            list.Sort("Name", System.ComponentModel.ListSortDirection.Descending);
+            Assert.Equal(new[] { "d", "b", "a" }, list.Select(i => i.Name).ToArray());
         }
 
         // An invoice row's serial is queued on the context with the invoice's values.

@@ -149,6 +149,8 @@ namespace Tests
                     Assert.True(result.Success);
                     Assert.Equal(ResultCodes.SUCCESS, result.ResultCode);
                     Assert.Equal(3, (int)shop.Find("Orders", "order_no", "42")["status_code"]);
+                    Assert.True(sync.Order.setOrderStateAsync(42, 5).Result.Success);
+                    Assert.Equal(5, (int)shop.Find("Orders", "order_no", "42")["status_code"]);
                 }
                 finally { ZendeDor.Properties.Settings.Default["WebAdress"] = before; }
             }

@@ -32,8 +32,8 @@ namespace DataBaseControlers
             StartTime = createTimeList("Start SelectListAsnad : ", StartAll);
 
             // Optional lists are replaced with empty ones so Count and Contains inside the queries
-            // never meet null. ListIDLevel1 to 3 and WithoutESanadType have no such guard and must
-            // not be null.
+            // never meet null. ListIDLevel1 to 3, ListCodeHesab and WithoutESanadType have no such
+            // guard and must not be null.
             if (ListOrderby == null) ListOrderby = new List<clsOrderby>();
             if (ListSearchField == null) ListSearchField = new List<clsSearchField>();
             if (lstColumnTotalOperation == null) lstColumnTotalOperation = new List<clsColumnTotalOperation>();
@@ -66,6 +66,7 @@ namespace DataBaseControlers
             && (TaTarikh.Length == 0 ? true : p.date.CompareTo(TaTarikh) <= 0) // تا تاریخ
 
             && (ListTitleCode.Count > 0 ? ListTitleCode.Contains(p.kh_for) : true)
+            && (ListCodeHesab.Count > 0 ? ListCodeHesab.Contains(p.code) : true)
             && (ESanadType == EnSanadType.هیچکدام ? true : ((int)p.TypeSanad == clsMath.val_intEnum(ESanadType)))
 
             && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel1.Contains(p.ID_Level2) || ListIDLevel1.Contains(p.ID_Level3)) : true)
@@ -147,6 +148,7 @@ namespace DataBaseControlers
             && (TaTarikh.Length == 0 ? true : p.date.CompareTo(TaTarikh) <= 0) // تا تاریخ
 
             && (ListTitleCode.Count() > 0 ? ListTitleCode.Contains(p.kh_for) : true)
+            && (ListCodeHesab.Count > 0 ? ListCodeHesab.Contains(p.Code_hesab) : true)
             && (ESanadType == EnSanadType.هیچکدام ? true : (p.TypeSanad == clsMath.val_intEnum(ESanadType)))
 
             && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(p.ID_Level1) || ListIDLevel1.Contains(p.ID_Level2) || ListIDLevel1.Contains(p.ID_Level3)) : true)

@@ -346,7 +346,7 @@ namespace DataBaseControlers
         {
             string fq = filterCommand;
             IEnumerable<T> org = new List<T>();
-            if (!string.IsNullOrEmpty(fq))
+            if (doFilter && !string.IsNullOrEmpty(fq))
             {
                 string cur;
                 clsLinq mlinq = new clsLinq();
@@ -462,8 +462,7 @@ namespace DataBaseControlers
 
                 // The whole text is wrapped so the outermost level is also reduced as a bracket
                 // group.
-                if (!fq.StartsWith("(") || !fq.EndsWith(")"))
-                    fq = "(" + fq + ")";
+                fq = "(" + fq + ")";
 
                 // Works from the innermost brackets outward. Inside each group every "and" is
                 // joined before any "or". For "1 or 2 and 3", 2 and 3 are joined and kept under 2,
@@ -536,7 +535,7 @@ namespace DataBaseControlers
                         switch (smlFilterItem.Value.Key)
                         {
                             case FilterOperand.Contains:
-                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && a.Value.Value.Contains(smlFilterItem.Value.Value)))
+                                if (!dicFilCom.Any(a => a.Key == smlFilterItem.Key && (a.Value.Key == FilterOperand.Equals || a.Value.Key == FilterOperand.StartsWith || a.Value.Key == FilterOperand.EndsWith || a.Value.Key == FilterOperand.Contains) && a.Value.Value.Contains(smlFilterItem.Value.Value)))
                                     similarFilterCommandFound = false;
                                 break;
 
@@ -575,7 +574,7 @@ namespace DataBaseControlers
                 }
             }
             else
-                org = orgList;
+                org = baseList;
 
             var srcList = org.ToList();
 
@@ -597,10 +596,10 @@ namespace DataBaseControlers
                         tCompare=tCompare +((o) => _sortPropertiesCore[sortIndex].PropertyDescriptor.GetValue(o));
                     }
 
-                    // With mixed directions, one stable sort is run for each key from last to
-                    // first, so the first description ends up as the main key. ToList inside the
-                    // loop runs each sort while i still holds that pass's value.
-                    if (isOtherDirection)
+                    // With several keys, one stable sort is run for each key from last to first,
+                    // so the first description ends up as the main key. ToList inside the loop
+                    // runs each sort while i still holds that pass's value.
+                    if (isOtherDirection || _sortPropertiesCore.Count > 1)
                     {
                         for (int i = _sortPropertiesCore.Count; i > 0; i--)
                         {

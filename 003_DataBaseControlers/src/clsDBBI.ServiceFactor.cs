@@ -512,17 +512,17 @@ namespace DataBaseControlers
 
 
 
-                                // When any cost row already exists, every incoming cost is sent to
-                                // Update under its own RecordID; otherwise every cost is inserted.
-                                // A null list deletes all cost rows of the order. An empty but
-                                // non-null list leaves them unchanged.
+                                // An incoming cost whose RecordID is already stored is sent to
+                                // Update; any other cost is inserted. A null list deletes all cost
+                                // rows of the order. An empty but non-null list leaves them
+                                // unchanged.
                                 var clsdbcost = new clsDBOrdersCost();
                                 var viewcost = clsdbcost.Select(OrderID: SaveOrders.RecordID, db: DataBase);
                                 if (SaveOrders.ListOrderCost != null)
                                 {
                                     foreach (var item in SaveOrders.ListOrderCost)
                                     {
-                                        if (viewcost.Any())
+                                        if (viewcost.Any(p => p.RecordID == item.RecordID))
                                             clsdbcost.Update(item.RecordID, item.RecordID, SaveOrders.RecordID, item.Cost, item.CostTitle, item.CostType, row.orderscosts);
                                         else
                                             clsdbcost.insert(item.RecordID, SaveOrders.RecordID, item.Cost, item.CostTitle, item.CostType, row.orderscosts);

@@ -58,7 +58,7 @@ namespace DataBaseControlers
             , string Time = null
             , byte? SendType = null
             , string Comment = null
-            , string FileName=""
+            , string FileName = null
             , byte[] FileByte = null
             , Table<crmattach> tb = null
             )
@@ -79,8 +79,6 @@ namespace DataBaseControlers
                     if (SendType != null) p.SendType = (byte)SendType;
                     if (telId != null) p.telId = (Int64)telId;
                     if (Time != null) p.Time = Time;
-                    // FileName defaults to an empty string, not null, so omitting it clears the
-                    // stored file name.
                     if (FileName != null) p.FileName = FileName;
                     if (FileByte != null) p.FileByte = FileByte;
                 }

@@ -68,10 +68,9 @@ namespace DataBaseControlers
 
 
 
-            // This chain is tested on its own, not as an else of the one above, so when it matches
-            // it replaces the code chosen there. For example, with Bargg 1, Vo_kh 6 and C_takh 0,
-            // the first chain takes the الحابطرف_افزایش setting, then this chain's Vo_kh 6 arm
-            // swaps in the حابطرف_کاهش setting.
+            // This chain is tested on its own, not as an else of the one above. Its Bargg arm
+            // replaces a code chosen there by Vo_kh 5, and its Vo_kh 6 arm, like Vo_kh 5 above, is
+            // consulted only when Bargg is none of 1 to 4.
             if (_Title.Bargg == 2 || _Title.Bargg == 4)
             {
 
@@ -91,7 +90,7 @@ namespace DataBaseControlers
                 }
             }
 
-            else if (_Title.Vo_kh == 6)
+            else if (_Title.Vo_kh == 6 && _Title.Bargg != 1 && _Title.Bargg != 3)
             {
                 if (_Title.C_takh > 0)
                 {

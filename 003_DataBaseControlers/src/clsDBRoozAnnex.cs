@@ -49,7 +49,14 @@ namespace DataBaseControlers
                 if (!selInTB.Any()) selInTB = SelectInTB(OldID, null, tb.Context.GetChangeSet().Inserts.OfType<roozannex>());
                 foreach (var U in selInTB)
                 {
-                    // Changing the ID changes the primary key of a tracked entity.
+                    // A loaded row's primary key cannot change on submit, so under a new ID it is
+                    // replaced by a new row. A pending insert takes the new ID as it is.
+                    if (U.ID != ID && !tb.Context.GetChangeSet().Inserts.Contains(U))
+                    {
+                        tb.DeleteOnSubmit(U);
+                        Insert(ID, san_no, Radif, AnnexName, Annex, tb);
+                        continue;
+                    }
                     if (U.ID != ID) U.ID = ID;
                     if (U.San_no != san_no) U.San_no = san_no;
                     if (U.Radif != Radif) U.Radif = Radif;

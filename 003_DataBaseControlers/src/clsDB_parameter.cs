@@ -955,7 +955,7 @@ namespace DataBaseControlers
             row["charCount"] = "0";
             row["present"] = "2 5";
             row["canEdit"] = "بله";
-            row["formul"] = "ifB19>D8then(B19-D7-D8)*0.1else0";
+            row["formul"] = "ifB19>D6then(B19-D7-D6)*0.1else0";
             dtData_Parameter.Rows.Add(row);
             row = dtData_Parameter.NewRow();
             row["Sal"] = Sal;
@@ -1691,7 +1691,7 @@ namespace DataBaseControlers
             rowH2dsk["Sal"] = "1393";
             rowH2dsk["Type"] = "2";
             rowH2dsk["PbimahLatin"] = "Dsw_id1";
-            rowH2dsk["PHoghoughCode"] = "A26";
+            rowH2dsk["PHoghoughCode"] = "A24";
             dtData_dsk.Rows.Add(rowH2dsk);
             rowH2dsk = dtData_dsk.NewRow();
             rowH2dsk["Sal"] = "1393";
@@ -1745,19 +1745,19 @@ namespace DataBaseControlers
             rowH2dsk["Sal"] = "1393";
             rowH2dsk["Type"] = "2";
             rowH2dsk["PbimahLatin"] = "Dsw_ocp";
-            rowH2dsk["PHoghoughCode"] = "A29";
+            rowH2dsk["PHoghoughCode"] = "A27";
             dtData_dsk.Rows.Add(rowH2dsk);
             rowH2dsk = dtData_dsk.NewRow();
             rowH2dsk["Sal"] = "1393";
             rowH2dsk["Type"] = "2";
             rowH2dsk["PbimahLatin"] = "Dsw_sdate";
-            rowH2dsk["PHoghoughCode"] = "A23";
+            rowH2dsk["PHoghoughCode"] = "A21";
             dtData_dsk.Rows.Add(rowH2dsk);
             rowH2dsk = dtData_dsk.NewRow();
             rowH2dsk["Sal"] = "1393";
             rowH2dsk["Type"] = "2";
             rowH2dsk["PbimahLatin"] = "Dsw_edate";
-            rowH2dsk["PHoghoughCode"] = "A24";
+            rowH2dsk["PHoghoughCode"] = "A22";
             dtData_dsk.Rows.Add(rowH2dsk);
             rowH2dsk = dtData_dsk.NewRow();
             rowH2dsk["Sal"] = "1393";
@@ -1769,7 +1769,7 @@ namespace DataBaseControlers
             rowH2dsk["Sal"] = "1393";
             rowH2dsk["Type"] = "2";
             rowH2dsk["PbimahLatin"] = "Dsw_rooz";
-            rowH2dsk["PHoghoughCode"] = "A21";
+            rowH2dsk["PHoghoughCode"] = "A20";
             dtData_dsk.Rows.Add(rowH2dsk);
             rowH2dsk = dtData_dsk.NewRow();
             rowH2dsk["Sal"] = "1393";
@@ -1793,7 +1793,7 @@ namespace DataBaseControlers
             rowH2dsk["Sal"] = "1393";
             rowH2dsk["Type"] = "2";
             rowH2dsk["PbimahLatin"] = "Dsw_job";
-            rowH2dsk["PHoghoughCode"] = "A38";
+            rowH2dsk["PHoghoughCode"] = "A36";
             dtData_dsk.Rows.Add(rowH2dsk);
             rowH2dsk = dtData_dsk.NewRow();
             rowH2dsk["Sal"] = "1393";
@@ -1982,7 +1982,7 @@ namespace DataBaseControlers
             row2 = dtData_perfdesign.NewRow();
             row2["Sal"] = Sal;
             row2["Mah"] = Mah;
-            row2["Name"] = "A21";
+            row2["Name"] = "A20";
             row2["Value"] = "دستمزد روزانه";
             row2["BackgroundColor"] = -1;
             row2["ForeColor"] = -16777216;
@@ -2000,7 +2000,7 @@ namespace DataBaseControlers
             row2 = dtData_perfdesign.NewRow();
             row2["Sal"] = Sal;
             row2["Mah"] = Mah;
-            row2["Name"] = "A25";
+            row2["Name"] = "A23";
             row2["Value"] = "نام کارگاه";
             row2["BackgroundColor"] = -1;
             row2["ForeColor"] = -16777216;
@@ -2018,7 +2018,7 @@ namespace DataBaseControlers
             row2 = dtData_perfdesign.NewRow();
             row2["Sal"] = Sal;
             row2["Mah"] = Mah;
-            row2["Name"] = "A26";
+            row2["Name"] = "A24";
             row2["Value"] = "شماره بیمه";
             row2["BackgroundColor"] = -1;
             row2["ForeColor"] = -16777216;
@@ -2054,7 +2054,7 @@ namespace DataBaseControlers
             row2 = dtData_perfdesign.NewRow();
             row2["Sal"] = Sal;
             row2["Mah"] = Mah;
-            row2["Name"] = "A37";
+            row2["Name"] = "A35";
             row2["Value"] = "شماره حساب";
             row2["BackgroundColor"] = -1;
             row2["ForeColor"] = -16777216;

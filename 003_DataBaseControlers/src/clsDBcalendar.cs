@@ -136,10 +136,15 @@ namespace DataBaseControlers
                 clsDB_PersonalDay lDB_PersonalDay = new clsDB_PersonalDay();
                 // The change sets are copied into lists before any work, so the DeleteOnSubmit
                 // calls below do not alter the lists being iterated. Employee values are driven
-                // only by day rows in these sets.
+                // only by day rows in these sets. A kept day whose comment links alone were added
+                // or removed counts as updated; a removed link has lost its day, so the day's ID
+                // is read from the link's original state.
                 List<calendar> lstDeletes = linqDataBase.GetChangeSet().Deletes.OfType<calendar>().ToList();
                 List<calendar> lstInserts = linqDataBase.GetChangeSet().Inserts.OfType<calendar>().ToList();
-                List<calendar> lstUpdates = linqDataBase.GetChangeSet().Updates.OfType<calendar>().ToList();
+                List<long> lstDetailDays = linqDataBase.GetChangeSet().Inserts.OfType<calendardetail>().Select(p => p.CalendarID)
+                    .Concat(linqDataBase.GetChangeSet().Deletes.OfType<calendardetail>().Select(p => linqDataBase.calendardetails.GetOriginalEntityState(p).CalendarID)).ToList();
+                List<calendar> lstUpdates = linqDataBase.GetChangeSet().Updates.OfType<calendar>()
+                    .Union(linqDataBase.calendars.Where(p => lstDetailDays.Contains(p.ID)).ToList()).Except(lstDeletes).Except(lstInserts).ToList();
                 Dictionary<calendar, List<string>> lstChanged = new Dictionary<calendar, List<string>>();
                 List<_parameter> lst_parameter;
                 Utilities.PersianDate r_PersinDate;
@@ -320,8 +325,8 @@ namespace DataBaseControlers
 
             public bool HasChange_Calendar()
             {
-                // This checks day rows only. SubmitChanges recomputes employee values only from
-                // days in this change set.
+                // This checks day rows only. SubmitChanges also recomputes employee values for
+                // days whose comment links alone changed, which this does not report.
                 if (linqDataBase.GetChangeSet().Deletes.OfType<calendar>().Count() > 0 ||
                     linqDataBase.GetChangeSet().Inserts.OfType<calendar>().Count() > 0 ||
                     linqDataBase.GetChangeSet().Updates.OfType<calendar>().Count() > 0

@@ -85,6 +85,7 @@ namespace DataBaseControlers
                         {
                             return ReturnStatus.Canceled;
                         }
+                        Thread.Sleep(5000);
                     }
                     clsConnection = new clsMonitor(worker, e, publicationDbName, publisherDeviceName);
                 }
@@ -163,7 +164,7 @@ namespace DataBaseControlers
                         }
                         printed = true;
                         // While waiting, the monitor is built again every 5 seconds, as in
-                        // CheckSubscriberStatus, until the publication exists.
+                        // CheckSubscriptionStatus, until the publication exists.
                         if (waitIfNoExist)
                         {
                             Thread.Sleep(5000);
@@ -266,7 +267,9 @@ namespace DataBaseControlers
                 {
                     if (!string.IsNullOrEmpty(line))
                     {
-                        if (line.Contains(deviceIPToAdd))
+                        // The address is matched as the line's first field, so a longer address
+                        // that starts with it, or a comment, is left alone.
+                        if (line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault() == deviceIPToAdd)
                         {
                             newLines.Add(string.Format("{0} {1} #FENNOTRO", deviceIPToAdd, deviceNameToAdd));
                             isChanged = true;

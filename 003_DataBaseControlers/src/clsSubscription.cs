@@ -489,7 +489,9 @@ namespace DataBaseControlers
 
             public void StopSynchronizer()
             {
-                ServerConnection connection = new ServerConnection(_subscriberName, _userName, _password);
+                // The distribution agent of a push subscription runs as a job at the distributor,
+                // which is installed on the publisher.
+                ServerConnection connection = new ServerConnection(_publisherName, _userName, _password);
                 connection.Connect();
 
                 Microsoft.SqlServer.Management.Smo.Server srv =
@@ -505,7 +507,7 @@ namespace DataBaseControlers
                         _subscriptionDbName,
                         connection
                     );
-                Job job = srv.JobServer.Jobs[subscription.DistributionAgent];
+                Job job = subscription.LoadProperties() ? srv.JobServer.Jobs[subscription.DistributionAgent] : null;
                 if (job != null && job.CurrentRunStatus == JobExecutionStatus.Executing)
                 {
                     job.Stop();

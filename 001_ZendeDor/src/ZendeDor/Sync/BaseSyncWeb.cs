@@ -103,6 +103,7 @@ namespace ZendeDor.Sync
         public BaseSyncWebCustomer(RestAPI restAPI)
         {
             this.restAPI = restAPI;
+            this.EClass = EnClass.customers;
         }
 
         private RestAPI restAPI { get; set; }
@@ -160,8 +161,7 @@ namespace ZendeDor.Sync
         
         private string getAdderss(EnFunction EnFunction, string e = "")
         {
-            string temp = EClass.ToString() + "/" +
-                            EnFunction.ToString() + "/" +
+            string temp = EnFunction.ToString() + "/" +
                             e;
 
             if (EClass == EnClass.non)
@@ -176,6 +176,7 @@ namespace ZendeDor.Sync
         public BaseSyncWebOrder(RestAPI restAPI)
         {
             this.restAPI = restAPI;
+            this.EClass = EnClass.Orders;
         }
 
         private RestAPI restAPI { get; set; }
@@ -205,16 +206,14 @@ namespace ZendeDor.Sync
             return ((DataBaseControlers.Class.F_WooCommerce._02.View.ViewOrder)result.ReData).GetForSys<T>();
         }
 
-        public async Task<BaseResult> setOrderStateAsync(Guid RecordID, long customerID)
+        public async Task<BaseResult> setOrderStateAsync(long order_No, int Status_Code)
         {
-            string url = url = getAdderss(EnFunction.CustomReturn, "SetClubID");
-
-            DataBaseControlers.Class.F_WooCommerce._02.View.ViewCustomer obj = new DataBaseControlers.Class.F_WooCommerce._02.View.ViewCustomer()
-            {
-                RecordID = RecordID.ToString(),
-                User_id = customerID
-            };
-            return await restAPI.Post(url, obj);
+            var temp = await API_Instructions.UpdateStatus(order_No, Status_Code);
+            return new BaseResult(
+                Guid.Empty,
+                DateTime.Now,
+                (temp.Code == System.Net.HttpStatusCode.OK) ? ResultCodes.SUCCESS : ResultCodes.ERROR,
+                temp);
         }
         /// <summary>
         /// This call goes straight to API_Instructions instead of through restAPI. Only HTTP 200
@@ -233,8 +232,7 @@ namespace ZendeDor.Sync
 
         private string getAdderss(EnFunction EnFunction, string e = "")
         {
-            string temp = EClass.ToString() + "/" +
-                            EnFunction.ToString() + "/" +
+            string temp = EnFunction.ToString() + "/" +
                             e;
 
             if (EClass == EnClass.non)

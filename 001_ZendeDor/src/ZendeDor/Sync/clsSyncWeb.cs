@@ -104,6 +104,7 @@ namespace ZendeDor.Sync
                                     EditCategory(ListItemSync, ServerDate, backgroundWorker1);
                                     break;
                                 case EnSyncRowVersion.CategoryDelete:
+                                    DeleteCategory(ListItemSync, ServerDate, backgroundWorker1);
                                     break;
 
                                 // Kinds with no case are skipped; the SyncWeb created for them is

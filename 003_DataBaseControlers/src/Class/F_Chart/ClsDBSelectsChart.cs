@@ -234,7 +234,7 @@ namespace DataBaseControlers.Class.F_Chart
                 exp = exp + " AND " + codeExpLevelAfloat;
                 strParam = strParam + "  " + TitleLevelAfloat;
             }
-            if (Active == EnActive.non)
+            if (Active != EnActive.non)
             {
                 exp = exp + " AND active =" + clsMath.val_intEnum(Active); strParam = strParam + "  چکهای " + clsFenvoTia.GetNameESetrr(Active);
             }
