@@ -75,11 +75,12 @@ namespace Tests
         class Item { public string Name { get; set; } public int Code { get; set; } }
 
         // A list filter that keeps an earlier condition and adds another with "or" shows the
-        // rows of both conditions, not only those the earlier filter left.
+        // rows of both conditions, not only those the earlier filter left. A row without a name
+        // matches no like condition, and a row replaced through the indexer is in the whole list.
         [Fact]
         public void ListFilterJoinedWithOrLooksAtTheWholeList()
         {
-            var list = new Fennotro8BindingList<Item>(new List<Item> { new Item { Name = "abc" }, new Item { Name = "abd" }, new Item { Name = "xyz" } }, null);
+            var list = new Fennotro8BindingList<Item>(new List<Item> { new Item { Name = "abc" }, new Item { Name = "abd" }, new Item { Name = "xyz" }, new Item() }, null);
 
             list.Filter = "Name like '%ab%'@#$";
             Assert.Equal(2, list.Count);
@@ -89,6 +90,9 @@ namespace Tests
             Assert.Equal(new[] { "abc" }, list.Select(i => i.Name).ToArray());
             list.Filter = "(Name like '%ab%' and Name like '%c%') or (Name like '%x%' and Name like '%z%')@#$";
             Assert.Equal(new[] { "abc", "xyz" }, list.Select(i => i.Name).ToArray());
+            list[1] = new Item { Name = "xab" };
+            list.Filter = "Name like '%ab%'@#$";
+            Assert.Equal(new[] { "abc", "abd", "xab" }, list.Select(i => i.Name).ToArray());
         }
 
         // A new filter runs on the rows shown only when it keeps within the earlier one: an
@@ -113,7 +117,7 @@ namespace Tests
         }
 
         // A sort orders the rows shown on every key it is given, a row added under a filter
-        // among them.
+        // among them. Removing the sort gives the rows back in their first order.
         [Fact]
         public void ListSortOrdersTheShownRowsOnEveryKey()
         {
@@ -128,6 +132,11 @@ namespace Tests
             list.Add(new Item { Name = "d", Code = 0 });
             list.Sort("Name", System.ComponentModel.ListSortDirection.Descending);
             Assert.Equal(new[] { "d", "b", "a" }, list.Select(i => i.Name).ToArray());
+            list = new Fennotro8BindingList<Item>(new List<Item> { new Item { Name = "b", Code = 2 }, new Item { Name = "a", Code = 2 }, new Item { Name = "c", Code = 1 } }, (name, value, operand) => i => i.Code == int.Parse(value));
+            list.Filter = "Code = 2";
+            list.Sort("Name", System.ComponentModel.ListSortDirection.Ascending);
+            ((System.ComponentModel.IBindingList)list).RemoveSort();
+            Assert.Equal(new[] { "b", "a" }, list.Select(i => i.Name).ToArray());
         }
 
         // An invoice row's serial is queued on the context with the invoice's values.

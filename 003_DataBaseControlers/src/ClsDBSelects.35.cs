@@ -632,10 +632,9 @@ namespace DataBaseControlers
                                name = st.NameKala
                            }).ToList();
             }
-            // Single throws InvalidOperationException if lstKala holds more than one entry for
-            // Code_Cala. The list must therefore carry at most one row per item code at this
-            // point.
-            if (lstKala.Any(a => a.code_cala == Code_Cala) && (Utilities.clsMath.val_Decimal(lstKala.Single(p => p.code_cala == Code_Cala).tedad) >= Tedad))
+            // On the serial or gallery path lstKala holds a row per serial and gallery code, so
+            // the item's stock is the sum of its rows.
+            if (lstKala.Any(a => a.code_cala == Code_Cala) && (Utilities.clsMath.val_Decimal(lstKala.Where(p => p.code_cala == Code_Cala).Sum(p => p.tedad)) >= Tedad))
             {
                 item.FactorExist = true;
                 item.FactorHaveData = true;
@@ -644,7 +643,7 @@ namespace DataBaseControlers
                 // comes from the largest sanadId on that date.
                 item.SanadDate = Convert.ToDateTime(SanadKardexFasl.Where(a => a.code_kala == Code_Cala).Max(a => a.SanadDate));
                 item.SanadNo = GetSHSanadOfSanadMasterForSanadSabt(SanadKardexFasl.Where(a => a.code_kala == Code_Cala && a.SanadDate == item.SanadDate).Max(a => a.sanadId), -10).Code;
-                item.Tedad = lstKala.Single(p => p.code_cala == Code_Cala).tedad.ToDecimalNullAble();
+                item.Tedad = lstKala.Where(p => p.code_cala == Code_Cala).Sum(p => p.tedad).ToDecimalNullAble();
 
             }
             return item;

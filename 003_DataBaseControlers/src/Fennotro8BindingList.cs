@@ -526,7 +526,8 @@ namespace DataBaseControlers
                 // below, the rows now shown are filtered again instead of the full original list.
                 // For example, Name like '%ab%' followed by Name like '%abc%' narrows it. With no
                 // earlier conditions the flag stays true. A new filter joined with "or" can widen
-                // the earlier one, so it always runs on the full list.
+                // the earlier one, so it always runs on the full list. Removing the sort (doSort
+                // false) also runs on the full list, so its original order comes back.
                 bool similarFilterCommandFound = !orFound;
                 using (var smlList = dicPreFilter.GetEnumerator())
                     while (smlList.MoveNext())
@@ -565,7 +566,7 @@ namespace DataBaseControlers
                     }
                 // The parsed conditions are remembered for the narrowing check on the next filter.
                 dicPreFilter = dicFilCom;
-                org = similarFilterCommandFound ? this.Items : orgList;
+                org = similarFilterCommandFound && doSort ? this.Items : orgList;
 
                 if (eq != null)
                 {
@@ -718,6 +719,9 @@ namespace DataBaseControlers
                             exp = Expression.LessThanOrEqual(Expression.Property(pe, left), name);
                         break;
                 }
+                // A row whose text is null matches no like or comparison condition.
+                if (propType == typeof(string) && operand != FilterOperand.Equals)
+                    exp = Expression.AndAlso(Expression.NotEqual(Expression.Property(pe, left), Expression.Constant(null, propType)), exp);
                 return Expression.Lambda<Func<T, bool>>(exp, pe);
             }
             catch
@@ -776,6 +780,15 @@ namespace DataBaseControlers
         {
             
             base.InsertItem(index, item);
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            // A row replaced through the indexer is replaced in the full set too.
+            int orgIndex = orgList.IndexOf(this[index]);
+            if (orgIndex >= 0)
+                orgList[orgIndex] = item;
+            base.SetItem(index, item);
         }
 
         protected override void RemoveItem(int index)
